@@ -1,0 +1,2 @@
+public partial class global_asax : System.Web.HttpApplication {
+}

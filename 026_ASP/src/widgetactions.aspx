@@ -1,0 +1,6 @@
+<%@ Page Language="C#" EnableViewState="false" AutoEventWireup="true" CodeFile="widgetactions.aspx.cs" Inherits="Widgets_widgetactions" %>
+<%
+    Response.CacheControl = "no-cache";
+    Response.AddHeader("Pragma", "no-cache");
+    Response.Expires = -1;
+%>
