@@ -17,7 +17,7 @@ namespace ASP {
     /// section, the Firefox section, or the default Chrome section.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class configureplugin_aspx : global::System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
+    public class configureplugin_aspx : global::LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
 
         private static bool @__initialized;
         

@@ -1,0 +1,37 @@
+using System;
+using System.Web;
+
+namespace LS
+{
+    public enum LicenseType { NotSet, Free, Community, Trial, Personal, Small, Standard, Basic, Valid, Gold, Platinum, Service }
+
+    public enum LicenseStatus { Unknown, ValidKey, Invalid, Expired, Grace, Banned, Blocked, Cancelled, Inactive, LimitReached, NotValidYet }
+
+    /// <summary>
+    /// The installation's licence, as the database holds it (tblGlobals, config 'licensekey').
+    /// A key is only valid once the licence service has confirmed it; that service is not part of
+    /// this program, so an installation without a confirmed key is a free one with an invalid key.
+    /// </summary>
+    public class License
+    {
+        public LicenseType Edition = LicenseType.Free;
+        public LicenseStatus Status = LicenseStatus.Invalid;
+        public string Key;
+
+        public static License Current
+        {
+            get
+            {
+                License license = HttpContext.Current == null ? null : HttpContext.Current.Items["LS.License"] as License;
+                if (license == null)
+                {
+                    license = new License();
+                    object key = DB.ExecuteScalar("SELECT value FROM tblGlobals WHERE config = @p1", DB.NewDBParameter("@p1", "licensekey"));
+                    license.Key = key == null || key == DBNull.Value ? null : key.ToString();
+                    if (HttpContext.Current != null) HttpContext.Current.Items["LS.License"] = license;
+                }
+                return license;
+            }
+        }
+    }
+}

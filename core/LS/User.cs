@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Web;
+using LS.Enums;
+
+namespace LS
+{
+    /// <summary>
+    /// The signed-in user of the current request: the account that sign-in set on the request,
+    /// its helpdesk user row (htblusers), its web role's permissions (tsysRolePermissions) and
+    /// its agent row (htblagents). Read once per request.
+    /// </summary>
+    public class User
+    {
+        public string UserName = "";
+        public string UserDomain = "";
+        public string Displayname = "";
+        public int UserID;
+        public int AgentID;
+        public int RoleID;
+        public int Lang = 1;
+        public string DateFormat = "yyyy-MM-dd";
+        public string DateFormatTime = "yyyy-MM-dd HH:mm";
+        public string JDateFormat = "yy-mm-dd";
+        public string JMomentFormat = "YYYY-MM-DD";
+        public string JMomentTimeFormat = "HH:mm:ss";
+        public string JMomentShortTimeFormat = "HH:mm";
+        public int Firstdayofweek = 1;
+        private bool agent;
+        private readonly HashSet<int> permissions = new HashSet<int>();
+
+        protected User() { }
+
+        public static User Current()
+        {
+            HttpContext context = HttpContext.Current;
+            User user = context.Items["LS.User"] as User;
+            if (user == null)
+            {
+                user = Load(context.User == null ? "" : context.User.Identity.Name);
+                context.Items["LS.User"] = user;
+            }
+            return user;
+        }
+
+        /// <summary>True when the request comes from a signed-in account.</summary>
+        public static bool Login()
+        {
+            HttpContext context = HttpContext.Current;
+            return context.User != null && context.User.Identity.IsAuthenticated;
+        }
+
+        private static User Load(string account)
+        {
+            User user = new WebUser();
+            int slash = account.IndexOf('\\');
+            user.UserDomain = slash < 0 ? "" : account.Substring(0, slash);
+            user.UserName = account.Substring(slash + 1);
+            user.Displayname = user.UserName;
+            if (user.UserName == "") return user;
+            DataTable dt = DB.ExecuteDataset("SELECT userid, name, roleid FROM htblusers WHERE username = @p1 AND userdomain = @p2",
+                DB.NewDBParameter("@p1", user.UserName), DB.NewDBParameter("@p2", user.UserDomain));
+            if (dt.Rows.Count == 0) return user;
+            DataRow row = dt.Rows[0];
+            user.UserID = Convert.ToInt32(row["userid"]);
+            if (row["name"] != DBNull.Value && row["name"].ToString() != "") user.Displayname = row["name"].ToString();
+            user.RoleID = row["roleid"] == DBNull.Value ? 0 : Convert.ToInt32(row["roleid"]);
+            foreach (DataRow p in DB.ExecuteDataset("SELECT permissionID FROM tsysRolePermissions WHERE roleid = @p1", DB.NewDBParameter("@p1", user.RoleID)).Rows)
+                user.permissions.Add(Convert.ToInt32(p["permissionID"]));
+            object agentid = DB.ExecuteScalar("SELECT agentid FROM htblagents WHERE userid = @p1 AND active = 1", DB.NewDBParameter("@p1", user.UserID));
+            user.agent = agentid != null && agentid != DBNull.Value;
+            if (user.agent) user.AgentID = Convert.ToInt32(agentid);
+            return user;
+        }
+
+        public License License
+        {
+            get { return License.Current; }
+        }
+
+        public bool IsAgent()
+        {
+            return agent;
+        }
+
+        public bool IsInRole(Permission permission)
+        {
+            return permissions.Contains((int)permission);
+        }
+
+        /// <summary>Sends a user without the permission to the no-access page.</summary>
+        public void CheckRoleRedirect(Permission permission)
+        {
+            if (!IsInRole(permission)) NoAccess(WebUser.GetPermissionDescription(permission));
+        }
+
+        public void CheckAgentRedirect()
+        {
+            if (!IsAgent()) NoAccess("Agent%20Permissions");
+        }
+
+        /// <summary>Only accounts whose web role may sign in to the website get past this.</summary>
+        public void CheckUserWebsiteAccess()
+        {
+            CheckRoleRedirect(Permission.Login);
+        }
+
+        private static void NoAccess(string permissions)
+        {
+            HttpContext.Current.Response.Redirect(General.PathPrefix() + "noaccess.aspx?failed=1&permissions=" + permissions, true);
+        }
+    }
+
+    public class WebUser : User
+    {
+        /// <summary>The permission's name as it goes into the no-access page's address.</summary>
+        public static string GetPermissionDescription(Permission permission)
+        {
+            return Uri.EscapeDataString(permission.ToString());
+        }
+    }
+}
