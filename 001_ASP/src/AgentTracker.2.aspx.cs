@@ -10,7 +10,7 @@ using LS;
 using System.Data;
 using System.Data.SqlClient;
 
-public partial class Widgets_AgentTracker : WidgetPage
+public partial class Widgets_AgentTracker : LS.BaseControl
 {
     public string error = "";
 

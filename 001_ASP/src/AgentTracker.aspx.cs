@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class Widgets_AgentTracker : WidgetBase
+public partial class Widgets_AgentTracker : LS.BaseControl
 {
     /// <summary>
     /// base.OnLoad is not called, so anything WidgetBase does in OnLoad does not run for this

@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls.WebParts;
 using LS;
 
-public partial class Controls_lansweepernews : BaseControl
+public partial class Controls_lansweepernews : LS.BaseControl
 {
     public string MyCount;
     public string MyUrl;

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 
-public partial class Widgets_SmtpActivity : WidgetBase
+public partial class Widgets_SmtpActivity : LS.BaseControl
 {
 
     /// <summary>

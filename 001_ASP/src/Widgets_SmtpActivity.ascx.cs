@@ -8,7 +8,7 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using Lansweeper;
 
-public partial class Widgets_KioskSoftwareUpdates : WidgetBase
+public partial class Widgets_KioskSoftwareUpdates : LS.BaseControl
 {
 
     #region users

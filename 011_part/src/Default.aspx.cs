@@ -4,6 +4,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 
-public partial class Configuration_DatabaseServer_Default : LsPage
+public partial class Configuration_DatabaseServer_Default : LS.NoViewStatePage
 {
 }

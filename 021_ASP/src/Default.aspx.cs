@@ -7,7 +7,7 @@ using System.Drawing.Text;
 using System.Web;
 using LS;
 
-public partial class configuration_HelpdeskLook_Default : Utils.BasePage
+public partial class configuration_HelpdeskLook_Default : LS.NoViewStatePage
 {
     /// <summary>
     /// The markup reads Rows[0] of this table for every field, so the stored procedure must return

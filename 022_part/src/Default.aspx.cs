@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class Configuration_DatabaseServer_Default :LS.Page
+public partial class Configuration_DatabaseServer_Default : LS.NoViewStatePage
 {
     public DataTable Dsname, Dssql, Dsspace;
     public bool DefaultPassword;

@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 using LS;
 using LS.Enums;
 
-public partial class DashBoard : BasePage
+public partial class DashBoard : LS.BaseControl
 {
     /// <summary>
     /// Page state read by the markup script; its SelectPage element picks the page whose totals are

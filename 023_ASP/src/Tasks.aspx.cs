@@ -7,7 +7,7 @@ using LS.Models;
 using LS.Enums;
 using LS.Other;
 
-public partial class Widgets_Tasks : RalvorixPage
+public partial class Widgets_Tasks : LS.BaseControl
 {
     private const string SnoozeScript = "";
     private const string DismissScript = "";

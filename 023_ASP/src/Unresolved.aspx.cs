@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 
-public partial class Widgets_Unresolved : WidgetBase
+public partial class Widgets_Unresolved : LS.BaseControl
 {
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using LS;
 
 
-public class Widgets_Unresolved : BaseControl
+public class Widgets_Unresolved : LS.BaseControl
 {
     protected HtmlInputCheckBox initial;
     protected HtmlInputCheckBox resolved;

@@ -1,6 +1,6 @@
 using System;
 
-public partial class Scanning_ScanningMethods_ScanServer : LSPage
+public partial class Scanning_ScanningMethods_ScanServer : LS.NoViewStatePage
 {
     /// <summary>
     /// Runs in Page_Init, so every table is loaded before view state and controls bind to them;

@@ -1,7 +1,7 @@
 using System.Web;
 using System.IO;
 
-public partial class Scanning_ScanningMethods_ScanningServerActions : LSPage
+public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewStatePage
 {
     /// <summary>
     /// Maps the parser's result code to a redirect and deletes the uploaded file at path on every

@@ -7,7 +7,7 @@ using System.Text;
 using System.Web.SessionState;
 using LS;
 
-public partial class Widgets_ActiveAgents : BaseControl, IReadOnlySessionState
+public partial class Widgets_ActiveAgents : LS.BaseControl, IReadOnlySessionState
 {
     public DataTable ActiveAgents;
 

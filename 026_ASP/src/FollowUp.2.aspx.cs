@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class Widgets_FollowUp : WidgetBase
+public partial class Widgets_FollowUp : LS.BaseControl
 {
     public override int GetTypeID()
     {

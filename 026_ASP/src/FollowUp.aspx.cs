@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-public partial class Widgets_FollowUp : BaseControl
+public partial class Widgets_FollowUp : LS.BaseControl
 {
     protected Button save;
     protected HtmlForm WidgetForm;

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using RalvorixWebsite;
 
-public partial class Widgets_HelpdeskReport : SmartFormPage
+public partial class Widgets_HelpdeskReport : LS.BaseControl
 {
   protected override void OnInit(EventArgs e)
   {

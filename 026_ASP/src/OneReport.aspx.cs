@@ -4,7 +4,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using LS;
 
-public class Controls_onereport : BaseControl
+public class Controls_onereport : LS.BaseControl
 {
     public int count;
     public DataTable dschanges;

@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 using LS;
 using LS.Enums;
 
-public class Widgets_scanstatus : BaseControl
+public class Widgets_scanstatus : LS.BaseControl
 {
     public Boolean AssetRecommedation;
     public string Barcolor = "diskblue";

@@ -4,7 +4,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using LS;
 
-public class Widgets_Tickets : BaseControl
+public class Widgets_Tickets : LS.BaseControl
 {
     protected Button save;
     protected HtmlForm WidgetForm;

@@ -7,7 +7,7 @@ using System.Data;
 using System.Data.SqlClient;
 using LS;
 
-public partial class Controls_eventsummary : LssLib
+public partial class Controls_eventsummary : LS.BaseControl
 {
 
     protected override void FrameworkInitialize()

@@ -7,7 +7,7 @@ using System.Xml.Linq;
 using LS;
 using LS.Enums;
 
-public class Controls_note : BaseControl
+public class Controls_note : LS.BaseControl
 {
     protected TextBox txtnote;
     protected HtmlForm WidgetForm;

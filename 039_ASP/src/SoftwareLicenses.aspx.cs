@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using LS;
 using LS.Security;
 
-public partial class Software_licenses_SoftwareLicenses : BasicPage
+public partial class Software_licenses_SoftwareLicenses : LS.NoViewStatePage
 {
    
 

@@ -10,6 +10,62 @@ namespace LS
             return VirtualPathUtility.ToAbsolute("~/");
         }
 
+        /// <summary>The icon (in images/) for a file of the given name, by its extension.</summary>
+        public static string GetIcon(string fileName)
+        {
+            switch (System.IO.Path.GetExtension(fileName ?? "").ToLower())
+            {
+                case ".png": case ".jpg": case ".jpeg": case ".gif": case ".bmp": case ".tif": case ".tiff": return "picture.png";
+                case ".xls": case ".xlsx": case ".csv": return "excel.png";
+                case ".zip": case ".rar": case ".7z": return "page_attach.png";
+                default: return "file.png";
+            }
+        }
+
+        /// <summary>The icon (in images/) for an event log entry type (1 error, 2 warning, 4 information, 8/16 audit).</summary>
+        public static string getEventIcon(object eventtype)
+        {
+            switch (System.Convert.ToString(eventtype))
+            {
+                case "1": return "error.png";
+                case "2": return "warning.png";
+                case "16": return "auditfailure.png";
+                case "8": return "auditsuccess.png";
+                default: return "information.png";
+            }
+        }
+
+        /// <summary>A database value as text: "" for null/DBNull.</summary>
+        public static string MakeTextok(object value)
+        {
+            return value == null || value == System.DBNull.Value ? "" : value.ToString().Trim();
+        }
+
+        /// <summary>A name without the trademark marks that vendors put in it.</summary>
+        public static string RemoveJunk(string text)
+        {
+            foreach (string junk in new[] { "(R)", "(r)", "(TM)", "(tm)", "\u00ae", "\u2122" }) text = Strings.Replace(text, junk, "");
+            while (text.Contains("  ")) text = text.Replace("  ", " ");
+            return text.Trim();
+        }
+
+        public static System.Data.DataTable GetDataTable(string sql)
+        {
+            return DB.ExecuteDataset(sql);
+        }
+
+        /// <summary>Sends a user whose web role may not sign in to the website to the no-access page.</summary>
+        public static void CheckWebsiteAccess()
+        {
+            User.Current().CheckUserWebsiteAccess();
+        }
+
+        /// <summary>True when a report's det names an asset group ("group" or "dynamicGroup").</summary>
+        public static bool IsGroup(string det)
+        {
+            return string.Equals(det, "group", System.StringComparison.OrdinalIgnoreCase) || string.Equals(det, "dynamicGroup", System.StringComparison.OrdinalIgnoreCase);
+        }
+
         /// <summary>The web console's version: all four numbers, or major.minor when full is false.</summary>
         public static string GetWebversion(bool full = true)
         {

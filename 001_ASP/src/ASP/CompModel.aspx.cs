@@ -20,7 +20,7 @@ namespace ASP {
     /// Serves the ASP.widgets_compmodel_aspx page.
     /// </summary>
     [CompilerGlobalScopeAttribute()]
-    public class widgets_compmodel_aspx : BaseControl, IReadOnlySessionState, IRequiresSessionState, IHttpHandler {
+    public class widgets_compmodel_aspx : LS.BaseControl, IReadOnlySessionState, IRequiresSessionState, IHttpHandler {
         
         #region Static file dependency data
 

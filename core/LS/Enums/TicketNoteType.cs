@@ -1,0 +1,9 @@
+namespace LS.Enums
+{
+    /// <summary>htblnotes.notetype.</summary>
+    public enum TicketNoteType
+    {
+        PublicAgentNote = 1,
+        InternalAgentNote = 2,
+    }
+}
