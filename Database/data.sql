@@ -21,3 +21,27 @@ INSERT INTO htblagents (userid, active) VALUES (1, 1)
 INSERT INTO htblhelpdesksetup (kbattachmentstop, selectunrelated, allowselectotheruser, showpriority) VALUES (0, 0, 1, 1)
 INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabcolor, selectedtabtext, singlebg, tabtext) VALUES (N'#ffffff', N'#e6e6e6', 0, N'#0084b4', N'#ffffff', 0, N'#333333')
 GO
+
+-- The helpdesk's lists of a new installation: the language, ticket states, priorities, one ticket
+-- type, the sources and the keyboard shortcuts.
+INSERT INTO htbllanguages (languageid, code, name, enabled) VALUES (1, N'en', N'English', 1)
+GO
+INSERT INTO htblticketstates (statename, color, description, sortorder) VALUES
+    (N'Open', N'#0084b4', N'The ticket is new or waiting for an agent', 1),
+    (N'Closed', N'#5cb85c', N'The ticket is solved', 2)
+GO
+INSERT INTO htblpriorities (name, color, description, sortorder) VALUES
+    (N'Low', N'#5cb85c', N'', 1),
+    (N'Medium', N'#f0ad4e', N'', 2),
+    (N'High', N'#d9534f', N'', 3)
+GO
+INSERT INTO htbltickettypes (typename, icon, color, enabled) VALUES (N'General', N'ticket.png', N'#0084b4', 1)
+GO
+INSERT INTO htblsource (name, icon, description) VALUES
+    (N'Portal', N'web.png', N'Created in the web console'),
+    (N'Email', N'mail.png', N'Created from an e-mail')
+GO
+INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
+    (1, N'N', 78, N'New ticket'),
+    (2, N'S', 83, N'Search')
+GO

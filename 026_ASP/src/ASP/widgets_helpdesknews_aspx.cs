@@ -103,7 +103,7 @@ namespace ASP {
         // Only items whose Enabled flag is set are kept. Their keys and order are carried over
         // from the cached dictionary, so the list follows the cache's enumeration order. Filtering
         // a cloned copy leaves the shared cache untouched by this page.
-        Dictionary<int,News> news = LS.Controllers.NewsController.GetClonedCachedNews().AsEnumerable().Where(row => row.Value.Enabled).ToDictionary(row => row.Key, row => row.Value);
+        Dictionary<int,LS.Models.News> news = LS.Controllers.NewsController.GetClonedCachedNews().AsEnumerable().Where(row => row.Value.Enabled).ToDictionary(row => row.Key, row => row.Value);
     
  // With no enabled items, the table is skipped and only the translated "No news." paragraph is
  // shown.
@@ -114,7 +114,7 @@ namespace ASP {
 @__w.Write("\n        <div id=\"news\" style=\"overflow: auto; line-height: normal;\">\n            <div>\n                <table>\n                    <tbody>\n                        ");
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Widgets/HelpdeskNews.aspx", 1206, 67, false });
- foreach(News item in news.Values){ 
+ foreach(LS.Models.News item in news.Values){ 
             
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Widgets/HelpdeskNews.aspx", 1273, 132, true });
