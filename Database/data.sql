@@ -21,3 +21,5 @@ INSERT INTO htblagents (userid, active) VALUES (1, 1)
 INSERT INTO htblhelpdesksetup (kbattachmentstop, selectunrelated, allowselectotheruser, showpriority) VALUES (0, 0, 1, 1)
 INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabcolor, selectedtabtext, singlebg, tabtext) VALUES (N'#ffffff', N'#e6e6e6', 0, N'#0084b4', N'#ffffff', 0, N'#333333')
 GO
+INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
+GO

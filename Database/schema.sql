@@ -56,3 +56,41 @@ CREATE TABLE htblhelpdesklook (
     tabtext nvarchar(20) NULL
 )
 GO
+
+-- Assets, their types and their custom fields.
+CREATE TABLE tsysAssetTypes (
+    AssetType int NOT NULL PRIMARY KEY,
+    AssetTypename nvarchar(100) NOT NULL,
+    AssetTypeIcon10 nvarchar(100) NULL,
+    AssetTypeIcon16 nvarchar(100) NULL
+)
+GO
+CREATE TABLE tblAssets (
+    AssetID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetName nvarchar(150) NOT NULL,
+    Assettype int NOT NULL DEFAULT ((-1)),
+    Domain nvarchar(150) NULL,
+    Username nvarchar(150) NULL,
+    Userdomain nvarchar(150) NULL,
+    IPAddress nvarchar(50) NULL,
+    Description nvarchar(250) NULL,
+    FQDN nvarchar(250) NULL,
+    OScode nvarchar(50) NULL,
+    SP int NULL,
+    Memory int NULL,
+    Scanserver nvarchar(150) NULL,
+    LocationID int NULL,
+    IPAssetGroupID int NULL,
+    Firstseen datetime NULL,
+    Lastseen datetime NULL,
+    Lasttried datetime NULL
+)
+GO
+CREATE TABLE tblAssetCustom (
+    AssetID int NOT NULL PRIMARY KEY,
+    Manufacturer nvarchar(150) NULL,
+    Model nvarchar(150) NULL,
+    Serialnumber nvarchar(150) NULL,
+    State int NOT NULL DEFAULT ((1))
+)
+GO
