@@ -22,6 +22,7 @@ INSERT INTO htblhelpdesksetup (kbattachmentstop, selectunrelated, allowselectoth
 INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabcolor, selectedtabtext, singlebg, tabtext) VALUES (N'#ffffff', N'#e6e6e6', 0, N'#0084b4', N'#ffffff', 0, N'#333333')
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
+GO
 
 -- The helpdesk's lists of a new installation: the language, ticket states, priorities, one ticket
 -- type, the sources and the keyboard shortcuts.

@@ -92,6 +92,9 @@ CREATE TABLE tblAssetCustom (
     Model nvarchar(150) NULL,
     Serialnumber nvarchar(150) NULL,
     State int NOT NULL DEFAULT ((1))
+)
+GO
+
 -- The helpdesk's lists, read by LS.Controllers (one cached Dictionary per list and request).
 CREATE TABLE htblteams (
     teamid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -168,7 +171,7 @@ CREATE TABLE htblknowledgebase (
     name nvarchar(250) NOT NULL,
     message nvarchar(max) NULL,
     categoryid int NULL,
-    added datetime NOT NULL DEFAULT (getdate()),
+    added datetime NULL,
     altered datetime NULL,
     createdby int NULL,
     alteredby int NULL

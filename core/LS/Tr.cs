@@ -15,6 +15,12 @@ namespace LS
             return text ?? "";
         }
 
+        /// <summary>A text of the web console by its resource key.</summary>
+        public static string GetResourceString(string key)
+        {
+            return Lang.Lookup("resources", key);
+        }
+
         public static string Do(string text, params object[] args)
         {
             return args == null || args.Length == 0 ? Do(text) : string.Format(Do(text), args);
