@@ -5,8 +5,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using LansweeperMain;
-using LansweeperWeb;
+using LS;
+using LS;
 using LS;
 
 namespace ASP

@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Lansweeper;
+using LS;
 using LS;
 using LS.Enums;
 
@@ -15,7 +15,7 @@ public class Gotopage : NoViewStatePage, System.Web.SessionState.IReadOnlySessio
     protected void Page_Load(object sender, EventArgs e)
     {
         LS.User.Current().CheckUserWebsiteAccess();
-        WS.Goto.Load(sender, e);
+        LS.WS.Goto.Load(sender, e);
     }
 
     protected global::System.Web.Profile.DefaultProfile Profile

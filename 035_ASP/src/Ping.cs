@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Lansweeper;
+using LS;
 using LS;
 using LS.Enums;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlServerCe;
 using System.Linq;
 using System.Security.Principal;
 using System.Web;
@@ -9,7 +8,6 @@ using System.Web.SessionState;
 using System.Management;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using System.DirectoryServices.AccountManagement;
 using System.Data.SqlClient;
 using LS.Controllers;
 

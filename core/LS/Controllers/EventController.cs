@@ -1,0 +1,55 @@
+using System;
+
+namespace LS.Controllers
+{
+    public class EventController
+    {
+        /// <summary>Calendar events are for agents: one sees an event that exists.</summary>
+        public static bool IsEventVisible(int scheduleid)
+        {
+            return User.Current().IsAgent()
+                && Convert.ToInt32(DB.ExecuteScalar("SELECT COUNT(scheduleid) FROM htblschedule WHERE scheduleid = @p1", true, DB.NewDBParameter("@p1", scheduleid))) > 0;
+        }
+
+        /// <summary>
+        /// The repeat of an event in words, as the calendar's event dialog writes it: repeattype 1
+        /// days, 2 weeks (weekdays: "1,3" for Monday and Wednesday), 3 months (on day `day`, or
+        /// with dayofmonth off on the `day` weekday text), 4 years; ends 2 after occurrences, 3 on enddate.
+        /// </summary>
+        public static string GetScheduleRepeatSummary(int amount, int repeattype, string weekdays, bool dayofmonth, string day, int occurrences, DateTime enddate, bool allday, int ends)
+        {
+            string summary;
+            if (amount <= 1)
+            {
+                summary = Tr.Do(repeattype == 2 ? "Weekly on" : repeattype == 3 ? "Monthly" : repeattype == 4 ? "Yearly" : "Daily") + " ";
+            }
+            else
+            {
+                summary = Tr.Do("Every") + " " + amount + " " + Tr.Do(repeattype == 2 ? "weeks on" : repeattype == 3 ? "months" : repeattype == 4 ? "years" : "days") + " ";
+            }
+            if (repeattype == 2)
+            {
+                string[] names = { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" };
+                string days = "";
+                int count = 0;
+                foreach (string d in (weekdays ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int n;
+                    if (int.TryParse(d.Trim(), out n) && n >= 1 && n <= 7)
+                    {
+                        days += (days == "" ? "" : ", ") + Tr.Do(names[n - 1]);
+                        count++;
+                    }
+                }
+                summary += (days == "" || count == 7 ? Tr.Do("all days") : days) + " ";
+            }
+            else if (repeattype == 3)
+            {
+                summary += dayofmonth ? Tr.Do("on day") + " " + day : Tr.Do("on the ") + day;
+            }
+            if (ends == 2) summary += ", " + occurrences + " " + Tr.Do("times");
+            else if (ends == 3) summary += ", " + Tr.Do("until") + " " + enddate.ToString(allday ? User.Current().DateFormat : User.Current().DateFormatTime);
+            return summary.Trim();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Data;
+
+namespace LS.Controllers
+{
+    public class TicketController
+    {
+        /// <summary>
+        /// May the current user see the ticket? A user sees the tickets he sent; an agent those he
+        /// sent, holds or subscribes to, those of no team or of one of his teams, and every ticket
+        /// with AccessAllTickets.
+        /// </summary>
+        public static bool HasTicketAccess(int ticketid)
+        {
+            User user = User.Current();
+            string sql = "SELECT COUNT(htblticket.ticketid) FROM htblticket LEFT OUTER JOIN htblticketteam ON htblticketteam.ticketid = htblticket.ticketid WHERE htblticket.ticketid = @tid";
+            if (!user.IsAgent())
+            {
+                sql += " AND htblticket.fromuserid = @userid";
+            }
+            else if (!user.IsInRole(LS.Enums.Permission.AccessAllTickets))
+            {
+                sql += " AND (htblticket.fromuserid = @userid OR htblticket.agentid = @agentid OR htblticketteam.teamid IS NULL"
+                    + " OR htblticketteam.teamid IN (SELECT teamid FROM htblagentteam WHERE agentid = @agentid)"
+                    + " OR htblticket.ticketid IN (SELECT ticketid FROM htblticketsubscribers WHERE agentid = @agentid))";
+            }
+            return Convert.ToInt32(DB.ExecuteScalar(sql, true, DB.NewDBParameter("@tid", ticketid),
+                DB.NewDBParameter("@userid", user.UserID), DB.NewDBParameter("@agentid", user.AgentID))) > 0;
+        }
+    }
+}

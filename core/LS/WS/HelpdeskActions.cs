@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace LS.WS
+{
+    public partial class HelpdeskActions
+    {
+        /// <summary>
+        /// The condition that limits a ticket query to the tickets of the current agent's teams (and
+        /// those of no team or held by him): { string to append to a WHERE that joins htblticket and
+        /// htblticketteam, List&lt;IDbDataParameter&gt; it needs besides @agentid, which the caller adds }.
+        /// </summary>
+        public static object[] GetTeamLimitation(ref int searchlevel)
+        {
+            string sql = " AND (htblticketteam.teamid IS NULL OR htblticket.agentid = @agentid"
+                + " OR htblticketteam.teamid IN (SELECT teamid FROM htblagentteam WHERE agentid = @agentid))";
+            return new object[] { sql, new List<IDbDataParameter>() };
+        }
+
+        /// <summary>
+        /// The pictures of the people on a ticket for its tile, at most four: the user who sent it,
+        /// the agent who holds it, then its subscribers. big: 32 pixels instead of 16.
+        /// </summary>
+        public static string[] CreateMetroIcons(int ticketid, bool big)
+        {
+            DataTable dt = DB.ExecuteDataset(@"SELECT fromuserid AS userid, 1 AS sort FROM htblticket WHERE ticketid = @tid
+                UNION SELECT htblagents.userid, 2 AS sort FROM htblticket INNER JOIN htblagents ON htblagents.agentid = htblticket.agentid WHERE htblticket.ticketid = @tid
+                UNION SELECT htblagents.userid, 3 AS sort FROM htblticketsubscribers INNER JOIN htblagents ON htblagents.agentid = htblticketsubscribers.agentid WHERE htblticketsubscribers.ticketid = @tid
+                ORDER BY sort", true, DB.NewDBParameter("@tid", ticketid));
+            List<string> icons = new List<string>();
+            foreach (DataRow row in dt.Rows)
+            {
+                string icon = General.PathPrefix() + "thumbnail.aspx?uid=" + row["userid"] + "&size=" + (big ? "32" : "16");
+                if (row["userid"] != DBNull.Value && !icons.Contains(icon) && icons.Count < 4) icons.Add(icon);
+            }
+            return icons.ToArray();
+        }
+    }
+}
