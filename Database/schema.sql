@@ -28,7 +28,18 @@ CREATE TABLE htblusers (
     userdomain nvarchar(150) NOT NULL,
     name nvarchar(250) NULL,
     email nvarchar(250) NULL,
-    roleid int NULL
+    roleid int NULL,
+    img nvarchar(250) NULL,
+    upn nvarchar(250) NULL,
+    metrocolor nvarchar(20) NULL,
+    description nvarchar(500) NULL,
+    address nvarchar(500) NULL,
+    telephone nvarchar(100) NULL,
+    mobile nvarchar(100) NULL,
+    fax nvarchar(100) NULL,
+    company nvarchar(250) NULL,
+    department nvarchar(250) NULL,
+    info nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblagents (
@@ -93,4 +104,222 @@ CREATE TABLE tblAssetCustom (
     Serialnumber nvarchar(150) NULL,
     State int NOT NULL DEFAULT ((1))
 )
+GO
+
+-- The hover card, ping and goto: AD users and their logons, asset relations, comments, documents,
+-- deployments, tickets with their notes, teams and subscribers, calendar events.
+CREATE TABLE tblADusers (
+    Userdomain nvarchar(150) NOT NULL,
+    Username nvarchar(150) NOT NULL,
+    Name nvarchar(250) NULL,
+    Displayname nvarchar(250) NULL,
+    Description nvarchar(500) NULL,
+    email nvarchar(250) NULL,
+    Telephone nvarchar(100) NULL,
+    UPN nvarchar(250) NULL,
+    OU nvarchar(500) NULL,
+    whenCreated datetime NULL,
+    whenChanged datetime NULL,
+    PRIMARY KEY (Userdomain, Username)
+)
+GO
+CREATE TABLE tblCPlogoninfo (
+    AssetID int NOT NULL,
+    Domain nvarchar(150) NOT NULL,
+    Username nvarchar(150) NOT NULL,
+    logontime datetime NOT NULL
+)
+GO
+CREATE TABLE tsysAssetRelationTypes (
+    RelationTypeID int NOT NULL PRIMARY KEY,
+    Name nvarchar(100) NOT NULL,
+    ReverseName nvarchar(100) NOT NULL,
+    RelationTypeIcon16 nvarchar(100) NULL
+)
+GO
+CREATE TABLE tblAssetRelations (
+    RelationID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ParentAssetID int NOT NULL,
+    ChildAssetID int NOT NULL,
+    Type int NOT NULL,
+    Comments nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblAssetUserRelations (
+    RelationID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Username nvarchar(150) NOT NULL,
+    Userdomain nvarchar(150) NOT NULL,
+    Type int NOT NULL,
+    Comments nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblAssetComments (
+    CommentID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL
+)
+GO
+CREATE TABLE tblAssetDocs (
+    DocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL
+)
+GO
+CREATE TABLE tsysPackages (
+    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE tsysPackageLogs (
+    PackageID int NOT NULL,
+    AssetID int NOT NULL
+)
+GO
+CREATE TABLE htblteams (
+    teamid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    teamname nvarchar(150) NOT NULL,
+    color nvarchar(20) NULL,
+    img nvarchar(250) NULL
+)
+GO
+CREATE TABLE htblagentteam (
+    agentid int NOT NULL,
+    teamid int NOT NULL,
+    webroleid int NOT NULL DEFAULT ((1))
+)
+GO
+CREATE TABLE htblpriorities (
+    priority int NOT NULL PRIMARY KEY,
+    name nvarchar(100) NOT NULL,
+    color nvarchar(20) NULL
+)
+GO
+CREATE TABLE htblticketstates (
+    ticketstateid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    statename nvarchar(100) NOT NULL,
+    color nvarchar(20) NULL,
+    description nvarchar(250) NULL
+)
+GO
+CREATE TABLE htbltickettypes (
+    tickettypeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    typename nvarchar(100) NOT NULL,
+    icon nvarchar(250) NULL
+)
+GO
+CREATE TABLE htblsource (
+    sourceid int NOT NULL PRIMARY KEY,
+    icon nvarchar(250) NULL
+)
+GO
+CREATE TABLE htblemailaccounts (
+    accountid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    displayname nvarchar(250) NULL
+)
+GO
+CREATE TABLE htblticket (
+    ticketid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    subject nvarchar(500) NULL,
+    date datetime NOT NULL DEFAULT (getdate()),
+    updated datetime NULL,
+    priority int NULL,
+    ticketstateid int NULL,
+    tickettypeid int NULL,
+    fromuserid int NULL,
+    agentid int NULL,
+    assetid int NULL,
+    sourceid int NULL,
+    accountid int NULL,
+    deadline datetime NULL,
+    flagged bit NOT NULL DEFAULT ((0)),
+    flaggeddate datetime NOT NULL DEFAULT ('1900-01-01 00:00:00.000'),
+    spam bit NOT NULL DEFAULT ((0)),
+    ispersonal bit NOT NULL DEFAULT ((0)),
+    extradata nvarchar(max) NULL,
+    resolvecalc bit NOT NULL DEFAULT ((0)),
+    slainitial datetime NULL,
+    slaresolved datetime NULL,
+    slaname nvarchar(150) NULL
+)
+GO
+CREATE TABLE htblnotes (
+    noteid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    note nvarchar(max) NULL,
+    notetype int NOT NULL
+)
+GO
+CREATE TABLE htblticketteam (
+    ticketid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+CREATE TABLE htblticketasset (
+    ticketid int NOT NULL,
+    assetid int NOT NULL
+)
+GO
+CREATE TABLE htblticketsubscribers (
+    subscriberid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    agentid int NOT NULL,
+    type int NOT NULL DEFAULT ((1))
+)
+GO
+CREATE TABLE htblscheduletypes (
+    typeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(100) NOT NULL,
+    color nvarchar(20) NULL
+)
+GO
+CREATE TABLE htblschedule (
+    scheduleid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(250) NOT NULL,
+    description nvarchar(max) NULL,
+    date datetime NOT NULL,
+    enddate datetime NULL,
+    allday bit NOT NULL DEFAULT ((0)),
+    typeid int NOT NULL,
+    ticketid int NULL,
+    reminder int NULL,
+    createdby int NULL
+)
+GO
+CREATE TABLE htblscheduleagents (
+    scheduleid int NOT NULL,
+    agentid int NOT NULL,
+    nextreminder datetime NULL
+)
+GO
+CREATE TABLE htblschedulerepeat (
+    repeatid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    scheduleid int NOT NULL,
+    amount int NOT NULL DEFAULT ((1)),
+    repeattype int NOT NULL DEFAULT ((1)),
+    weekdays nvarchar(50) NULL,
+    dayofmonth bit NOT NULL DEFAULT ((1)),
+    day nvarchar(50) NULL,
+    ends int NOT NULL DEFAULT ((1)),
+    occurrences int NOT NULL DEFAULT ((0)),
+    enddate datetime NOT NULL DEFAULT ('1900-01-01 00:00:00.000')
+)
+GO
+-- The asset of the hover card.
+CREATE PROCEDURE web50hover
+    @assetid int
+AS
+SELECT tblAssets.AssetID, tblAssets.AssetName, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetTypeIcon16, tblAssets.IPAddress,
+    tblAssets.Domain, tblAssets.Description, tblAssets.Username, tblAssets.Userdomain, tblAssetCustom.Manufacturer, tblAssetCustom.Model,
+    tblAssetCustom.Serialnumber, tblAssets.Lastseen
+FROM tblAssets INNER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+    LEFT OUTER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+WHERE tblAssets.AssetID = @assetid
+GO
+-- The assets a user logged on to, last logon first.
+CREATE PROCEDURE Web50searchuserlogon
+    @username nvarchar(150),
+    @userdomain nvarchar(150)
+AS
+SELECT TOP 10 tblAssets.AssetID, tblAssets.AssetName, tblCPlogoninfo.logontime
+FROM tblCPlogoninfo INNER JOIN tblAssets ON tblAssets.AssetID = tblCPlogoninfo.AssetID
+WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomain
+ORDER BY tblCPlogoninfo.logontime DESC
 GO
