@@ -108,7 +108,7 @@ namespace SqlServerStandIn
                     while (r.Read()) t.Add(Convert.ToString(r.GetValue(1)), BaseType(Convert.ToString(r.GetValue(2))));
             }
             if (t.Names.Count == 0) return null;
-            if (t.Types.Values.Any(v => v == null))
+            // Types SQLite can't keep (view columns that are expressions, bigint IDENTITY columns) are noted in __viewcols.
                 using (var c = conn.Sqlite.CreateCommand())
                 {
                     c.CommandText = "SELECT name FROM sqlite_master WHERE name = '__viewcols'";
@@ -117,7 +117,7 @@ namespace SqlServerStandIn
                         c.CommandText = "SELECT col, type FROM __viewcols WHERE view = @v";
                         c.Parameters.Add(new SqliteParameter("@v", name));
                         using (var r = c.ExecuteReader())
-                            while (r.Read()) if (t.Types.ContainsKey(r.GetString(0)) && t.Types[r.GetString(0)] == null) t.Types[r.GetString(0)] = r.GetString(1);
+                            while (r.Read()) if (t.Types.ContainsKey(r.GetString(0))) t.Types[r.GetString(0)] = r.GetString(1);
                     }
                 }
             tables[key] = t;

@@ -198,7 +198,14 @@ namespace SqlServerStandIn
                     s.Sql = Text(st);
                     return new[] { s };
                 }
-                case CreateTableStatement ct: { var s = New(StepKind.Sql, st); s.Sql = CreateTable(ct); s.Ddl = true; return new[] { Done(s) }; }
+                case CreateTableStatement ct:
+                {
+                    var s = New(StepKind.Sql, st); s.Sql = CreateTable(ct); s.Ddl = true;
+                    var id = ct.Definition.ColumnDefinitions.FirstOrDefault(c => c.IdentityOptions != null);
+                    s.Name = TableName(ct.SchemaObjectName); s.Cols = new List<Col>();
+                    if (id != null && TypeName(id.DataType) != "int") s.Cols.Add(new Col { Name = id.ColumnIdentifier.Value, Type = TypeName(id.DataType) });
+                    return new[] { Done(s) };
+                }
                 case CreateViewStatement cv:
                 {
                     var s = New(StepKind.Sql, st);
@@ -510,7 +517,7 @@ namespace SqlServerStandIn
         private static string TypeText(DataTypeReference dt)
         {
             var n = TypeName(dt);
-            if (dt is SqlDataTypeReference s && s.Parameters.Count > 0)
+            if (dt is SqlDataTypeReference s && s.Parameters.Count > 0 && !s.Parameters.Any(p => p is MaxLiteral))
                 n += "(" + string.Join(",", s.Parameters.Select(p => p is MaxLiteral ? "max" : p.Value)) + ")";
             return n;
         }
@@ -733,11 +740,21 @@ namespace SqlServerStandIn
 
         private string Spec(QuerySpecification q)
         {
-            if (q.ForClause != null) throw Unsupported("FOR XML/JSON", q);
+            // The string-aggregation idiom (SELECT ',' + x FROM .. FOR XML PATH('')) becomes group_concat over the rows in their order.
+            bool concat = false;
+            if (q.ForClause != null)
+            {
+                var x = q.ForClause as XmlForClause;
+                var path = x?.Options.FirstOrDefault(o => o.OptionKind == XmlForClauseOptions.Path);
+                concat = x != null && x.Options.Count == 1 && path != null && (path.Value == null || path.Value.Value == "")
+                    && q.SelectElements.Count == 1 && q.SelectElements[0] is SelectScalarExpression se && se.ColumnName == null;
+                if (!concat) throw Unsupported("FOR XML/JSON", q);
+            }
             PushScope(FromScope(q.FromClause));
             var sb = new StringBuilder("SELECT ");
             if (q.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
-            sb.Append(string.Join(", ", q.SelectElements.Select(Gen)));
+            if (concat) sb.Append(Gen(((SelectScalarExpression)q.SelectElements[0]).Expression) + " AS __v");
+            else sb.Append(string.Join(", ", q.SelectElements.Select(Gen)));
             if (q.FromClause != null) sb.Append(" FROM ").Append(string.Join(", ", q.FromClause.TableReferences.Select(Gen)));
             if (q.WhereClause != null) sb.Append(" WHERE ").Append(Gen(q.WhereClause.SearchCondition));
             if (q.GroupByClause != null) sb.Append(" ").Append(Gen(q.GroupByClause));
@@ -750,13 +767,14 @@ namespace SqlServerStandIn
                 if (t.Percent)
                 {
                     var lit = (t.Expression is ParenthesisExpression pe ? pe.Expression : t.Expression) as Literal;
-                    if (lit == null || double.Parse(lit.Value, System.Globalization.CultureInfo.InvariantCulture) < 100) throw Unsupported("TOP n PERCENT", q);
+                    if (lit == null || double.Parse(lit.Value, System.Globalization.CultureInfo.InvariantCulture) < 100)
+                        sb.Append(" LIMIT (SELECT CAST(ceil(count(*) * (" + Gen(t.Expression) + ") / 100.0) AS INTEGER) FROM (" + sb + "))");
                 }
                 else sb.Append(" LIMIT ").Append(Gen(t.Expression));
             }
             else if (q.OffsetClause != null) sb.Append(" LIMIT " + Gen(q.OffsetClause.FetchExpression) + " OFFSET " + Gen(q.OffsetClause.OffsetExpression));
             PopScope();
-            return sb.ToString();
+            return concat ? "SELECT group_concat(__v, '') FROM (" + sb + ")" : sb.ToString();
         }
 
         private string Gen(TSqlFragment f)
