@@ -55,11 +55,19 @@ namespace Web.Tests
         {
             string file = Path.Combine(DataDir, Guid.NewGuid().ToString("N") + ".sql");
             File.WriteAllText(file, tsql);
-            var run = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Root, "out/site/bin/SqlServerStandIn.exe")}\" \"{Path.Combine(DataDir, "web.db")}\" \"{file}\"")
-                { RedirectStandardOutput = true, RedirectStandardError = true });
+            var run = Process.Start(new ProcessStartInfo("mono") { ArgumentList = { Path.Combine(Root, "out/site/bin/SqlServerStandIn.exe"), Path.Combine(DataDir, "web.db"), file }, RedirectStandardOutput = true, RedirectStandardError = true });
             string output = run.StandardOutput.ReadToEnd() + run.StandardError.ReadToEnd();
             run.WaitForExit();
             Assert.True(run.ExitCode == 0, output);
+        }
+
+        /// <summary>Reads the site's database file directly (sqlite3): the first column of the first row.</summary>
+        public string Query(string sql)
+        {
+            var run = Process.Start(new ProcessStartInfo("sqlite3") { ArgumentList = { Path.Combine(DataDir, "web.db"), sql }, RedirectStandardOutput = true, RedirectStandardError = true });
+            string output = run.StandardOutput.ReadToEnd().Trim();
+            Assert.True(run.WaitForExit(30000) && run.ExitCode == 0, run.StandardError.ReadToEnd());
+            return output.Split('\n')[0];
         }
 
         public HttpResponseMessage Send(HttpMethod method, string path, string user = Admin, HttpContent content = null)
