@@ -54,7 +54,10 @@ CREATE TABLE htblhelpdesksetup (
     kbattachmentstop bit NOT NULL DEFAULT ((0)),
     selectunrelated bit NOT NULL DEFAULT ((0)),
     allowselectotheruser bit NOT NULL DEFAULT ((1)),
-    showpriority bit NOT NULL DEFAULT ((1))
+    showpriority bit NOT NULL DEFAULT ((1)),
+    shortcuts bit NOT NULL DEFAULT ((0)),
+    kbenabled bit NOT NULL DEFAULT ((1)),
+    kbagentonly bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -65,6 +68,13 @@ CREATE TABLE htblhelpdesklook (
     selectedtabtext nvarchar(20) NULL,
     singlebg bit NOT NULL DEFAULT ((0)),
     tabtext nvarchar(20) NULL
+)
+GO
+
+-- The scan servers (the layout counts them; the helpdesk reads which one sends mail).
+CREATE TABLE tsysASServers (
+    Servername nvarchar(150) NOT NULL PRIMARY KEY,
+    mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
 

@@ -12,6 +12,10 @@ public partial class global_asax
         Application["hdlook"] = LS.DB.ExecuteDataset("SELECT * FROM htblhelpdesklook");
         Application["IsSqlServer"] = true;
         Application["UserThumbnailVersions"] = new Dictionary<string, int>();
+        // What the layout (main.master) reads: the banner text, the language version, the helpdesk cache.
+        Application["banner"] = "";
+        Application["LanguageUpdate"] = "0";
+        Application["hdcache"] = new LS.HelpdeskCache();
     }
 }
 

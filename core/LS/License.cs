@@ -17,6 +17,15 @@ namespace LS
         public LicenseType Edition = LicenseType.Free;
         public LicenseStatus Status = LicenseStatus.Invalid;
         public string Key;
+        /// <summary>The order reference the update check sends; none without a confirmed key.</summary>
+        public string UpdateCheckOrderReference = "";
+        /// <summary>The number of assets the licence covers; none without a confirmed key.</summary>
+        public int MaxAssets;
+
+        public bool AboveAssetLimit(int assets)
+        {
+            return assets > MaxAssets;
+        }
 
         public static License Current
         {

@@ -29,6 +29,21 @@ namespace LS
         public int Firstdayofweek = 1;
         private bool agent;
         private readonly HashSet<int> permissions = new HashSet<int>();
+        /// <summary>The asset state the layout hands to the page script (window.assetstate).</summary>
+        public string AssetState = "";
+        public object TabsLock = new object();
+
+        /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
+        public object SessionObjects
+        {
+            get
+            {
+                HttpContext context = HttpContext.Current;
+                if (context.Session == null) return new Dictionary<string, object>();
+                if (context.Session["SessionObjects"] == null) context.Session["SessionObjects"] = new Dictionary<string, object>();
+                return context.Session["SessionObjects"];
+            }
+        }
 
         protected User() { }
 

@@ -18,8 +18,6 @@ namespace ASP {
     
     using LS;
     
-    using LS.SQL;
-    
     using Newtonsoft.Json;
     
     using Newtonsoft.Json.Linq;

@@ -1,0 +1,11 @@
+namespace ASP {
+    
+    
+    /// <summary>~/goto.aspx, named by the page factory of 035_ASP: the page over its code-behind Gotopage.</summary>
+    public class goto_aspx : global::Gotopage {
+        
+        public goto_aspx() {
+            this.AppRelativeVirtualPath = "~/goto.aspx";
+        }
+    }
+}
