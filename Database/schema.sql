@@ -51,7 +51,10 @@ CREATE TABLE htblhelpdesksetup (
     kbattachmentstop bit NOT NULL DEFAULT ((0)),
     selectunrelated bit NOT NULL DEFAULT ((0)),
     allowselectotheruser bit NOT NULL DEFAULT ((1)),
-    showpriority bit NOT NULL DEFAULT ((1))
+    showpriority bit NOT NULL DEFAULT ((1)),
+    shortcuts bit NOT NULL DEFAULT ((0)),
+    kbenabled bit NOT NULL DEFAULT ((1)),
+    kbagentonly bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -412,4 +415,10 @@ SELECT TOP 10 tblAssets.AssetID, tblAssets.AssetName, tblCPlogoninfo.logontime
 FROM tblCPlogoninfo INNER JOIN tblAssets ON tblAssets.AssetID = tblCPlogoninfo.AssetID
 WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomain
 ORDER BY tblCPlogoninfo.logontime DESC
+GO
+-- The scan servers (the layout counts them; the helpdesk reads which one sends mail).
+CREATE TABLE tsysASServers (
+    Servername nvarchar(150) NOT NULL PRIMARY KEY,
+    mailserver bit NOT NULL DEFAULT ((0))
+)
 GO
