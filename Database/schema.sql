@@ -54,7 +54,9 @@ CREATE TABLE htblhelpdesksetup (
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),
-    kbagentonly bit NOT NULL DEFAULT ((0))
+    kbagentonly bit NOT NULL DEFAULT ((0)),
+    showkbembeddedimages bit NOT NULL DEFAULT ((1)),
+    maxkbarticles int NOT NULL DEFAULT ((5))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -64,7 +66,16 @@ CREATE TABLE htblhelpdesklook (
     selectedtabcolor nvarchar(20) NULL,
     selectedtabtext nvarchar(20) NULL,
     singlebg bit NOT NULL DEFAULT ((0)),
-    tabtext nvarchar(20) NULL
+    tabtext nvarchar(20) NULL,
+    tabcolor nvarchar(20) NULL,
+    colorgradient2 nvarchar(20) NULL
+)
+GO
+-- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
+CREATE TABLE htblcustomticketfilters (
+    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(250) NOT NULL,
+    userid int NOT NULL
 )
 GO
 -- Assets, their types and their custom fields.

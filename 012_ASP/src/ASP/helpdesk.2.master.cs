@@ -10,7 +10,6 @@ namespace ASP
     using System.Web.UI.WebControls.WebParts;
     
     
-    [CompilerGlobalScopeAttribute()]
     public partial class helpdesk_helpdesk_master : global::helpdesk_helpdesk {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -18,6 +18,13 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
+        /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
+        public static string GetTicketTypeIcon(int ticketid)
+        {
+            object typeid = DB.ExecuteScalar("SELECT tickettypeid FROM htblticket WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+            return "helpdesk/icons/" + Controllers.CacheController.GetItemFromCache(Enums.CacheItem.TicketTypes, Enums.TranslationAttribute.Icon, Convert.ToString(typeid));
+        }
+
         /// <summary>
         /// The pictures of the people on a ticket for its tile, at most four: the user who sent it,
         /// the agent who holds it, then its subscribers. big: 32 pixels instead of 16.

@@ -1,0 +1,11 @@
+using System.Web.UI.WebControls;
+
+/// <summary>
+/// Code-behind of ~/Software/Software.master (ASP.software_software_master, 036_ASP): the
+/// placeholders the compiled class sets.
+/// </summary>
+public class Software_Software : LS.MasterPage
+{
+    protected ContentPlaceHolder HeadContent;
+    protected ContentPlaceHolder MainContent;
+}
