@@ -19,7 +19,7 @@ GO
 INSERT INTO htblusers (username, userdomain, name, email, roleid) VALUES (N'admin', N'LOCAL', N'Administrator', N'admin@localhost', 1)
 INSERT INTO htblagents (userid, active) VALUES (1, 1)
 INSERT INTO htblhelpdesksetup (kbattachmentstop, selectunrelated, allowselectotheruser, showpriority) VALUES (0, 0, 1, 1)
-INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabcolor, selectedtabtext, singlebg, tabtext, tabcolor, colorgradient2) VALUES (N'#ffffff', N'#e6e6e6', 0, N'#0084b4', N'#ffffff', 0, N'#333333', N'#e6e6e6', N'#cccccc')
+INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabcolor, selectedtabtext, singlebg, tabtext, tabcolor, colorgradient1, colorgradient2, colortext, font, name) VALUES (N'#ffffff', N'#e6e6e6', 0, N'#0084b4', N'#ffffff', 0, N'#333333', N'#e6e6e6', N'#ffffff', N'#cccccc', N'#333333', N'Arial', N'Helpdesk')
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
 GO

@@ -68,8 +68,19 @@ CREATE TABLE htblhelpdesklook (
     singlebg bit NOT NULL DEFAULT ((0)),
     tabtext nvarchar(20) NULL,
     tabcolor nvarchar(20) NULL,
-    colorgradient2 nvarchar(20) NULL
+    colorgradient1 nvarchar(20) NULL,
+    colorgradient2 nvarchar(20) NULL,
+    colortext nvarchar(20) NULL,
+    font nvarchar(100) NULL,
+    name nvarchar(250) NULL,
+    showname bit NOT NULL DEFAULT ((1)),
+    nameshadow bit NOT NULL DEFAULT ((0))
 )
+GO
+-- The helpdesk look row (configuration/HelpdeskLook).
+CREATE PROCEDURE HD_LookSettingsGet
+AS
+SELECT * FROM htblhelpdesklook
 GO
 -- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
 CREATE TABLE htblcustomticketfilters (

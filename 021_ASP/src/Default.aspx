@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/configuration/Config.master" AutoEventWireup="true" CodeFile="Default.aspx.cs" Inherits="configuration_HelpdeskLook_Default" EnableViewState="false" ResponseEncoding="utf-8" EnableEventValidation="false" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/configuration/Config.master" AutoEventWireup="true" Inherits="configuration_HelpdeskLook_Default" EnableViewState="false" ResponseEncoding="utf-8" EnableEventValidation="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContent" runat="Server">
     <title>Helpdesk Look | Configuration</title>
