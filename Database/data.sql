@@ -23,3 +23,12 @@ INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabc
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
 GO
+-- The chassis types a scan reports (SMBIOS numbers), named on reportdet.aspx.
+INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
+    (1, N'Other'), (2, N'Unknown'), (3, N'Desktop'), (4, N'Low Profile Desktop'), (5, N'Pizza Box'),
+    (6, N'Mini Tower'), (7, N'Tower'), (8, N'Portable'), (9, N'Laptop'), (10, N'Notebook'), (11, N'Hand Held'),
+    (12, N'Docking Station'), (13, N'All in One'), (14, N'Sub Notebook'), (15, N'Space-Saving'),
+    (16, N'Lunch Box'), (17, N'Main System Chassis'), (18, N'Expansion Chassis'), (19, N'SubChassis'),
+    (20, N'Bus Expansion Chassis'), (21, N'Peripheral Chassis'), (22, N'Storage Chassis'),
+    (23, N'Rack Mount Chassis'), (24, N'Sealed-Case PC'), (30, N'Tablet'), (31, N'Convertible'), (32, N'Detachable')
+GO

@@ -94,3 +94,418 @@ CREATE TABLE tblAssetCustom (
     State int NOT NULL DEFAULT ((1))
 )
 GO
+
+-- What a scan found on an asset: the hardware summary of reportdet.aspx.
+CREATE TABLE tblOperatingsystem (
+    OSID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(250) NULL,
+    OtherTypeDescription nvarchar(250) NULL,
+    ServicePackMajorVersion int NULL,
+    WindowsDirectory nvarchar(250) NULL,
+    RegisteredUser nvarchar(250) NULL,
+    Organization nvarchar(250) NULL,
+    SerialNumber nvarchar(150) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE TABLE tblComputersystem (
+    AssetID int NOT NULL PRIMARY KEY,
+    Partofdomain bit NULL,
+    SystemType nvarchar(100) NULL
+)
+GO
+CREATE TABLE tsysChassisTypes (
+    Chassistype int NOT NULL PRIMARY KEY,
+    ChassisName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tblSystemEnclosure (
+    SystemEnclosureID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    ChassisTypes int NULL,
+    Manufacturer nvarchar(150) NULL
+)
+GO
+CREATE TABLE tsysVendors (
+    Manufacturer nvarchar(150) NOT NULL PRIMARY KEY,
+    Logo nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tblProcessor (
+    ProcessorID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(250) NULL,
+    Name nvarchar(250) NULL,
+    Manufacturer nvarchar(150) NULL,
+    DataWidth int NULL,
+    L2CacheSize int NULL,
+    MaxClockSpeed int NULL
+)
+GO
+CREATE TABLE tblSoundDevice (
+    SoundDeviceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(250) NULL,
+    Manufacturer nvarchar(150) NULL
+)
+GO
+CREATE TABLE tblVideoController (
+    VideoControllerID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(250) NULL,
+    AdapterCompatibility nvarchar(150) NULL,
+    AdapterRAM bigint NULL,
+    DriverVersion nvarchar(100) NULL,
+    VideoModeDescription nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblDiskdrives (
+    DiskID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(50) NULL,
+    Description nvarchar(150) NULL,
+    FileSystem nvarchar(50) NULL,
+    Freespace bigint NULL,
+    Size bigint NULL,
+    VolumeSerialNumber nvarchar(50) NULL
+)
+GO
+CREATE TABLE tblBIOS (
+    BiosID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(250) NULL,
+    Manufacturer nvarchar(150) NULL,
+    SMBIOSBIOSVersion nvarchar(100) NULL,
+    SerialNumber nvarchar(150) NULL
+)
+GO
+CREATE TABLE tblPhysicalMemory (
+    PhysicalMemoryID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    DeviceLocator nvarchar(100) NULL,
+    Capacity float NULL,
+    TypeDetail int NULL,
+    Speed int NULL
+)
+GO
+CREATE TABLE tblPhysicalMemoryArray (
+    PhysicalMemoryArrayID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    MaxCapacity decimal(18, 0) NULL,
+    MemoryDevices int NULL
+)
+GO
+CREATE TABLE tblNetwork (
+    NetworkID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Description nvarchar(250) NULL,
+    IPAddress nvarchar(250) NULL,
+    MACAddress nvarchar(50) NULL,
+    DHCPEnabled bit NULL,
+    DefaultIPGateway nvarchar(250) NULL,
+    DNSServerSearchOrder nvarchar(250) NULL,
+    IPSubnet nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblSoftwareUni (
+    SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    softwareName nvarchar(250) NOT NULL,
+    SoftwarePublisher nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblSoftware (
+    SoftwareID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    softID int NOT NULL,
+    softwareVersion nvarchar(100) NULL
+)
+GO
+
+-- The changes a scan saw on an asset, one row per added (Action 1) or removed (Action 2) item;
+-- hist.aspx reads them through web50comphistory and looks each one up by its Trackercode.
+CREATE TABLE tblSoftwareHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    softid int NOT NULL,
+    softwareVersion nvarchar(100) NULL,
+    Installdate datetime NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblUsersInGroupHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Domainname nvarchar(150) NULL,
+    Username nvarchar(150) NULL,
+    Groupname nvarchar(150) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblQuickFixEngineeringUni (
+    QFEID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Description nvarchar(250) NULL,
+    HotFixID nvarchar(100) NULL
+)
+GO
+CREATE TABLE tblQuickFixEngineeringHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    QFEID int NOT NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblIEActiveXHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Codebase nvarchar(500) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblIEExtensionsHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Control nvarchar(250) NULL,
+    Buttontext nvarchar(250) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblAutorunUni (
+    AutorunUNI int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(250) NULL,
+    Command nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblAutorunHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    AutorunUNI int NOT NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblSharesUni (
+    ShareUniqueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Caption nvarchar(250) NULL,
+    Name nvarchar(250) NULL,
+    Path nvarchar(500) NULL,
+    Type bigint NULL
+)
+GO
+CREATE TABLE tblSharesHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    ShareUniqueID int NOT NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblGroupUni (
+    GroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Name nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblGroupsHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    GroupID int NOT NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblMonitorHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    MonitorModel nvarchar(250) NULL,
+    MonitorManufacturer nvarchar(250) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblIDEControllerHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Caption nvarchar(250) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblPhysicalMemoryHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    DeviceLocator nvarchar(100) NULL,
+    Capacity float NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblPhysicalMemoryArrayHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    MaxCapacity decimal(18, 0) NULL,
+    MemoryDevices int NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblIEBHOHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Control nvarchar(250) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE tblIEBarsHist (
+    Trackercode int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Control nvarchar(250) NULL,
+    Action int NOT NULL,
+    Lastchanged datetime NOT NULL DEFAULT (getdate())
+)
+GO
+
+-- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+CREATE PROCEDURE web50comphistory
+    @comp int
+AS
+SELECT h.item, h.trackercode, h.lastchanged, h.action,
+    DATEADD(hour, DATEDIFF(hour, 0, h.lastchanged), 0) AS byhour
+FROM (
+    SELECT 'firstseen' AS item, NULL AS trackercode, Firstseen AS lastchanged, 1 AS action FROM tblAssets WHERE AssetID = @comp AND Firstseen IS NOT NULL
+    UNION ALL SELECT 'software', Trackercode, Lastchanged, Action FROM tblSoftwareHist WHERE AssetID = @comp
+    UNION ALL SELECT 'usersingroup', Trackercode, Lastchanged, Action FROM tblUsersInGroupHist WHERE AssetID = @comp
+    UNION ALL SELECT 'quickfixengineering', Trackercode, Lastchanged, Action FROM tblQuickFixEngineeringHist WHERE AssetID = @comp
+    UNION ALL SELECT 'ieactivex', Trackercode, Lastchanged, Action FROM tblIEActiveXHist WHERE AssetID = @comp
+    UNION ALL SELECT 'ieextensions', Trackercode, Lastchanged, Action FROM tblIEExtensionsHist WHERE AssetID = @comp
+    UNION ALL SELECT 'autorun', Trackercode, Lastchanged, Action FROM tblAutorunHist WHERE AssetID = @comp
+    UNION ALL SELECT 'shares', Trackercode, Lastchanged, Action FROM tblSharesHist WHERE AssetID = @comp
+    UNION ALL SELECT 'groups', Trackercode, Lastchanged, Action FROM tblGroupsHist WHERE AssetID = @comp
+    UNION ALL SELECT 'monitor', Trackercode, Lastchanged, Action FROM tblMonitorHist WHERE AssetID = @comp
+    UNION ALL SELECT 'idecontroller', Trackercode, Lastchanged, Action FROM tblIDEControllerHist WHERE AssetID = @comp
+    UNION ALL SELECT 'physicalmemory', Trackercode, Lastchanged, Action FROM tblPhysicalMemoryHist WHERE AssetID = @comp
+    UNION ALL SELECT 'physicalmemoryarray', Trackercode, Lastchanged, Action FROM tblPhysicalMemoryArrayHist WHERE AssetID = @comp
+    UNION ALL SELECT 'iebho', Trackercode, Lastchanged, Action FROM tblIEBHOHist WHERE AssetID = @comp
+    UNION ALL SELECT 'iebars', Trackercode, Lastchanged, Action FROM tblIEBarsHist WHERE AssetID = @comp
+) h
+ORDER BY byhour DESC, h.lastchanged DESC
+GO
+
+-- reportdet.aspx: the hardware summary of one asset. The asset, OS and system procedures give
+-- one row for every existing asset (the page reads their first row without a count check).
+CREATE PROCEDURE web50oneasset
+    @assetid int
+AS
+SELECT tblAssets.AssetName AS Assetname, tblAssets.Description, tsysVendors.Logo AS vendorlogo,
+    tblAssets.Domain, tblAssetCustom.Manufacturer, tblAssetCustom.Model, tblAssetCustom.Serialnumber,
+    tblAssets.Memory
+FROM tblAssets
+    LEFT OUTER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+    LEFT OUTER JOIN tsysVendors ON tblAssetCustom.Manufacturer = tsysVendors.Manufacturer
+WHERE tblAssets.AssetID = @assetid
+GO
+CREATE PROCEDURE web50hwos
+    @AssetID int
+AS
+SELECT tblOperatingsystem.Caption, tblOperatingsystem.ServicePackMajorVersion,
+    tblOperatingsystem.WindowsDirectory, tblOperatingsystem.RegisteredUser,
+    tblOperatingsystem.Organization, tblOperatingsystem.SerialNumber, tblOperatingsystem.InstallDate
+FROM tblAssets
+    LEFT OUTER JOIN tblOperatingsystem ON tblAssets.AssetID = tblOperatingsystem.AssetID
+WHERE tblAssets.AssetID = @AssetID
+GO
+CREATE PROCEDURE web50hwsystem
+    @AssetID int
+AS
+SELECT tblComputersystem.Partofdomain, tblComputersystem.SystemType
+FROM tblAssets
+    LEFT OUTER JOIN tblComputersystem ON tblAssets.AssetID = tblComputersystem.AssetID
+WHERE tblAssets.AssetID = @AssetID
+GO
+CREATE PROCEDURE web50hwchassis
+    @AssetID int
+AS
+SELECT COALESCE(tsysChassisTypes.ChassisName, 'Unknown') AS Chassisname, tblSystemEnclosure.Manufacturer
+FROM tblSystemEnclosure
+    LEFT OUTER JOIN tsysChassisTypes ON tblSystemEnclosure.ChassisTypes = tsysChassisTypes.Chassistype
+WHERE tblSystemEnclosure.AssetID = @AssetID
+GO
+CREATE PROCEDURE web50hwprocessor
+    @AssetID int
+AS
+SELECT Caption, Name, Manufacturer, DataWidth, L2CacheSize, MaxClockSpeed
+FROM tblProcessor
+WHERE AssetID = @AssetID
+ORDER BY ProcessorID
+GO
+CREATE PROCEDURE web50hwsound
+    @AssetID int
+AS
+SELECT Caption, Manufacturer
+FROM tblSoundDevice
+WHERE AssetID = @AssetID
+ORDER BY SoundDeviceID
+GO
+CREATE PROCEDURE web50hwvideo
+    @AssetID int
+AS
+SELECT Caption, AdapterCompatibility, AdapterRAM / 1048576 AS AdapterRam, DriverVersion, VideoModeDescription
+FROM tblVideoController
+WHERE AssetID = @AssetID
+ORDER BY VideoControllerID
+GO
+CREATE PROCEDURE web50hwdrives
+    @AssetID int
+AS
+SELECT Caption AS name, Description AS description, FileSystem, Freespace / 1048576 AS [free space],
+    Size / 1048576 AS [Total size], VolumeSerialNumber AS serial
+FROM tblDiskdrives
+WHERE AssetID = @AssetID
+ORDER BY Caption
+GO
+CREATE PROCEDURE web50hwbios
+    @AssetID int
+AS
+SELECT Caption, Manufacturer, SMBIOSBIOSVersion, SerialNumber AS Serialnumber
+FROM tblBIOS
+WHERE AssetID = @AssetID
+GO
+CREATE PROCEDURE web50hwmemory
+    @AssetID int
+AS
+SELECT DeviceLocator, CAST(Capacity / 1048576 AS bigint) AS [Capacity (MB)], TypeDetail, Speed
+FROM tblPhysicalMemory
+WHERE AssetID = @AssetID
+ORDER BY DeviceLocator
+GO
+CREATE PROCEDURE web50hwmemoryarray
+    @AssetID int
+AS
+SELECT CAST(MaxCapacity / 1048576 AS bigint) AS [MaxCapacity (MB)], MemoryDevices
+FROM tblPhysicalMemoryArray
+WHERE AssetID = @AssetID
+GO
+CREATE PROCEDURE web50hwnetwork
+    @AssetID int
+AS
+SELECT Description, IPAddress AS [ip address], MACAddress AS Mac, DHCPEnabled AS DHCP,
+    DefaultIPGateway AS Gateway, DNSServerSearchOrder AS DNS, IPSubnet
+FROM tblNetwork
+WHERE AssetID = @AssetID
+ORDER BY Description
+GO
+CREATE PROCEDURE web50hwsoftware
+    @AssetID int
+AS
+SELECT tblSoftwareUni.softwareName AS Software, tblSoftware.softwareVersion AS Version,
+    tblSoftwareUni.SoftwarePublisher AS Publisher
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftware.softID = tblSoftwareUni.SoftID
+WHERE tblSoftware.AssetID = @AssetID
+ORDER BY tblSoftwareUni.softwareName
+GO
