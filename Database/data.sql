@@ -32,3 +32,27 @@ INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
     (20, N'Bus Expansion Chassis'), (21, N'Peripheral Chassis'), (22, N'Storage Chassis'),
     (23, N'Rack Mount Chassis'), (24, N'Sealed-Case PC'), (30, N'Tablet'), (31, N'Convertible'), (32, N'Detachable')
 GO
+
+-- The helpdesk's lists of a new installation: the language, ticket states, priorities, one ticket
+-- type, the sources and the keyboard shortcuts.
+INSERT INTO htbllanguages (languageid, code, name, enabled) VALUES (1, N'en', N'English', 1)
+GO
+INSERT INTO htblticketstates (statename, color, description, sortorder) VALUES
+    (N'Open', N'#0084b4', N'The ticket is new or waiting for an agent', 1),
+    (N'Closed', N'#5cb85c', N'The ticket is solved', 2)
+GO
+INSERT INTO htblpriorities (name, color, description, sortorder) VALUES
+    (N'Low', N'#5cb85c', N'', 1),
+    (N'Medium', N'#f0ad4e', N'', 2),
+    (N'High', N'#d9534f', N'', 3)
+GO
+INSERT INTO htbltickettypes (typename, icon, color, enabled) VALUES (N'General', N'ticket.png', N'#0084b4', 1)
+GO
+INSERT INTO htblsource (name, icon, description) VALUES
+    (N'Portal', N'web.png', N'Created in the web console'),
+    (N'Email', N'mail.png', N'Created from an e-mail')
+GO
+INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
+    (1, N'N', 78, N'New ticket'),
+    (2, N'S', 83, N'Search')
+GO
