@@ -246,7 +246,7 @@ WriteUTF8ResourceString(@__w,35758,290,true);
 #line hidden
             
             #line 21 "/reportdet.aspx"
-__w.Write("css/style.aspx");
+__w.Write("css/style.aspx?");
             
             #line default
             #line hidden
