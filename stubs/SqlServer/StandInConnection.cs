@@ -54,7 +54,7 @@ namespace SqlServerStandIn
             Path = ResolvePath();
             var dir = System.IO.Path.GetDirectoryName(Path);
             if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-            Sqlite = new SqliteConnection("Data Source=" + Path + ";Version=3;");
+            Sqlite = new SqliteConnection("Data Source=" + Path + ";Version=3;Journal Mode=WAL;Default Timeout=30;");
             Sqlite.Open();
             Run("PRAGMA busy_timeout=30000");
             lock (prepared)
