@@ -79,5 +79,29 @@ namespace Web.Tests
             Assert.Equal("", site.Get("hoverasset.aspx?comp=999999").Trim());
             Assert.Contains("noaccess.aspx", RedirectOf("hoverasset.aspx?comp=" + id, NoRight));
         }
+    
+        [Fact]
+        public void HoverCardsOfUsersTicketsAndEvents()
+        {
+            site.Sql(@"INSERT INTO tblADusers (Userdomain, Username, Name, Displayname, Description) VALUES (N'CORP', N'hoverad', N'Hover Ad', N'Hover Ad', N'Accountant')
+                INSERT INTO htblusers (username, userdomain, name, email, roleid) VALUES (N'sender', N'CORP', N'Ticket Sender', N'sender@localhost', 2)
+                INSERT INTO htblticket (subject, date, updated, priority, ticketstateid, tickettypeid, fromuserid, agentid)
+                    SELECT N'Hover jammed printer', GETDATE(), GETDATE(), 1, 1, 1, userid, 1 FROM htblusers WHERE username = N'sender'
+                INSERT INTO htblnotes (ticketid, note, notetype) SELECT ticketid, N'It jams on page two.', 3 FROM htblticket WHERE subject = N'Hover jammed printer'
+                INSERT INTO htblscheduletypes (name, color) VALUES (N'Hover type', N'#ff0000')
+                INSERT INTO htblschedule (title, description, date, enddate, allday, typeid, createdby)
+                    SELECT N'Hover toner', N'Replace it', '2030-01-06 09:00:00', '2030-01-06 10:00:00', 0, typeid, 1 FROM htblscheduletypes WHERE name = N'Hover type'");
+            Assert.Contains("Accountant", site.Get("hoverasset.aspx?comp=u||CORP||hoverad"));
+            string user = site.Query("SELECT userid FROM htblusers WHERE username = 'sender'");
+            Assert.Contains("Ticket Sender", site.Get("hoverasset.aspx?comp=hdu||" + user));
+            string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Hover jammed printer'");
+            Assert.Contains("Hover jammed printer", site.Get("hoverasset.aspx?comp=hdi||" + ticket));
+            // The sender sees the card of their own ticket; a user who is neither its sender nor an agent sees none.
+            Assert.Contains("Hover jammed printer", site.Get("hoverasset.aspx?comp=hdi||" + ticket, @"CORP\sender"));
+            Assert.Equal("", site.Get("hoverasset.aspx?comp=hdi||" + ticket, NoRight).Trim());
+            string schedule = site.Query("SELECT scheduleid FROM htblschedule WHERE title = 'Hover toner'");
+            Assert.Contains("Hover toner", site.Get("hoverasset.aspx?comp=cal||" + schedule));
+            Assert.Equal("", site.Get("hoverasset.aspx?comp=hdi||999999").Trim());
+        }
     }
 }
