@@ -652,6 +652,103 @@ CREATE TABLE tsysWidgetSettings (
     value nvarchar(max) NULL
 )
 GO
+
+-- Dashboard widgets (001): operating systems, IP locations, asset groups and the overviews.
+CREATE TABLE tsysOS (
+    OScode nvarchar(50) NOT NULL PRIMARY KEY,
+    OSname nvarchar(150) NOT NULL,
+    Image nvarchar(100) NULL,
+    Sortorder int NULL
+)
+GO
+CREATE TABLE tsysIPLocations (
+    LocationID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IPLocation nvarchar(150) NOT NULL,
+    StartIP bigint NULL,
+    EndIP bigint NULL,
+    RealStart nvarchar(50) NULL,
+    RealEnd nvarchar(50) NULL,
+    PackageShare nvarchar(250) NULL,
+    ShareUsername nvarchar(150) NULL,
+    SharePassword nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblAssetGroups (
+    AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroup nvarchar(150) NOT NULL,
+    Dynamic bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tblAssetGroupLink (
+    AssetID int NOT NULL,
+    AssetGroupID int NOT NULL
+)
+GO
+CREATE TABLE tsysAssetGroupFilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroupID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(250) NULL,
+    VersionCompareValue nvarchar(100) NULL
+)
+GO
+CREATE PROCEDURE web50assetoverview
+AS
+SELECT tsysAssetTypes.AssetTypeIcon10 AS Assettypeicon10, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetType, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+    INNER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+WHERE tblAssetCustom.State = 1
+GROUP BY tsysAssetTypes.AssetTypeIcon10, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetType
+ORDER BY tsysAssetTypes.AssetTypename
+GO
+CREATE PROCEDURE web50publisheroverview
+AS
+SELECT tblSoftwareUni.SoftwarePublisher AS Softwarepublisher, COUNT(tblSoftware.SoftwareID) AS Total
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+WHERE tblAssetCustom.State = 1 AND tblSoftwareUni.SoftwarePublisher <> ''
+GROUP BY tblSoftwareUni.SoftwarePublisher
+ORDER BY Total DESC
+GO
+CREATE PROCEDURE web50OSOverview
+AS
+SELECT tsysOS.OSname AS Description, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+    INNER JOIN tsysOS ON tsysOS.OScode = tblAssets.OScode
+WHERE tblAssetCustom.State = 1
+GROUP BY tsysOS.OSname, tsysOS.Sortorder
+ORDER BY tsysOS.Sortorder
+GO
+CREATE PROCEDURE web50computervendortotal
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssetCustom.AssetID) AS Total
+FROM tblAssetCustom
+WHERE tblAssetCustom.State = 1 AND tblAssetCustom.Manufacturer <> ''
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY tblAssetCustom.Manufacturer
+GO
+CREATE PROCEDURE web50Getmodels
+    @manufacturer nvarchar(150)
+AS
+SELECT tblAssetCustom.Model AS themodel, COUNT(tblAssetCustom.AssetID) AS total
+FROM tblAssetCustom
+WHERE tblAssetCustom.State = 1 AND tblAssetCustom.Manufacturer = @manufacturer
+GROUP BY tblAssetCustom.Model
+ORDER BY tblAssetCustom.Model
+GO
+CREATE PROCEDURE web50assetgroupoverview
+AS
+SELECT tblAssetGroups.AssetGroupID AS AssetGroupid, tblAssetGroups.AssetGroup, COUNT(tblAssetGroupLink.AssetID) AS Total
+FROM tblAssetGroups
+    LEFT OUTER JOIN tblAssetGroupLink ON tblAssetGroupLink.AssetGroupID = tblAssetGroups.AssetGroupID
+WHERE tblAssetGroups.Dynamic = 0
+GROUP BY tblAssetGroups.AssetGroupID, tblAssetGroups.AssetGroup
+ORDER BY tblAssetGroups.AssetGroup
+GO
 -- The hover card, ping and goto: AD users and their logons, asset relations, comments, documents,
 -- deployments, tickets with their notes, teams and subscribers, calendar events.
 CREATE TABLE tblADusers (

@@ -13,12 +13,12 @@ public partial class Controls_lansweepernews : LS.BaseControl
     protected void Page_Load(object sender, EventArgs e)
     {
         General.CheckWebsiteAccess();
-        if (!LS.User.Current().IsInRole(Enums.Permission.Read) && !LS.User.Current().IsAgent())
+        if (!LS.User.Current().IsInRole(LS.Enums.Permission.Read) && !LS.User.Current().IsAgent())
         {
             // Redirect ends the response by default, so ShowWidget is not reached for users
             // lacking both Read and Agent rights; "%20or%20" is already URL-encoded text appended
             // to the permission description.
-            Response.Redirect(General.PathPrefix() + "noaccess.aspx?failed=1&permissions=" + WebUser.GetPermissionDescription(Enums.Permission.Read) + "%20or%20Agent%20Permissions");
+            Response.Redirect(General.PathPrefix() + "noaccess.aspx?failed=1&permissions=" + WebUser.GetPermissionDescription(LS.Enums.Permission.Read) + "%20or%20Agent%20Permissions");
         }
 
         // Additional widget specific code here

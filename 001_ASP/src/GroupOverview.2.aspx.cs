@@ -5,7 +5,7 @@ using LS.Enums;
 using System.Data;
 using System.Web.Services;
 
-public partial class Widgets_GroupOverview : System.Web.UI.Page
+public partial class Widgets_GroupOverview
 {
     public Widgets_GroupOverview()
     {
@@ -15,7 +15,7 @@ public partial class Widgets_GroupOverview : System.Web.UI.Page
         EnableEventValidation = false;
     }
 
-    protected void Page_Load(object sender, EventArgs e)
+    protected void RenderWidget(object sender, EventArgs e)
     {
         ResponseEncoding = "utf-8";
         // These three headers keep the browser and proxies from reusing an old copy of the widget

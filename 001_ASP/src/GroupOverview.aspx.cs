@@ -20,6 +20,7 @@ public partial class Widgets_GroupOverview : LS.NoViewStatePage
         {
             GetDynamicGroupCount();
         }
+        RenderWidget(sender, e);
 
 
 

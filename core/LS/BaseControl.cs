@@ -14,6 +14,9 @@ namespace LS
     {
         public XElement State;
 
+        /// <summary>The widget's server form (id WidgetForm in its markup).</summary>
+        protected System.Web.UI.HtmlControls.HtmlForm WidgetForm;
+
         public string TabControlID
         {
             get { return Request["TabControlID"] ?? ""; }

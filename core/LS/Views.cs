@@ -57,6 +57,12 @@ namespace LS
     {
         private Views views = new Views();
 
+        /// <summary>The signed-in user as the pages name it: User.Current(), not the request's principal.</summary>
+        public new LS.User User
+        {
+            get { return LS.User.Current(); }
+        }
+
         protected new object ReadStringResource()
         {
             return Views.Read(AppRelativeVirtualPath);

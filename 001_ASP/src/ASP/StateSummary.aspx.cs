@@ -105,7 +105,7 @@ namespace ASP
             {
                 string stateId = HttpUtility.HtmlEncode(sta["ticketstateid"]);
                 writer.Write("\n                            <tr>\n                                <td><input type=\"checkbox\" ID=\"stateexcl" + stateId + "\" data-id=\"" + stateId + "\"/></td>\n                                <td><label class=\"ticketstate\" style=\"");
-                writer.Write(HttpUtility.HtmlEncode(WS.HelpdeskActions.GetTicketStateStyle(sta["ticketstateid"].ToString())));
+                writer.Write(HttpUtility.HtmlEncode(LS.WS.HelpdeskActions.GetTicketStateStyle(sta["ticketstateid"].ToString())));
                 writer.Write("\" for=\"stateexcl" + stateId + "\">");
                 writer.Write(HttpUtility.HtmlEncode(CacheController.GetItemFromCache(CacheItem.TicketStates, TranslationAttribute.Translation, sta["ticketstateid"].ToString(), null)));
                 writer.Write("</label></td>\n                            </tr>\n                        ");

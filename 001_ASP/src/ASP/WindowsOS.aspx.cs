@@ -10,7 +10,7 @@ namespace ASP
     ///widgets_windowsos_aspx 的类定义
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class widgets_windowsos_aspx : global::System.Web.UI.Page, global::System.Web.SessionState.IReadOnlySessionState, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
+    public class widgets_windowsos_aspx : global::LS.NoViewStatePage, global::System.Web.SessionState.IReadOnlySessionState, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
         /// <summary>
         /// Set once per AppDomain by the first instance, so the string resource and file dependency

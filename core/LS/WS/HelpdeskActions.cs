@@ -18,6 +18,12 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
+        /// <summary>The inline style of a ticket state's label: its colour as background.</summary>
+        public static string GetTicketStateStyle(string ticketstateid)
+        {
+            return "background-color: " + LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.States, LS.Enums.TranslationAttribute.Color, ticketstateid) + "; color: #ffffff;";
+        }
+
         /// <summary>
         /// The pictures of the people on a ticket for its tile, at most four: the user who sent it,
         /// the agent who holds it, then its subscribers. big: 32 pixels instead of 16.

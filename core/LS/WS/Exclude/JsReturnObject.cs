@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace LS.WS.Exclude
+{
+    /// <summary>The answer of an "add to list" action as JSON: the rows added and whether it failed.</summary>
+    public class JsReturnObject
+    {
+        public List<string[]> AddedRows = new List<string[]>();
+        public bool Error;
+
+        public string GetJson()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
+    }
+}
