@@ -804,7 +804,11 @@ CREATE TABLE tblAssetComments (
 GO
 CREATE TABLE tblAssetDocs (
     DocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    AssetID int NOT NULL
+    AssetID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Docguid nvarchar(50) NULL,
+    Added datetime NOT NULL DEFAULT (getdate()),
+    AddedBy nvarchar(150) NULL
 )
 GO
 CREATE TABLE tsysPackages (
