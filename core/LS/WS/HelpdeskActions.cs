@@ -18,6 +18,12 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
+        /// <summary>The inline style of a ticket state's label: its colour as background.</summary>
+        public static string GetTicketStateStyle(string ticketstateid)
+        {
+            return "background-color: " + LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.States, LS.Enums.TranslationAttribute.Color, ticketstateid) + "; color: #ffffff;";
+        }
+
         /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
         public static string GetTicketTypeIcon(int ticketid)
         {
