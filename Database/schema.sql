@@ -838,3 +838,44 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
+
+-- 026 dashboard widgets: domain, manufacturer and OU overviews.
+CREATE TABLE tblADComputers (
+    AssetID int NOT NULL PRIMARY KEY,
+    OU nvarchar(500) NULL
+)
+GO
+CREATE PROCEDURE web50manufactureroverview
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssetCustom.State = 1
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY Total DESC, Vendor
+GO
+CREATE PROCEDURE web50getuserdomains
+AS
+SELECT Userdomain AS domain, COUNT(Username) AS Total FROM tblADusers GROUP BY Userdomain ORDER BY Userdomain
+GO
+CREATE PROCEDURE web50GetuserOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT Userdomain AS domain, OU AS myOU, COUNT(Username) AS total
+FROM tblADusers WHERE Userdomain = @domain AND OU IS NOT NULL AND OU <> ''
+GROUP BY Userdomain, OU ORDER BY OU
+GO
+CREATE PROCEDURE web50getdomains
+AS
+SELECT tblAssets.Domain AS domain, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssets.Assettype = -1 AND tblAssetCustom.State = 1
+GROUP BY tblAssets.Domain ORDER BY tblAssets.Domain
+GO
+CREATE PROCEDURE web50GetOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT tblAssets.Domain AS domain, tblADComputers.OU AS ou, COUNT(tblAssets.AssetID) AS total
+FROM tblAssets INNER JOIN tblADComputers ON tblAssets.AssetID = tblADComputers.AssetID
+WHERE tblAssets.Domain = @domain AND tblADComputers.OU IS NOT NULL AND tblADComputers.OU <> ''
+GROUP BY tblAssets.Domain, tblADComputers.OU ORDER BY tblADComputers.OU
+GO

@@ -19,7 +19,7 @@ public partial class Widgets_FollowUp : LS.BaseControl
     {
         // Runs before the widget loads, so an agent redirect takes effect before any ticket data
         // or settings are read.
-        User.Current().CheckAgentRedirect();
+        LS.User.Current().CheckAgentRedirect();
         // Fields are passed by ref so the loader can fill title, options, tickets, height and
         // report for the page.
         Widgets.FollowUp.Load(sender, e, ref WidgetForm, ref title, ref options, ref tickets, ref height, ref report);

@@ -35,6 +35,33 @@ namespace LS
             }
         }
 
+        /// <summary>
+        /// The OU tree of a user domain (UserOUOverview) as nested blocks under the domain: each
+        /// OU a hidden block with its expander (when it has children), tree line (images/ar1.gif),
+        /// name and user count.
+        /// </summary>
+        public static void GenerateUserOU(OU ou, ref string html)
+        {
+            foreach (OU child in ou.Children.Values) GenerateOU(child, "images/user.png", ref html);
+        }
+
+        /// <summary>The OU tree of a computer domain (CompOUOverview), as GenerateUserOU.</summary>
+        public static void GenerateComputerOU(OU ou, ref string html)
+        {
+            foreach (OU child in ou.Children.Values) GenerateOU(child, "images/folder.png", ref html);
+        }
+
+        private static void GenerateOU(OU ou, string icon, ref string html)
+        {
+            html += "<div style=\"display: none; margin-left: " + (ou.Level == 1 ? 0 : 14) + "px; white-space: nowrap;\">";
+            if (ou.Children.Count > 0) html += "<img class=\"ouexpander\" data-collapsed=\"1\" height=\"9\" width=\"9\" src=\"" + PathPrefix() + "images/expand.gif\" /> ";
+            html += "<img src=\"" + PathPrefix() + "images/ar1.gif\" /><img src=\"" + PathPrefix() + icon + "\" width=\"16\" height=\"16\" /> "
+                + HttpUtility.HtmlEncode(ou.Displayname);
+            if (!string.IsNullOrEmpty(ou.Total)) html += " <span class=\"lg\">(" + HttpUtility.HtmlEncode(ou.Total) + ")</span>";
+            foreach (OU child in ou.Children.Values) GenerateOU(child, icon, ref html);
+            html += "</div>";
+        }
+
         /// <summary>A database value as text: "" for null/DBNull.</summary>
         public static string MakeTextok(object value)
         {

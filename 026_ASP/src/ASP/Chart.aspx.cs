@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Linq;
-using RalvorixWebUI;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;

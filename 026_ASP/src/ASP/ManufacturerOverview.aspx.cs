@@ -5,7 +5,7 @@ namespace ASP {
     /// widgets_manufactureroverview_aspx 的集合頁類別。
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class widgets_manufactureroverview_aspx : global::System.Web.UI.Page, global::System.Web.SessionState.IReadOnlySessionState, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
+    public class widgets_manufactureroverview_aspx : global::LS.NoViewStatePage, global::System.Web.SessionState.IReadOnlySessionState, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
         /// <summary>
         /// This is set once the static resources below have been loaded for this page type.

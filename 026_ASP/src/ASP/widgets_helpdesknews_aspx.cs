@@ -12,12 +12,9 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using LS;
-    using LS.Classes;
     using LS.Controllers;
     using LS.Enums;
     using LS.Models;
-    using mapsetup;
-    using QS;
     using Vereyon.Web;
     
     
@@ -154,7 +151,7 @@ namespace ASP {
 // News text is run through HtmlSanitizer before it is written raw into the cell, because it is
 // markup rather than encoded text. It is translated into the current user's language first, so the
 // sanitizer sees the final string.
-@__w.Write(HtmlSanitizer.SanitizeHtml(item.GetTextTranslation(User.Current().Lang)));
+@__w.Write(HtmlSanitizer.SanitizeHtml(item.GetTextTranslation(LS.User.Current().Lang)));
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Widgets/HelpdeskNews.aspx", 1772, 68, true });
 @__w.Write("</td>\n                                </tr>\n                        ");
@@ -183,7 +180,7 @@ namespace ASP {
  } 
  // The config link appears only for users in the ManageMessages role. It shows whether or not
  // there are items, and it sits inside the same dragbox-content div.
- if(User.Current().IsInRole(Permission.ManageMessages)){ 
+ if(LS.User.Current().IsInRole(Permission.ManageMessages)){ 
             
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Widgets/HelpdeskNews.aspx", 2108, 69, true });
