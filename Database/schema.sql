@@ -664,6 +664,8 @@ CREATE TABLE tblADusers (
     Telephone nvarchar(100) NULL,
     UPN nvarchar(250) NULL,
     OU nvarchar(500) NULL,
+    Company nvarchar(250) NULL,
+    Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
     PRIMARY KEY (Userdomain, Username)
@@ -878,4 +880,15 @@ SELECT tblAssets.Domain AS domain, tblADComputers.OU AS ou, COUNT(tblAssets.Asse
 FROM tblAssets INNER JOIN tblADComputers ON tblAssets.AssetID = tblADComputers.AssetID
 WHERE tblAssets.Domain = @domain AND tblADComputers.OU IS NOT NULL AND tblADComputers.OU <> ''
 GROUP BY tblAssets.Domain, tblADComputers.OU ORDER BY tblADComputers.OU
+GO
+-- 023 user departments widget: AD users by company and department.
+CREATE PROCEDURE web50companytotal
+AS
+SELECT ISNULL(Company, '') AS company, COUNT(Username) AS total FROM tblADusers GROUP BY ISNULL(Company, '') ORDER BY company
+GO
+CREATE PROCEDURE web50getdepartments
+    @company nvarchar(250)
+AS
+SELECT ISNULL(Department, '') AS department, COUNT(Username) AS total FROM tblADusers
+WHERE ISNULL(Company, '') = @company GROUP BY ISNULL(Department, '') ORDER BY department
 GO

@@ -32,7 +32,7 @@ public class Widgets_Unresolved : LS.BaseControl
     protected void Page_Load(object sender, EventArgs e)
     {
         // Agents without access are redirected before any ticket data is loaded.
-        User.Current().CheckAgentRedirect();
+        LS.User.Current().CheckAgentRedirect();
         // Load fills the form fields, title and tickets by reference.
         Widgets.Unresolved.Load(sender, e, ref WidgetForm, ref initial, ref resolved, ref title, ref tickets, ref slawidgetheight);
         save.Text = Tr.Do("Save Settings");

@@ -2,7 +2,7 @@ namespace ASP {
     using System;
     using System.Data;
     using LS;
-    using LS.BaseClasses;
+
     using LS.Enums;
     using System.Web;
     using System.Web.Caching;
