@@ -892,3 +892,30 @@ AS
 SELECT ISNULL(Department, '') AS department, COUNT(Username) AS total FROM tblADusers
 WHERE ISNULL(Company, '') = @company GROUP BY ISNULL(Department, '') ORDER BY department
 GO
+-- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
+CREATE TABLE tsysreports (
+    Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
+    Reporttitle nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlogSource (
+    SourcenameID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Sourcename nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlog (
+    EventlogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NULL,
+    SourcenameID int NOT NULL,
+    Eventcode int NOT NULL,
+    Eventtype int NOT NULL
+)
+GO
+CREATE TABLE tsysalertfilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AlertID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(500) NULL
+)
+GO
