@@ -783,6 +783,8 @@ CREATE TABLE tblADusers (
     Telephone nvarchar(100) NULL,
     UPN nvarchar(250) NULL,
     OU nvarchar(500) NULL,
+    Company nvarchar(250) NULL,
+    Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
     PRIMARY KEY (Userdomain, Username)
@@ -959,5 +961,84 @@ GO
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
     mailserver bit NOT NULL DEFAULT ((0))
+)
+GO
+
+-- 026 dashboard widgets: domain, manufacturer and OU overviews.
+CREATE TABLE tblADComputers (
+    AssetID int NOT NULL PRIMARY KEY,
+    OU nvarchar(500) NULL
+)
+GO
+CREATE PROCEDURE web50manufactureroverview
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssetCustom.State = 1
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY Total DESC, Vendor
+GO
+CREATE PROCEDURE web50getuserdomains
+AS
+SELECT Userdomain AS domain, COUNT(Username) AS Total FROM tblADusers GROUP BY Userdomain ORDER BY Userdomain
+GO
+CREATE PROCEDURE web50GetuserOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT Userdomain AS domain, OU AS myOU, COUNT(Username) AS total
+FROM tblADusers WHERE Userdomain = @domain AND OU IS NOT NULL AND OU <> ''
+GROUP BY Userdomain, OU ORDER BY OU
+GO
+CREATE PROCEDURE web50getdomains
+AS
+SELECT tblAssets.Domain AS domain, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssets.Assettype = -1 AND tblAssetCustom.State = 1
+GROUP BY tblAssets.Domain ORDER BY tblAssets.Domain
+GO
+CREATE PROCEDURE web50GetOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT tblAssets.Domain AS domain, tblADComputers.OU AS ou, COUNT(tblAssets.AssetID) AS total
+FROM tblAssets INNER JOIN tblADComputers ON tblAssets.AssetID = tblADComputers.AssetID
+WHERE tblAssets.Domain = @domain AND tblADComputers.OU IS NOT NULL AND tblADComputers.OU <> ''
+GROUP BY tblAssets.Domain, tblADComputers.OU ORDER BY tblADComputers.OU
+GO
+-- 023 user departments widget: AD users by company and department.
+CREATE PROCEDURE web50companytotal
+AS
+SELECT ISNULL(Company, '') AS company, COUNT(Username) AS total FROM tblADusers GROUP BY ISNULL(Company, '') ORDER BY company
+GO
+CREATE PROCEDURE web50getdepartments
+    @company nvarchar(250)
+AS
+SELECT ISNULL(Department, '') AS department, COUNT(Username) AS total FROM tblADusers
+WHERE ISNULL(Company, '') = @company GROUP BY ISNULL(Department, '') ORDER BY department
+GO
+-- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
+CREATE TABLE tsysreports (
+    Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
+    Reporttitle nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlogSource (
+    SourcenameID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Sourcename nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlog (
+    EventlogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NULL,
+    SourcenameID int NOT NULL,
+    Eventcode int NOT NULL,
+    Eventtype int NOT NULL
+)
+GO
+CREATE TABLE tsysalertfilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AlertID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(500) NULL
 )
 GO
