@@ -4,7 +4,7 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -12,7 +12,7 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using Lansweeper;
+    using LS;
     
     
     /// <summary>
@@ -20,7 +20,7 @@ namespace ASP {
     /// request and a one-week client cache lifetime.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class js_bootstrap_select_js_aspx : global::System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
+    public class js_bootstrap_select_js_aspx : global::LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Shared by all instances; the first constructed page loads the string resource and file

@@ -10,12 +10,12 @@ namespace ASP
   using System.Web.UI.WebControls;
   using System.Web.UI.WebControls.WebParts;
   using System.Web.UI.HtmlControls;
-  using Ralvorix;
+  using LS;
   using LS;
 
 
   [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-  public class js_jquery_ui_timepicker_addon_js_aspx : System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+  public class js_jquery_ui_timepicker_addon_js_aspx : LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
     private static bool @__initialized;
     
     private static object @__stringResource;

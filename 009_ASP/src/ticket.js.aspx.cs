@@ -10,7 +10,7 @@ namespace ASP {
     /// <summary>
     ///js_ticket_js_aspx
     ///</summary>
-    public partial class js_ticket_js_aspx : global::System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public partial class js_ticket_js_aspx : global::LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         /// <summary>
         /// Writes the ticket page script as one stream. Fixed script chunks alternate with values

@@ -9,7 +9,7 @@ namespace ASP {
 	/// builds.
 	/// </summary>
 	[System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-	public class js_firstrun_js_aspx : Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+	public class js_firstrun_js_aspx : LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 		
 		private static bool __initialized;
 		

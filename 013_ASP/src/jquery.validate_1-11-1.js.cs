@@ -9,7 +9,7 @@ namespace ASP {
 	/// validation message swapped for its translation in the user's language.
 	/// </summary>
 	[System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-	public class js_jquery_validate_1_11_1_js_aspx : Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+	public class js_jquery_validate_1_11_1_js_aspx : LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 		
 		/// <summary>
 		/// Guards the one-time load of the shared string resource and file dependency list, so

@@ -69,7 +69,7 @@ namespace ASP {
     /// Concurrent requests from one session are therefore not made to wait on each other.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
-    public class js_jquery_ui_datepicker_variable_js_aspx : System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public class js_jquery_ui_datepicker_variable_js_aspx : LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
         

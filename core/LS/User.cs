@@ -32,6 +32,8 @@ namespace LS
         /// <summary>The asset state the layout hands to the page script (window.assetstate).</summary>
         public string AssetState = "";
         public object TabsLock = new object();
+        /// <summary>True for an account signed on through the website's own login form; sign-in here is Windows-style.</summary>
+        public bool CustomAuth;
 
         /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
         public object SessionObjects

@@ -5,6 +5,12 @@ namespace LS.Controllers
 {
     public class TicketController
     {
+        /// <summary>May the current user work on the ticket (close it, change it)? An agent who sees it.</summary>
+        public static bool HasEditRights(int ticketid)
+        {
+            return User.Current().IsAgent() && HasTicketAccess(ticketid);
+        }
+
         /// <summary>
         /// May the current user see the ticket? A user sees the tickets he sent; an agent those he
         /// sent, holds or subscribes to, those of no team or of one of his teams, and every ticket
