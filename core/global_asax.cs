@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 /// <summary>
 /// The application events: what the pages expect to find ready in application state.
@@ -16,6 +17,28 @@ public partial class global_asax
         Application["banner"] = "";
         Application["LanguageUpdate"] = "0";
         Application["hdcache"] = new LS.HelpdeskCache();
+    }
+
+    /// <summary>
+    /// The knowledge base categories the user sees, kept for the session (Session["kbcategories"]):
+    /// an agent those of his teams or of no team, true where he may add articles; a user those open
+    /// to users, false.
+    /// </summary>
+    protected void Session_Start(object sender, EventArgs e)
+    {
+        LS.User user = LS.User.Current();
+        bool manage = user.IsInRole(LS.Enums.Permission.ManageKnowledgebase);
+        HashSet<int> teams = new HashSet<int>();
+        foreach (System.Data.DataRow row in LS.DB.ExecuteDataset("SELECT teamid FROM htblagentteam WHERE agentid = @p1", LS.DB.NewDBParameter("@p1", user.AgentID)).Rows) teams.Add(Convert.ToInt32(row["teamid"]));
+        Dictionary<int, bool> categories = new Dictionary<int, bool>();
+        foreach (LS.Models.KBCategory category in LS.Controllers.KBCategoryController.GetClonedCachedKbCategories().Values)
+        {
+            if (user.IsAgent() && (manage || category.Teams.Count == 0 || category.Teams.Keys.Any(teams.Contains)))
+                categories[category.KBCatergoryID] = manage || user.IsInRole(LS.Enums.Permission.AddKnowledgebaseArticle);
+            else if (category.UserAccess)
+                categories[category.KBCatergoryID] = false;
+        }
+        Session["kbcategories"] = categories;
     }
 }
 

@@ -1,6 +1,6 @@
 using System.Web;
 using LS;
-using LS.Tables;
+using LS.Models;
 using System.Linq.Expressions;
 using LS.Controllers;
 using LS.Models;

@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
-public class Knowledgebase_KnowledgebasePageActions : System.Web.UI.Page
+public class Knowledgebase_KnowledgebasePageActions : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlForm addkbfrm;
     protected HtmlForm addkbfrm2;
@@ -21,6 +21,11 @@ public class Knowledgebase_KnowledgebasePageActions : System.Web.UI.Page
     private Dictionary<int, bool> SessionKbCategories
     {
         get { return (Dictionary<int, bool>)Session["kbcategories"]; }
+    }
+
+    public Knowledgebase_KnowledgebasePageActions()
+    {
+        AppRelativeVirtualPath = "~/Knowledgebase/KnowledgebasePageActions.aspx";
     }
 
     protected override void FrameworkInitialize()
@@ -59,6 +64,11 @@ public class Knowledgebase_KnowledgebasePageActions : System.Web.UI.Page
         Response.BufferOutput = true;
         Response.CacheControl = "no-cache";
         Response.Expires = -1;
+        if (Request["action"] == "setkbsearch")
+        {
+            Session["kbsrch"] = Request["search"];
+            Response.End();
+        }
     }
 
     protected override void Render(HtmlTextWriter writer)

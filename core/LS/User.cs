@@ -34,6 +34,8 @@ namespace LS
         public object TabsLock = new object();
         /// <summary>True for an account signed on through the website's own login form; sign-in here is Windows-style.</summary>
         public bool CustomAuth;
+        /// <summary>The culture name dates are written in for the user (the installation's one language: English).</summary>
+        public string LanguageCulture = "en-US";
 
         /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
         public object SessionObjects

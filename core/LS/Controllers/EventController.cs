@@ -4,6 +4,20 @@ namespace LS.Controllers
 {
     public class EventController
     {
+        /// <summary>The event with the given id, or null.</summary>
+        public static LS.Models.Event GetCachedEvent(int scheduleid)
+        {
+            System.Data.DataTable dt = DB.ExecuteDataset("SELECT scheduleid, title, createdby FROM htblschedule WHERE scheduleid = @p1", DB.NewDBParameter("@p1", scheduleid));
+            if (dt.Rows.Count == 0) return null;
+            return new LS.Models.Event { ScheduleID = scheduleid, Title = Convert.ToString(dt.Rows[0]["title"]), CreatedBy = Utils.FixDbNull<int>(dt.Rows[0]["createdby"]) };
+        }
+
+        /// <summary>An event is edited by the agent who made it; one that nobody made, by any agent.</summary>
+        public static bool IsEventEditable(LS.Models.Event ev)
+        {
+            return ev != null && User.Current().IsAgent() && (ev.CreatedBy == 0 || ev.CreatedBy == User.Current().AgentID);
+        }
+
         /// <summary>Calendar events are for agents: one sees an event that exists.</summary>
         public static bool IsEventVisible(int scheduleid)
         {
