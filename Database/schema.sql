@@ -759,7 +759,23 @@ CREATE TABLE htblnotes (
     noteid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
-    notetype int NOT NULL
+    notetype int NOT NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+-- A note's files (015 article from a ticket): the file, and the note that holds it.
+CREATE TABLE htblfiles (
+    fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uid nvarchar(100) NOT NULL,
+    bithash nvarchar(100) NULL
+)
+GO
+CREATE TABLE htblattachements (
+    attachmentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fileid int NOT NULL,
+    noteid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    filename nvarchar(250) NULL
 )
 GO
 CREATE TABLE htblticketteam (
