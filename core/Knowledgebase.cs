@@ -12,7 +12,7 @@ using LS.Models;
 /// ?kbid= the article (and its files in Knowledgebase/kbfiles), ?catid= a category's articles,
 /// ?srch= the articles that hold the search of Session["kbsrch"].
 /// </summary>
-public class Knowledgebase : LS.NoViewStatePage
+public class Knowledgebase : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected Dictionary<int, KBArticle> kbData = new Dictionary<int, KBArticle>();
     protected Dictionary<int, KBCategory> kbcategories = new Dictionary<int, KBCategory>();

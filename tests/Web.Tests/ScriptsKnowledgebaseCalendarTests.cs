@@ -85,6 +85,19 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void KnowledgebasePageShowsTheArticleInTheHelpdeskFrame()
+        {
+            site.Sql(@"INSERT INTO htblknowledgebasecategories (name, color, useraccess) VALUES (N'p3 Network', N'#33cc66', 1)
+                INSERT INTO htblknowledgebase (name, message, categoryid, added, altered, createdby)
+                    SELECT N'p3 Reset the switch', N'Hold the button for 10 seconds.', categoryid, '2024-02-03 10:00', '2024-02-03 10:00', 1 FROM htblknowledgebasecategories WHERE name = N'p3 Network'");
+            string kbid = site.Query("SELECT kbid FROM htblknowledgebase WHERE name = 'p3 Reset the switch'");
+            string page = site.Get("Knowledgebase/Default.aspx?kbid=" + kbid);
+            Assert.Contains("p3 Reset the switch", page);
+            Assert.Contains("Hold the button for 10 seconds.", page);
+            Assert.Contains("p3 Network", page);
+        }
+
+        [Fact]
         public void KnowledgebaseMenuOffersOptionsToItsManagersOnly()
         {
             Assert.Contains("KnowledgebaseOptions/ImportKnowledgebase.aspx", site.Get("Knowledgebase/KnowledgebasePageActions.aspx?action=kbmenuli"));
