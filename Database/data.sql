@@ -56,3 +56,8 @@ INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
     (1, N'N', 78, N'New ticket'),
     (2, N'S', 83, N'Search')
 GO
+
+-- Licence types of the licence dialogs (039).
+INSERT INTO tsysLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Per device'), (2, N'Per user'), (3, N'Site license')
+INSERT INTO tsysSqlLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Server'), (2, N'Processor'), (3, N'Core'), (4, N'Server + CAL'), (5, N'Subscription')
+GO

@@ -54,7 +54,20 @@ CREATE TABLE htblhelpdesksetup (
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),
-    kbagentonly bit NOT NULL DEFAULT ((0))
+    kbagentonly bit NOT NULL DEFAULT ((0)),
+    defaulttickettype int NOT NULL DEFAULT ((1)),
+    defaultpriority int NOT NULL DEFAULT ((2)),
+    defaultsourceid int NOT NULL DEFAULT ((1)),
+    timeout int NOT NULL DEFAULT ((60)),
+    emailprefix nvarchar(50) NULL DEFAULT ('Ticket'),
+    rejectunknownid bit NOT NULL DEFAULT ((0)),
+    addnewclient int NOT NULL DEFAULT ((1)),
+    accepteddomains nvarchar(500) NULL,
+    cannotaddclient bit NOT NULL DEFAULT ((0)),
+    cannotaddclienttext nvarchar(max) NULL,
+    threshold int NOT NULL DEFAULT ((10)),
+    footer nvarchar(max) NULL,
+    footertype int NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -538,7 +551,11 @@ CREATE TABLE htbltickettypes (
     initialdescription int NOT NULL DEFAULT ((0)),
     extraticketoptions int NOT NULL DEFAULT ((0)),
     initialpriority bit NOT NULL DEFAULT ((0)),
-    addccusers bit NOT NULL DEFAULT ((0))
+    addccusers bit NOT NULL DEFAULT ((0)),
+    agentid int NOT NULL DEFAULT ((0)),
+    notetype int NOT NULL DEFAULT ((1)),
+    ignoredefaultstate bit NOT NULL DEFAULT ((0)),
+    timeworked bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblticketstates (
@@ -546,7 +563,11 @@ CREATE TABLE htblticketstates (
     statename nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
     description nvarchar(500) NULL,
-    sortorder int NOT NULL DEFAULT ((0))
+    sortorder int NOT NULL DEFAULT ((0)),
+    [default] bit NOT NULL DEFAULT ((0)),
+    clientreplies bit NOT NULL DEFAULT ((0)),
+    trackaswork bit NOT NULL DEFAULT ((0)),
+    replacementid int NULL
 )
 GO
 CREATE TABLE htblpriorities (
@@ -727,7 +748,29 @@ CREATE TABLE htblagentteam (
 GO
 CREATE TABLE htblemailaccounts (
     accountid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    displayname nvarchar(250) NULL
+    displayname nvarchar(250) NULL,
+    address nvarchar(250) NULL,
+    [default] bit NOT NULL DEFAULT ((0)),
+    noincoming bit NOT NULL DEFAULT ((0)),
+    nooutgoing bit NOT NULL DEFAULT ((0)),
+    protocol int NOT NULL DEFAULT ((2)),
+    incomingmailserver nvarchar(250) NULL,
+    serverport int NOT NULL DEFAULT ((143)),
+    sslincoming int NOT NULL DEFAULT ((0)),
+    authenticationincoming bit NOT NULL DEFAULT ((0)),
+    usernameincoming nvarchar(250) NULL,
+    passwordincoming nvarchar(250) NULL,
+    inboxfolders nvarchar(250) NULL,
+    archivefolder nvarchar(250) NULL,
+    trashfolder nvarchar(250) NULL,
+    aliases nvarchar(max) NULL,
+    protocoloutgoing int NOT NULL DEFAULT ((1)),
+    SMTPserver nvarchar(250) NULL,
+    SMTPport int NOT NULL DEFAULT ((25)),
+    ssloutgoing int NOT NULL DEFAULT ((0)),
+    authenticationoutgoing bit NOT NULL DEFAULT ((0)),
+    usernameoutgoing nvarchar(250) NULL,
+    passwordoutgoing nvarchar(250) NULL
 )
 GO
 CREATE TABLE htblticket (
@@ -836,5 +879,279 @@ GO
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
     mailserver bit NOT NULL DEFAULT ((0))
+)
+GO
+
+-- Ticket content (006): teams' ticket types, custom field values and their links per ticket type.
+CREATE TABLE htbltickettypeteams (
+    tickettypeid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+CREATE TABLE htblcustomfieldvalues (
+    fieldvalueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fieldid int NOT NULL,
+    value nvarchar(500) NULL,
+    visible bit NOT NULL DEFAULT ((1)),
+    color nvarchar(20) NULL,
+    color2 nvarchar(20) NULL
+)
+GO
+CREATE TABLE htbltickettypecustomfield (
+    tickettypecustomfieldid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tickettypeid int NOT NULL,
+    fieldid int NOT NULL,
+    orderindex tinyint NOT NULL DEFAULT ((1)),
+    requiredOnCreation bit NOT NULL DEFAULT ((0)),
+    requiredOnClosing bit NOT NULL DEFAULT ((0)),
+    agentOnly bit NOT NULL DEFAULT ((0)),
+    collapsed bit NOT NULL DEFAULT ((0)),
+    linked bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblcustomfieldvaluelinks (
+    fieldid int NOT NULL,
+    fieldvalueid int NOT NULL,
+    parentfieldid int NULL
+)
+GO
+CREATE TABLE htblspecialrulesactions (
+    actionid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ruleid int NOT NULL,
+    type int NOT NULL,
+    typeid int NULL
+)
+GO
+-- Helpdesk e-mail (008): filters, dispatching rules, automatic closing, e-mail templates.
+CREATE TABLE htblemailfilters (
+    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    filter nvarchar(500) NOT NULL,
+    type int NOT NULL
+)
+GO
+CREATE TABLE htblspecialrules (
+    ruleid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    description nvarchar(500) NULL,
+    enabled bit NOT NULL DEFAULT ((1)),
+    stopdispatching bit NOT NULL DEFAULT ((0)),
+    sortorder int NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblautomaticclose (
+    autocloseid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    states nvarchar(500) NULL,
+    types nvarchar(500) NULL,
+    time1 int NULL,
+    day1 int NULL,
+    mail1 bit NOT NULL DEFAULT ((0)),
+    time2 int NULL,
+    day2 int NULL,
+    mail2 bit NOT NULL DEFAULT ((0)),
+    time3 int NULL,
+    day3 int NULL
+)
+GO
+CREATE TABLE htblemailtemplates (
+    templateid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    subject nvarchar(500) NULL,
+    text nvarchar(max) NULL,
+    replytype int NOT NULL DEFAULT ((0)),
+    addnotehistory bit NOT NULL DEFAULT ((0)),
+    enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+-- Licence tracking (039): software licences with their software, orders and documents; operating
+-- system and SQL Server licences.
+CREATE TABLE licenses (
+    Licenseid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Softwarename nvarchar(250) NOT NULL,
+    Deleted bit NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseType int NOT NULL DEFAULT ((1)),
+    LicenseTypeComments nvarchar(500) NULL,
+    LicenseContract bit NOT NULL DEFAULT ((0)),
+    LicenseExpiration datetime NULL,
+    LicenseContact nvarchar(250) NULL,
+    LicenseOwner nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysLicenseTypes (
+    LicenseType int NOT NULL PRIMARY KEY,
+    LicenseTypeName nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblLicenseSoftware (
+    LicenseSubID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licenseid int NOT NULL,
+    softwareName nvarchar(250) NOT NULL,
+    softwareVersion nvarchar(150) NULL
+)
+GO
+CREATE TABLE tblLicenseOrders (
+    LicensesuborderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licenseid int NOT NULL,
+    Orderdate datetime NULL,
+    Nrlicenses int NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Ordernumber nvarchar(150) NULL,
+    Comments nvarchar(max) NULL,
+    Licensekey nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblLicenseDocs (
+    LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licenseid int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblOsLicenses (
+    OSLicenseidID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OS nvarchar(250) NOT NULL,
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseContact nvarchar(250) NULL,
+    LicenseOwner nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblOssubLicenses (
+    OSLicensesubid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OSLicenseidID int NOT NULL,
+    OS nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE tblOsLicenseOrders (
+    OSLicensesuborderid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OSLicenseidID int NOT NULL,
+    Orderdate datetime NULL,
+    Nrlicenses int NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Ordernumber nvarchar(150) NULL,
+    Comments nvarchar(max) NULL,
+    Licensekey nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblOsLicenseDocs (
+    LicensesubdocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OSLicenseidID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblSqlLicenses (
+    LicenseID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseName nvarchar(250) NOT NULL,
+    LicenseType int NOT NULL DEFAULT ((1)),
+    PricePerServer decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseTypeComments nvarchar(500) NULL,
+    SharedCAL bit NOT NULL DEFAULT ((0)),
+    NrOfTerms int NOT NULL DEFAULT ((0)),
+    PricePerTerm decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseExpiration datetime NULL,
+    LicenseContact nvarchar(250) NULL,
+    LicenseOwner nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysSqlLicenseTypes (
+    LicenseType int NOT NULL PRIMARY KEY,
+    LicenseTypeName nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblSqlLicenseOrders (
+    Licenseorderid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseID int NOT NULL,
+    ServerOrder bit NOT NULL DEFAULT ((0)),
+    Orderdate datetime NULL,
+    Nrlicenses int NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Ordernumber nvarchar(150) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblSqlLicenseDocs (
+    LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblSqlLicenseServers (
+    SubServerID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseID int NOT NULL,
+    Name nvarchar(250) NOT NULL,
+    AssetID int NULL
+)
+GO
+-- Helpdesk e-mail (008): the link tables of templates, rules and automatic closing.
+CREATE TABLE htblemailtemplatestickettypes (
+    templateid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblemailtemplatesticketstates (
+    templateid int NOT NULL,
+    ticketstateid int NOT NULL
+)
+GO
+CREATE TABLE htblemailtemplatespriorities (
+    templateid int NOT NULL,
+    priority int NOT NULL
+)
+GO
+CREATE TABLE htblfiles (
+    fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uid nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE htblemailtemplatesattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    templateid int NOT NULL
+)
+GO
+CREATE TABLE htblspecialrulesconditions (
+    ruleid int NOT NULL,
+    type int NOT NULL,
+    condition int NOT NULL,
+    text nvarchar(500) NULL
+)
+GO
+CREATE TABLE htblspecialrulestasks (
+    taskid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ruleid int NOT NULL,
+    typeid int NULL,
+    minutesdelay int NULL,
+    minutesrequired int NULL,
+    title nvarchar(250) NULL,
+    description nvarchar(max) NULL,
+    allday bit NOT NULL DEFAULT ((0)),
+    showtoteam bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblspecialrulestaskagents (
+    ruletaskid int NOT NULL,
+    agentid int NOT NULL,
+    editAllowed bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblspecialrulestaskteams (
+    ruletaskid int NOT NULL,
+    TeamID int NOT NULL,
+    editAllowed bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblautomaticclosetickettypes (
+    autocloseid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblautomaticcloseticketstates (
+    autocloseid int NOT NULL,
+    ticketstateid int NOT NULL
 )
 GO

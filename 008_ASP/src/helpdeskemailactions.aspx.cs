@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using LS;
-using LS.Models.Messaging;
 using LS.Models;
-public partial class configuration_HelpdeskEmail_HelpdeskEmailActions : System.Web.UI.Page {
+public partial class configuration_HelpdeskEmail_HelpdeskEmailActions : LS.NoViewStatePage {
 }

@@ -119,6 +119,12 @@ namespace LS
             return ExecuteScalar(sql, parameters);
         }
 
+        /// <summary>The rows of a query as a reader, for DataTable.Load.</summary>
+        public static IDataReader GetRSFormat(string sql)
+        {
+            return ExecuteDataset(sql).CreateDataReader();
+        }
+
         public static object Scalar(string sql)
         {
             return ExecuteScalar(sql);

@@ -3,17 +3,13 @@
 namespace ASP
 {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public partial class configuration_helpdeskemail_default_aspx : global::configuration_HelpdeskSetup_Default, System.Web.IHttpHandler {
+    public partial class configuration_helpdeskemail_default_aspx : global::configuration_HelpdeskEmail_Default, System.Web.IHttpHandler {
         
         private static bool @__initialized;
 
         private static object @__stringResource;
 
         private static object @__fileDependencies;
-
-        private static System.Reflection.MethodInfo @__PageInspector_BeginRenderTracingMethod;
-
-        private static System.Reflection.MethodInfo @__PageInspector_EndRenderTracingMethod;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public configuration_helpdeskemail_default_aspx() {

@@ -10,7 +10,7 @@ namespace ASP {
     
     
 #line 1 "/configuration/helpdeskemail/default.aspx"
-    public partial class configuration_helpdeskemail_default_aspx : global::configuration_HelpdeskSetup_Default, System.Web.IHttpHandler {
+    public partial class configuration_helpdeskemail_default_aspx : global::configuration_HelpdeskEmail_Default, System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(configuration_helpdeskemail_default_aspx __ctrl) {

@@ -1,6 +1,6 @@
 namespace ASP
 {
-    public partial class configuration_helpdeskemail_default_aspx : global::configuration_HelpdeskSetup_Default, System.Web.IHttpHandler {
+    public partial class configuration_helpdeskemail_default_aspx : global::configuration_HelpdeskEmail_Default, System.Web.IHttpHandler {
         private void __RenderContent2(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
             int i, j, k, l, m;
             __PageInspector_BeginRenderTracing(new object[]{__w, "/configuration/HelpdeskEmail/Default.aspx", 29319, 66, true});

@@ -2,23 +2,12 @@
 #pragma warning disable 1591
 
 namespace ASP {
-    using System.ComponentModel.DataAnnotations;
     using System.Data;
-    using System.Data.Entity;
-    using System.Data.Linq;
     using System.Diagnostics.CodeAnalysis;
     using System.Diagnostics.Contracts;
-    using System.Drawing.Imaging;
-    using System.Drawing.Text;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Hosting;
-    using System.Web.Mvc;
-    using System.Web.Mvc.Ajax;
-    using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Profile;
     using System.Web.Routing;
     using System.Web.Security;
@@ -27,7 +16,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.WebPages;
     
     
     public partial class software_licenses_licenseactions_aspx : configuration_LicenseTracking_LicenseActions, System.Web.IHttpHandler {

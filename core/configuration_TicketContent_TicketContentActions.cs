@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Web.UI.HtmlControls;
+using LS;
+using LS.Enums;
+using Newtonsoft.Json;
+
+/// <summary>
+/// Code-behind of ~/configuration/TicketContent/TicketContentActions.aspx
+/// (ASP.configuration_ticketcontent_ticketcontentactions_aspx, 006_ASP): the dialogs' forms, the
+/// lists they show, and the saves their posts make (Request["action"] names the dialog). A save
+/// answers {Emsg, AddedRows} with the new row's id and name.
+/// </summary>
+public partial class configuration_TicketContent_TicketContentActions : NoViewStatePage
+{
+    protected HtmlForm frmchangetypes;
+    protected HtmlForm addtickettype;
+    protected HtmlForm Form1;
+    protected HtmlForm Form2;
+    protected HtmlForm Form3;
+    protected HtmlForm typefieldform;
+    protected HtmlForm frmchangetemplatetext;
+    protected HtmlForm addtemplatefrm;
+    protected HtmlForm addfieldtovaluefrm;
+    protected HtmlForm addvaluefrm;
+    protected HtmlForm deltickettypefrm;
+    protected HtmlForm addtemplatecategoryfrm;
+    protected HtmlForm addsourcefrm;
+    protected HtmlForm delsourcefrm;
+    protected IEnumerable<string> icons;
+    protected DataTable DsCustomFields;
+    protected DataTable CustomFieldTypes;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        LS.User.Current().CheckRoleRedirect(Permission.Roles);
+        icons = LS.WS.TicketContent.GetIcons();
+        if (IsPostBack) { Save(Request["action"]); return; }
+        if (Request["action"] == "getCustomFields")
+        {
+            DsCustomFields = DB.ExecuteDataset("SELECT htblcustomfields.fieldid, htblcustomfields.name, htblcustomfields.labeltext, htblcustomfields.type, (SELECT COUNT(*) FROM htbltickettypecustomfield WHERE htbltickettypecustomfield.fieldid = htblcustomfields.fieldid) AS linkcount FROM htblcustomfields ORDER BY htblcustomfields.name");
+            CustomFieldTypes = LS.Controllers.HDCustomFieldController.LoadCustomFieldTypes();
+        }
+    }
+
+    private void Save(string action)
+    {
+        object id = null;
+        string name = "";
+        switch (action)
+        {
+            case "alterteamstypes":
+                DB.ExecuteNonQuery("DELETE FROM htbltickettypeteams WHERE teamid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["id"])));
+                foreach (string type in (Request["typeids"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    DB.ExecuteNonQuery("INSERT INTO htbltickettypeteams (tickettypeid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", int.Parse(type)), DB.NewDBParameter("@p2", int.Parse(Request["id"])));
+                id = Request["id"];
+                break;
+            case "addtickettype":
+                name = Request["typename"];
+                id = DB.ExecuteScalar("INSERT INTO htbltickettypes (typename, icon, agentid, enabled) VALUES (@p1, @p2, @p3, 1); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["icon"] ?? ""), DB.NewDBParameter("@p3", int.Parse(Request["defagent"] ?? "0")));
+                if (int.Parse(Request["defteam"] ?? "0") > 0)
+                    DB.ExecuteNonQuery("INSERT INTO htbltickettypeteams (tickettypeid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", Convert.ToInt32(id)), DB.NewDBParameter("@p2", int.Parse(Request["defteam"])));
+                break;
+            case "addticketstate":
+                name = Request["statename"];
+                id = DB.ExecuteScalar("INSERT INTO htblticketstates (statename, description, color, trackaswork, sortorder) VALUES (@p1, @p2, @p3, @p4, (SELECT ISNULL(MAX(sortorder), 0) + 1 FROM htblticketstates)); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["description"] ?? ""), DB.NewDBParameter("@p3", Request["color"] ?? "#000000"), DB.NewDBParameter("@p4", Request["trackaswork"] != null));
+                break;
+            case "addpriority":
+                name = Request["priority"];
+                id = DB.ExecuteScalar("INSERT INTO htblpriorities (name, color, sortorder) VALUES (@p1, @p2, (SELECT ISNULL(MAX(sortorder), 0) + 1 FROM htblpriorities)); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["color"] ?? "#000000"));
+                break;
+            case "addvalues":
+                for (int i = 1; i < 6; i++)
+                    if (!string.IsNullOrEmpty(Request["val" + i]))
+                        id = DB.ExecuteScalar("INSERT INTO htblcustomfieldvalues (fieldid, value, visible, color, color2) VALUES (@p1, @p2, 1, @p3, @p4); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", int.Parse(Request["id"])), DB.NewDBParameter("@p2", Request["val" + i]), DB.NewDBParameter("@p3", Request["color" + i] ?? ""), DB.NewDBParameter("@p4", Request["color2" + i] ?? ""));
+                break;
+            case "deltickettype":
+                DB.ExecuteNonQuery("UPDATE htblticket SET tickettypeid = @p2 WHERE tickettypeid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["id"])), DB.NewDBParameter("@p2", int.Parse(Request["newid"])));
+                DB.ExecuteNonQuery("DELETE FROM htbltickettypeteams WHERE tickettypeid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["id"])));
+                DB.ExecuteNonQuery("DELETE FROM htbltickettypes WHERE tickettypeid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["id"])));
+                id = Request["newid"];
+                break;
+            case "addtemplatecategory":
+                name = Request["name"];
+                id = DB.ExecuteScalar("INSERT INTO htbltemplatecategories (name) VALUES (@p1); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name));
+                break;
+            case "addticketsource":
+                name = Request["name"];
+                id = DB.ExecuteScalar("INSERT INTO htblsource (name, icon, description) VALUES (@p1, @p2, @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["icon"] ?? ""), DB.NewDBParameter("@p3", Request["description"] ?? ""));
+                break;
+            case "delsource":
+                DB.ExecuteNonQuery("UPDATE htblticket SET sourceid = @p2 WHERE sourceid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["sid"])), DB.NewDBParameter("@p2", int.Parse(Request["repl"])));
+                DB.ExecuteNonQuery("DELETE FROM htblsource WHERE sourceid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["sid"])));
+                id = Request["repl"];
+                break;
+            default:
+                return;
+        }
+        Response.Write(JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
+    }
+}
