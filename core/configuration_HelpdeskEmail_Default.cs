@@ -8,7 +8,7 @@ using LS.Enums;
 /// 008_ASP): the e-mail accounts, the e-mail settings of the helpdesk setup, the scanning servers,
 /// the regex filters, the dispatching rules, the automatic closing rules and the e-mail templates.
 /// </summary>
-public partial class configuration_HelpdeskEmail_Default : NoViewStatePage
+public partial class configuration_HelpdeskEmail_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected bool hasherror;
     protected DataRow DsSetup;

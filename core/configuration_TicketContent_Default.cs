@@ -9,7 +9,7 @@ using LS.Enums;
 /// 006_ASP): the teams, ticket types, states, priorities, agents and reply-template categories the
 /// page lists, the helpdesk setup's defaults, the type icons and the colour palette.
 /// </summary>
-public partial class configuration_TicketContent_Default : NoViewStatePage
+public partial class configuration_TicketContent_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected DataTable DsTeams;
     protected DataTable DsTypes;
