@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="Unresolved.aspx.cs" Inherits="Widgets_Unresolved" EnableSessionState="False" EnableViewState="false" EnableEventValidation="false" ResponseEncoding="utf-8" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Widgets_Unresolved" EnableSessionState="False" EnableViewState="false" EnableEventValidation="false" ResponseEncoding="utf-8" %>
 
 <script type="text/javascript">
     $(document).ready(function () {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ActiveAgents.aspx.cs" Inherits="Widgets_ActiveAgents" CodeBehind="ActiveAgents.aspx.cs" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Widgets_ActiveAgents" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
 <%@ Import Namespace="System.Data" %>
 
 <div class="dragbox-content">

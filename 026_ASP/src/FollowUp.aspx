@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="FollowUp.aspx.cs" Inherits="Widgets_FollowUp" ResponseEncoding="utf-8" EnableEventValidation="false" EnableViewState="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Widgets_FollowUp" ResponseEncoding="utf-8" EnableEventValidation="false" EnableViewState="false" %>
 
 <script type="text/javascript">
     $(document).ready(function () {

@@ -13,7 +13,7 @@
     Response.AddHeader("Pragma", "no-cache");
     Response.Expires = -1;
     
-    LS.User.Current().CheckRoleRedirect(Enums.Permission.Read);
+    LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.Read);
 
     DataTable _dt = DB.ExecuteObject("web50getdomains");
     DataTable _dt2 = new DataTable();

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" CodeFile="note.aspx.cs" AutoEventWireup="true" Inherits="Controls_note" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" EnableSessionState="ReadOnly" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Controls_note" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" EnableSessionState="ReadOnly" %>
 <% Response.CacheControl = "no-cache"; Response.AddHeader("Pragma", "no-cache"); Response.Expires = -1; %>
 <style type="text/css">
     #note<%= TabControlID %> textarea 
