@@ -37,13 +37,23 @@ CREATE TABLE htblusers (
     fax nvarchar(100) NULL,
     company nvarchar(250) NULL,
     department nvarchar(250) NULL,
-    info nvarchar(max) NULL
+    info nvarchar(max) NULL,
+    nameLock bit NOT NULL DEFAULT ((0)),
+    emailLock bit NOT NULL DEFAULT ((0)),
+    descriptionLock bit NOT NULL DEFAULT ((0)),
+    addressLock bit NOT NULL DEFAULT ((0)),
+    telephoneLock bit NOT NULL DEFAULT ((0)),
+    mobileLock bit NOT NULL DEFAULT ((0)),
+    faxLock bit NOT NULL DEFAULT ((0)),
+    companyLock bit NOT NULL DEFAULT ((0)),
+    departmentLock bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
-    active bit NOT NULL DEFAULT ((1))
+    active bit NOT NULL DEFAULT ((1)),
+    footer nvarchar(max) NULL
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].
@@ -528,6 +538,25 @@ CREATE TABLE htblteams (
     img nvarchar(250) NULL
 )
 GO
+-- The ticket types a team handles (HelpdeskUsersActions: addteam, alterteamstypes).
+CREATE TABLE htbltickettypeteams (
+    tickettypeid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+-- The web roles of the older sign-in scheme and their AD group members (HelpdeskUsersActions: oldwebroles, changemembers).
+CREATE TABLE tsysWebRoles (
+    AuthID int NOT NULL PRIMARY KEY,
+    AuthDescription nvarchar(250) NOT NULL,
+    AuthMembers nvarchar(max) NULL,
+    Info nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysWebRoleMembers (
+    AuthID int NOT NULL,
+    Member nvarchar(250) NOT NULL
+)
+GO
 CREATE TABLE htbltickettypes (
     tickettypeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     typename nvarchar(150) NOT NULL,
@@ -666,6 +695,14 @@ CREATE TABLE tblADusers (
     OU nvarchar(500) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
+    Street nvarchar(250) NULL,
+    Zip nvarchar(50) NULL,
+    City nvarchar(150) NULL,
+    Mobile nvarchar(100) NULL,
+    Fax nvarchar(100) NULL,
+    Company nvarchar(250) NULL,
+    Department nvarchar(250) NULL,
+    picture varbinary(max) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
 GO

@@ -94,17 +94,17 @@ namespace ASP {
     
     #line default
     #line hidden
-    using RalvorixWeb;
+    using LS;
     using LS;
     
     #line 11 "/configuration/HelpdeskUsers/HelpdeskUsersActions.aspx"
-    using Ralvorix.Utilities;
+    using LS;
     
     #line default
     #line hidden
     
     #line 29 "/configuration/HelpdeskUsers/HelpdeskUsersActions.aspx"
-    using RalvorixTools;
+    using LS;
     
     #line default
     #line hidden

@@ -8,8 +8,7 @@ namespace ASP {
     /// configuration_HelpdeskUsers_HelpdeskUsersActions and implements IHttpHandler, so ASP.NET can
     /// dispatch requests to it directly while the page logic stays in the code-behind.
     /// </summary>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class configuration_helpdeskusers_helpdeskusersactions_aspx : global::configuration_HelpdeskUsers_HelpdeskUsersActions, System.Web.IHttpHandler {
+    public partial class configuration_helpdeskusers_helpdeskusersactions_aspx : global::configuration_HelpdeskUsers_HelpdeskUsersActions, System.Web.IHttpHandler {
         /// <summary>
         /// Writes the permission form as fixed markup chunks with LS.General.PathPrefix() spliced
         /// between them. Each chunk ends partway through an image path, so the chunks and the

@@ -1,6 +1,5 @@
 namespace ASP
 {
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class configuration_helpdeskusers_helpdeskusersactions_aspx : global::configuration_HelpdeskUsers_HelpdeskUsersActions, global::System.Web.IHttpHandler {
         /// <summary>
         /// Builds the change-permission form; the field is assigned before attributes are set so

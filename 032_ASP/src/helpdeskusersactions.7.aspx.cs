@@ -262,7 +262,7 @@ else if(!IsPostBack && Request["action"]=="uploadhduserimage"){
         // Rows[0] needs the query to return at least one row. With an empty result, indexing the
         // row collection throws before anything is written for this branch.
         System.Data.DataRow dr = LS.DB.ExecuteDataset("SELECT htblusers.email, htblusers.img, htblusers.name, htblusers.metrocolor, htblusers.description, htblusers.address, htblusers.telephone, htblusers.mobile, htblusers.fax, " +
-                    "htblusers.company, htblagents.active, htblagents.footer, tblADusers.Username AS ADusername, tblADusers.Userdomain AS ADuserdomain, htblcustomticketfilters.title," +
+                    "htblusers.company, htblagents.active, htblagents.footer, tblADusers.Username AS ADusername, tblADusers.Userdomain AS ADuserdomain, " +
                     "htblusers.userdomain, htblusers.username " +
                     "FROM         htblusers LEFT OUTER JOIN " +
                     "htblagents ON htblusers.userid = htblagents.userid LEFT OUTER JOIN " +

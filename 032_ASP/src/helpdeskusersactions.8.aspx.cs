@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Web;
 
-public partial class configuration_HelpdeskUsers_HelpdeskUsersActions : System.Web.UI.Page
+public partial class configuration_HelpdeskUsers_HelpdeskUsersActions : LS.NoViewStatePage
 {
     /// <summary>
     /// Encodes a value for a single-quoted string argument inside a javascript: href attribute,
@@ -135,7 +135,7 @@ public partial class configuration_HelpdeskUsers_HelpdeskUsersActions : System.W
                                             "<p><INPUT type=\"checkbox\" name=\"delete\" id=\"delete\">Delete existing imported data prior to import </p>" +
                                             "<br/>");
                 //open file
-                string filename = LS.AppDir + @"/Custom/helpdesk/clientdata.csv";
+                string filename = LS.General.AppDir + @"/Custom/helpdesk/clientdata.csv";
                 // The list is always read from this fixed file under the application directory,
                 // whatever the import fields above hold.
                 if (System.IO.File.Exists(filename))

@@ -54,6 +54,12 @@ namespace LS
             return DB.ExecuteDataset(sql);
         }
 
+        /// <summary>The web application's folder on disk.</summary>
+        public static string AppDir
+        {
+            get { return System.Web.HttpRuntime.AppDomainAppPath; }
+        }
+
         /// <summary>Sends a user whose web role may not sign in to the website to the no-access page.</summary>
         public static void CheckWebsiteAccess()
         {

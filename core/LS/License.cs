@@ -21,6 +21,9 @@ namespace LS
         public string UpdateCheckOrderReference = "";
         /// <summary>The number of assets the licence covers; none without a confirmed key.</summary>
         public int MaxAssets;
+        /// <summary>The number of helpdesk agents the licence covers, and whether agents are on trial; none without a confirmed key.</summary>
+        public int LicensedAgents;
+        public bool AgentTrial;
 
         public bool AboveAssetLimit(int assets)
         {
