@@ -875,3 +875,15 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
+-- Saved reports: the id their links name (det=), the title and the SQL the report viewer runs.
+CREATE TABLE tsysreports (
+    Reportquery nvarchar(150) NOT NULL PRIMARY KEY,
+    Reporttitle nvarchar(250) NOT NULL,
+    Querytext nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblAssetGroups (
+    AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroup nvarchar(150) NOT NULL
+)
+GO

@@ -15,7 +15,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Collections.Generic;
 using LS;
 
-public partial class reporttest : System.Web.UI.Page
+public partial class reporttest : LS.NoViewStatePage
 {
     public DataTable ScanServers;
     public String title;
@@ -35,11 +35,11 @@ public partial class reporttest : System.Web.UI.Page
         #region rights
 
         this.License = LS.License.Current;
-        if (!LS.User.Current().IsInRole(Enums.Permission.Reports_Create)) CannotCreateReports = true;
+        if (!LS.User.Current().IsInRole(LS.Enums.Permission.Reports_Create)) CannotCreateReports = true;
         else CannotCreateReports = false;
-        if (!LS.User.Current().IsInRole(Enums.Permission.Reports_Delete)) CannotDeleteReports = true;
+        if (!LS.User.Current().IsInRole(LS.Enums.Permission.Reports_Delete)) CannotDeleteReports = true;
         else CannotDeleteReports = false;
-        if (!LS.User.Current().IsInRole(Enums.Permission.Reports_Edit)) CannotEditReports = true;
+        if (!LS.User.Current().IsInRole(LS.Enums.Permission.Reports_Edit)) CannotEditReports = true;
         else CannotEditReports = false;
 
         #endregion
@@ -221,7 +221,7 @@ public partial class reporttest : System.Web.UI.Page
 
     private void Addrows()
     {
-        if (LS.User.Current().IsInRole(Enums.Permission.Reports_Create))
+        if (LS.User.Current().IsInRole(LS.Enums.Permission.Reports_Create))
         {
             Response.Write("\n      <tr>");
             Response.Write("\n       <td colspan=\"2\" class=\"stippel\">");

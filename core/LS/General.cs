@@ -54,6 +54,42 @@ namespace LS
             return DB.ExecuteDataset(sql);
         }
 
+        /// <summary>Names the part of the website a request's database work is for (e.g. "Report Viewer").</summary>
+        public static void Connection(string application)
+        {
+            System.Web.HttpContext.Current.Items["LS.Application"] = application;
+        }
+
+        /// <summary>Sends a request for a page under a wrong case of the application's path to the same page under the right one.</summary>
+        public static void VerifyCorrectPath()
+        {
+            System.Web.HttpRequest request = System.Web.HttpContext.Current.Request;
+            string root = request.ApplicationPath.TrimEnd('/') + "/";
+            if (!request.Path.StartsWith(root, System.StringComparison.Ordinal) && request.Path.StartsWith(root, System.StringComparison.OrdinalIgnoreCase))
+                System.Web.HttpContext.Current.Response.Redirect(root + request.Path.Substring(root.Length) + request.Url.Query, true);
+        }
+
+        /// <summary>
+        /// The rows of a report's SQL; the request's @-named values (e.g. @Servername) are its
+        /// parameters. "finderexport" and an empty report give no rows.
+        /// </summary>
+        public static System.Data.DataTable SelectFromDB(string sql)
+        {
+            if (string.IsNullOrEmpty(sql) || sql == "finderexport") return new System.Data.DataTable();
+            System.Collections.Generic.List<System.Data.IDbDataParameter> parameters = new System.Collections.Generic.List<System.Data.IDbDataParameter>();
+            System.Web.HttpRequest request = System.Web.HttpContext.Current.Request;
+            foreach (string key in request.QueryString.AllKeys)
+                if (key != null && key.StartsWith("@") && sql.IndexOf(key, System.StringComparison.OrdinalIgnoreCase) >= 0) parameters.Add(DB.NewDBParameter(key, request.QueryString[key]));
+            return DB.ExecuteDataset(sql, parameters.ToArray());
+        }
+
+        /// <summary>The report's rows under the report's id, as the export names its file.</summary>
+        public static System.Data.DataTable UpdateSQLReport(System.Data.DataTable dt, string reportid, string filter, string sort)
+        {
+            dt.TableName = string.IsNullOrEmpty(reportid) ? "report" : reportid;
+            return dt;
+        }
+
         /// <summary>The web application's folder on disk.</summary>
         public static string AppDir
         {

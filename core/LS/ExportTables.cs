@@ -1,0 +1,38 @@
+using System.Data;
+using System.Web;
+
+namespace LS
+{
+    /// <summary>The report viewer's export: ?export=csv or ?export=xml sends the report's rows as that file instead of the page.</summary>
+    public static class ExportTables
+    {
+        public static void Export(HttpResponse response, DataTable dt)
+        {
+            string format = HttpContext.Current.Request["export"];
+            if (format != "csv" && format != "xml") return;
+            response.Clear();
+            response.AddHeader("Content-Disposition", "attachment; filename=" + (string.IsNullOrEmpty(dt.TableName) ? "report" : dt.TableName) + "." + format);
+            if (format == "xml")
+            {
+                response.ContentType = "text/xml";
+                dt.WriteXml(response.Output, XmlWriteMode.IgnoreSchema);
+            }
+            else
+            {
+                response.ContentType = "text/csv";
+                for (int i = 0; i < dt.Columns.Count; i++) response.Write((i > 0 ? "," : "") + Csv(dt.Columns[i].ColumnName));
+                foreach (DataRow row in dt.Rows)
+                {
+                    response.Write("\r\n");
+                    for (int i = 0; i < dt.Columns.Count; i++) response.Write((i > 0 ? "," : "") + Csv(row[i].ToString()));
+                }
+            }
+            response.End();
+        }
+
+        private static string Csv(string value)
+        {
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
+        }
+    }
+}
