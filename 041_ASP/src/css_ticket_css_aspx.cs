@@ -1,29 +1,18 @@
 namespace ASP {
-    using Microsoft.VisualStudio.Web.PageInspector.Runtime.Tracing;
     using System;
     using System.Web;
     using System.Web.Caching;
     using System.Web.Configuration;
-    using System.Web.DynamicData;
-    using System.Web.Entity.Infrastructure.DynamicProxies;
     using System.Web.Handlers;
-    using System.Web.HttpResources;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
-    using System.Web.Transactions;
     using System.Web.UI;
-    using System.Web.UI.DataVisualization.Charting;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using LS;
-    using LS.Discovery;
-    using Ionic;
-    using Ralvorix;
-    using Ionic.Zlib;
-    using Ionic.Crc;
+    using LS;
     
     
     /// <summary>
@@ -31,7 +20,7 @@ namespace ASP {
     /// path prefix.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class css_ticket_css_aspx : System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public class css_ticket_css_aspx : LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
         
