@@ -66,7 +66,7 @@ namespace ASP
             int agentid = 0;
             if (Request["id"] != null)
             {
-                agentid = int.Parse(DB.ExecuteScalar("SELECT agentid FROM htblagents WHERE userid = @p1", DB.NewDBParameter("@p1", Request["id"])).ToString());
+                agentid = int.Parse((DB.ExecuteScalar("SELECT agentid FROM htblagents WHERE userid = @p1", DB.NewDBParameter("@p1", Request["id"])) ?? 0).ToString());
             }
 
             // The LEFT JOIN keeps every team. AT.agentid is non-null only where this agent belongs
