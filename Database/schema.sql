@@ -64,7 +64,9 @@ CREATE TABLE htblhelpdesksetup (
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),
-    kbagentonly bit NOT NULL DEFAULT ((0))
+    kbagentonly bit NOT NULL DEFAULT ((0)),
+    showkbembeddedimages bit NOT NULL DEFAULT ((1)),
+    maxkbarticles int NOT NULL DEFAULT ((5))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -74,7 +76,27 @@ CREATE TABLE htblhelpdesklook (
     selectedtabcolor nvarchar(20) NULL,
     selectedtabtext nvarchar(20) NULL,
     singlebg bit NOT NULL DEFAULT ((0)),
-    tabtext nvarchar(20) NULL
+    tabtext nvarchar(20) NULL,
+    tabcolor nvarchar(20) NULL,
+    colorgradient1 nvarchar(20) NULL,
+    colorgradient2 nvarchar(20) NULL,
+    colortext nvarchar(20) NULL,
+    font nvarchar(100) NULL,
+    name nvarchar(250) NULL,
+    showname bit NOT NULL DEFAULT ((1)),
+    nameshadow bit NOT NULL DEFAULT ((0))
+)
+GO
+-- The helpdesk look row (configuration/HelpdeskLook).
+CREATE PROCEDURE HD_LookSettingsGet
+AS
+SELECT * FROM htblhelpdesklook
+GO
+-- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
+CREATE TABLE htblcustomticketfilters (
+    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(250) NOT NULL,
+    userid int NOT NULL
 )
 GO
 -- Assets, their types and their custom fields.
@@ -681,6 +703,103 @@ CREATE TABLE tsysWidgetSettings (
     value nvarchar(max) NULL
 )
 GO
+
+-- Dashboard widgets (001): operating systems, IP locations, asset groups and the overviews.
+CREATE TABLE tsysOS (
+    OScode nvarchar(50) NOT NULL PRIMARY KEY,
+    OSname nvarchar(150) NOT NULL,
+    Image nvarchar(100) NULL,
+    Sortorder int NULL
+)
+GO
+CREATE TABLE tsysIPLocations (
+    LocationID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IPLocation nvarchar(150) NOT NULL,
+    StartIP bigint NULL,
+    EndIP bigint NULL,
+    RealStart nvarchar(50) NULL,
+    RealEnd nvarchar(50) NULL,
+    PackageShare nvarchar(250) NULL,
+    ShareUsername nvarchar(150) NULL,
+    SharePassword nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblAssetGroups (
+    AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroup nvarchar(150) NOT NULL,
+    Dynamic bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tblAssetGroupLink (
+    AssetID int NOT NULL,
+    AssetGroupID int NOT NULL
+)
+GO
+CREATE TABLE tsysAssetGroupFilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroupID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(250) NULL,
+    VersionCompareValue nvarchar(100) NULL
+)
+GO
+CREATE PROCEDURE web50assetoverview
+AS
+SELECT tsysAssetTypes.AssetTypeIcon10 AS Assettypeicon10, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetType, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+    INNER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+WHERE tblAssetCustom.State = 1
+GROUP BY tsysAssetTypes.AssetTypeIcon10, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetType
+ORDER BY tsysAssetTypes.AssetTypename
+GO
+CREATE PROCEDURE web50publisheroverview
+AS
+SELECT tblSoftwareUni.SoftwarePublisher AS Softwarepublisher, COUNT(tblSoftware.SoftwareID) AS Total
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+WHERE tblAssetCustom.State = 1 AND tblSoftwareUni.SoftwarePublisher <> ''
+GROUP BY tblSoftwareUni.SoftwarePublisher
+ORDER BY Total DESC
+GO
+CREATE PROCEDURE web50OSOverview
+AS
+SELECT tsysOS.OSname AS Description, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+    INNER JOIN tsysOS ON tsysOS.OScode = tblAssets.OScode
+WHERE tblAssetCustom.State = 1
+GROUP BY tsysOS.OSname, tsysOS.Sortorder
+ORDER BY tsysOS.Sortorder
+GO
+CREATE PROCEDURE web50computervendortotal
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssetCustom.AssetID) AS Total
+FROM tblAssetCustom
+WHERE tblAssetCustom.State = 1 AND tblAssetCustom.Manufacturer <> ''
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY tblAssetCustom.Manufacturer
+GO
+CREATE PROCEDURE web50Getmodels
+    @manufacturer nvarchar(150)
+AS
+SELECT tblAssetCustom.Model AS themodel, COUNT(tblAssetCustom.AssetID) AS total
+FROM tblAssetCustom
+WHERE tblAssetCustom.State = 1 AND tblAssetCustom.Manufacturer = @manufacturer
+GROUP BY tblAssetCustom.Model
+ORDER BY tblAssetCustom.Model
+GO
+CREATE PROCEDURE web50assetgroupoverview
+AS
+SELECT tblAssetGroups.AssetGroupID AS AssetGroupid, tblAssetGroups.AssetGroup, COUNT(tblAssetGroupLink.AssetID) AS Total
+FROM tblAssetGroups
+    LEFT OUTER JOIN tblAssetGroupLink ON tblAssetGroupLink.AssetGroupID = tblAssetGroups.AssetGroupID
+WHERE tblAssetGroups.Dynamic = 0
+GROUP BY tblAssetGroups.AssetGroupID, tblAssetGroups.AssetGroup
+ORDER BY tblAssetGroups.AssetGroup
+GO
 -- The hover card, ping and goto: AD users and their logons, asset relations, comments, documents,
 -- deployments, tickets with their notes, teams and subscribers, calendar events.
 CREATE TABLE tblADusers (
@@ -693,6 +812,8 @@ CREATE TABLE tblADusers (
     Telephone nvarchar(100) NULL,
     UPN nvarchar(250) NULL,
     OU nvarchar(500) NULL,
+    Company nvarchar(250) NULL,
+    Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
     Street nvarchar(250) NULL,
@@ -700,8 +821,6 @@ CREATE TABLE tblADusers (
     City nvarchar(150) NULL,
     Mobile nvarchar(100) NULL,
     Fax nvarchar(100) NULL,
-    Company nvarchar(250) NULL,
-    Department nvarchar(250) NULL,
     picture varbinary(max) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
@@ -744,7 +863,11 @@ CREATE TABLE tblAssetComments (
 GO
 CREATE TABLE tblAssetDocs (
     DocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    AssetID int NOT NULL
+    AssetID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Docguid nvarchar(50) NULL,
+    Added datetime NOT NULL DEFAULT (getdate()),
+    AddedBy nvarchar(150) NULL
 )
 GO
 CREATE TABLE tsysPackages (
@@ -796,7 +919,23 @@ CREATE TABLE htblnotes (
     noteid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
-    notetype int NOT NULL
+    notetype int NOT NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+-- A note's files (015 article from a ticket): the file, and the note that holds it.
+CREATE TABLE htblfiles (
+    fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uid nvarchar(100) NOT NULL,
+    bithash nvarchar(100) NULL
+)
+GO
+CREATE TABLE htblattachements (
+    attachmentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fileid int NOT NULL,
+    noteid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    filename nvarchar(250) NULL
 )
 GO
 CREATE TABLE htblticketteam (
@@ -875,15 +1014,84 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
--- Saved reports: the id their links name (det=), the title and the SQL the report viewer runs.
+
+-- 026 dashboard widgets: domain, manufacturer and OU overviews.
+CREATE TABLE tblADComputers (
+    AssetID int NOT NULL PRIMARY KEY,
+    OU nvarchar(500) NULL
+)
+GO
+CREATE PROCEDURE web50manufactureroverview
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssetCustom.State = 1
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY Total DESC, Vendor
+GO
+CREATE PROCEDURE web50getuserdomains
+AS
+SELECT Userdomain AS domain, COUNT(Username) AS Total FROM tblADusers GROUP BY Userdomain ORDER BY Userdomain
+GO
+CREATE PROCEDURE web50GetuserOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT Userdomain AS domain, OU AS myOU, COUNT(Username) AS total
+FROM tblADusers WHERE Userdomain = @domain AND OU IS NOT NULL AND OU <> ''
+GROUP BY Userdomain, OU ORDER BY OU
+GO
+CREATE PROCEDURE web50getdomains
+AS
+SELECT tblAssets.Domain AS domain, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssets.Assettype = -1 AND tblAssetCustom.State = 1
+GROUP BY tblAssets.Domain ORDER BY tblAssets.Domain
+GO
+CREATE PROCEDURE web50GetOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT tblAssets.Domain AS domain, tblADComputers.OU AS ou, COUNT(tblAssets.AssetID) AS total
+FROM tblAssets INNER JOIN tblADComputers ON tblAssets.AssetID = tblADComputers.AssetID
+WHERE tblAssets.Domain = @domain AND tblADComputers.OU IS NOT NULL AND tblADComputers.OU <> ''
+GROUP BY tblAssets.Domain, tblADComputers.OU ORDER BY tblADComputers.OU
+GO
+-- 023 user departments widget: AD users by company and department.
+CREATE PROCEDURE web50companytotal
+AS
+SELECT ISNULL(Company, '') AS company, COUNT(Username) AS total FROM tblADusers GROUP BY ISNULL(Company, '') ORDER BY company
+GO
+CREATE PROCEDURE web50getdepartments
+    @company nvarchar(250)
+AS
+SELECT ISNULL(Department, '') AS department, COUNT(Username) AS total FROM tblADusers
+WHERE ISNULL(Company, '') = @company GROUP BY ISNULL(Department, '') ORDER BY department
+GO
+-- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
 CREATE TABLE tsysreports (
-    Reportquery nvarchar(150) NOT NULL PRIMARY KEY,
-    Reporttitle nvarchar(250) NOT NULL,
+    Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
+    Reporttitle nvarchar(300) NOT NULL,
+    -- the SQL the report viewer (report.aspx) runs for the report
     Querytext nvarchar(max) NULL
 )
 GO
-CREATE TABLE tblAssetGroups (
-    AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    AssetGroup nvarchar(150) NOT NULL
+CREATE TABLE tblNtlogSource (
+    SourcenameID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Sourcename nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlog (
+    EventlogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NULL,
+    SourcenameID int NOT NULL,
+    Eventcode int NOT NULL,
+    Eventtype int NOT NULL
+)
+GO
+CREATE TABLE tsysalertfilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AlertID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(500) NULL
 )
 GO

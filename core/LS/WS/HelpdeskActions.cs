@@ -18,6 +18,30 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
+        /// <summary>The inline style of a ticket state's label: its colour as background.</summary>
+        public static string GetTicketStateStyle(string ticketstateid)
+        {
+            return "background-color: " + LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.States, LS.Enums.TranslationAttribute.Color, ticketstateid) + "; color: #ffffff;";
+        }
+
+        /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
+        public static string GetTicketTypeIcon(int ticketid)
+        {
+            object typeid = DB.ExecuteScalar("SELECT tickettypeid FROM htblticket WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+            return "helpdesk/icons/" + Controllers.CacheController.GetItemFromCache(Enums.CacheItem.TicketTypes, Enums.TranslationAttribute.Icon, Convert.ToString(typeid));
+        }
+
+        /// <summary>
+        /// The version of a user's picture that goes after a thumbnail address ("&amp;imageversion=n",
+        /// from Application["UserThumbnailVersions"] by domain\\name), or "" while it never changed.
+        /// </summary>
+        public static string GetUserImageVersion(string userid, string userdomain, string username)
+        {
+            Dictionary<string, int> versions = System.Web.HttpContext.Current.Application["UserThumbnailVersions"] as Dictionary<string, int>;
+            int version;
+            return versions != null && versions.TryGetValue(userdomain + "\\" + username, out version) ? "&imageversion=" + version : "";
+        }
+
         /// <summary>
         /// The pictures of the people on a ticket for its tile, at most four: the user who sent it,
         /// the agent who holds it, then its subscribers. big: 32 pixels instead of 16.
