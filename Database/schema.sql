@@ -37,13 +37,23 @@ CREATE TABLE htblusers (
     fax nvarchar(100) NULL,
     company nvarchar(250) NULL,
     department nvarchar(250) NULL,
-    info nvarchar(max) NULL
+    info nvarchar(max) NULL,
+    nameLock bit NOT NULL DEFAULT ((0)),
+    emailLock bit NOT NULL DEFAULT ((0)),
+    descriptionLock bit NOT NULL DEFAULT ((0)),
+    addressLock bit NOT NULL DEFAULT ((0)),
+    telephoneLock bit NOT NULL DEFAULT ((0)),
+    mobileLock bit NOT NULL DEFAULT ((0)),
+    faxLock bit NOT NULL DEFAULT ((0)),
+    companyLock bit NOT NULL DEFAULT ((0)),
+    departmentLock bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
-    active bit NOT NULL DEFAULT ((1))
+    active bit NOT NULL DEFAULT ((1)),
+    footer nvarchar(max) NULL
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].
@@ -558,6 +568,25 @@ CREATE TABLE htblteams (
     img nvarchar(250) NULL
 )
 GO
+-- The ticket types a team handles (HelpdeskUsersActions: addteam, alterteamstypes).
+CREATE TABLE htbltickettypeteams (
+    tickettypeid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+-- The web roles of the older sign-in scheme and their AD group members (HelpdeskUsersActions: oldwebroles, changemembers).
+CREATE TABLE tsysWebRoles (
+    AuthID int NOT NULL PRIMARY KEY,
+    AuthDescription nvarchar(250) NOT NULL,
+    AuthMembers nvarchar(max) NULL,
+    Info nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysWebRoleMembers (
+    AuthID int NOT NULL,
+    Member nvarchar(250) NOT NULL
+)
+GO
 CREATE TABLE htbltickettypes (
     tickettypeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     typename nvarchar(150) NOT NULL,
@@ -802,6 +831,12 @@ CREATE TABLE tblADusers (
     Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
+    Street nvarchar(250) NULL,
+    Zip nvarchar(50) NULL,
+    City nvarchar(150) NULL,
+    Mobile nvarchar(100) NULL,
+    Fax nvarchar(100) NULL,
+    picture varbinary(max) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
 GO
@@ -1070,7 +1105,9 @@ GO
 -- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
 CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
-    Reporttitle nvarchar(300) NOT NULL
+    Reporttitle nvarchar(300) NOT NULL,
+    -- the SQL the report viewer (report.aspx) runs for the report
+    Querytext nvarchar(max) NULL
 )
 GO
 CREATE TABLE tblNtlogSource (
@@ -1094,12 +1131,7 @@ CREATE TABLE tsysalertfilters (
     Comparevalue nvarchar(500) NULL
 )
 GO
--- Ticket content (006): teams' ticket types, custom field values and their links per ticket type.
-CREATE TABLE htbltickettypeteams (
-    tickettypeid int NOT NULL,
-    teamid int NOT NULL
-)
-GO
+-- Ticket content (006): custom field values and their links per ticket type.
 CREATE TABLE htblcustomfieldvalues (
     fieldvalueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     fieldid int NOT NULL,
