@@ -23,6 +23,11 @@ INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabc
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
 GO
+-- The dashboard's built-in pages (1-7 can't be renamed or deleted) and its settings (033).
+INSERT INTO tsysPages (Pagename, image) VALUES (N'Main page', N'home.png'), (N'Assets', N'computer.png'), (N'Software', N'software.png'),
+    (N'Helpdesk', N'helpdesk.png'), (N'Scanning', N'scanning.png'), (N'Licenses', N'license.png'), (N'Reports', N'report.png')
+INSERT INTO tsysAdvancedSettings (Reportrefresh, assetdashboard) VALUES (30, 1)
+GO
 -- The chassis types a scan reports (SMBIOS numbers), named on reportdet.aspx.
 INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
     (1, N'Other'), (2, N'Unknown'), (3, N'Desktop'), (4, N'Low Profile Desktop'), (5, N'Pizza Box'),

@@ -1110,6 +1110,53 @@ CREATE TABLE tsysreports (
     Querytext nvarchar(max) NULL
 )
 GO
+-- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
+-- dashboard settings (configuration/Dashboard, 033).
+CREATE TABLE tsysPages (
+    PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Pagename nvarchar(100) NOT NULL,
+    image nvarchar(200) NULL
+)
+GO
+CREATE TABLE tsysHomepage (
+    HomepageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PageID int NOT NULL,
+    Reportquery nvarchar(200) NOT NULL,
+    Priority int NOT NULL DEFAULT ((1)),
+    Sortorder int NOT NULL DEFAULT ((0)),
+    Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysAdvancedSettings (
+    Reportrefresh int NOT NULL,
+    assetdashboard bit NOT NULL
+)
+GO
+-- Custom actions of the user pages and the administrator accounts they may use (configuration/UserPages, 045).
+CREATE TABLE tsysuseractions (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Description nvarchar(200) NOT NULL,
+    Action nvarchar(max) NOT NULL,
+    Icon nvarchar(200) NULL,
+    Sortorder int NOT NULL DEFAULT ((1000)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysadmins (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Domain nvarchar(200) NOT NULL,
+    AdminName nvarchar(200) NOT NULL
+)
+GO
+-- Keys of the helpdesk API (configuration/Api, 046).
+CREATE TABLE htblapikeys (
+    keyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [key] nvarchar(100) NOT NULL,
+    description nvarchar(300) NULL
+)
+GO
 CREATE TABLE tblNtlogSource (
     SourcenameID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Sourcename nvarchar(300) NOT NULL

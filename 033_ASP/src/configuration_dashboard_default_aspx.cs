@@ -14,18 +14,6 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.Security;
     using System.Web.Profile;
-    using User;
-    using Database;
-    using Webserver;
-    using Debug;
-    using Password;
-    using Permissions;
-    using Reporting;
-    using Inventory;
-    using Software;
-    using Report;
-    using Groups;
-    using Translation;
     using System.Linq;
     
     

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" CodeFile="UserpagesActions.aspx.cs" Inherits="Configuration_UserPages_UserpagesActions" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" EnableSessionState="ReadOnly" %>
+<%@ Page Language="C#" Inherits="Configuration_UserPages_UserpagesActions" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" EnableSessionState="ReadOnly" %>
 <%@ Import Namespace="System.Data" %>
 <%@ Import Namespace="System.IO" %>
 <%

@@ -63,6 +63,12 @@ namespace LS
             get { return LS.User.Current(); }
         }
 
+        /// <summary>A page's text kept in its view at the given offset (a markup page's lost text).</summary>
+        public string GetLangString(int offset)
+        {
+            return Views.Read(AppRelativeVirtualPath).Slice(offset);
+        }
+
         protected new object ReadStringResource()
         {
             return Views.Read(AppRelativeVirtualPath);

@@ -843,7 +843,7 @@ __PageInspector_EndRenderTracing(__w);
             #line 1 "/configuration/UserPages/Default.aspx"
             // The master page must define content areas named "HeadContent" and "MainContent".
             // Otherwise the templates added below have nowhere to render.
-            __ctrl.MasterPageFile = "~/Configuration/Config.master";
+            __ctrl.MasterPageFile = "~/configuration/Config.master";
             
             #line default
             #line hidden
