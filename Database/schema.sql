@@ -447,6 +447,32 @@ FROM (
 ) h
 ORDER BY byhour DESC, h.lastchanged DESC
 GO
+-- history.aspx: the changes of all assets, newest hour first, grouped by asset within the hour.
+CREATE PROCEDURE web50history
+AS
+SELECT h.assetid, tsysAssetTypes.AssetTypeIcon16 AS compimage, tblAssets.FQDN AS fqdn, tblAssets.AssetName AS Assetname,
+    DATEADD(hour, DATEDIFF(hour, 0, h.lastchanged), 0) AS byhour, h.item, h.lastchanged, h.trackercode
+FROM (
+    SELECT AssetID AS assetid, 'firstseen' AS item, NULL AS trackercode, Firstseen AS lastchanged FROM tblAssets WHERE Firstseen IS NOT NULL
+    UNION ALL SELECT AssetID, 'software', Trackercode, Lastchanged FROM tblSoftwareHist
+    UNION ALL SELECT AssetID, 'usersingroup', Trackercode, Lastchanged FROM tblUsersInGroupHist
+    UNION ALL SELECT AssetID, 'quickfixengineering', Trackercode, Lastchanged FROM tblQuickFixEngineeringHist
+    UNION ALL SELECT AssetID, 'ieactivex', Trackercode, Lastchanged FROM tblIEActiveXHist
+    UNION ALL SELECT AssetID, 'ieextensions', Trackercode, Lastchanged FROM tblIEExtensionsHist
+    UNION ALL SELECT AssetID, 'autorun', Trackercode, Lastchanged FROM tblAutorunHist
+    UNION ALL SELECT AssetID, 'shares', Trackercode, Lastchanged FROM tblSharesHist
+    UNION ALL SELECT AssetID, 'groups', Trackercode, Lastchanged FROM tblGroupsHist
+    UNION ALL SELECT AssetID, 'monitor', Trackercode, Lastchanged FROM tblMonitorHist
+    UNION ALL SELECT AssetID, 'idecontroller', Trackercode, Lastchanged FROM tblIDEControllerHist
+    UNION ALL SELECT AssetID, 'physicalmemory', Trackercode, Lastchanged FROM tblPhysicalMemoryHist
+    UNION ALL SELECT AssetID, 'physicalmemoryarray', Trackercode, Lastchanged FROM tblPhysicalMemoryArrayHist
+    UNION ALL SELECT AssetID, 'iebho', Trackercode, Lastchanged FROM tblIEBHOHist
+    UNION ALL SELECT AssetID, 'iebars', Trackercode, Lastchanged FROM tblIEBarsHist
+) h
+    INNER JOIN tblAssets ON tblAssets.AssetID = h.assetid
+    LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+ORDER BY byhour DESC, h.assetid, h.lastchanged DESC
+GO
 -- reportdet.aspx: the hardware summary of one asset. The asset, OS and system procedures give
 -- one row for every existing asset (the page reads their first row without a count check).
 CREATE PROCEDURE web50oneasset
