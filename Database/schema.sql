@@ -860,3 +860,20 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
+
+CREATE TABLE tsysFiles (
+    VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Searchfile nvarchar(300) NOT NULL,
+    decodedname nvarchar(300) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+
+CREATE TABLE tsysRegistry (
+    RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Rootkey nvarchar(50) NOT NULL,
+    RegPath nvarchar(400) NOT NULL,
+    Regvalue nvarchar(200) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
