@@ -56,3 +56,17 @@ INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
     (1, N'N', 78, N'New ticket'),
     (2, N'S', 83, N'Search')
 GO
+-- The location asset type (66), the asset states and the 20 custom asset fields (Assets.aspx, Map.aspx).
+INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16, AssetTypeIcon48) VALUES (66, N'Location', N'location10.png', N'location16.png', N'location48.png')
+GO
+INSERT INTO tsysAssetStates (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Old')
+GO
+INSERT INTO tsysAssetCustomFields (FieldNr, Customname, Type) VALUES
+    (1, N'Custom1', 0), (2, N'Custom2', 0), (3, N'Custom3', 0), (4, N'Custom4', 0), (5, N'Custom5', 0),
+    (6, N'Custom6', 0), (7, N'Custom7', 0), (8, N'Custom8', 0), (9, N'Custom9', 0), (10, N'Custom10', 0),
+    (11, N'Custom11', 0), (12, N'Custom12', 0), (13, N'Custom13', 0), (14, N'Custom14', 0), (15, N'Custom15', 0),
+    (16, N'Custom16', 0), (17, N'Custom17', 0), (18, N'Custom18', 0), (19, N'Custom19', 0), (20, N'Custom20', 0)
+GO
+-- The administrator may also delete map pins (Permission.M4DeleteMapAssets).
+INSERT INTO tsysRolePermissions (roleid, permissionID) VALUES (1, 109)
+GO

@@ -94,7 +94,8 @@ CREATE TABLE tsysAssetTypes (
     AssetType int NOT NULL PRIMARY KEY,
     AssetTypename nvarchar(100) NOT NULL,
     AssetTypeIcon10 nvarchar(100) NULL,
-    AssetTypeIcon16 nvarchar(100) NULL
+    AssetTypeIcon16 nvarchar(100) NULL,
+    AssetTypeIcon48 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssets (
@@ -710,7 +711,9 @@ CREATE TABLE tblAssetRelations (
     ParentAssetID int NOT NULL,
     ChildAssetID int NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    posX int NULL,
+    posY int NULL
 )
 GO
 CREATE TABLE tblAssetUserRelations (
@@ -858,6 +861,21 @@ GO
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
     mailserver bit NOT NULL DEFAULT ((0))
+)
+GO
+
+CREATE TABLE tsysAssetStates (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysAssetCustomFields (
+    FieldNr int NOT NULL PRIMARY KEY,
+    Customname nvarchar(50) NOT NULL,
+    Type int NOT NULL DEFAULT ((0)),
+    Displayname nvarchar(100) NULL,
+    [Values] nvarchar(max) NULL
 )
 GO
 

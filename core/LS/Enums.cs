@@ -66,6 +66,7 @@ namespace LS.Enums
         LicensesPurchased = 58,
         Login = 59,
         M = 60,
+        M4DeleteMapAssets = 109,
         Manage = 61,
         ManageAccounts = 62,
         ManageAssetMapping = 63,

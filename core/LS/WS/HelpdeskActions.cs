@@ -18,6 +18,14 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
+        /// <summary>"&amp;imageversion=N" when the user's picture has been replaced (Application["UserThumbnailVersions"]), else "".</summary>
+        public static string GetUserImageVersion(string uid, string domain, string user)
+        {
+            Dictionary<string, int> versions = (Dictionary<string, int>)System.Web.HttpContext.Current.Application["UserThumbnailVersions"];
+            string key = uid != "" ? uid : domain + "\\" + user;
+            return versions != null && versions.ContainsKey(key) ? "&imageversion=" + versions[key] : "";
+        }
+
         /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
         public static string GetTicketTypeIcon(int ticketid)
         {
