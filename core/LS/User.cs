@@ -33,6 +33,27 @@ namespace LS
         public string AssetState = "";
         public object TabsLock = new object();
 
+        private static readonly Dictionary<int, WS.Exclude.JsHelpdeskCache> caches = new Dictionary<int, WS.Exclude.JsHelpdeskCache>();
+
+        /// <summary>The user's polled helpdesk cache (RefreshCache.aspx), one per user across requests.</summary>
+        public WS.Exclude.JsHelpdeskCache Cache
+        {
+            get
+            {
+                lock (caches)
+                {
+                    if (!caches.ContainsKey(UserID)) caches[UserID] = new WS.Exclude.JsHelpdeskCache();
+                    return caches[UserID];
+                }
+            }
+        }
+
+        /// <summary>Held while the user's Cache is filled and written.</summary>
+        public object Cache_lock
+        {
+            get { return Cache; }
+        }
+
         /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
         public object SessionObjects
         {

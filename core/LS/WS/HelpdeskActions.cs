@@ -26,6 +26,12 @@ namespace LS.WS
             return versions != null && versions.ContainsKey(key) ? "&imageversion=" + versions[key] : "";
         }
 
+        /// <summary>A reminder's due text in the user's language.</summary>
+        public static string TranslateEventInfo(string info)
+        {
+            return Tr.Do(info);
+        }
+
         /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
         public static string GetTicketTypeIcon(int ticketid)
         {
