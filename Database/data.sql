@@ -70,3 +70,8 @@ GO
 -- The administrator may also delete map pins (Permission.M4DeleteMapAssets).
 INSERT INTO tsysRolePermissions (roleid, permissionID) VALUES (1, 109)
 GO
+-- The deployment step types and the condition types a package step can test.
+INSERT INTO tsysPackageStepTypes (StepType, StepTypeName) VALUES (1, N'Installer'), (2, N'Command'), (3, N'Kill Process'), (4, N'Script'), (5, N'MSI Uninstall')
+GO
+INSERT INTO tsysPackageConditionTypes (ConditionTypeID, TypeName) VALUES (1, N'Registry'), (2, N'File'), (3, N'Software')
+GO

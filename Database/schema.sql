@@ -736,7 +736,19 @@ CREATE TABLE tblAssetDocs (
 )
 GO
 CREATE TABLE tsysPackages (
-    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageName nvarchar(150) NULL,
+    Description nvarchar(max) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    ShutdownOption int NOT NULL DEFAULT ((0)),
+    ShutdownTime int NOT NULL DEFAULT ((0)),
+    Timeout int NOT NULL DEFAULT ((0)),
+    Rescan bit NOT NULL DEFAULT ((0)),
+    RunMode int NOT NULL DEFAULT ((-1)),
+    Createdby nvarchar(150) NULL,
+    ChangedBy nvarchar(150) NULL,
+    Created datetime NULL,
+    Lastchanged datetime NULL
 )
 GO
 CREATE TABLE tsysPackageLogs (
@@ -876,6 +888,55 @@ CREATE TABLE tsysAssetCustomFields (
     Type int NOT NULL DEFAULT ((0)),
     Displayname nvarchar(100) NULL,
     [Values] nvarchar(max) NULL
+)
+GO
+
+CREATE TABLE tsysPackageStepTypes (
+    StepType int NOT NULL PRIMARY KEY,
+    StepTypeName nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysPackageSteps (
+    PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NOT NULL,
+    StepNr int NOT NULL,
+    StepName nvarchar(150) NULL,
+    StepType int NOT NULL,
+    editmode bit NOT NULL DEFAULT ((0)),
+    Path nvarchar(500) NULL,
+    Parameters nvarchar(500) NULL,
+    MSIParameters nvarchar(500) NULL,
+    Commandline nvarchar(max) NULL,
+    Exitcodes nvarchar(100) NULL,
+    OnSuccess int NOT NULL DEFAULT ((-1)),
+    OnFailure int NOT NULL DEFAULT ((-3)),
+    MSIName nvarchar(300) NULL,
+    MSIVersion nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE tsysPackageConditionTypes (
+    ConditionTypeID int NOT NULL PRIMARY KEY,
+    TypeName nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysPackageConditionNames (
+    ConditionNameID int NOT NULL PRIMARY KEY,
+    ConditionTypeID int NOT NULL,
+    ConditionName nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysPackageStepConditions (
+    ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageStepID int NOT NULL,
+    ConditionTypeID int NOT NULL,
+    ConditionNameID int NOT NULL,
+    SpecificationOne nvarchar(500) NULL,
+    SpecificationTwo nvarchar(500) NULL,
+    Value nvarchar(500) NULL
 )
 GO
 

@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 
-public partial class deployment_Deployment : System.Web.UI.MasterPage
+public partial class deployment_Deployment : LS.MasterPage
 {
 	protected void Page_Load(object sender, EventArgs e)
 	{

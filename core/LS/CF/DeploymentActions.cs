@@ -1,9 +1,72 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Web;
 
 namespace LS.CF
 {
     public static class DeploymentActions
     {
+        /// <summary>
+        /// The deployment pages' data (Deployment.master, DeploymentActions.aspx): scan servers, packages
+        /// and step types always; the package of Request["id"] (or packageID) with its steps, and the step
+        /// of Request["stepId"]; the condition lists, the software for MSI uninstall steps, the asset count
+        /// and the operating systems. A POST of one of the package's update actions is stored first.
+        /// </summary>
+        public static void Load(ref DataTable stepTypes, ref DataTable packages, ref DataTable steps, ref DataTable StepConditions, ref DataRow CurrentStep, ref DataRow CurrentPackage, ref DataTable ConditionTypes, ref Dictionary<int, DataTable> ConditionNames, ref DataTable Software, ref DataTable ScanServers, ref int licensedAssets, ref List<string> oss)
+        {
+            HttpRequest Request = HttpContext.Current.Request;
+            string action = Request["action"] ?? "";
+            string id = Request["id"] ?? Request["packageID"] ?? "";
+            if (Request.HttpMethod == "POST") Save(action, id, Request);
+
+            ScanServers = DB.ExecuteDataset("SELECT Servername AS ServerName FROM tsysASServers ORDER BY Servername");
+            packages = DB.ExecuteDataset("SELECT PackageID AS packageID, PackageName AS packageName, Enabled FROM tsysPackages ORDER BY PackageName");
+            stepTypes = DB.ExecuteDataset("SELECT StepType, StepTypeName FROM tsysPackageStepTypes ORDER BY StepType");
+            steps = DB.ExecuteDataset("SELECT * FROM tsysPackageSteps WHERE PackageID = @id ORDER BY StepNr", DB.NewDBParameter("@id", id));
+            steps.PrimaryKey = new DataColumn[] { steps.Columns["PackageStepID"] };
+            DataTable package = DB.ExecuteDataset("SELECT * FROM tsysPackages WHERE PackageID = @id", DB.NewDBParameter("@id", id));
+            CurrentPackage = package.Rows.Count > 0 ? package.Rows[0] : null;
+            CurrentStep = Request["stepId"] != null ? steps.Rows.Find(Request["stepId"].Split(',')[0]) : null;
+            StepConditions = DB.ExecuteDataset(@"SELECT tsysPackageStepConditions.ConditionID, tsysPackageStepConditions.ConditionTypeID, tsysPackageConditionTypes.TypeName AS ConditionType,
+                tsysPackageStepConditions.SpecificationOne, tsysPackageStepConditions.SpecificationTwo, tsysPackageStepConditions.ConditionNameID, tsysPackageConditionNames.ConditionName, tsysPackageStepConditions.Value
+                FROM tsysPackageStepConditions INNER JOIN tsysPackageConditionTypes ON tsysPackageStepConditions.ConditionTypeID = tsysPackageConditionTypes.ConditionTypeID
+                INNER JOIN tsysPackageConditionNames ON tsysPackageStepConditions.ConditionNameID = tsysPackageConditionNames.ConditionNameID
+                WHERE tsysPackageStepConditions.PackageStepID = @step", DB.NewDBParameter("@step", CurrentStep == null ? (object)0 : CurrentStep["PackageStepID"]));
+            ConditionTypes = DB.ExecuteDataset("SELECT ConditionTypeID, TypeName FROM tsysPackageConditionTypes ORDER BY ConditionTypeID");
+            ConditionNames = new Dictionary<int, DataTable>();
+            foreach (DataRow type in ConditionTypes.Rows)
+                ConditionNames[Convert.ToInt32(type["ConditionTypeID"])] = DB.ExecuteDataset("SELECT ConditionNameID, ConditionName FROM tsysPackageConditionNames WHERE ConditionTypeID = @type", DB.NewDBParameter("@type", type["ConditionTypeID"]));
+            Software = DB.ExecuteDataset("SELECT DISTINCT softwareName FROM tblSoftwareUni ORDER BY softwareName");
+            licensedAssets = Convert.ToInt32(DB.ExecuteScalar("SELECT COUNT(AssetID) FROM tblAssets"));
+            oss = new List<string>();
+            foreach (DataRow os in DB.ExecuteDataset("SELECT DISTINCT Caption FROM tblOperatingsystem WHERE Caption IS NOT NULL ORDER BY Caption").Rows) oss.Add(os["Caption"].ToString());
+        }
+
+        /// <summary>The package's updates that the getSteps pane posts.</summary>
+        private static void Save(string action, string id, HttpRequest Request)
+        {
+            string column = null;
+            object value = Request["value"];
+            switch (action)
+            {
+                case "editPackageName": column = "PackageName"; id = Request["PackageID"]; break;
+                case "editPackageDescription": column = "Description"; break;
+                case "editRescan": column = "Rescan"; value = Request["value"] == "true"; break;
+                case "editShutdownOption": column = "ShutdownOption"; break;
+                case "editRunMode": column = "RunMode"; break;
+                case "editEnabled": column = "Enabled"; id = Request["packageID"]; value = Request["enabled"] == "true"; break;
+                case "editTimeout": column = "Timeout"; value = (int.Parse(Request["hours"]) * 60 + int.Parse(Request["mins"])) * 60; break;
+                case "changeStepNr":
+                    DB.ExecuteNonQuery("UPDATE tsysPackageSteps SET StepNr = @nr WHERE PackageStepID = @step AND PackageID = @id", DB.NewDBParameter("@nr", Request["swapNr"]), DB.NewDBParameter("@step", Request["stepID"]), DB.NewDBParameter("@id", Request["packageID"]));
+                    DB.ExecuteNonQuery("UPDATE tsysPackageSteps SET StepNr = @nr WHERE PackageStepID = @step AND PackageID = @id", DB.NewDBParameter("@nr", Request["stepNr"]), DB.NewDBParameter("@step", Request["swapID"]), DB.NewDBParameter("@id", Request["packageID"]));
+                    return;
+            }
+            if (column == null) return;
+            DB.ExecuteNonQuery("UPDATE tsysPackages SET " + column + " = @value, ChangedBy = @user, Lastchanged = GETDATE() WHERE PackageID = @id",
+                DB.NewDBParameter("@value", value), DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", id));
+        }
+
         /// <summary>True once the deployment package share is set (tblGlobals, config 'packageshare').</summary>
         public static bool IsShareFilledIn()
         {
