@@ -74,4 +74,8 @@ GO
 INSERT INTO tsysPackageStepTypes (StepType, StepTypeName) VALUES (1, N'Installer'), (2, N'Command'), (3, N'Kill Process'), (4, N'Script'), (5, N'MSI Uninstall')
 GO
 INSERT INTO tsysPackageConditionTypes (ConditionTypeID, TypeName) VALUES (1, N'Registry'), (2, N'File'), (3, N'Software')
+
+-- Licence types of the licence dialogs (039).
+INSERT INTO tsysLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Per device'), (2, N'Per user'), (3, N'Site license')
+INSERT INTO tsysSqlLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Server'), (2, N'Processor'), (3, N'Core'), (4, N'Server + CAL'), (5, N'Subscription')
 GO

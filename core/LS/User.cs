@@ -32,6 +32,10 @@ namespace LS
         /// <summary>The asset state the layout hands to the page script (window.assetstate).</summary>
         public string AssetState = "";
         public object TabsLock = new object();
+        /// <summary>True for an account signed on through the website's own login form; sign-in here is Windows-style.</summary>
+        public bool CustomAuth;
+        /// <summary>The culture name dates are written in for the user (the installation's one language: English).</summary>
+        public string LanguageCulture = "en-US";
 
         private static readonly Dictionary<int, WS.Exclude.JsHelpdeskCache> caches = new Dictionary<int, WS.Exclude.JsHelpdeskCache>();
 

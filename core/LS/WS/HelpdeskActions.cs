@@ -18,18 +18,16 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
-        /// <summary>"&amp;imageversion=N" when the user's picture has been replaced (Application["UserThumbnailVersions"]), else "".</summary>
-        public static string GetUserImageVersion(string uid, string domain, string user)
-        {
-            Dictionary<string, int> versions = (Dictionary<string, int>)System.Web.HttpContext.Current.Application["UserThumbnailVersions"];
-            string key = uid != "" ? uid : domain + "\\" + user;
-            return versions != null && versions.ContainsKey(key) ? "&imageversion=" + versions[key] : "";
-        }
-
         /// <summary>A reminder's due text in the user's language.</summary>
         public static string TranslateEventInfo(string info)
         {
             return Tr.Do(info);
+        }
+
+        /// <summary>The inline style of a ticket state's label: its colour as background.</summary>
+        public static string GetTicketStateStyle(string ticketstateid)
+        {
+            return "background-color: " + LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.States, LS.Enums.TranslationAttribute.Color, ticketstateid) + "; color: #ffffff;";
         }
 
         /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
@@ -37,6 +35,17 @@ namespace LS.WS
         {
             object typeid = DB.ExecuteScalar("SELECT tickettypeid FROM htblticket WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
             return "helpdesk/icons/" + Controllers.CacheController.GetItemFromCache(Enums.CacheItem.TicketTypes, Enums.TranslationAttribute.Icon, Convert.ToString(typeid));
+        }
+
+        /// <summary>
+        /// The version of a user's picture that goes after a thumbnail address ("&amp;imageversion=n",
+        /// from Application["UserThumbnailVersions"] by domain\\name), or "" while it never changed.
+        /// </summary>
+        public static string GetUserImageVersion(string userid, string userdomain, string username)
+        {
+            Dictionary<string, int> versions = System.Web.HttpContext.Current.Application["UserThumbnailVersions"] as Dictionary<string, int>;
+            int version;
+            return versions != null && versions.TryGetValue(userdomain + "\\" + username, out version) ? "&imageversion=" + version : "";
         }
 
         /// <summary>
