@@ -37,13 +37,23 @@ CREATE TABLE htblusers (
     fax nvarchar(100) NULL,
     company nvarchar(250) NULL,
     department nvarchar(250) NULL,
-    info nvarchar(max) NULL
+    info nvarchar(max) NULL,
+    nameLock bit NOT NULL DEFAULT ((0)),
+    emailLock bit NOT NULL DEFAULT ((0)),
+    descriptionLock bit NOT NULL DEFAULT ((0)),
+    addressLock bit NOT NULL DEFAULT ((0)),
+    telephoneLock bit NOT NULL DEFAULT ((0)),
+    mobileLock bit NOT NULL DEFAULT ((0)),
+    faxLock bit NOT NULL DEFAULT ((0)),
+    companyLock bit NOT NULL DEFAULT ((0)),
+    departmentLock bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
-    active bit NOT NULL DEFAULT ((1))
+    active bit NOT NULL DEFAULT ((1)),
+    footer nvarchar(max) NOT NULL DEFAULT ('')
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].
@@ -666,6 +676,13 @@ CREATE TABLE tblADusers (
     OU nvarchar(500) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
+    Street nvarchar(250) NULL,
+    Zip nvarchar(50) NULL,
+    City nvarchar(150) NULL,
+    Mobile nvarchar(100) NULL,
+    Fax nvarchar(100) NULL,
+    Company nvarchar(250) NULL,
+    Department nvarchar(250) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
 GO
@@ -680,7 +697,8 @@ CREATE TABLE tsysAssetRelationTypes (
     RelationTypeID int NOT NULL PRIMARY KEY,
     Name nvarchar(100) NOT NULL,
     ReverseName nvarchar(100) NOT NULL,
-    RelationTypeIcon16 nvarchar(100) NULL
+    RelationTypeIcon16 nvarchar(100) NULL,
+    RelationTypeIcon10 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssetRelations (
@@ -688,7 +706,9 @@ CREATE TABLE tblAssetRelations (
     ParentAssetID int NOT NULL,
     ChildAssetID int NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    posX int NOT NULL DEFAULT ((-1)),
+    posY int NOT NULL DEFAULT ((-1))
 )
 GO
 CREATE TABLE tblAssetUserRelations (
@@ -759,7 +779,10 @@ CREATE TABLE htblnotes (
     noteid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
-    notetype int NOT NULL
+    notetype int NOT NULL,
+    userid int NULL,
+    date datetime NOT NULL DEFAULT (getdate()),
+    timeworked int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblticketteam (
@@ -836,5 +859,76 @@ GO
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
     mailserver bit NOT NULL DEFAULT ((0))
+)
+GO
+
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): saved ticket filters, CC users,
+-- the edit history of notes, descriptions and subjects, attachments and footer images, custom
+-- field values and the relation types a new ticket offers.
+CREATE TABLE htblcustomticketfilters (
+    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    agentid int NULL,
+    title nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblnotehistory (
+    historyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    userid int NULL,
+    note nvarchar(max) NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketdata (
+    oldticketdataid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    description nvarchar(max) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketsubjects (
+    oldsubjectid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htblfiles (
+    fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uid nvarchar(50) NOT NULL,
+    filename nvarchar(250) NULL,
+    data varbinary(max) NULL
+)
+GO
+CREATE TABLE htblattachements (
+    attachmentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    filename nvarchar(250) NULL
+)
+GO
+CREATE TABLE htblfooterattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    data nvarchar(max) NULL
+)
+GO
+CREATE TABLE htblshownclientrelations (
+    RelationTypeID int NOT NULL
 )
 GO

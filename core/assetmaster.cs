@@ -15,6 +15,8 @@ public class assetmaster : LS.MasterPage
     public DataTable DsAsset;
     /// <summary>The location the asset is in: AssetID, AssetName (no row when it has none).</summary>
     public DataTable location;
+    /// <summary>A location's placed assets (asset.aspx fills it): posX, posY, RelationID, AssetID, AssetName, Icon, userdomain, username, Displayname, relations.</summary>
+    public DataTable coordinates = new DataTable();
     protected string assetimage = "";
     protected bool Editing;
     protected string Currentpage;

@@ -33,7 +33,7 @@ namespace ASP
             // dtAll. Everyone else gets only agents who share at least one team with the current
             // agent, bound through @aid. The current agent appears in that list too whenever they
             // belong to any team.
-            var vars = User.Current().IsInRole(LS.Enums.Permission.ManageOtherPplTicket) ?
+            var vars = LS.User.Current().IsInRole(LS.Enums.Permission.ManageOtherPplTicket) ?
                 "WHERE htblusers.userid > 0 " :
                 "INNER JOIN htblagentteam ON htblagentteam.agentid = htblagents.agentid " +
                 "WHERE htblagentteam.teamid IN\n"
@@ -52,7 +52,7 @@ namespace ASP
 
             // @aid is passed in both branches. In the ManageOtherPplTicket branch the text has no
             // @aid, and the parameter just goes unreferenced.
-            var dt = DB.ExecuteDataset(sql, DB.NewDBParameter("@aid", User.Current().AgentID));
+            var dt = DB.ExecuteDataset(sql, DB.NewDBParameter("@aid", LS.User.Current().AgentID));
             // This is the same query as above without the team filter. Its row count is compared
             // with dt to decide whether the team tab is worth showing.
             var dtAll = DB.ExecuteDataset("SELECT DISTINCT htblagents.agentid, htblusers.name, htblusers.img, htblusers.username, htblusers.userdomain FROM htblagents INNER JOIN\n                                                    htblusers ON htblagents.userid = htblusers.userid LEFT OUTER JOIN\n                                                    htblticket ON htblagents.agentid = htblticket.agentid WHERE htblagents.active = 1 AND htblusers.userid > 0 GROUP BY htblagents.agentid, htblusers.name, htblusers.img, htblusers.username, htblusers.userdomain ORDER BY htblusers.name ASC");
@@ -190,7 +190,7 @@ namespace ASP
                         // The value returned is appended straight after size=25 without HTML
                         // encoding. Whatever it returns becomes part of the thumbnail URL as it
                         // is.
-                        __w.Write(WS.HelpdeskActions.GetUserImageVersion("", r["userdomain"].ToString(), r["username"].ToString()));
+                        __w.Write(LS.WS.HelpdeskActions.GetUserImageVersion("", r["userdomain"].ToString(), r["username"].ToString()));
                         __PageInspector_EndRenderTracing(new object[] { __w });
                         __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 246047, 70, true });
 
@@ -308,7 +308,7 @@ namespace ASP
             // The full list starts hidden only when the team tab was rendered, so the team list is
             // what shows first. The permission test matches the check at 49. With
             // ManageOtherPplTicket the counts are equal, so the list stays visible either way.
-            if (!User.Current().IsInRole(LS.Enums.Permission.ManageOtherPplTicket) &&
+            if (!LS.User.Current().IsInRole(LS.Enums.Permission.ManageOtherPplTicket) &&
                 dt.Rows.Count < dtAll.Rows.Count)
             {
                 __PageInspector_EndRenderTracing(new object[] { __w });
@@ -374,7 +374,7 @@ namespace ASP
                     __w.Write("&amp;size=25");
                     __PageInspector_EndRenderTracing(new object[] { __w });
                     __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 248301, 101, false });
-                    __w.Write(WS.HelpdeskActions.GetUserImageVersion("", r["userdomain"].ToString(), r["username"].ToString()));
+                    __w.Write(LS.WS.HelpdeskActions.GetUserImageVersion("", r["userdomain"].ToString(), r["username"].ToString()));
                     __PageInspector_EndRenderTracing(new object[] { __w });
                     __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 248402, 66, true });
 

@@ -8,26 +8,17 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Services;
-using LsDataAccessBuilder;
 using System.Xml.Serialization;
 using System.Net.Mail;
 using System.Collections.Generic;
-using LiteDB;
-using LS.Driver;
 using LS;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Microsoft.Ajax.Utilities;
 using System.Web.Script.Serialization;
 using System.Web.UI.WebControls.Expressions;
 using System.Drawing.Imaging;
-using AjaxControlToolkit;
-using System.Web.UI.DataVisualization.Charting;
-using HtmlAgilityPack;
 using LS.WS;
 using LS.Models;
-using FastMember;
-using LS.Models.Helpdesk;
 
 namespace ASP
 {
@@ -79,7 +70,7 @@ false});
         // htblagentteam. Both branches end inside an open WHERE clause, because the query below
         // appends " AND htblagents.active = 1 ..." directly. Any replacement text must also leave
         // the WHERE open.
-        string extrawhere = LS.User.Current().IsInRole(Enums.Permission.AssignTicket) ? "WHERE htblusers.userid > 0 " : "INNER JOIN htblagentteam ON htblagentteam.agentid = htblagents.agentid WHERE htblagentteam.teamid IN\n                                                                                  (SELECT DISTINCT teamid\n                                                                                    FROM          htblagentteam AS htblagentteam_1\n                                                                                    WHERE      (agentid = @aid)) AND htblusers.userid > 0 ";
+        string extrawhere = LS.User.Current().IsInRole(LS.Enums.Permission.AssignTicket) ? "WHERE htblusers.userid > 0 " : "INNER JOIN htblagentteam ON htblagentteam.agentid = htblagents.agentid WHERE htblagentteam.teamid IN\n                                                                                  (SELECT DISTINCT teamid\n                                                                                    FROM          htblagentteam AS htblagentteam_1\n                                                                                    WHERE      (agentid = @aid)) AND htblusers.userid > 0 ";
         DataTable dt;
         DataTable dt2;
 
@@ -100,7 +91,8 @@ false});
         dt2 = DB.ExecuteDataset(@"SELECT * FROM (SELECT DISTINCT htblagents.agentid, htblusers.name  AS dname, htblusers.img, htblusers.username, htblusers.userdomain
                                     FROM htblagents INNER JOIN
                                                     htblusers ON htblagents.userid = htblusers.userid  LEFT OUTER JOIN
-                                                    htblticket ON htblagents.agentid = htblticket.agentid WHERE htblagents.active = 1 AND htblusers.userid > 0 GROUP BY htblagents.agentid, htblusers.name, htblusers.img, htblusers.username, htblusers.userdomain) AS results\n                                    ORDER BY results.dname",
+                                                    htblticket ON htblagents.agentid = htblticket.agentid WHERE htblagents.active = 1 AND htblusers.userid > 0 GROUP BY htblagents.agentid, htblusers.name, htblusers.img, htblusers.username, htblusers.userdomain) AS results
+                                    ORDER BY results.dname",
                     DB.NewDBParameter("@aid", LS.User.Current().AgentID)
             );
         // The cached agents are keyed by integer agent id. Rows whose agent is not in the cache
@@ -1094,7 +1086,7 @@ false});
 
     // The subscription choices are offered only for the "assigntickets" action, and only to users
     // holding the TicketSubscriptions permission.
-    if (Request["action"] == "assigntickets" && LS.User.Current().IsInRole(Enums.Permission.TicketSubscriptions))
+    if (Request["action"] == "assigntickets" && LS.User.Current().IsInRole(LS.Enums.Permission.TicketSubscriptions))
     {
 
 #line default

@@ -4,9 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Net.Mail;
-using LS.AutoReminders;
-using LS.Templates;
-using LS.Objects;
 
 using LS;
 using LS.Controllers;

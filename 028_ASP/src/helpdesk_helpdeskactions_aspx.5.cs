@@ -18,7 +18,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-[System.Runtime.CompilerServices.CompilerGlobalScope()]
 public partial class helpdesk_helpdeskactions_aspx : helpdesk_HelpdeskActions, IHttpHandler
 {
     [System.Diagnostics.DebuggerNonUserCode()]

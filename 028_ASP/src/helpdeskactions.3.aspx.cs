@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Net.Mail;
-    using SDModels;
     using LS;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;

@@ -12,9 +12,8 @@ namespace ASP {
     using System.Web.UI.WebControls.Expressions;
     using System.Web.UI.WebControls.Adapters;
     using System.Web.Routing;
-    using System.Data.Linq;
     using System.Web.ModelBinding;
-    using Lansweeper.Helpers;
+    using LS;
     using System.Diagnostics;
     using System.Web.Compilation;
 
@@ -85,9 +84,8 @@ namespace __ASP {
     using System.Web.UI.WebControls.Expressions;
     using System.Web.UI.WebControls.Adapters;
     using System.Web.Routing;
-    using System.Data.Linq;
     using System.Web.ModelBinding;
-    using Lansweeper.Helpers;
+    using LS;
     using System.Diagnostics;
     using System.Web.Compilation;
 

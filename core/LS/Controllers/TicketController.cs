@@ -27,5 +27,14 @@ namespace LS.Controllers
             return Convert.ToInt32(DB.ExecuteScalar(sql, true, DB.NewDBParameter("@tid", ticketid),
                 DB.NewDBParameter("@userid", user.UserID), DB.NewDBParameter("@agentid", user.AgentID))) > 0;
         }
+
+        /// <summary>
+        /// The call form of the helpdesk popups: the leading bool and the values after it are
+        /// passed as the pages wrote them; the access is decided as above.
+        /// </summary>
+        public static bool HasTicketAccess(int ticketid, bool dirtyRead, object user = null, object agent = null, object teams = null)
+        {
+            return HasTicketAccess(ticketid);
+        }
     }
 }

@@ -19,6 +19,17 @@ namespace LS.WS
         }
 
         /// <summary>
+        /// The version of a user's picture that goes after a thumbnail address ("&amp;imageversion=n",
+        /// from Application["UserThumbnailVersions"] by domain\\name), or "" while it never changed.
+        /// </summary>
+        public static string GetUserImageVersion(string userid, string userdomain, string username)
+        {
+            Dictionary<string, int> versions = System.Web.HttpContext.Current.Application["UserThumbnailVersions"] as Dictionary<string, int>;
+            int version;
+            return versions != null && versions.TryGetValue(userdomain + "\\" + username, out version) ? "&imageversion=" + version : "";
+        }
+
+        /// <summary>
         /// The pictures of the people on a ticket for its tile, at most four: the user who sent it,
         /// the agent who holds it, then its subscribers. big: 32 pixels instead of 16.
         /// </summary>
