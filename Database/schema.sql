@@ -64,7 +64,22 @@ CREATE TABLE htblhelpdesksetup (
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),
-    kbagentonly bit NOT NULL DEFAULT ((0))
+    kbagentonly bit NOT NULL DEFAULT ((0)),
+    showkbembeddedimages bit NOT NULL DEFAULT ((1)),
+    maxkbarticles int NOT NULL DEFAULT ((5)),
+    defaulttickettype int NOT NULL DEFAULT ((1)),
+    defaultpriority int NOT NULL DEFAULT ((2)),
+    defaultsourceid int NOT NULL DEFAULT ((1)),
+    timeout int NOT NULL DEFAULT ((60)),
+    emailprefix nvarchar(50) NULL DEFAULT ('Ticket'),
+    rejectunknownid bit NOT NULL DEFAULT ((0)),
+    addnewclient int NOT NULL DEFAULT ((1)),
+    accepteddomains nvarchar(500) NULL,
+    cannotaddclient bit NOT NULL DEFAULT ((0)),
+    cannotaddclienttext nvarchar(max) NULL,
+    threshold int NOT NULL DEFAULT ((10)),
+    footer nvarchar(max) NULL,
+    footertype int NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -74,7 +89,27 @@ CREATE TABLE htblhelpdesklook (
     selectedtabcolor nvarchar(20) NULL,
     selectedtabtext nvarchar(20) NULL,
     singlebg bit NOT NULL DEFAULT ((0)),
-    tabtext nvarchar(20) NULL
+    tabtext nvarchar(20) NULL,
+    tabcolor nvarchar(20) NULL,
+    colorgradient1 nvarchar(20) NULL,
+    colorgradient2 nvarchar(20) NULL,
+    colortext nvarchar(20) NULL,
+    font nvarchar(100) NULL,
+    name nvarchar(250) NULL,
+    showname bit NOT NULL DEFAULT ((1)),
+    nameshadow bit NOT NULL DEFAULT ((0))
+)
+GO
+-- The helpdesk look row (configuration/HelpdeskLook).
+CREATE PROCEDURE HD_LookSettingsGet
+AS
+SELECT * FROM htblhelpdesklook
+GO
+-- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
+CREATE TABLE htblcustomticketfilters (
+    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    title nvarchar(250) NOT NULL,
+    userid int NOT NULL
 )
 GO
 -- Assets, their types and their custom fields.
@@ -114,7 +149,6 @@ CREATE TABLE tblAssetCustom (
     State int NOT NULL DEFAULT ((1))
 )
 GO
-
 -- What a scan found on an asset: the hardware summary of reportdet.aspx.
 CREATE TABLE tblOperatingsystem (
     OSID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -241,7 +275,6 @@ CREATE TABLE tblSoftware (
     softwareVersion nvarchar(100) NULL
 )
 GO
-
 -- The changes a scan saw on an asset, one row per added (Action 1) or removed (Action 2) item;
 -- hist.aspx reads them through web50comphistory and looks each one up by its Trackercode.
 CREATE TABLE tblSoftwareHist (
@@ -389,7 +422,6 @@ CREATE TABLE tblIEBarsHist (
     Lastchanged datetime NOT NULL DEFAULT (getdate())
 )
 GO
-
 -- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
 CREATE PROCEDURE web50comphistory
     @comp int
@@ -415,7 +447,6 @@ FROM (
 ) h
 ORDER BY byhour DESC, h.lastchanged DESC
 GO
-
 -- reportdet.aspx: the hardware summary of one asset. The asset, OS and system procedures give
 -- one row for every existing asset (the page reads their first row without a count check).
 CREATE PROCEDURE web50oneasset
@@ -529,7 +560,6 @@ FROM tblSoftware
 WHERE tblSoftware.AssetID = @AssetID
 ORDER BY tblSoftwareUni.softwareName
 GO
-
 -- The helpdesk's lists, read by LS.Controllers (one cached Dictionary per list and request).
 CREATE TABLE htblteams (
     teamid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -548,7 +578,11 @@ CREATE TABLE htbltickettypes (
     initialdescription int NOT NULL DEFAULT ((0)),
     extraticketoptions int NOT NULL DEFAULT ((0)),
     initialpriority bit NOT NULL DEFAULT ((0)),
-    addccusers bit NOT NULL DEFAULT ((0))
+    addccusers bit NOT NULL DEFAULT ((0)),
+    agentid int NOT NULL DEFAULT ((0)),
+    notetype int NOT NULL DEFAULT ((1)),
+    ignoredefaultstate bit NOT NULL DEFAULT ((0)),
+    timeworked bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblticketstates (
@@ -556,7 +590,11 @@ CREATE TABLE htblticketstates (
     statename nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
     description nvarchar(500) NULL,
-    sortorder int NOT NULL DEFAULT ((0))
+    sortorder int NOT NULL DEFAULT ((0)),
+    [default] bit NOT NULL DEFAULT ((0)),
+    clientreplies bit NOT NULL DEFAULT ((0)),
+    trackaswork bit NOT NULL DEFAULT ((0)),
+    replacementid int NULL
 )
 GO
 CREATE TABLE htblpriorities (
@@ -662,6 +700,102 @@ CREATE TABLE tsysWidgetSettings (
     value nvarchar(max) NULL
 )
 GO
+-- Dashboard widgets (001): operating systems, IP locations, asset groups and the overviews.
+CREATE TABLE tsysOS (
+    OScode nvarchar(50) NOT NULL PRIMARY KEY,
+    OSname nvarchar(150) NOT NULL,
+    Image nvarchar(100) NULL,
+    Sortorder int NULL
+)
+GO
+CREATE TABLE tsysIPLocations (
+    LocationID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IPLocation nvarchar(150) NOT NULL,
+    StartIP bigint NULL,
+    EndIP bigint NULL,
+    RealStart nvarchar(50) NULL,
+    RealEnd nvarchar(50) NULL,
+    PackageShare nvarchar(250) NULL,
+    ShareUsername nvarchar(150) NULL,
+    SharePassword nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblAssetGroups (
+    AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroup nvarchar(150) NOT NULL,
+    Dynamic bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tblAssetGroupLink (
+    AssetID int NOT NULL,
+    AssetGroupID int NOT NULL
+)
+GO
+CREATE TABLE tsysAssetGroupFilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetGroupID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(250) NULL,
+    VersionCompareValue nvarchar(100) NULL
+)
+GO
+CREATE PROCEDURE web50assetoverview
+AS
+SELECT tsysAssetTypes.AssetTypeIcon10 AS Assettypeicon10, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetType, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+    INNER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+WHERE tblAssetCustom.State = 1
+GROUP BY tsysAssetTypes.AssetTypeIcon10, tsysAssetTypes.AssetTypename, tsysAssetTypes.AssetType
+ORDER BY tsysAssetTypes.AssetTypename
+GO
+CREATE PROCEDURE web50publisheroverview
+AS
+SELECT tblSoftwareUni.SoftwarePublisher AS Softwarepublisher, COUNT(tblSoftware.SoftwareID) AS Total
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+WHERE tblAssetCustom.State = 1 AND tblSoftwareUni.SoftwarePublisher <> ''
+GROUP BY tblSoftwareUni.SoftwarePublisher
+ORDER BY Total DESC
+GO
+CREATE PROCEDURE web50OSOverview
+AS
+SELECT tsysOS.OSname AS Description, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+    INNER JOIN tsysOS ON tsysOS.OScode = tblAssets.OScode
+WHERE tblAssetCustom.State = 1
+GROUP BY tsysOS.OSname, tsysOS.Sortorder
+ORDER BY tsysOS.Sortorder
+GO
+CREATE PROCEDURE web50computervendortotal
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssetCustom.AssetID) AS Total
+FROM tblAssetCustom
+WHERE tblAssetCustom.State = 1 AND tblAssetCustom.Manufacturer <> ''
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY tblAssetCustom.Manufacturer
+GO
+CREATE PROCEDURE web50Getmodels
+    @manufacturer nvarchar(150)
+AS
+SELECT tblAssetCustom.Model AS themodel, COUNT(tblAssetCustom.AssetID) AS total
+FROM tblAssetCustom
+WHERE tblAssetCustom.State = 1 AND tblAssetCustom.Manufacturer = @manufacturer
+GROUP BY tblAssetCustom.Model
+ORDER BY tblAssetCustom.Model
+GO
+CREATE PROCEDURE web50assetgroupoverview
+AS
+SELECT tblAssetGroups.AssetGroupID AS AssetGroupid, tblAssetGroups.AssetGroup, COUNT(tblAssetGroupLink.AssetID) AS Total
+FROM tblAssetGroups
+    LEFT OUTER JOIN tblAssetGroupLink ON tblAssetGroupLink.AssetGroupID = tblAssetGroups.AssetGroupID
+WHERE tblAssetGroups.Dynamic = 0
+GROUP BY tblAssetGroups.AssetGroupID, tblAssetGroups.AssetGroup
+ORDER BY tblAssetGroups.AssetGroup
+GO
 -- The hover card, ping and goto: AD users and their logons, asset relations, comments, documents,
 -- deployments, tickets with their notes, teams and subscribers, calendar events.
 CREATE TABLE tblADusers (
@@ -674,6 +808,8 @@ CREATE TABLE tblADusers (
     Telephone nvarchar(100) NULL,
     UPN nvarchar(250) NULL,
     OU nvarchar(500) NULL,
+    Company nvarchar(250) NULL,
+    Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
     Street nvarchar(250) NULL,
@@ -727,7 +863,11 @@ CREATE TABLE tblAssetComments (
 GO
 CREATE TABLE tblAssetDocs (
     DocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    AssetID int NOT NULL
+    AssetID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Docguid nvarchar(50) NULL,
+    Added datetime NOT NULL DEFAULT (getdate()),
+    AddedBy nvarchar(150) NULL
 )
 GO
 CREATE TABLE tsysPackages (
@@ -747,7 +887,29 @@ CREATE TABLE htblagentteam (
 GO
 CREATE TABLE htblemailaccounts (
     accountid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    displayname nvarchar(250) NULL
+    displayname nvarchar(250) NULL,
+    address nvarchar(250) NULL,
+    [default] bit NOT NULL DEFAULT ((0)),
+    noincoming bit NOT NULL DEFAULT ((0)),
+    nooutgoing bit NOT NULL DEFAULT ((0)),
+    protocol int NOT NULL DEFAULT ((2)),
+    incomingmailserver nvarchar(250) NULL,
+    serverport int NOT NULL DEFAULT ((143)),
+    sslincoming int NOT NULL DEFAULT ((0)),
+    authenticationincoming bit NOT NULL DEFAULT ((0)),
+    usernameincoming nvarchar(250) NULL,
+    passwordincoming nvarchar(250) NULL,
+    inboxfolders nvarchar(250) NULL,
+    archivefolder nvarchar(250) NULL,
+    trashfolder nvarchar(250) NULL,
+    aliases nvarchar(max) NULL,
+    protocoloutgoing int NOT NULL DEFAULT ((1)),
+    SMTPserver nvarchar(250) NULL,
+    SMTPport int NOT NULL DEFAULT ((25)),
+    ssloutgoing int NOT NULL DEFAULT ((0)),
+    authenticationoutgoing bit NOT NULL DEFAULT ((0)),
+    usernameoutgoing nvarchar(250) NULL,
+    passwordoutgoing nvarchar(250) NULL
 )
 GO
 CREATE TABLE htblticket (
@@ -783,6 +945,21 @@ CREATE TABLE htblnotes (
     userid int NULL,
     date datetime NOT NULL DEFAULT (getdate()),
     timeworked int NOT NULL DEFAULT ((0))
+)
+GO
+-- A note's files (015 article from a ticket): the file, and the note that holds it.
+CREATE TABLE htblfiles (
+    fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uid nvarchar(100) NOT NULL,
+    bithash nvarchar(100) NULL
+)
+GO
+CREATE TABLE htblattachements (
+    attachmentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fileid int NOT NULL,
+    noteid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    filename nvarchar(250) NULL
 )
 GO
 CREATE TABLE htblticketteam (
@@ -861,16 +1038,355 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
-
--- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): saved ticket filters, CC users,
--- the edit history of notes, descriptions and subjects, attachments and footer images, custom
--- field values and the relation types a new ticket offers.
-CREATE TABLE htblcustomticketfilters (
-    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    agentid int NULL,
-    title nvarchar(250) NOT NULL
+-- 026 dashboard widgets: domain, manufacturer and OU overviews.
+CREATE TABLE tblADComputers (
+    AssetID int NOT NULL PRIMARY KEY,
+    OU nvarchar(500) NULL
 )
 GO
+CREATE PROCEDURE web50manufactureroverview
+AS
+SELECT tblAssetCustom.Manufacturer AS Vendor, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssetCustom.State = 1
+GROUP BY tblAssetCustom.Manufacturer
+ORDER BY Total DESC, Vendor
+GO
+CREATE PROCEDURE web50getuserdomains
+AS
+SELECT Userdomain AS domain, COUNT(Username) AS Total FROM tblADusers GROUP BY Userdomain ORDER BY Userdomain
+GO
+CREATE PROCEDURE web50GetuserOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT Userdomain AS domain, OU AS myOU, COUNT(Username) AS total
+FROM tblADusers WHERE Userdomain = @domain AND OU IS NOT NULL AND OU <> ''
+GROUP BY Userdomain, OU ORDER BY OU
+GO
+CREATE PROCEDURE web50getdomains
+AS
+SELECT tblAssets.Domain AS domain, COUNT(tblAssets.AssetID) AS Total
+FROM tblAssets INNER JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID
+WHERE tblAssets.Assettype = -1 AND tblAssetCustom.State = 1
+GROUP BY tblAssets.Domain ORDER BY tblAssets.Domain
+GO
+CREATE PROCEDURE web50GetOUsbydomain
+    @domain nvarchar(150)
+AS
+SELECT tblAssets.Domain AS domain, tblADComputers.OU AS ou, COUNT(tblAssets.AssetID) AS total
+FROM tblAssets INNER JOIN tblADComputers ON tblAssets.AssetID = tblADComputers.AssetID
+WHERE tblAssets.Domain = @domain AND tblADComputers.OU IS NOT NULL AND tblADComputers.OU <> ''
+GROUP BY tblAssets.Domain, tblADComputers.OU ORDER BY tblADComputers.OU
+GO
+-- 023 user departments widget: AD users by company and department.
+CREATE PROCEDURE web50companytotal
+AS
+SELECT ISNULL(Company, '') AS company, COUNT(Username) AS total FROM tblADusers GROUP BY ISNULL(Company, '') ORDER BY company
+GO
+CREATE PROCEDURE web50getdepartments
+    @company nvarchar(250)
+AS
+SELECT ISNULL(Department, '') AS department, COUNT(Username) AS total FROM tblADusers
+WHERE ISNULL(Company, '') = @company GROUP BY ISNULL(Department, '') ORDER BY department
+GO
+-- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
+CREATE TABLE tsysreports (
+    Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
+    Reporttitle nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlogSource (
+    SourcenameID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Sourcename nvarchar(300) NOT NULL
+)
+GO
+CREATE TABLE tblNtlog (
+    EventlogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NULL,
+    SourcenameID int NOT NULL,
+    Eventcode int NOT NULL,
+    Eventtype int NOT NULL
+)
+GO
+CREATE TABLE tsysalertfilters (
+    FilterID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AlertID int NOT NULL,
+    Compare int NOT NULL,
+    Operator int NOT NULL,
+    Comparevalue nvarchar(500) NULL
+)
+GO
+-- Ticket content (006): teams' ticket types, custom field values and their links per ticket type.
+CREATE TABLE htbltickettypeteams (
+    tickettypeid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+CREATE TABLE htblcustomfieldvalues (
+    fieldvalueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fieldid int NOT NULL,
+    value nvarchar(500) NULL,
+    visible bit NOT NULL DEFAULT ((1)),
+    color nvarchar(20) NULL,
+    color2 nvarchar(20) NULL
+)
+GO
+CREATE TABLE htbltickettypecustomfield (
+    tickettypecustomfieldid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tickettypeid int NOT NULL,
+    fieldid int NOT NULL,
+    orderindex tinyint NOT NULL DEFAULT ((1)),
+    requiredOnCreation bit NOT NULL DEFAULT ((0)),
+    requiredOnClosing bit NOT NULL DEFAULT ((0)),
+    agentOnly bit NOT NULL DEFAULT ((0)),
+    collapsed bit NOT NULL DEFAULT ((0)),
+    linked bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblcustomfieldvaluelinks (
+    fieldid int NOT NULL,
+    fieldvalueid int NOT NULL,
+    parentfieldid int NULL
+)
+GO
+CREATE TABLE htblspecialrulesactions (
+    actionid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ruleid int NOT NULL,
+    type int NOT NULL,
+    typeid int NULL
+)
+GO
+-- Helpdesk e-mail (008): filters, dispatching rules, automatic closing, e-mail templates.
+CREATE TABLE htblemailfilters (
+    filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    filter nvarchar(500) NOT NULL,
+    type int NOT NULL
+)
+GO
+CREATE TABLE htblspecialrules (
+    ruleid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    description nvarchar(500) NULL,
+    enabled bit NOT NULL DEFAULT ((1)),
+    stopdispatching bit NOT NULL DEFAULT ((0)),
+    sortorder int NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblautomaticclose (
+    autocloseid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    states nvarchar(500) NULL,
+    types nvarchar(500) NULL,
+    time1 int NULL,
+    day1 int NULL,
+    mail1 bit NOT NULL DEFAULT ((0)),
+    time2 int NULL,
+    day2 int NULL,
+    mail2 bit NOT NULL DEFAULT ((0)),
+    time3 int NULL,
+    day3 int NULL
+)
+GO
+CREATE TABLE htblemailtemplates (
+    templateid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    subject nvarchar(500) NULL,
+    text nvarchar(max) NULL,
+    replytype int NOT NULL DEFAULT ((0)),
+    addnotehistory bit NOT NULL DEFAULT ((0)),
+    enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+-- Licence tracking (039): software licences with their software, orders and documents; operating
+-- system and SQL Server licences.
+CREATE TABLE licenses (
+    Licenseid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Softwarename nvarchar(250) NOT NULL,
+    Deleted bit NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseType int NOT NULL DEFAULT ((1)),
+    LicenseTypeComments nvarchar(500) NULL,
+    LicenseContract bit NOT NULL DEFAULT ((0)),
+    LicenseExpiration datetime NULL,
+    LicenseContact nvarchar(250) NULL,
+    LicenseOwner nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysLicenseTypes (
+    LicenseType int NOT NULL PRIMARY KEY,
+    LicenseTypeName nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblLicenseSoftware (
+    LicenseSubID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licenseid int NOT NULL,
+    softwareName nvarchar(250) NOT NULL,
+    softwareVersion nvarchar(150) NULL
+)
+GO
+CREATE TABLE tblLicenseOrders (
+    LicensesuborderID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licenseid int NOT NULL,
+    Orderdate datetime NULL,
+    Nrlicenses int NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Ordernumber nvarchar(150) NULL,
+    Comments nvarchar(max) NULL,
+    Licensekey nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblLicenseDocs (
+    LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licenseid int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblOsLicenses (
+    OSLicenseidID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OS nvarchar(250) NOT NULL,
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseContact nvarchar(250) NULL,
+    LicenseOwner nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblOssubLicenses (
+    OSLicensesubid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OSLicenseidID int NOT NULL,
+    OS nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE tblOsLicenseOrders (
+    OSLicensesuborderid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OSLicenseidID int NOT NULL,
+    Orderdate datetime NULL,
+    Nrlicenses int NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Ordernumber nvarchar(150) NULL,
+    Comments nvarchar(max) NULL,
+    Licensekey nvarchar(500) NULL
+)
+GO
+CREATE TABLE tblOsLicenseDocs (
+    LicensesubdocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OSLicenseidID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblSqlLicenses (
+    LicenseID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseName nvarchar(250) NOT NULL,
+    LicenseType int NOT NULL DEFAULT ((1)),
+    PricePerServer decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseTypeComments nvarchar(500) NULL,
+    SharedCAL bit NOT NULL DEFAULT ((0)),
+    NrOfTerms int NOT NULL DEFAULT ((0)),
+    PricePerTerm decimal(18, 4) NOT NULL DEFAULT ((0)),
+    LicenseExpiration datetime NULL,
+    LicenseContact nvarchar(250) NULL,
+    LicenseOwner nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysSqlLicenseTypes (
+    LicenseType int NOT NULL PRIMARY KEY,
+    LicenseTypeName nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblSqlLicenseOrders (
+    Licenseorderid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseID int NOT NULL,
+    ServerOrder bit NOT NULL DEFAULT ((0)),
+    Orderdate datetime NULL,
+    Nrlicenses int NOT NULL DEFAULT ((0)),
+    Priceperlicense decimal(18, 4) NOT NULL DEFAULT ((0)),
+    Ordernumber nvarchar(150) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblSqlLicenseDocs (
+    LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseID int NOT NULL,
+    Docname nvarchar(250) NULL,
+    Comments nvarchar(max) NULL
+)
+GO
+CREATE TABLE tblSqlLicenseServers (
+    SubServerID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LicenseID int NOT NULL,
+    Name nvarchar(250) NOT NULL,
+    AssetID int NULL
+)
+GO
+-- Helpdesk e-mail (008): the link tables of templates, rules and automatic closing.
+CREATE TABLE htblemailtemplatestickettypes (
+    templateid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblemailtemplatesticketstates (
+    templateid int NOT NULL,
+    ticketstateid int NOT NULL
+)
+GO
+CREATE TABLE htblemailtemplatespriorities (
+    templateid int NOT NULL,
+    priority int NOT NULL
+)
+GO
+CREATE TABLE htblemailtemplatesattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    templateid int NOT NULL
+)
+GO
+CREATE TABLE htblspecialrulesconditions (
+    ruleid int NOT NULL,
+    type int NOT NULL,
+    condition int NOT NULL,
+    text nvarchar(500) NULL
+)
+GO
+CREATE TABLE htblspecialrulestasks (
+    taskid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ruleid int NOT NULL,
+    typeid int NULL,
+    minutesdelay int NULL,
+    minutesrequired int NULL,
+    title nvarchar(250) NULL,
+    description nvarchar(max) NULL,
+    allday bit NOT NULL DEFAULT ((0)),
+    showtoteam bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblspecialrulestaskagents (
+    ruletaskid int NOT NULL,
+    agentid int NOT NULL,
+    editAllowed bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblspecialrulestaskteams (
+    ruletaskid int NOT NULL,
+    TeamID int NOT NULL,
+    editAllowed bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblautomaticclosetickettypes (
+    autocloseid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblautomaticcloseticketstates (
+    autocloseid int NOT NULL,
+    ticketstateid int NOT NULL
+)
+GO
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): CC users, the edit history of
+-- notes, descriptions and subjects, footer images, custom field values and the relation types a
+-- new ticket offers.
 CREATE TABLE htblticketuserrelation (
     ticketid int NOT NULL,
     userid int NOT NULL
@@ -899,21 +1415,6 @@ CREATE TABLE htbloldticketsubjects (
     userid int NULL,
     subject nvarchar(500) NULL,
     changed datetime NOT NULL DEFAULT (getdate())
-)
-GO
-CREATE TABLE htblfiles (
-    fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    uid nvarchar(50) NOT NULL,
-    filename nvarchar(250) NULL,
-    data varbinary(max) NULL
-)
-GO
-CREATE TABLE htblattachements (
-    attachmentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    noteid int NOT NULL,
-    fileid int NOT NULL,
-    contentid nvarchar(250) NULL,
-    filename nvarchar(250) NULL
 )
 GO
 CREATE TABLE htblfooterattachements (

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 /// <summary>
 /// The application events: what the pages expect to find ready in application state.
@@ -16,6 +17,44 @@ public partial class global_asax
         Application["banner"] = "";
         Application["LanguageUpdate"] = "0";
         Application["hdcache"] = new LS.HelpdeskCache();
+        // The signed-in users' sessions (ActiveAgents and the helpdesk's online marks read them).
+        Application["runningSessions"] = new Dictionary<string, LS.WebUser>();
+        Application["lock_runningSessions"] = new object();
+    }
+
+    /// <summary>
+    /// A new session: the knowledge base categories the user sees, kept for the session
+    /// (Session["kbcategories"]: an agent those of his teams or of no team, true where he may add
+    /// articles; a user those open to users, false), and the signed-in user among the running sessions.
+    /// </summary>
+    protected void Session_Start(object sender, EventArgs e)
+    {
+        LS.User user = LS.User.Current();
+        bool manage = user.IsInRole(LS.Enums.Permission.ManageKnowledgebase);
+        HashSet<int> teams = new HashSet<int>();
+        foreach (System.Data.DataRow row in LS.DB.ExecuteDataset("SELECT teamid FROM htblagentteam WHERE agentid = @p1", LS.DB.NewDBParameter("@p1", user.AgentID)).Rows) teams.Add(Convert.ToInt32(row["teamid"]));
+        Dictionary<int, bool> categories = new Dictionary<int, bool>();
+        foreach (LS.Models.KBCategory category in LS.Controllers.KBCategoryController.GetClonedCachedKbCategories().Values)
+        {
+            if (user.IsAgent() && (manage || category.Teams.Count == 0 || category.Teams.Keys.Any(teams.Contains)))
+                categories[category.KBCatergoryID] = manage || user.IsInRole(LS.Enums.Permission.AddKnowledgebaseArticle);
+            else if (category.UserAccess)
+                categories[category.KBCatergoryID] = false;
+        }
+        Session["kbcategories"] = categories;
+
+        LS.WebUser webUser = user as LS.WebUser;
+        if (webUser == null || user.UserName == "") return;
+        // A value in the session keeps its cookie, so one browser is one session.
+        Session["account"] = user.UserDomain + "\\" + user.UserName;
+        lock (Application["lock_runningSessions"])
+            ((Dictionary<string, LS.WebUser>)Application["runningSessions"])[Session.SessionID] = webUser;
+    }
+
+    protected void Session_End(object sender, EventArgs e)
+    {
+        lock (Application["lock_runningSessions"])
+            ((Dictionary<string, LS.WebUser>)Application["runningSessions"]).Remove(Session.SessionID);
     }
 }
 

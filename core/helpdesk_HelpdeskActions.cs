@@ -11,7 +11,7 @@ using LS;
 /// action=, the others are not rendered), their saves when posted back, and the actions that
 /// answer without a form (attachments, checks, small changes).
 /// </summary>
-public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage
+public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlForm frmAssignTicket;
     protected HtmlForm frmchangetypes;
@@ -183,7 +183,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage
         }
         else if (action == "renamefiler" && Request.Form["newtitle"] != null)
         {
-            DB.ExecuteNonQuery("UPDATE htblcustomticketfilters SET title = @p1 WHERE filterid = @p2 AND agentid = @p3", DB.NewDBParameter("@p1", Request.Form["newtitle"]), DB.NewDBParameter("@p2", Request["fid"]), DB.NewDBParameter("@p3", user.AgentID));
+            DB.ExecuteNonQuery("UPDATE htblcustomticketfilters SET title = @p1 WHERE filterid = @p2 AND userid = @p3", DB.NewDBParameter("@p1", Request.Form["newtitle"]), DB.NewDBParameter("@p2", Request["fid"]), DB.NewDBParameter("@p3", user.UserID));
             answer = "ok";
         }
         else if (action == "addasset" && Request.Form["agentid"] != null && user.IsInRole(LS.Enums.Permission.EditTickets))

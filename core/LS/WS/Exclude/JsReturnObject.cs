@@ -8,8 +8,6 @@ namespace LS.WS.Exclude
     {
         public List<string[]> AddedRows = new List<string[]>();
         public bool Error;
-        /// <summary>The outcome as a number (credential checks: 0 valid ... 2 and more not checked).</summary>
-        public string Emsg = "0";
 
         public string GetJson()
         {
