@@ -817,8 +817,6 @@ CREATE TABLE tblADusers (
     City nvarchar(150) NULL,
     Mobile nvarchar(100) NULL,
     Fax nvarchar(100) NULL,
-    Company nvarchar(250) NULL,
-    Department nvarchar(250) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
 GO
