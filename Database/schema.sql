@@ -265,7 +265,8 @@ GO
 CREATE TABLE tblSoftwareUni (
     SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     softwareName nvarchar(250) NOT NULL,
-    SoftwarePublisher nvarchar(250) NULL
+    SoftwarePublisher nvarchar(250) NULL,
+    Approved int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE tblSoftware (
@@ -423,6 +424,36 @@ CREATE TABLE tblIEBarsHist (
 )
 GO
 -- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+-- The Mac software of an asset (softmac.aspx): each application with its version, install date
+-- and the approval of its name (tblSoftwareUni).
+CREATE TABLE tblMacApplications (
+    AppID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE PROCEDURE web50softwaremac
+    @assetid int
+AS
+SELECT tblSoftwareUni.Approved AS approved, tblSoftwareUni.softwareName AS software, tblMacApplications.Version AS version, tblMacApplications.InstallDate AS installdate
+FROM tblMacApplications INNER JOIN tblSoftwareUni ON tblMacApplications.SoftID = tblSoftwareUni.SoftID
+WHERE tblMacApplications.AssetID = @assetid
+ORDER BY tblSoftwareUni.softwareName
+GO
+-- The report pages of the dashboard (AssetInDashboard.aspx): the report (a view) each lists
+-- and its title.
+CREATE TABLE tsysReportpages (
+    ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HomepageQuery nvarchar(200) NOT NULL,
+    Homepagetitle nvarchar(300) NOT NULL
+)
+GO
+CREATE PROCEDURE web50GetReportpages
+AS
+SELECT HomepageQuery, Homepagetitle FROM tsysReportpages ORDER BY Homepagetitle
+GO
 CREATE PROCEDURE web50comphistory
     @comp int
 AS

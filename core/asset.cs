@@ -5,7 +5,7 @@ using System.Data;
 /// For a location (asset type 66) it loads the assets placed on its map into the master's
 /// coordinates, each with the users related to it, as the location print preview does.
 /// </summary>
-public class asset : LS.NoViewStatePage
+public class asset : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected void Page_Load(object sender, System.EventArgs e)
     {

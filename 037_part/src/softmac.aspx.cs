@@ -7,9 +7,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-public partial class softmac : System.Web.UI.Page
+public partial class softmac : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
-    private const string SoftwareTableHeader = "SOFTWARE_TABLE_HEADER";
+    private const string SoftwareTableHeader = "\n  <table id=\"softtbl\" width=\"100%\" border=\"0\" cellspacing=\"0\" cellpadding=\"2\">\n    <tr>\n      <td colspan=\"7\" class=\"lef\" align=\"right\"><a href=\"export.aspx?export=xls&amp;det=web50softwaremac&amp;@assetid=";
 
     private const string HeadStyle = "\n    <style>\n        #softtbl a \n        {\n            color: #0084b4;\n        }\n        #softtbl a:hover \n        {\n            color: #ff6600;   \n        }\n    </style>\n";
 

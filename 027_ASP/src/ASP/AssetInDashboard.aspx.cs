@@ -12,7 +12,7 @@ namespace ASP {
     ///assetindashboard_aspx 的类
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class assetindashboard_aspx : global::System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
+    public class assetindashboard_aspx : global::LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
         private static bool @__initialized;
         
         private static object @__stringResource;
