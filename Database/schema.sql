@@ -266,7 +266,8 @@ GO
 CREATE TABLE tblSoftwareUni (
     SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     softwareName nvarchar(250) NOT NULL,
-    SoftwarePublisher nvarchar(250) NULL
+    SoftwarePublisher nvarchar(250) NULL,
+    Approved int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE tblSoftware (
@@ -852,7 +853,8 @@ CREATE TABLE tsysAssetRelationTypes (
     RelationTypeID int NOT NULL PRIMARY KEY,
     Name nvarchar(100) NOT NULL,
     ReverseName nvarchar(100) NOT NULL,
-    RelationTypeIcon16 nvarchar(100) NULL
+    RelationTypeIcon16 nvarchar(100) NULL,
+    RelationTypeIcon10 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssetRelations (
@@ -972,7 +974,9 @@ CREATE TABLE htblnotes (
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
     notetype int NOT NULL,
-    date datetime NOT NULL DEFAULT (getdate())
+    date datetime NOT NULL DEFAULT (getdate()),
+    userid int NULL,
+    timeworked int NOT NULL DEFAULT ((0))
 )
 GO
 -- A note's files (015 article from a ticket): the file, and the note that holds it.
@@ -1066,13 +1070,11 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
-
 CREATE TABLE tsysAssetStates (
     State int NOT NULL PRIMARY KEY,
     Statename nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysAssetCustomFields (
     FieldNr int NOT NULL PRIMARY KEY,
     Customname nvarchar(50) NOT NULL,
@@ -1081,13 +1083,11 @@ CREATE TABLE tsysAssetCustomFields (
     [Values] nvarchar(max) NULL
 )
 GO
-
 CREATE TABLE tsysPackageStepTypes (
     StepType int NOT NULL PRIMARY KEY,
     StepTypeName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageSteps (
     PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PackageID int NOT NULL,
@@ -1106,20 +1106,17 @@ CREATE TABLE tsysPackageSteps (
     MSIVersion nvarchar(100) NULL
 )
 GO
-
 CREATE TABLE tsysPackageConditionTypes (
     ConditionTypeID int NOT NULL PRIMARY KEY,
     TypeName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageConditionNames (
     ConditionNameID int NOT NULL PRIMARY KEY,
     ConditionTypeID int NOT NULL,
     ConditionName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageStepConditions (
     ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PackageStepID int NOT NULL,
@@ -1130,7 +1127,6 @@ CREATE TABLE tsysPackageStepConditions (
     Value nvarchar(500) NULL
 )
 GO
-
 CREATE TABLE tsysFiles (
     VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Searchfile nvarchar(300) NOT NULL,
@@ -1138,7 +1134,6 @@ CREATE TABLE tsysFiles (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
-
 CREATE TABLE tsysRegistry (
     RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rootkey nvarchar(50) NOT NULL,
@@ -1147,7 +1142,6 @@ CREATE TABLE tsysRegistry (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
-
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,
@@ -1489,5 +1483,85 @@ GO
 CREATE TABLE htblautomaticcloseticketstates (
     autocloseid int NOT NULL,
     ticketstateid int NOT NULL
+)
+GO
+-- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+-- The Mac software of an asset (softmac.aspx): each application with its version, install date
+-- and the approval of its name (tblSoftwareUni).
+CREATE TABLE tblMacApplications (
+    AppID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE PROCEDURE web50softwaremac
+    @assetid int
+AS
+SELECT tblSoftwareUni.Approved AS approved, tblSoftwareUni.softwareName AS software, tblMacApplications.Version AS version, tblMacApplications.InstallDate AS installdate
+FROM tblMacApplications INNER JOIN tblSoftwareUni ON tblMacApplications.SoftID = tblSoftwareUni.SoftID
+WHERE tblMacApplications.AssetID = @assetid
+ORDER BY tblSoftwareUni.softwareName
+GO
+-- The report pages of the dashboard (AssetInDashboard.aspx): the report (a view) each lists
+-- and its title.
+CREATE TABLE tsysReportpages (
+    ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HomepageQuery nvarchar(200) NOT NULL,
+    Homepagetitle nvarchar(300) NOT NULL
+)
+GO
+CREATE PROCEDURE web50GetReportpages
+AS
+SELECT HomepageQuery, Homepagetitle FROM tsysReportpages ORDER BY Homepagetitle
+GO
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): CC users, the edit history of
+-- notes, descriptions and subjects, footer images, custom field values and the relation types a
+-- new ticket offers.
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblnotehistory (
+    historyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    userid int NULL,
+    note nvarchar(max) NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketdata (
+    oldticketdataid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    description nvarchar(max) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketsubjects (
+    oldsubjectid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htblfooterattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    data nvarchar(max) NULL
+)
+GO
+CREATE TABLE htblshownclientrelations (
+    RelationTypeID int NOT NULL
 )
 GO
