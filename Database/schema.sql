@@ -1016,6 +1016,72 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
+-- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
+-- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
+-- site filters of a domain target and the preferred domain controllers.
+CREATE TABLE tsysScanTargets (
+    ScheduleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Scanserver nvarchar(150) NOT NULL,
+    Type int NOT NULL,
+    Scantarget nvarchar(500) NULL,
+    Domainname nvarchar(150) NULL,
+    Netbiosname nvarchar(50) NULL,
+    Netbiosdomain nvarchar(50) NULL,
+    Workgroup nvarchar(150) NULL,
+    AssetGroupScanID int NULL,
+    AssetGroupID int NULL,
+    AssetType int NULL,
+    Report nvarchar(200) NULL,
+    IpStart nvarchar(50) NULL,
+    IpEnd nvarchar(50) NULL,
+    PingTimeout int NULL,
+    DontPing bit NOT NULL DEFAULT ((0)),
+    IPIgnoreWindows bit NOT NULL DEFAULT ((0)),
+    NoSSH bit NOT NULL DEFAULT ((0)),
+    IPIgnoreKnownWindows bit NOT NULL DEFAULT ((0)),
+    SavePingedIP bit NOT NULL DEFAULT ((0)),
+    SSHport int NULL,
+    SIPport int NULL,
+    Description nvarchar(500) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    Day1 bit NOT NULL DEFAULT ((0)),
+    Day1Time datetime NULL,
+    Day2 bit NOT NULL DEFAULT ((0)),
+    Day2Time datetime NULL,
+    Day3 bit NOT NULL DEFAULT ((0)),
+    Day3Time datetime NULL,
+    Day4 bit NOT NULL DEFAULT ((0)),
+    Day4Time datetime NULL,
+    Day5 bit NOT NULL DEFAULT ((0)),
+    Day5Time datetime NULL,
+    Day6 bit NOT NULL DEFAULT ((0)),
+    Day6Time datetime NULL,
+    Day7 bit NOT NULL DEFAULT ((0)),
+    Day7Time datetime NULL,
+    Recurring bit NOT NULL DEFAULT ((0)),
+    WaitTime int NULL,
+    Minutes bit NULL,
+    EveryXValue int NULL,
+    EveryX nvarchar(1) NULL,
+    DNS bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysScanOUFilters (
+    ScheduleID int NOT NULL,
+    OU nvarchar(500) NOT NULL
+)
+GO
+CREATE TABLE tsysScanSiteFilters (
+    ScheduleID int NOT NULL,
+    Sitename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysScanDomainControllers (
+    Scanserver nvarchar(150) NOT NULL,
+    DomainControllerDns nvarchar(150) NOT NULL,
+    DomainNetbios nvarchar(50) NOT NULL
+)
+GO
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,

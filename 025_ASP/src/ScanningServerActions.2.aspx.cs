@@ -6,9 +6,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using Ralvorix;
+using LS;
 
-public partial class Scanning_ScanningMethods_ScanningServerActions : System.Web.UI.Page
+public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewStatePage
 {
     #region Controls
     /// <summary>
