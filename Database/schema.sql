@@ -37,13 +37,23 @@ CREATE TABLE htblusers (
     fax nvarchar(100) NULL,
     company nvarchar(250) NULL,
     department nvarchar(250) NULL,
-    info nvarchar(max) NULL
+    info nvarchar(max) NULL,
+    nameLock bit NOT NULL DEFAULT ((0)),
+    emailLock bit NOT NULL DEFAULT ((0)),
+    descriptionLock bit NOT NULL DEFAULT ((0)),
+    addressLock bit NOT NULL DEFAULT ((0)),
+    telephoneLock bit NOT NULL DEFAULT ((0)),
+    mobileLock bit NOT NULL DEFAULT ((0)),
+    faxLock bit NOT NULL DEFAULT ((0)),
+    companyLock bit NOT NULL DEFAULT ((0)),
+    departmentLock bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
-    active bit NOT NULL DEFAULT ((1))
+    active bit NOT NULL DEFAULT ((1)),
+    footer nvarchar(max) NULL
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].
@@ -107,7 +117,8 @@ CREATE TABLE tsysAssetTypes (
     AssetType int NOT NULL PRIMARY KEY,
     AssetTypename nvarchar(100) NOT NULL,
     AssetTypeIcon10 nvarchar(100) NULL,
-    AssetTypeIcon16 nvarchar(100) NULL
+    AssetTypeIcon16 nvarchar(100) NULL,
+    AssetTypeIcon48 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssets (
@@ -558,6 +569,25 @@ CREATE TABLE htblteams (
     img nvarchar(250) NULL
 )
 GO
+-- The ticket types a team handles (HelpdeskUsersActions: addteam, alterteamstypes).
+CREATE TABLE htbltickettypeteams (
+    tickettypeid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+-- The web roles of the older sign-in scheme and their AD group members (HelpdeskUsersActions: oldwebroles, changemembers).
+CREATE TABLE tsysWebRoles (
+    AuthID int NOT NULL PRIMARY KEY,
+    AuthDescription nvarchar(250) NOT NULL,
+    AuthMembers nvarchar(max) NULL,
+    Info nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysWebRoleMembers (
+    AuthID int NOT NULL,
+    Member nvarchar(250) NOT NULL
+)
+GO
 CREATE TABLE htbltickettypes (
     tickettypeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     typename nvarchar(150) NOT NULL,
@@ -802,6 +832,12 @@ CREATE TABLE tblADusers (
     Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
+    Street nvarchar(250) NULL,
+    Zip nvarchar(50) NULL,
+    City nvarchar(150) NULL,
+    Mobile nvarchar(100) NULL,
+    Fax nvarchar(100) NULL,
+    picture varbinary(max) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
 GO
@@ -824,7 +860,9 @@ CREATE TABLE tblAssetRelations (
     ParentAssetID int NOT NULL,
     ChildAssetID int NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    posX int NULL,
+    posY int NULL
 )
 GO
 CREATE TABLE tblAssetUserRelations (
@@ -851,7 +889,19 @@ CREATE TABLE tblAssetDocs (
 )
 GO
 CREATE TABLE tsysPackages (
-    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageName nvarchar(150) NULL,
+    Description nvarchar(max) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    ShutdownOption int NOT NULL DEFAULT ((0)),
+    ShutdownTime int NOT NULL DEFAULT ((0)),
+    Timeout int NOT NULL DEFAULT ((0)),
+    Rescan bit NOT NULL DEFAULT ((0)),
+    RunMode int NOT NULL DEFAULT ((-1)),
+    Createdby nvarchar(150) NULL,
+    ChangedBy nvarchar(150) NULL,
+    Created datetime NULL,
+    Lastchanged datetime NULL
 )
 GO
 CREATE TABLE tsysPackageLogs (
@@ -1082,6 +1132,88 @@ CREATE TABLE tsysScanDomainControllers (
     DomainNetbios nvarchar(50) NOT NULL
 )
 GO
+
+CREATE TABLE tsysAssetStates (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysAssetCustomFields (
+    FieldNr int NOT NULL PRIMARY KEY,
+    Customname nvarchar(50) NOT NULL,
+    Type int NOT NULL DEFAULT ((0)),
+    Displayname nvarchar(100) NULL,
+    [Values] nvarchar(max) NULL
+)
+GO
+
+CREATE TABLE tsysPackageStepTypes (
+    StepType int NOT NULL PRIMARY KEY,
+    StepTypeName nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysPackageSteps (
+    PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NOT NULL,
+    StepNr int NOT NULL,
+    StepName nvarchar(150) NULL,
+    StepType int NOT NULL,
+    editmode bit NOT NULL DEFAULT ((0)),
+    Path nvarchar(500) NULL,
+    Parameters nvarchar(500) NULL,
+    MSIParameters nvarchar(500) NULL,
+    Commandline nvarchar(max) NULL,
+    Exitcodes nvarchar(100) NULL,
+    OnSuccess int NOT NULL DEFAULT ((-1)),
+    OnFailure int NOT NULL DEFAULT ((-3)),
+    MSIName nvarchar(300) NULL,
+    MSIVersion nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE tsysPackageConditionTypes (
+    ConditionTypeID int NOT NULL PRIMARY KEY,
+    TypeName nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysPackageConditionNames (
+    ConditionNameID int NOT NULL PRIMARY KEY,
+    ConditionTypeID int NOT NULL,
+    ConditionName nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE tsysPackageStepConditions (
+    ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageStepID int NOT NULL,
+    ConditionTypeID int NOT NULL,
+    ConditionNameID int NOT NULL,
+    SpecificationOne nvarchar(500) NULL,
+    SpecificationTwo nvarchar(500) NULL,
+    Value nvarchar(500) NULL
+)
+GO
+
+CREATE TABLE tsysFiles (
+    VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Searchfile nvarchar(300) NOT NULL,
+    decodedname nvarchar(300) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+
+CREATE TABLE tsysRegistry (
+    RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Rootkey nvarchar(50) NOT NULL,
+    RegPath nvarchar(400) NOT NULL,
+    Regvalue nvarchar(200) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,
@@ -1136,7 +1268,9 @@ GO
 -- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
 CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
-    Reporttitle nvarchar(300) NOT NULL
+    Reporttitle nvarchar(300) NOT NULL,
+    -- the SQL the report viewer (report.aspx) runs for the report
+    Querytext nvarchar(max) NULL
 )
 GO
 CREATE TABLE tblNtlogSource (
@@ -1160,12 +1294,7 @@ CREATE TABLE tsysalertfilters (
     Comparevalue nvarchar(500) NULL
 )
 GO
--- Ticket content (006): teams' ticket types, custom field values and their links per ticket type.
-CREATE TABLE htbltickettypeteams (
-    tickettypeid int NOT NULL,
-    teamid int NOT NULL
-)
-GO
+-- Ticket content (006): custom field values and their links per ticket type.
 CREATE TABLE htblcustomfieldvalues (
     fieldvalueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     fieldid int NOT NULL,
