@@ -95,11 +95,17 @@ CREATE PROCEDURE HD_LookSettingsGet
 AS
 SELECT * FROM htblhelpdesklook
 GO
--- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
+-- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs) and the state of
+-- their ticket list on Tickets.aspx (page, tickets per page, sort key and order, search).
 CREATE TABLE htblcustomticketfilters (
     filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     title nvarchar(250) NOT NULL,
-    userid int NOT NULL
+    userid int NOT NULL,
+    page int NOT NULL DEFAULT ((1)),
+    [top] int NOT NULL DEFAULT ((25)),
+    sort nvarchar(50) NOT NULL DEFAULT ('date'),
+    [order] nvarchar(4) NOT NULL DEFAULT ('desc'),
+    search nvarchar(250) NOT NULL DEFAULT ('')
 )
 GO
 -- Assets, their types and their custom fields.

@@ -5,10 +5,10 @@ using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using RalvorixWebLibrary;
+using LS.WS.Exclude;
 using LS;
 
-    public partial class helpdesk_Tickets : System.Web.UI.Page
+    public partial class helpdesk_Tickets : LS.NoViewStatePage
     {
         protected void RenderTicketList(HtmlTextWriter writer)
         {

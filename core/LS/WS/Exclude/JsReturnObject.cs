@@ -8,6 +8,9 @@ namespace LS.WS.Exclude
     {
         public List<string[]> AddedRows = new List<string[]>();
         public bool Error;
+        /// <summary>"known" where Emsg is the message to show (its first comma-separated item).</summary>
+        public string ErrorType = "";
+        public string Emsg = "";
 
         public string GetJson()
         {
