@@ -1016,10 +1016,66 @@ FROM tblCPlogoninfo INNER JOIN tblAssets ON tblAssets.AssetID = tblCPlogoninfo.A
 WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomain
 ORDER BY tblCPlogoninfo.logontime DESC
 GO
--- The scan servers (the layout counts them; the helpdesk reads which one sends mail).
+-- The scan servers (the layout counts them; the helpdesk reads which one sends mail) and each
+-- server's options (011 Server Options: cleanup, logging, proxy, warranty, event log, threads).
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
-    mailserver bit NOT NULL DEFAULT ((0))
+    mailserver bit NOT NULL DEFAULT ((0)),
+    MAKEACTIVE bit NOT NULL DEFAULT ((0)),
+    NACOMP bit NOT NULL DEFAULT ((0)),
+    DELCOMP bit NOT NULL DEFAULT ((0)),
+    RMADCOMP bit NOT NULL DEFAULT ((0)),
+    NAADCOMP bit NOT NULL DEFAULT ((0)),
+    RMDICOMP bit NOT NULL DEFAULT ((0)),
+    NADICOMP bit NOT NULL DEFAULT ((0)),
+    REFRADCOMP bit NOT NULL DEFAULT ((0)),
+    RMADUSER bit NOT NULL DEFAULT ((0)),
+    RMDIUSER bit NOT NULL DEFAULT ((0)),
+    REFRADUSERS bit NOT NULL DEFAULT ((0)),
+    DELHIST bit NOT NULL DEFAULT ((0)),
+    KEEPSCANLOGS bit NOT NULL DEFAULT ((0)),
+    DELETESCANLOGS bit NOT NULL DEFAULT ((0)),
+    enableProxy bit NOT NULL DEFAULT ((0)),
+    enableProxyAuth bit NOT NULL DEFAULT ((0)),
+    enableWarrantyScanning bit NOT NULL DEFAULT ((0)),
+    chkscanevwarning bit NOT NULL DEFAULT ((0)),
+    chkscanevinformation bit NOT NULL DEFAULT ((0)),
+    chkscanevsuccess bit NOT NULL DEFAULT ((0)),
+    chkscanevfailure bit NOT NULL DEFAULT ((0)),
+    UseFileEncryption bit NOT NULL DEFAULT ((0)),
+    renamedComputerDetection bit NOT NULL DEFAULT ((0)),
+    NACOMPDAYS int NOT NULL DEFAULT ((90)),
+    DELCOMPDAYS int NOT NULL DEFAULT ((180)),
+    DELHISTDAYS int NOT NULL DEFAULT ((365)),
+    DELEVENTDAYS int NOT NULL DEFAULT ((90)),
+    DELSYSLOGDAYS int NOT NULL DEFAULT ((30)),
+    DELLOGONINFO int NOT NULL DEFAULT ((365)),
+    DELUptimeDays int NOT NULL DEFAULT ((365)),
+    DELDEPLOYMENTLOGDAYS int NOT NULL DEFAULT ((90)),
+    delconfigurationlogdays int NOT NULL DEFAULT ((90)),
+    delloginlogdays int NOT NULL DEFAULT ((90)),
+    KEEPSCANLOGSDAYS int NOT NULL DEFAULT ((7)),
+    proxyPort int NOT NULL DEFAULT ((8080)),
+    ProxyTimeout int NOT NULL DEFAULT ((100)),
+    Listenport int NOT NULL DEFAULT ((9524)),
+    ConcurrentThreads int NOT NULL DEFAULT ((10)),
+    IPscanThreads int NOT NULL DEFAULT ((2)),
+    MaxDeploymentThreads int NOT NULL DEFAULT ((10)),
+    proxyName nvarchar(250) NULL,
+    proxyLogin nvarchar(250) NULL,
+    proxyPassword nvarchar(250) NULL,
+    proxyDomain nvarchar(250) NULL
+)
+GO
+-- Warranty scans asked for on the Server Options page, for the scanning service to pick up.
+CREATE TABLE tsysWarrantyScanQueue (
+    QueueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Servername nvarchar(150) NULL,
+    AllAssets bit NOT NULL DEFAULT ((0)),
+    NonParseOnly bit NOT NULL DEFAULT ((0)),
+    Old bit NOT NULL DEFAULT ((0)),
+    AssetKind nvarchar(10) NULL,
+    Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/Configuration/Config.master"  AutoEventWireup="true" CodeFile="Default.aspx.cs" Inherits="Configuration_DatabaseServer_Default" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/configuration/Config.master"  AutoEventWireup="true" Inherits="configuration_ServerOptions_Default" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContent" runat="Server">
     <title>Server Options | Configuration</title>
@@ -15,7 +15,7 @@
                 if (isValid) {// Save Dialog
                     setChksm();
                     var postParams = $("#<%= this.Page.Form.ClientID %>").serialize();
-                    $.post("<%= LS.General.PathPrefix() %>Scanning/ScanningMethods/ScanningServerActions.aspx?action=setserversettings", postParams, function (data) {
+                    $.post("<%= LS.General.PathPrefix() %>Scanning/ScanningMethods/ScanningServerActions.aspx?action=setserversettings&server=" + encodeURIComponent(server), postParams, function (data) {
                         if (data.trim() == "The settings you are trying to modify have been modified by another user.Please reload the page and try again.") {
                 jAlert(data, white, csrfRedirect);
                         } else {
@@ -57,7 +57,7 @@
     </div> 
      
 <div id="loadingscan" class="loadingscans" style="display:none;"> 
-    <img width="16" height="16" src="<%= LS.General.PathPrefix() %>images/loading.gif' /><div style='float:left;'>Processing ...</div></div>
+    <img width="16" height="16" src="<%= LS.General.PathPrefix() %>images/loading.gif" /><div style='float:left;'>Processing ...</div></div>
  
          <% if (Servers.Rows.Count > 1)
             { %>

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+/// <summary>
+/// The actions of Scanning/ScanningMethods/ScanningServerActions.aspx that the Server Options page
+/// (011_part, configuration_ServerOptions_Default) posts, each answering a text: setserversettings
+/// (the page's form, for ?server=) and scanwarranty (queues warranty scans for the scanning service:
+/// all=true every computer, else comp= the asset kind or "failed", nonparseonly=, old=). The rest of
+/// the page is 025_ASP's.
+/// </summary>
+public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewStatePage
+{
+    protected void Page_PreInit(object sender, EventArgs e)
+    {
+        if (Request["action"] == "setserversettings") SetServerSettings();
+        else if (Request["action"] == "scanwarranty")
+        {
+            LS.DB.ExecuteNonQuery("INSERT INTO tsysWarrantyScanQueue (Servername, AllAssets, NonParseOnly, Old, AssetKind) VALUES (@p1, @p2, @p3, @p4, @p5)",
+                LS.DB.NewDBParameter("@p1", (object)Request["server"] ?? DBNull.Value), LS.DB.NewDBParameter("@p2", Request["all"] == "true"),
+                LS.DB.NewDBParameter("@p3", Request["nonparseonly"] == "true"), LS.DB.NewDBParameter("@p4", Request["old"] == "true"),
+                LS.DB.NewDBParameter("@p5", (object)Request["comp"] ?? DBNull.Value));
+            Response.Write(LS.Tr.Do("The warranty scan has been queued"));
+        }
+        else return;
+        Response.End();
+    }
+
+    /// <summary>
+    /// Saves each option column of the server's tsysASServers row from the posted control of that
+    /// name (the form posts a control's unique name, "...$ID"): a check box is on when posted, the
+    /// stars of the password box keep the stored password, UseFileEncryption holds for all servers.
+    /// </summary>
+    private void SetServerSettings()
+    {
+        DataTable settings = LS.DB.ExecuteDataset("SELECT * FROM tsysASServers WHERE Servername = @p1", LS.DB.NewDBParameter("@p1", Request["server"]));
+        if (settings.Rows.Count == 0)
+        {
+            Response.Write(LS.Tr.Do("This scan server does not exist"));
+            return;
+        }
+        Dictionary<string, string> posted = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        foreach (string key in Request.Form.AllKeys)
+            if (key != null) posted[key.Substring(key.LastIndexOf('$') + 1)] = Request.Form[key];
+        List<string> sets = new List<string>();
+        List<System.Data.IDbDataParameter> parameters = new List<System.Data.IDbDataParameter> { LS.DB.NewDBParameter("@p0", Request["server"]) };
+        foreach (DataColumn column in settings.Columns)
+        {
+            string value;
+            posted.TryGetValue(column.ColumnName, out value);
+            object setting;
+            if (column.ColumnName == "Servername" || column.ColumnName == "mailserver" || column.ColumnName == "UseFileEncryption") continue;
+            else if (column.DataType == typeof(bool)) setting = value != null;
+            else if (column.DataType == typeof(int)) setting = int.Parse(value);
+            else if (column.ColumnName == "proxyPassword" && (value == null || value == "********")) continue;
+            else setting = value ?? "";
+            parameters.Add(LS.DB.NewDBParameter("@p" + parameters.Count, setting));
+            sets.Add(column.ColumnName + " = @p" + (parameters.Count - 1));
+        }
+        LS.DB.ExecuteNonQuery("UPDATE tsysASServers SET " + string.Join(", ", sets) + " WHERE Servername = @p0", parameters.ToArray());
+        LS.DB.ExecuteNonQuery("UPDATE tsysASServers SET UseFileEncryption = @p1", LS.DB.NewDBParameter("@p1", posted.ContainsKey("UseFileEncryption")));
+        Response.Write(LS.Tr.Do("Settings saved"));
+    }
+}
