@@ -37,13 +37,23 @@ CREATE TABLE htblusers (
     fax nvarchar(100) NULL,
     company nvarchar(250) NULL,
     department nvarchar(250) NULL,
-    info nvarchar(max) NULL
+    info nvarchar(max) NULL,
+    nameLock bit NOT NULL DEFAULT ((0)),
+    emailLock bit NOT NULL DEFAULT ((0)),
+    descriptionLock bit NOT NULL DEFAULT ((0)),
+    addressLock bit NOT NULL DEFAULT ((0)),
+    telephoneLock bit NOT NULL DEFAULT ((0)),
+    mobileLock bit NOT NULL DEFAULT ((0)),
+    faxLock bit NOT NULL DEFAULT ((0)),
+    companyLock bit NOT NULL DEFAULT ((0)),
+    departmentLock bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
-    active bit NOT NULL DEFAULT ((1))
+    active bit NOT NULL DEFAULT ((1)),
+    footer nvarchar(max) NULL
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].
@@ -113,7 +123,8 @@ CREATE TABLE tsysAssetTypes (
     AssetType int NOT NULL PRIMARY KEY,
     AssetTypename nvarchar(100) NOT NULL,
     AssetTypeIcon10 nvarchar(100) NULL,
-    AssetTypeIcon16 nvarchar(100) NULL
+    AssetTypeIcon16 nvarchar(100) NULL,
+    AssetTypeIcon48 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssets (
@@ -261,7 +272,8 @@ GO
 CREATE TABLE tblSoftwareUni (
     SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     softwareName nvarchar(250) NOT NULL,
-    SoftwarePublisher nvarchar(250) NULL
+    SoftwarePublisher nvarchar(250) NULL,
+    Approved int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE tblSoftware (
@@ -564,6 +576,25 @@ CREATE TABLE htblteams (
     img nvarchar(250) NULL
 )
 GO
+-- The ticket types a team handles (HelpdeskUsersActions: addteam, alterteamstypes).
+CREATE TABLE htbltickettypeteams (
+    tickettypeid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+-- The web roles of the older sign-in scheme and their AD group members (HelpdeskUsersActions: oldwebroles, changemembers).
+CREATE TABLE tsysWebRoles (
+    AuthID int NOT NULL PRIMARY KEY,
+    AuthDescription nvarchar(250) NOT NULL,
+    AuthMembers nvarchar(max) NULL,
+    Info nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysWebRoleMembers (
+    AuthID int NOT NULL,
+    Member nvarchar(250) NOT NULL
+)
+GO
 CREATE TABLE htbltickettypes (
     tickettypeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     typename nvarchar(150) NOT NULL,
@@ -808,6 +839,12 @@ CREATE TABLE tblADusers (
     Department nvarchar(250) NULL,
     whenCreated datetime NULL,
     whenChanged datetime NULL,
+    Street nvarchar(250) NULL,
+    Zip nvarchar(50) NULL,
+    City nvarchar(150) NULL,
+    Mobile nvarchar(100) NULL,
+    Fax nvarchar(100) NULL,
+    picture varbinary(max) NULL,
     PRIMARY KEY (Userdomain, Username)
 )
 GO
@@ -822,7 +859,8 @@ CREATE TABLE tsysAssetRelationTypes (
     RelationTypeID int NOT NULL PRIMARY KEY,
     Name nvarchar(100) NOT NULL,
     ReverseName nvarchar(100) NOT NULL,
-    RelationTypeIcon16 nvarchar(100) NULL
+    RelationTypeIcon16 nvarchar(100) NULL,
+    RelationTypeIcon10 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssetRelations (
@@ -830,7 +868,9 @@ CREATE TABLE tblAssetRelations (
     ParentAssetID int NOT NULL,
     ChildAssetID int NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    posX int NULL,
+    posY int NULL
 )
 GO
 CREATE TABLE tblAssetUserRelations (
@@ -857,7 +897,19 @@ CREATE TABLE tblAssetDocs (
 )
 GO
 CREATE TABLE tsysPackages (
-    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageName nvarchar(150) NULL,
+    Description nvarchar(max) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    ShutdownOption int NOT NULL DEFAULT ((0)),
+    ShutdownTime int NOT NULL DEFAULT ((0)),
+    Timeout int NOT NULL DEFAULT ((0)),
+    Rescan bit NOT NULL DEFAULT ((0)),
+    RunMode int NOT NULL DEFAULT ((-1)),
+    Createdby nvarchar(150) NULL,
+    ChangedBy nvarchar(150) NULL,
+    Created datetime NULL,
+    Lastchanged datetime NULL
 )
 GO
 CREATE TABLE tsysPackageLogs (
@@ -928,7 +980,9 @@ CREATE TABLE htblnotes (
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
     notetype int NOT NULL,
-    date datetime NOT NULL DEFAULT (getdate())
+    date datetime NOT NULL DEFAULT (getdate()),
+    userid int NULL,
+    timeworked int NOT NULL DEFAULT ((0))
 )
 GO
 -- A note's files (015 article from a ticket): the file, and the note that holds it.
@@ -1078,6 +1132,78 @@ CREATE TABLE tsysWarrantyScanQueue (
     Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
+CREATE TABLE tsysAssetStates (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysAssetCustomFields (
+    FieldNr int NOT NULL PRIMARY KEY,
+    Customname nvarchar(50) NOT NULL,
+    Type int NOT NULL DEFAULT ((0)),
+    Displayname nvarchar(100) NULL,
+    [Values] nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysPackageStepTypes (
+    StepType int NOT NULL PRIMARY KEY,
+    StepTypeName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysPackageSteps (
+    PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NOT NULL,
+    StepNr int NOT NULL,
+    StepName nvarchar(150) NULL,
+    StepType int NOT NULL,
+    editmode bit NOT NULL DEFAULT ((0)),
+    Path nvarchar(500) NULL,
+    Parameters nvarchar(500) NULL,
+    MSIParameters nvarchar(500) NULL,
+    Commandline nvarchar(max) NULL,
+    Exitcodes nvarchar(100) NULL,
+    OnSuccess int NOT NULL DEFAULT ((-1)),
+    OnFailure int NOT NULL DEFAULT ((-3)),
+    MSIName nvarchar(300) NULL,
+    MSIVersion nvarchar(100) NULL
+)
+GO
+CREATE TABLE tsysPackageConditionTypes (
+    ConditionTypeID int NOT NULL PRIMARY KEY,
+    TypeName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysPackageConditionNames (
+    ConditionNameID int NOT NULL PRIMARY KEY,
+    ConditionTypeID int NOT NULL,
+    ConditionName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysPackageStepConditions (
+    ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageStepID int NOT NULL,
+    ConditionTypeID int NOT NULL,
+    ConditionNameID int NOT NULL,
+    SpecificationOne nvarchar(500) NULL,
+    SpecificationTwo nvarchar(500) NULL,
+    Value nvarchar(500) NULL
+)
+GO
+CREATE TABLE tsysFiles (
+    VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Searchfile nvarchar(300) NOT NULL,
+    decodedname nvarchar(300) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+CREATE TABLE tsysRegistry (
+    RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Rootkey nvarchar(50) NOT NULL,
+    RegPath nvarchar(400) NOT NULL,
+    Regvalue nvarchar(200) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,
@@ -1132,7 +1258,9 @@ GO
 -- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
 CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
-    Reporttitle nvarchar(300) NOT NULL
+    Reporttitle nvarchar(300) NOT NULL,
+    -- the SQL the report viewer (report.aspx) runs for the report
+    Querytext nvarchar(max) NULL
 )
 GO
 CREATE TABLE tblNtlogSource (
@@ -1156,12 +1284,7 @@ CREATE TABLE tsysalertfilters (
     Comparevalue nvarchar(500) NULL
 )
 GO
--- Ticket content (006): teams' ticket types, custom field values and their links per ticket type.
-CREATE TABLE htbltickettypeteams (
-    tickettypeid int NOT NULL,
-    teamid int NOT NULL
-)
-GO
+-- Ticket content (006): custom field values and their links per ticket type.
 CREATE TABLE htblcustomfieldvalues (
     fieldvalueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     fieldid int NOT NULL,
@@ -1422,5 +1545,85 @@ GO
 CREATE TABLE htblautomaticcloseticketstates (
     autocloseid int NOT NULL,
     ticketstateid int NOT NULL
+)
+GO
+-- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+-- The Mac software of an asset (softmac.aspx): each application with its version, install date
+-- and the approval of its name (tblSoftwareUni).
+CREATE TABLE tblMacApplications (
+    AppID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE PROCEDURE web50softwaremac
+    @assetid int
+AS
+SELECT tblSoftwareUni.Approved AS approved, tblSoftwareUni.softwareName AS software, tblMacApplications.Version AS version, tblMacApplications.InstallDate AS installdate
+FROM tblMacApplications INNER JOIN tblSoftwareUni ON tblMacApplications.SoftID = tblSoftwareUni.SoftID
+WHERE tblMacApplications.AssetID = @assetid
+ORDER BY tblSoftwareUni.softwareName
+GO
+-- The report pages of the dashboard (AssetInDashboard.aspx): the report (a view) each lists
+-- and its title.
+CREATE TABLE tsysReportpages (
+    ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HomepageQuery nvarchar(200) NOT NULL,
+    Homepagetitle nvarchar(300) NOT NULL
+)
+GO
+CREATE PROCEDURE web50GetReportpages
+AS
+SELECT HomepageQuery, Homepagetitle FROM tsysReportpages ORDER BY Homepagetitle
+GO
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): CC users, the edit history of
+-- notes, descriptions and subjects, footer images, custom field values and the relation types a
+-- new ticket offers.
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblnotehistory (
+    historyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    userid int NULL,
+    note nvarchar(max) NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketdata (
+    oldticketdataid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    description nvarchar(max) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketsubjects (
+    oldsubjectid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htblfooterattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    data nvarchar(max) NULL
+)
+GO
+CREATE TABLE htblshownclientrelations (
+    RelationTypeID int NOT NULL
 )
 GO

@@ -18,6 +18,12 @@ namespace LS.WS
             return new object[] { sql, new List<IDbDataParameter>() };
         }
 
+        /// <summary>A reminder's due text in the user's language.</summary>
+        public static string TranslateEventInfo(string info)
+        {
+            return Tr.Do(info);
+        }
+
         /// <summary>The inline style of a ticket state's label: its colour as background.</summary>
         public static string GetTicketStateStyle(string ticketstateid)
         {
