@@ -8,9 +8,11 @@ namespace LS.WS.Exclude
     {
         public List<string[]> AddedRows = new List<string[]>();
         public bool Error;
-        /// <summary>"known" where Emsg is the message to show (its first comma-separated item).</summary>
-        public string ErrorType = "";
-        public string Emsg = "";
+        /// <summary>"known" where Emsg is the message to show (its first comma-separated item); left out of the JSON while unset.</summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string ErrorType;
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string Emsg;
 
         public string GetJson()
         {
