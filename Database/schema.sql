@@ -1362,3 +1362,45 @@ CREATE TABLE htblautomaticcloseticketstates (
     ticketstateid int NOT NULL
 )
 GO
+-- Asset pages configuration (007): settings, asset states, asset actions, asset custom fields, vendor links.
+CREATE TABLE tsysconfig (
+    Actionpath nvarchar(250) NULL,
+    wolport int NULL,
+    Qrcodehostname nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblState (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysactions (
+    ActionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Icon nvarchar(150) NULL,
+    Description nvarchar(150) NOT NULL,
+    Action nvarchar(500) NULL,
+    Sortorder int NOT NULL DEFAULT ((0)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0)),
+    ishyperlink bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysCustomNames (
+    Customname nvarchar(50) NOT NULL PRIMARY KEY,
+    Displayname nvarchar(150) NULL,
+    Info nvarchar(500) NULL,
+    Type int NOT NULL DEFAULT ((1)),
+    [Values] nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysCustomFieldTypes (
+    typeid int NOT NULL PRIMARY KEY,
+    typename nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE tsysassetlinks (
+    Vendor nvarchar(150) NOT NULL PRIMARY KEY,
+    Assetlink nvarchar(500) NULL
+)
+GO

@@ -1987,7 +1987,7 @@ namespace ASP {
             // The master page file is set before content templates are added, because content can
             // only be attached to a page that has a master.
             @__ctrl.Title = "";
-            @__ctrl.MasterPageFile = "~/Configuration/Config.master";
+            @__ctrl.MasterPageFile = "~/configuration/Config.master";
             @__ctrl.ResponseEncoding = "utf-8";
             // View state and event validation are both off. Postbacks therefore carry no control
             // state, and posted values are not checked against rendered controls.
