@@ -5,7 +5,7 @@ using LS;
 /// <summary>
 /// ~/configuration/AssetPages/AssetpagesActions.aspx, the endpoint that the asset pages
 /// configuration (007_ASP) posts to: save of a setting (action=save&amp;id=&lt;input id&gt;&amp;val=),
-/// the add-state form and its save, the row deletes (rel of the delete link) and the cell edits
+/// the add forms (state, action, vendor link) and their saves, the row deletes (rel of the delete link) and the cell edits
 /// of the four tables (table, key = the row's key cell, column = the cell's axis, val).
 /// </summary>
 public class Configuration_AssetPages_AssetpagesActions : NoViewStatePage
@@ -26,6 +26,24 @@ public class Configuration_AssetPages_AssetpagesActions : NoViewStatePage
                     break;
                 }
                 DB.ExecuteNonQuery("INSERT INTO tblState (State, Statename) VALUES ((SELECT ISNULL(MAX(State), 9) + 1 FROM tblState WHERE State > 9), @p1)", DB.NewDBParameter("@p1", Request["statename"]));
+                Response.Write("SUCCESS");
+                break;
+            case "addaction":
+                if (Request.HttpMethod != "POST")
+                {
+                    Response.Write("<form id=\"addactionfrm\" method=\"post\" action=\"AssetpagesActions.aspx?action=addaction\"><table><tr><td>Description:</td><td><input type=\"text\" name=\"description\" class=\"required\" /></td></tr><tr><td>Action:</td><td><input type=\"text\" name=\"actiontext\" /></td></tr></table></form>");
+                    break;
+                }
+                DB.ExecuteNonQuery("INSERT INTO tsysactions (Icon, Description, Action, Sortorder) VALUES (N'', @p1, @p2, (SELECT ISNULL(MAX(Sortorder), 0) + 1 FROM tsysactions))", DB.NewDBParameter("@p1", Request["description"]), DB.NewDBParameter("@p2", Request["actiontext"] ?? ""));
+                Response.Write("SUCCESS");
+                break;
+            case "addassetlink":
+                if (Request.HttpMethod != "POST")
+                {
+                    Response.Write("<form id=\"addassetlinkfrm\" method=\"post\" action=\"AssetpagesActions.aspx?action=addassetlink\"><table><tr><td>Vendor:</td><td><input type=\"text\" name=\"vendor\" class=\"required\" /></td></tr><tr><td>Link:</td><td><input type=\"text\" name=\"assetlink\" /></td></tr></table></form>");
+                    break;
+                }
+                DB.ExecuteNonQuery("INSERT INTO tsysassetlinks (Vendor, Assetlink) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", Request["vendor"]), DB.NewDBParameter("@p2", Request["assetlink"] ?? ""));
                 Response.Write("SUCCESS");
                 break;
             case "delstates":

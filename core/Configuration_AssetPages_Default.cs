@@ -8,7 +8,7 @@ using LS;
 /// 007_ASP): the asset page settings, asset states, asset actions (with the icons of ~/actions),
 /// asset custom fields and vendor links the page lists.
 /// </summary>
-public partial class Configuration_AssetPages_Default : NoViewStatePage
+public partial class Configuration_AssetPages_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected DataTable Tsysconfig;
     protected DataTable DsStates;
