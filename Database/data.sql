@@ -68,3 +68,8 @@ INSERT INTO tblState (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'
 INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Textbox'), (2, N'Date'), (3, N'Checkbox'), (4, N'Combobox'), (5, N'Combobox (editable)')
 INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N'')
 GO
+
+-- Website security (004): the settings row (access to everyone) and the default login page layout.
+INSERT INTO tsysWebConfig (adminlogin, ForceHttps, showbanner, banner, WebsiteAccess) VALUES (0, 0, 0, N'', N'')
+INSERT INTO tsysLoginLayout (loginheaderimg, loginheadercolor, loginlogo, loginfooterimg, loginfootercolor, loginfootertextcolor, loginfootertext, loginmessagecolor, loginmessage) VALUES (N'', N'#0084b4', N'', N'', N'#eeeeee', N'#333333', N'', N'#333333', N'')
+GO

@@ -1436,3 +1436,30 @@ CREATE TABLE tsysassetlinks (
     Assetlink nvarchar(500) NULL
 )
 GO
+-- Website security (004): the website settings and the custom login page layout, one row each.
+CREATE TABLE tsysWebConfig (
+    adminlogin bit NOT NULL DEFAULT ((0)),
+    ForceHttps bit NOT NULL DEFAULT ((0)),
+    showbanner bit NOT NULL DEFAULT ((0)),
+    banner nvarchar(250) NULL,
+    WebsiteAccess nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysLoginLayout (
+    showloginheader bit NOT NULL DEFAULT ((1)),
+    loginheaderheight int NOT NULL DEFAULT ((60)),
+    loginheaderimg nvarchar(250) NULL,
+    loginheadercolor nvarchar(20) NULL,
+    loginlogo nvarchar(250) NULL,
+    showloginfooter bit NOT NULL DEFAULT ((0)),
+    loginfooterheight int NOT NULL DEFAULT ((30)),
+    loginfooterimg nvarchar(250) NULL,
+    loginfootercolor nvarchar(20) NULL,
+    loginfootertextcolor nvarchar(20) NULL,
+    loginfootertext nvarchar(500) NULL,
+    showloginmessage bit NOT NULL DEFAULT ((0)),
+    loginmessagecolor nvarchar(20) NULL,
+    loginmessage nvarchar(max) NULL,
+    loginmessageposition int NOT NULL DEFAULT ((1))
+)
+GO

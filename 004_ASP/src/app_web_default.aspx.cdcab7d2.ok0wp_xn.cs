@@ -611,7 +611,7 @@ namespace ASP {
                 // Only the file name after the last backslash is kept. For example
                 // "C:\site\customdata\welcome.html" gives "welcome.html", which is the form
                 // compared with config "banner".
-                string banner = p.Split('\\')[p.Split('\\').Length - 1];
+                string banner = Path.GetFileName(p);
                 __PageInspector_NextRenderTracing(__w, 35846, 40, true);
                 __w.Write("\n                        <option value=\"");
                 __PageInspector_NextRenderTracing(__w, 35886, 9, false);

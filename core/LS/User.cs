@@ -133,6 +133,14 @@ namespace LS
 
     public class WebUser : User
     {
+        /// <summary>The address the session came from, and its account's Windows groups and web role's permissions (website security page).</summary>
+        public string IP = HttpContext.Current == null ? "" : HttpContext.Current.Request.UserHostAddress;
+        public IEnumerable<string> WindowsGroups = new string[0];
+        public IEnumerable<Permission> WebRoles
+        {
+            get { foreach (Permission p in Enum.GetValues(typeof(Permission))) if (IsInRole(p)) yield return p; }
+        }
+
         /// <summary>The permission's name as it goes into the no-access page's address.</summary>
         public static string GetPermissionDescription(Permission permission)
         {
