@@ -65,11 +65,15 @@ GO
 -- Asset pages configuration (007): the settings row, the built-in asset states, custom field names and types.
 INSERT INTO tsysconfig (Actionpath, wolport, Qrcodehostname) VALUES (N'', 9, N'')
 INSERT INTO tblState (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Sold'), (6, N'Stock'), (7, N'Backup'), (8, N'Old')
-INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Textbox'), (2, N'Date'), (3, N'Checkbox'), (4, N'Combobox'), (5, N'Combobox (editable)')
+INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Text'), (2, N'Date'), (3, N'Yes/No'), (4, N'Combobox'), (5, N'Currency'), (8, N'Number'), (9, N'Time')
 INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N'')
 GO
 
 -- Website security (004): the settings row (access to everyone) and the default login page layout.
 INSERT INTO tsysWebConfig (adminlogin, ForceHttps, showbanner, banner, WebsiteAccess) VALUES (0, 0, 0, N'', N'')
 INSERT INTO tsysLoginLayout (loginheaderimg, loginheadercolor, loginlogo, loginfooterimg, loginfootercolor, loginfootertextcolor, loginfootertext, loginmessagecolor, loginmessage) VALUES (N'', N'#0084b4', N'', N'', N'#eeeeee', N'#333333', N'', N'#333333', N'')
+GO
+
+-- Asset group filters (005): the domain roles (as Windows reports them).
+INSERT INTO tsysDomainRoles (Domainrole, Domainrolename) VALUES (0, N'Standalone Workstation'), (1, N'Member Workstation'), (2, N'Standalone Server'), (3, N'Member Server'), (4, N'Backup Domain Controller'), (5, N'Primary Domain Controller')
 GO

@@ -1463,3 +1463,9 @@ CREATE TABLE tsysLoginLayout (
     loginmessageposition int NOT NULL DEFAULT ((1))
 )
 GO
+-- Asset group filters (005): the domain roles a filter can compare with.
+CREATE TABLE tsysDomainRoles (
+    Domainrole int NOT NULL PRIMARY KEY,
+    Domainrolename nvarchar(100) NOT NULL
+)
+GO

@@ -814,7 +814,7 @@ namespace ASP
         {
             writer.Write("\n        <input type=\"hidden\" value=\"");
             writer.Write(HttpUtility.HtmlEncode(Request["assetGroupID"]));
-            writer.Write("\"/>\n        <table id=\"filterTable\">\n            <tr>\n                <td>\n                    <select name=\"filterType\" id=\"filterTypeDrp\" class=\"stylish\">\n                        ");
+            writer.Write("\" name=\"assetGroupID\"/>\n        <table id=\"filterTable\">\n            <tr>\n                <td>\n                    <select name=\"filterType\" id=\"filterTypeDrp\" class=\"stylish\">\n                        ");
 
             // Built-in types come first, followed by one option per custom field. A custom
             // option's value is its number in CustomNames. Its data attribute carries the field's
