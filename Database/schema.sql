@@ -117,7 +117,8 @@ CREATE TABLE tsysAssetTypes (
     AssetType int NOT NULL PRIMARY KEY,
     AssetTypename nvarchar(100) NOT NULL,
     AssetTypeIcon10 nvarchar(100) NULL,
-    AssetTypeIcon16 nvarchar(100) NULL
+    AssetTypeIcon16 nvarchar(100) NULL,
+    AssetTypeIcon48 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssets (
@@ -265,7 +266,8 @@ GO
 CREATE TABLE tblSoftwareUni (
     SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     softwareName nvarchar(250) NOT NULL,
-    SoftwarePublisher nvarchar(250) NULL
+    SoftwarePublisher nvarchar(250) NULL,
+    Approved int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE tblSoftware (
@@ -851,7 +853,8 @@ CREATE TABLE tsysAssetRelationTypes (
     RelationTypeID int NOT NULL PRIMARY KEY,
     Name nvarchar(100) NOT NULL,
     ReverseName nvarchar(100) NOT NULL,
-    RelationTypeIcon16 nvarchar(100) NULL
+    RelationTypeIcon16 nvarchar(100) NULL,
+    RelationTypeIcon10 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssetRelations (
@@ -859,7 +862,9 @@ CREATE TABLE tblAssetRelations (
     ParentAssetID int NOT NULL,
     ChildAssetID int NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    posX int NULL,
+    posY int NULL
 )
 GO
 CREATE TABLE tblAssetUserRelations (
@@ -886,7 +891,19 @@ CREATE TABLE tblAssetDocs (
 )
 GO
 CREATE TABLE tsysPackages (
-    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    PackageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageName nvarchar(150) NULL,
+    Description nvarchar(max) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    ShutdownOption int NOT NULL DEFAULT ((0)),
+    ShutdownTime int NOT NULL DEFAULT ((0)),
+    Timeout int NOT NULL DEFAULT ((0)),
+    Rescan bit NOT NULL DEFAULT ((0)),
+    RunMode int NOT NULL DEFAULT ((-1)),
+    Createdby nvarchar(150) NULL,
+    ChangedBy nvarchar(150) NULL,
+    Created datetime NULL,
+    Lastchanged datetime NULL
 )
 GO
 CREATE TABLE tsysPackageLogs (
@@ -957,7 +974,9 @@ CREATE TABLE htblnotes (
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
     notetype int NOT NULL,
-    date datetime NOT NULL DEFAULT (getdate())
+    date datetime NOT NULL DEFAULT (getdate()),
+    userid int NULL,
+    timeworked int NOT NULL DEFAULT ((0))
 )
 GO
 -- A note's files (015 article from a ticket): the file, and the note that holds it.
@@ -1049,6 +1068,78 @@ GO
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
     mailserver bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysAssetStates (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysAssetCustomFields (
+    FieldNr int NOT NULL PRIMARY KEY,
+    Customname nvarchar(50) NOT NULL,
+    Type int NOT NULL DEFAULT ((0)),
+    Displayname nvarchar(100) NULL,
+    [Values] nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysPackageStepTypes (
+    StepType int NOT NULL PRIMARY KEY,
+    StepTypeName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysPackageSteps (
+    PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NOT NULL,
+    StepNr int NOT NULL,
+    StepName nvarchar(150) NULL,
+    StepType int NOT NULL,
+    editmode bit NOT NULL DEFAULT ((0)),
+    Path nvarchar(500) NULL,
+    Parameters nvarchar(500) NULL,
+    MSIParameters nvarchar(500) NULL,
+    Commandline nvarchar(max) NULL,
+    Exitcodes nvarchar(100) NULL,
+    OnSuccess int NOT NULL DEFAULT ((-1)),
+    OnFailure int NOT NULL DEFAULT ((-3)),
+    MSIName nvarchar(300) NULL,
+    MSIVersion nvarchar(100) NULL
+)
+GO
+CREATE TABLE tsysPackageConditionTypes (
+    ConditionTypeID int NOT NULL PRIMARY KEY,
+    TypeName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysPackageConditionNames (
+    ConditionNameID int NOT NULL PRIMARY KEY,
+    ConditionTypeID int NOT NULL,
+    ConditionName nvarchar(100) NOT NULL
+)
+GO
+CREATE TABLE tsysPackageStepConditions (
+    ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageStepID int NOT NULL,
+    ConditionTypeID int NOT NULL,
+    ConditionNameID int NOT NULL,
+    SpecificationOne nvarchar(500) NULL,
+    SpecificationTwo nvarchar(500) NULL,
+    Value nvarchar(500) NULL
+)
+GO
+CREATE TABLE tsysFiles (
+    VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Searchfile nvarchar(300) NOT NULL,
+    decodedname nvarchar(300) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
+)
+GO
+CREATE TABLE tsysRegistry (
+    RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Rootkey nvarchar(50) NOT NULL,
+    RegPath nvarchar(400) NOT NULL,
+    Regvalue nvarchar(200) NULL,
+    Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
@@ -1467,5 +1558,149 @@ GO
 CREATE TABLE tsysDomainRoles (
     Domainrole int NOT NULL PRIMARY KEY,
     Domainrolename nvarchar(100) NOT NULL
+-- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+-- The Mac software of an asset (softmac.aspx): each application with its version, install date
+-- and the approval of its name (tblSoftwareUni).
+CREATE TABLE tblMacApplications (
+    AppID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE PROCEDURE web50softwaremac
+    @assetid int
+AS
+SELECT tblSoftwareUni.Approved AS approved, tblSoftwareUni.softwareName AS software, tblMacApplications.Version AS version, tblMacApplications.InstallDate AS installdate
+FROM tblMacApplications INNER JOIN tblSoftwareUni ON tblMacApplications.SoftID = tblSoftwareUni.SoftID
+WHERE tblMacApplications.AssetID = @assetid
+ORDER BY tblSoftwareUni.softwareName
+GO
+-- The report pages of the dashboard (AssetInDashboard.aspx): the report (a view) each lists
+-- and its title.
+CREATE TABLE tsysReportpages (
+    ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HomepageQuery nvarchar(200) NOT NULL,
+    Homepagetitle nvarchar(300) NOT NULL
+)
+GO
+CREATE PROCEDURE web50GetReportpages
+AS
+SELECT HomepageQuery, Homepagetitle FROM tsysReportpages ORDER BY Homepagetitle
+GO
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): CC users, the edit history of
+-- notes, descriptions and subjects, footer images, custom field values and the relation types a
+-- new ticket offers.
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblnotehistory (
+    historyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    userid int NULL,
+    note nvarchar(max) NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketdata (
+    oldticketdataid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    description nvarchar(max) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketsubjects (
+    oldsubjectid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htblfooterattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    data nvarchar(max) NULL
+)
+GO
+CREATE TABLE htblshownclientrelations (
+    RelationTypeID int NOT NULL
+)
+GO
+-- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
+-- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
+-- site filters of a domain target and the preferred domain controllers.
+CREATE TABLE tsysScanTargets (
+    ScheduleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Scanserver nvarchar(150) NOT NULL,
+    Type int NOT NULL,
+    Scantarget nvarchar(500) NULL,
+    Domainname nvarchar(150) NULL,
+    Netbiosname nvarchar(50) NULL,
+    Netbiosdomain nvarchar(50) NULL,
+    Workgroup nvarchar(150) NULL,
+    AssetGroupScanID int NULL,
+    AssetGroupID int NULL,
+    AssetType int NULL,
+    Report nvarchar(200) NULL,
+    IpStart nvarchar(50) NULL,
+    IpEnd nvarchar(50) NULL,
+    PingTimeout int NULL,
+    DontPing bit NOT NULL DEFAULT ((0)),
+    IPIgnoreWindows bit NOT NULL DEFAULT ((0)),
+    NoSSH bit NOT NULL DEFAULT ((0)),
+    IPIgnoreKnownWindows bit NOT NULL DEFAULT ((0)),
+    SavePingedIP bit NOT NULL DEFAULT ((0)),
+    SSHport int NULL,
+    SIPport int NULL,
+    Description nvarchar(500) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    Day1 bit NOT NULL DEFAULT ((0)),
+    Day1Time datetime NULL,
+    Day2 bit NOT NULL DEFAULT ((0)),
+    Day2Time datetime NULL,
+    Day3 bit NOT NULL DEFAULT ((0)),
+    Day3Time datetime NULL,
+    Day4 bit NOT NULL DEFAULT ((0)),
+    Day4Time datetime NULL,
+    Day5 bit NOT NULL DEFAULT ((0)),
+    Day5Time datetime NULL,
+    Day6 bit NOT NULL DEFAULT ((0)),
+    Day6Time datetime NULL,
+    Day7 bit NOT NULL DEFAULT ((0)),
+    Day7Time datetime NULL,
+    Recurring bit NOT NULL DEFAULT ((0)),
+    WaitTime int NULL,
+    Minutes bit NULL,
+    EveryXValue int NULL,
+    EveryX nvarchar(1) NULL,
+    DNS bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysScanOUFilters (
+    ScheduleID int NOT NULL,
+    OU nvarchar(500) NOT NULL
+)
+GO
+CREATE TABLE tsysScanSiteFilters (
+    ScheduleID int NOT NULL,
+    Sitename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysScanDomainControllers (
+    Scanserver nvarchar(150) NOT NULL,
+    DomainControllerDns nvarchar(150) NOT NULL,
+    DomainNetbios nvarchar(50) NOT NULL
 )
 GO
