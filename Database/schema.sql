@@ -1558,6 +1558,8 @@ GO
 CREATE TABLE tsysDomainRoles (
     Domainrole int NOT NULL PRIMARY KEY,
     Domainrolename nvarchar(100) NOT NULL
+)
+GO
 -- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
 -- The Mac software of an asset (softmac.aspx): each application with its version, install date
 -- and the approval of its name (tblSoftwareUni).
