@@ -1620,6 +1620,81 @@ CREATE TABLE htblautomaticcloseticketstates (
     ticketstateid int NOT NULL
 )
 GO
+-- Asset pages configuration (007): settings, asset states, asset actions, asset custom fields, vendor links.
+CREATE TABLE tsysconfig (
+    Actionpath nvarchar(250) NULL,
+    wolport int NULL,
+    Qrcodehostname nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblState (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysactions (
+    ActionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Icon nvarchar(150) NULL,
+    Description nvarchar(150) NOT NULL,
+    Action nvarchar(500) NULL,
+    Sortorder int NOT NULL DEFAULT ((0)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0)),
+    ishyperlink bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysCustomNames (
+    Customname nvarchar(50) NOT NULL PRIMARY KEY,
+    Displayname nvarchar(150) NULL,
+    Info nvarchar(500) NULL,
+    Type int NOT NULL DEFAULT ((1)),
+    [Values] nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysCustomFieldTypes (
+    typeid int NOT NULL PRIMARY KEY,
+    typename nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE tsysassetlinks (
+    Vendor nvarchar(150) NOT NULL PRIMARY KEY,
+    Assetlink nvarchar(500) NULL
+)
+GO
+-- Website security (004): the website settings and the custom login page layout, one row each.
+CREATE TABLE tsysWebConfig (
+    adminlogin bit NOT NULL DEFAULT ((0)),
+    ForceHttps bit NOT NULL DEFAULT ((0)),
+    showbanner bit NOT NULL DEFAULT ((0)),
+    banner nvarchar(250) NULL,
+    WebsiteAccess nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysLoginLayout (
+    showloginheader bit NOT NULL DEFAULT ((1)),
+    loginheaderheight int NOT NULL DEFAULT ((60)),
+    loginheaderimg nvarchar(250) NULL,
+    loginheadercolor nvarchar(20) NULL,
+    loginlogo nvarchar(250) NULL,
+    showloginfooter bit NOT NULL DEFAULT ((0)),
+    loginfooterheight int NOT NULL DEFAULT ((30)),
+    loginfooterimg nvarchar(250) NULL,
+    loginfootercolor nvarchar(20) NULL,
+    loginfootertextcolor nvarchar(20) NULL,
+    loginfootertext nvarchar(500) NULL,
+    showloginmessage bit NOT NULL DEFAULT ((0)),
+    loginmessagecolor nvarchar(20) NULL,
+    loginmessage nvarchar(max) NULL,
+    loginmessageposition int NOT NULL DEFAULT ((1))
+)
+GO
+-- Asset group filters (005): the domain roles a filter can compare with.
+CREATE TABLE tsysDomainRoles (
+    Domainrole int NOT NULL PRIMARY KEY,
+    Domainrolename nvarchar(100) NOT NULL
+)
+GO
 -- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
 -- The Mac software of an asset (softmac.aspx): each application with its version, install date
 -- and the approval of its name (tblSoftwareUni).
