@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using LS;
@@ -205,6 +206,97 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                     DB.ExecuteNonQuery("DELETE FROM htblticketuserrelation WHERE ticketid = @p1 AND userid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", userid));
             answer = "ok";
         }
+        else if (action == "savefrmticket" && Request.Form["tid"] != null && user.IsAgent())
+        {
+            foreach (int ticketid in Tickets())
+                SaveTicket(user, ticketid);
+            answer = "ok";
+        }
+        else if (action == "changesla" && Request.Form["sladay"] != null)
+        {
+            foreach (int ticketid in Tickets())
+                NewSlaTime(ticketid, SlaMinutes(""));
+            answer = "ok";
+        }
+        else if (action == "customsla" && Request.Form["slaname"] != null)
+        {
+            foreach (int ticketid in Tickets())
+                CustomSla(ticketid);
+            answer = "ok";
+        }
+        else if (action == "customfieldselect" && Request.Form["fieldid"] != null)
+        {
+            foreach (int ticketid in Tickets())
+                DB.ExecuteNonQuery("INSERT INTO htblticketcustomfield (ticketid, fieldid) SELECT @p1, @p2 WHERE NOT EXISTS (SELECT 1 FROM htblticketcustomfield WHERE ticketid = @p1 AND fieldid = @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", Request.Form["fieldid"]));
+            answer = "ok";
+        }
+        else if (action == "duplicateticket" && Request.Form["subject"] != null && user.IsAgent())
+        {
+            answer = "";
+            foreach (int ticketid in Tickets())
+                answer = DuplicateTicket(user, ticketid).ToString();
+        }
+        else if ((action == "addsubscription" || action == "addmultiplesubscription") && Request.Form["agentid"] != null && user.IsInRole(LS.Enums.Permission.AssignRoleAssignSubscriber))
+        {
+            foreach (int ticketid in Tickets())
+                foreach (string agentid in Request.Form["agentid"].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    Subscribe(ticketid, Convert.ToInt32(agentid), Request["type"]);
+            answer = "ok";
+        }
+        else if ((action == "addcustomfollowup" || action == "addmulticustomfollowup") && Request.Form["custfol"] != null && user.IsInRole(LS.Enums.Permission.FollowUpSelection))
+        {
+            foreach (int ticketid in Tickets())
+                FollowUp(ticketid, Convert.ToInt32(Request.Form["custfol"]));
+            answer = "ok";
+        }
+        else if ((action == "addtemplate" || action == "changetemplatetext") && Request.Form["name"] != null && ((user.IsAgent() && user.IsInRole(LS.Enums.Permission.HelpdeskConfigurationTemplates)) || user.IsInRole(LS.Enums.Permission.AdminTemplates)))
+        {
+            answer = SaveTemplate(action).ToString();
+        }
+        else if (action == "selecttemplate" && Request.Form["templateid"] != null)
+        {
+            answer = TemplateText(user);
+        }
+        else if (action == "changefooter" && Request.Form["footertext"] != null && user.IsAgent())
+        {
+            DB.ExecuteNonQuery("UPDATE htblagents SET footer = @p1 WHERE agentid = @p2", DB.NewDBParameter("@p1", Request.Form["footertext"]), DB.NewDBParameter("@p2", user.AgentID));
+            answer = "ok";
+        }
+        else if (action == "submitemail" && Request.Form["email"] != null)
+        {
+            // The address of another user is not taken: the master's script offers to ask an administrator (-1).
+            LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
+            if (DB.ExecuteDataset("SELECT userid FROM htblusers WHERE email = @p1 AND userid <> @p2", DB.NewDBParameter("@p1", Request.Form["email"]), DB.NewDBParameter("@p2", user.UserID)).Rows.Count > 0)
+                jr.AddedRows.Add(new string[] { "-1", Request.Form["email"] });
+            else
+            {
+                DB.ExecuteNonQuery("UPDATE htblusers SET email = @p1 WHERE userid = @p2", DB.NewDBParameter("@p1", Request.Form["email"]), DB.NewDBParameter("@p2", user.UserID));
+                jr.AddedRows.Add(new string[] { "1", Request.Form["email"] });
+            }
+            answer = jr.GetJson();
+        }
+        else if (action == "jumptoticket" && Request.Form["ticknr"] != null)
+        {
+            LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
+            int ticketid;
+            if (int.TryParse(Request.Form["ticknr"].Trim().TrimStart('#'), out ticketid) && LS.Controllers.TicketController.HasTicketAccess(ticketid)) jr.Emsg = ticketid.ToString();
+            else
+            {
+                jr.Error = true;
+                jr.Emsg = Tr.Do("Ticket not found");
+            }
+            answer = jr.GetJson();
+        }
+        else if (action == "settimeworked" && Request.Form["hours"] != null)
+        {
+            int days, hours, minutes;
+            int.TryParse(Request.Form["days"], out days);
+            int.TryParse(Request.Form["hours"], out hours);
+            int.TryParse(Request.Form["minutes"], out minutes);
+            foreach (int ticketid in Tickets())
+                DB.ExecuteNonQuery("UPDATE htblnotes SET timeworked = @p1 WHERE noteid = @p2 AND ticketid = @p3", DB.NewDBParameter("@p1", Request.Form["remove"] == "remove1" ? 0 : days * 1440 + hours * 60 + minutes), DB.NewDBParameter("@p2", Request["nid"]), DB.NewDBParameter("@p3", ticketid));
+            answer = "ok";
+        }
         if (answer == null) return false;
         Response.Write(answer);
         Response.End();
@@ -216,6 +308,148 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
     {
         DB.ExecuteNonQuery("DELETE FROM htblticketsubscribers WHERE ticketid = @p1 AND agentid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", agentid));
         DB.ExecuteNonQuery("INSERT INTO htblticketsubscribers (ticketid, agentid, type) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", agentid), DB.NewDBParameter("@p3", type));
+    }
+
+    /// <summary>
+    /// The save of the ticket edit form: each of its rows as far as the agent may change it (the
+    /// same rights the form shows it by), the SLA, the subscribers ("agentid|type,..." of the
+    /// table's rows) and the custom fields (cf&lt;fieldid&gt;).
+    /// </summary>
+    private void SaveTicket(LS.User user, int ticketid)
+    {
+        DataRow ticket = DB.ExecuteDataset("SELECT htblticket.agentid, htblticketteam.teamid FROM htblticket LEFT OUTER JOIN htblticketteam ON htblticket.ticketid = htblticketteam.ticketid WHERE htblticket.ticketid = @p1", DB.NewDBParameter("@p1", ticketid)).Rows[0];
+        bool teamlead = DB.ExecuteDataset("SELECT webroleid FROM htblagentteam WHERE agentid = @p1 AND teamid = @p2 AND webroleid = 2", DB.NewDBParameter("@p1", user.AgentID), DB.NewDBParameter("@p2", ticket["teamid"])).Rows.Count > 0;
+        if (Request.Form["ttype"] != null && user.IsInRole(LS.Enums.Permission.EditTicketType))
+            DB.ExecuteNonQuery("UPDATE htblticket SET tickettypeid = @p1 WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["ttype"]), DB.NewDBParameter("@p2", ticketid));
+        if (Request.Form["state"] != null && (user.IsInRole(LS.Enums.Permission.EditIsTicketClosed) || user.AgentID.ToString() == ticket["agentid"].ToString()))
+            DB.ExecuteNonQuery("UPDATE htblticket SET ticketstateid = @p1 WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["state"]), DB.NewDBParameter("@p2", ticketid));
+        if (Request.Form["priority"] != null && user.IsInRole(LS.Enums.Permission.EditPriority))
+            DB.ExecuteNonQuery("UPDATE htblticket SET priority = @p1 WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["priority"]), DB.NewDBParameter("@p2", ticketid));
+        if (Request.Form["team"] != null && (user.IsInRole(LS.Enums.Permission.EditTeam) || teamlead))
+        {
+            DB.ExecuteNonQuery("DELETE FROM htblticketteam WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+            DB.ExecuteNonQuery("INSERT INTO htblticketteam (ticketid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", Request.Form["team"]));
+        }
+        if (Request.Form["agentid"] != null && (user.IsInRole(LS.Enums.Permission.AssignRoleAssignTicket) || user.IsInRole(LS.Enums.Permission.AssignRoleAssignSelfTicket)))
+            DB.ExecuteNonQuery("UPDATE htblticket SET agentid = @p1 WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["agentid"] == "0" || Request.Form["agentid"] == "-1" || Request.Form["agentid"] == "" ? (object)DBNull.Value : Request.Form["agentid"]), DB.NewDBParameter("@p2", ticketid));
+        if (user.IsInRole(LS.Enums.Permission.AssignRoleSlaReadonly) || teamlead)
+        {
+            if (Request.Form["removesla"] == "1")
+                DB.ExecuteNonQuery("UPDATE htblticket SET slaname = NULL, slainitial = NULL, slaresolved = NULL WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+            else if (Request.Form["customsla"] == "1") CustomSla(ticketid);
+            else if (Request.Form["changesla"] == "1") NewSlaTime(ticketid, SlaMinutes(""));
+        }
+        if (Request.Form["editfrmsubscribers"] != null && user.IsInRole(LS.Enums.Permission.AssignRoleAssignSubscriber))
+        {
+            DB.ExecuteNonQuery("DELETE FROM htblticketsubscribers WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+            foreach (string subscriber in Request.Form["editfrmsubscribers"].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                Subscribe(ticketid, Convert.ToInt32(subscriber.Split('|')[0]), subscriber.Split('|')[1]);
+        }
+        foreach (string field in Request.Form.AllKeys.Where(k => k != null && k.StartsWith("cf")))
+        {
+            int fieldid;
+            if (!int.TryParse(field.Substring(2), out fieldid)) continue;
+            DB.ExecuteNonQuery("DELETE FROM htblticketcustomfield WHERE ticketid = @p1 AND fieldid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", fieldid));
+            DB.ExecuteNonQuery("INSERT INTO htblticketcustomfield (ticketid, fieldid, data) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", fieldid), DB.NewDBParameter("@p3", Request.Form[field]));
+        }
+        DB.ExecuteNonQuery("UPDATE htblticket SET updated = GETDATE() WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+    }
+
+    /// <summary>The minutes of a duration posted as the day, hour and minute selects sladay&lt;n&gt;, slahour&lt;n&gt;, slaminute&lt;n&gt;.</summary>
+    private int SlaMinutes(string n)
+    {
+        int days, hours, minutes;
+        int.TryParse(Request.Form["sladay" + n], out days);
+        int.TryParse(Request.Form["slahour" + n], out hours);
+        int.TryParse(Request.Form["slaminute" + n], out minutes);
+        return days * 1440 + hours * 60 + minutes;
+    }
+
+    /// <summary>A new time for a ticket's SLA: its running deadline (initial response, or resolve once resolvecalc is set) from now.</summary>
+    private static void NewSlaTime(int ticketid, int minutes)
+    {
+        DB.ExecuteNonQuery("UPDATE htblticket SET slainitial = CASE WHEN resolvecalc = 0 THEN @p1 ELSE slainitial END, slaresolved = CASE WHEN resolvecalc = 0 THEN slaresolved ELSE @p1 END WHERE ticketid = @p2 AND slaname IS NOT NULL",
+            DB.NewDBParameter("@p1", DateTime.Now.AddMinutes(minutes)), DB.NewDBParameter("@p2", ticketid));
+    }
+
+    /// <summary>
+    /// A custom SLA (slaname): both deadlines from now (nowdate) or from the ticket's date. Business
+    /// hours (hours = 1) are counted as calendar hours: the first commit keeps no opening hours.
+    /// </summary>
+    private void CustomSla(int ticketid)
+    {
+        DateTime start = Request.Form["nowdate"] == "1" ? DateTime.Now : Convert.ToDateTime(DB.ExecuteScalar("SELECT date FROM htblticket WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid)));
+        DB.ExecuteNonQuery("UPDATE htblticket SET slaname = @p1, slainitial = @p2, slaresolved = @p3 WHERE ticketid = @p4", DB.NewDBParameter("@p1", Request.Form["slaname"]),
+            DB.NewDBParameter("@p2", start.AddMinutes(SlaMinutes("1"))), DB.NewDBParameter("@p3", start.AddMinutes(SlaMinutes("2"))), DB.NewDBParameter("@p4", ticketid));
+    }
+
+    /// <summary>A follow-up flag on a ticket: in days from today, 1900-01-01 for none given (-1), unflagged for none (-3).</summary>
+    private static void FollowUp(int ticketid, int days)
+    {
+        DB.ExecuteNonQuery("UPDATE htblticket SET flagged = @p1, flaggeddate = @p2 WHERE ticketid = @p3", DB.NewDBParameter("@p1", days != -3),
+            DB.NewDBParameter("@p2", days < 0 ? new DateTime(1900, 1, 1) : DateTime.Today.AddDays(days)), DB.NewDBParameter("@p3", ticketid));
+    }
+
+    /// <summary>
+    /// A copy of a ticket from the duplicate form: subject, description, user, agent, type, state,
+    /// priority, team, follow-up, the CC users (dupccusers) and attachments (dupattach) kept checked.
+    /// </summary>
+    private int DuplicateTicket(LS.User user, int ticketid)
+    {
+        int newid = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO htblticket (subject, tickettypeid, ticketstateid, priority, fromuserid, agentid, sourceid, updated) SELECT @p1, @p2, @p3, @p4, @p5, @p6, sourceid, GETDATE() FROM htblticket WHERE ticketid = @p7; SELECT SCOPE_IDENTITY()",
+            DB.NewDBParameter("@p1", Request.Form["subject"]), DB.NewDBParameter("@p2", Request.Form["type"]), DB.NewDBParameter("@p3", Request.Form["state"]), DB.NewDBParameter("@p4", Request.Form["priority"]),
+            DB.NewDBParameter("@p5", Request.Form["clientforcopydata"]), DB.NewDBParameter("@p6", Request.Form["agentforcopy"] == "0" ? (object)DBNull.Value : Request.Form["agentforcopy"]), DB.NewDBParameter("@p7", ticketid)));
+        int noteid = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO htblnotes (ticketid, note, notetype, userid) VALUES (@p1, @p2, 3, @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", newid), DB.NewDBParameter("@p2", Request.Form["duplicatedescription"]), DB.NewDBParameter("@p3", user.UserID)));
+        if (!string.IsNullOrEmpty(Request.Form["team"]))
+            DB.ExecuteNonQuery("INSERT INTO htblticketteam (ticketid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", newid), DB.NewDBParameter("@p2", Request.Form["team"]));
+        if (Request.Form["followuptype"] != null && user.IsInRole(LS.Enums.Permission.FollowUpSelection))
+            FollowUp(newid, Convert.ToInt32(Request.Form["followuptype"]));
+        foreach (string userid in (Request.Form["dupccusers"] ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO htblticketuserrelation (ticketid, userid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", newid), DB.NewDBParameter("@p2", userid));
+        foreach (string attachmentid in (Request.Form["dupattach"] ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO htblattachements (fileid, noteid, contentid, filename) SELECT htblattachements.fileid, @p1, htblattachements.contentid, htblattachements.filename FROM htblattachements INNER JOIN htblnotes ON htblnotes.noteid = htblattachements.noteid WHERE htblattachements.attachmentid = @p2 AND htblnotes.ticketid = @p3",
+                DB.NewDBParameter("@p1", noteid), DB.NewDBParameter("@p2", attachmentid), DB.NewDBParameter("@p3", ticketid));
+        return newid;
+    }
+
+    /// <summary>
+    /// A new template (addtemplate: name, text, category) or a changed one (changetemplatetext&amp;id:
+    /// name, templatetext, templatecategory, filestodelete), with its files in
+    /// ~/helpdesk/templatefiles/&lt;templateid&gt;_&lt;name&gt;; returns the template's id.
+    /// </summary>
+    private int SaveTemplate(string action)
+    {
+        int templateid;
+        if (action == "addtemplate")
+            templateid = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO htbltemplates (name, text, categoryid) VALUES (@p1, @p2, @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", Request.Form["name"]), DB.NewDBParameter("@p2", Request.Form["text"]), DB.NewDBParameter("@p3", Request.Form["category"])));
+        else
+        {
+            templateid = Convert.ToInt32(Request["id"]);
+            DB.ExecuteNonQuery("UPDATE htbltemplates SET name = @p1, text = @p2, categoryid = @p3 WHERE templateid = @p4", DB.NewDBParameter("@p1", Request.Form["name"]), DB.NewDBParameter("@p2", Request.Form["templatetext"]), DB.NewDBParameter("@p3", Request.Form["templatecategory"]), DB.NewDBParameter("@p4", templateid));
+        }
+        string folder = Server.MapPath("~/helpdesk/templatefiles/");
+        foreach (string file in (Request.Form["filestodelete"] ?? "").Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            if (System.IO.Path.GetFileName(file) == file && file.StartsWith(templateid + "_")) System.IO.File.Delete(System.IO.Path.Combine(folder, file));
+        for (int i = 0; i < Request.Files.Count; i++)
+        {
+            if (Request.Files[i].ContentLength == 0) continue;
+            System.IO.Directory.CreateDirectory(folder);
+            Request.Files[i].SaveAs(System.IO.Path.Combine(folder, templateid + "_" + System.IO.Path.GetFileName(Request.Files[i].FileName)));
+        }
+        return templateid;
+    }
+
+    /// <summary>The text of the chosen template with the variables the template form names filled in for the user (clientid) and the agent.</summary>
+    private string TemplateText(LS.User user)
+    {
+        DataTable template = DB.ExecuteDataset("SELECT text FROM htbltemplates WHERE templateid = @p1", DB.NewDBParameter("@p1", Request.Form["templateid"]));
+        if (template.Rows.Count == 0) return "";
+        DataTable client = DB.ExecuteDataset("SELECT name, company, email FROM htblusers WHERE userid = @p1", DB.NewDBParameter("@p1", Request["clientid"]));
+        DataTable agent = DB.ExecuteDataset("SELECT name, email FROM htblusers WHERE userid = @p1", DB.NewDBParameter("@p1", user.UserID));
+        return template.Rows[0]["text"].ToString()
+            .Replace("%USERNAME%", client.Rows.Count > 0 ? client.Rows[0]["name"].ToString() : "").Replace("%USERCOMPANY%", client.Rows.Count > 0 ? client.Rows[0]["company"].ToString() : "")
+            .Replace("%USEREMAIL%", client.Rows.Count > 0 ? client.Rows[0]["email"].ToString() : "").Replace("%AGENTNAME%", agent.Rows.Count > 0 ? agent.Rows[0]["name"].ToString() : "")
+            .Replace("%AGENTEMAIL%", agent.Rows.Count > 0 ? agent.Rows[0]["email"].ToString() : "");
     }
 
     /// <summary>The actions that answer without a form; true when the action was one of them.</summary>
@@ -244,10 +478,131 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                 if (LS.Controllers.TicketController.HasTicketAccess(ticketid))
                     DB.ExecuteNonQuery("DELETE FROM htblticketuserrelation WHERE ticketid = @p1 AND userid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", Request["uid"]));
                 break;
+            case "getattachement":
+                DataTable attachment = DB.ExecuteDataset("SELECT htblattachements.filename, htblnotes.ticketid FROM htblfiles INNER JOIN htblattachements ON htblattachements.fileid = htblfiles.fileid INNER JOIN htblnotes ON htblnotes.noteid = htblattachements.noteid WHERE htblfiles.uid = @p1 AND htblattachements.noteid = @p2",
+                    DB.NewDBParameter("@p1", Request["fileuid"] ?? ""), DB.NewDBParameter("@p2", Request["nid"]));
+                if (attachment.Rows.Count > 0 && LS.Controllers.TicketController.HasTicketAccess(Convert.ToInt32(attachment.Rows[0]["ticketid"]))) SendFile(Request["fileuid"], attachment.Rows[0]["filename"].ToString());
+                else Response.StatusCode = 404;
+                break;
+            case "getfooterattachement":
+                DataTable footerfile = DB.ExecuteDataset("SELECT htblfooterattachements.contentid FROM htblfiles INNER JOIN htblfooterattachements ON htblfooterattachements.fileid = htblfiles.fileid WHERE htblfiles.uid = @p1", DB.NewDBParameter("@p1", Request["fileuid"] ?? ""));
+                if (footerfile.Rows.Count > 0) SendFile(Request["fileuid"], footerfile.Rows[0]["contentid"].ToString());
+                else Response.StatusCode = 404;
+                break;
+            case "exporttickets":
+                Response.ContentType = "text/csv";
+                Response.AddHeader("Content-Disposition", "attachment; filename=tickets.csv");
+                Response.Write("Ticket;Subject;Date;Type;State;Priority;Agent;User\r\n");
+                foreach (int id in Tickets())
+                {
+                    DataRow row = DB.ExecuteDataset(@"SELECT htblticket.ticketid, htblticket.subject, htblticket.date, htbltickettypes.typename, htblticketstates.statename, htblpriorities.name AS priorityname, agentuser.name AS agentname, htblusers.name
+                        FROM htblticket LEFT OUTER JOIN htbltickettypes ON htbltickettypes.tickettypeid = htblticket.tickettypeid LEFT OUTER JOIN htblticketstates ON htblticketstates.ticketstateid = htblticket.ticketstateid
+                        LEFT OUTER JOIN htblpriorities ON htblpriorities.priority = htblticket.priority LEFT OUTER JOIN htblagents ON htblagents.agentid = htblticket.agentid LEFT OUTER JOIN htblusers AS agentuser ON agentuser.userid = htblagents.userid
+                        LEFT OUTER JOIN htblusers ON htblusers.userid = htblticket.fromuserid WHERE htblticket.ticketid = @p1", DB.NewDBParameter("@p1", id)).Rows[0];
+                    Response.Write(string.Join(";", new string[] { row["ticketid"].ToString(), Csv(row["subject"]), Convert.ToDateTime(row["date"]).ToString(user.DateFormatTime), Csv(row["typename"]), Csv(row["statename"]), Csv(row["priorityname"]), Csv(row["agentname"]), Csv(row["name"]) }) + "\r\n");
+                }
+                break;
+            case "deleteattachment":
+            case "deletesingleattachment":
+                object noteticket = DB.ExecuteScalar("SELECT htblnotes.ticketid FROM htblattachements INNER JOIN htblnotes ON htblnotes.noteid = htblattachements.noteid WHERE htblattachements.attachmentid = @p1", DB.NewDBParameter("@p1", Request["attachmentid"]));
+                if (noteticket != null && LS.Controllers.TicketController.HasEditRights(Convert.ToInt32(noteticket)))
+                {
+                    if (action == "deleteattachment")
+                        DB.ExecuteNonQuery("DELETE FROM htblattachements WHERE fileid = @p1 AND noteid IN (SELECT noteid FROM htblnotes WHERE ticketid = @p2)", DB.NewDBParameter("@p1", Request["fileid"]), DB.NewDBParameter("@p2", noteticket));
+                    else
+                        DB.ExecuteNonQuery("DELETE FROM htblattachements WHERE attachmentid = @p1", DB.NewDBParameter("@p1", Request["attachmentid"]));
+                }
+                break;
+            case "dismissevent":
+                DB.ExecuteNonQuery("UPDATE htblscheduleagents SET nextreminder = NULL WHERE scheduleid = @p1 AND agentid = @p2", DB.NewDBParameter("@p1", Request.Form["eid"]), DB.NewDBParameter("@p2", user.AgentID));
+                break;
+            case "getcustfields":
+                // Server.Execute'd inside the ticket forms: the rows only, and no End (that would end the outer page too).
+                WriteCustomFields();
+                foreach (HtmlForm form in Controls.OfType<HtmlForm>()) form.Visible = false;
+                return true;
+            case "hdfirstrunemailinfo":
+                // [ { accounts }, { success, output, errormessage } ]: the first run may go on once an e-mail account is kept.
+                int accounts = DB.ExecuteDataset("SELECT accountid FROM htblemailaccounts").Rows.Count;
+                Response.ContentType = "application/json";
+                Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new object[] { new { accounts = accounts }, new { success = accounts > 0, output = "", errormessage = accounts > 0 ? "" : Tr.Do("No e-mail account") } }));
+                break;
+            case "selectmergeable":
+                WriteMergeable(user);
+                break;
             default:
                 return false;
         }
         Response.End();
         return true;
+    }
+
+    /// <summary>A file of htblfiles (by its uid, kept in ~/helpdesk/files/) under its own name; 404 when it is not there.</summary>
+    private void SendFile(string uid, string filename)
+    {
+        string file = System.IO.Path.Combine(Server.MapPath("~/helpdesk/files/"), System.IO.Path.GetFileName(uid));
+        if (!System.IO.File.Exists(file))
+        {
+            Response.StatusCode = 404;
+            return;
+        }
+        Response.ContentType = System.Web.MimeMapping.GetMimeMapping(filename);
+        Response.AddHeader("Content-Disposition", "inline; filename=\"" + filename.Replace("\"", "") + "\"");
+        Response.WriteFile(file);
+    }
+
+    /// <summary>A CSV cell: quoted, its quotes doubled.</summary>
+    private static string Csv(object value)
+    {
+        return "\"" + Convert.ToString(value).Replace("\"", "\"\"") + "\"";
+    }
+
+    /// <summary>
+    /// The custom field rows of a ticket type (typeid, else the ticket's type) with the ticket's
+    /// values, as form rows cf&lt;fieldid&gt;: a text box, a text area (type 1), a checkbox (3) or a
+    /// select of the field's visible values (4, 10).
+    /// </summary>
+    private void WriteCustomFields()
+    {
+        object typeid = Request["typeid"] ?? DB.ExecuteScalar("SELECT tickettypeid FROM htblticket WHERE ticketid = @p1", DB.NewDBParameter("@p1", Request["ticketid"]));
+        DataTable fields = DB.ExecuteDataset(@"SELECT htblcustomfields.fieldid, htblcustomfields.name, htblcustomfields.type, htblticketcustomfield.data FROM htbltickettypecustomfield
+            INNER JOIN htblcustomfields ON htblcustomfields.fieldid = htbltickettypecustomfield.fieldid LEFT OUTER JOIN htblticketcustomfield ON htblticketcustomfield.fieldid = htblcustomfields.fieldid AND htblticketcustomfield.ticketid = @p2
+            WHERE htbltickettypecustomfield.tickettypeid = @p1 ORDER BY htbltickettypecustomfield.orderindex", DB.NewDBParameter("@p1", typeid), DB.NewDBParameter("@p2", Request["ticketid"] ?? "0"));
+        foreach (DataRow field in fields.Rows)
+        {
+            string name = "cf" + field["fieldid"], value = field["data"].ToString(), type = field["type"].ToString();
+            Response.Write("\n<tr><td valign=\"top\"><label for=\"" + name + "\">" + HttpUtility.HtmlEncode(field["name"]) + ":</label></td><td>");
+            if (type == "1") Response.Write("<textarea id=\"" + name + "\" name=\"" + name + "\" class=\"stylish\">" + HttpUtility.HtmlEncode(value) + "</textarea>");
+            else if (type == "3") Response.Write("<input type=\"checkbox\" id=\"" + name + "\" name=\"" + name + "\" value=\"1\"" + (value == "1" ? " checked=\"checked\"" : "") + " />");
+            else if (type == "4" || type == "10")
+            {
+                Response.Write("<select id=\"" + name + "\" name=\"" + name + "\" class=\"selectp\"><option value=\"\"></option>");
+                foreach (DataRow option in DB.ExecuteDataset("SELECT value FROM htblcustomfieldvalues WHERE fieldid = @p1 AND visible = 1 ORDER BY fieldvalueid", DB.NewDBParameter("@p1", field["fieldid"])).Rows)
+                    Response.Write("<option" + (option["value"].ToString() == value ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(option["value"]) + "</option>");
+                Response.Write("</select>");
+            }
+            else Response.Write("<input type=\"text\" id=\"" + name + "\" name=\"" + name + "\" class=\"stylish\" value=\"" + HttpUtility.HtmlEncode(value) + "\" />");
+            Response.Write("</td></tr>");
+        }
+    }
+
+    /// <summary>
+    /// A page (page, 15 a page) of the tickets an agent may merge with the ticket tid: those he sees
+    /// whose number or subject holds the filter, newest first, as the merge list's items.
+    /// </summary>
+    private void WriteMergeable(LS.User user)
+    {
+        if (!user.IsAgent()) return;
+        int page;
+        int.TryParse(Request["page"], out page);
+        string sql = "SELECT DISTINCT htblticket.ticketid, htblticket.subject FROM htblticket LEFT OUTER JOIN htblticketteam ON htblticketteam.ticketid = htblticket.ticketid WHERE htblticket.ticketid <> @tid AND (htblticket.subject LIKE @filter OR CAST(htblticket.ticketid AS nvarchar(20)) LIKE @filter)";
+        if (!user.IsInRole(LS.Enums.Permission.AccessAllTickets))
+        {
+            int searchlevel = 0;
+            sql += (string)LS.WS.HelpdeskActions.GetTeamLimitation(ref searchlevel)[0];
+        }
+        DataTable tickets = DB.ExecuteDataset(sql + " ORDER BY htblticket.ticketid DESC", DB.NewDBParameter("@tid", Request.Form["tid"] ?? "0"), DB.NewDBParameter("@filter", "%" + (Request.Form["filter"] ?? "") + "%"), DB.NewDBParameter("@agentid", user.AgentID));
+        foreach (DataRow ticket in tickets.Rows.Cast<DataRow>().Skip(page * 15).Take(15))
+            Response.Write("<li data-ticketid=\"" + ticket["ticketid"] + "\">#" + ticket["ticketid"] + ": " + HttpUtility.HtmlEncode(ticket["subject"]) + "</li>");
     }
 }
