@@ -79,7 +79,8 @@ CREATE TABLE htblhelpdesksetup (
     cannotaddclienttext nvarchar(max) NULL,
     threshold int NOT NULL DEFAULT ((10)),
     footer nvarchar(max) NULL,
-    footertype int NOT NULL DEFAULT ((1))
+    footertype int NOT NULL DEFAULT ((1)),
+    showagentnotes bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -614,7 +615,8 @@ CREATE TABLE htblticketstates (
     [default] bit NOT NULL DEFAULT ((0)),
     clientreplies bit NOT NULL DEFAULT ((0)),
     trackaswork bit NOT NULL DEFAULT ((0)),
-    replacementid int NULL
+    replacementid int NULL,
+    taskstate bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblpriorities (
@@ -964,7 +966,8 @@ CREATE TABLE htblticket (
     resolvecalc bit NOT NULL DEFAULT ((0)),
     slainitial datetime NULL,
     slaresolved datetime NULL,
-    slaname nvarchar(150) NULL
+    slaname nvarchar(150) NULL,
+    agentinitiated bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblnotes (
@@ -972,7 +975,14 @@ CREATE TABLE htblnotes (
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
     notetype int NOT NULL,
-    date datetime NOT NULL DEFAULT (getdate())
+    date datetime NOT NULL DEFAULT (getdate()),
+    userid int NULL,
+    edited bit NOT NULL DEFAULT ((0)),
+    status int NOT NULL DEFAULT ((0)),
+    timeworked int NULL,
+    timeworkeddate datetime NULL,
+    timeworkeduserid int NULL,
+    dtype int NOT NULL DEFAULT ((0))
 )
 GO
 -- A note's files (015 article from a ticket): the file, and the note that holds it.
@@ -993,6 +1003,18 @@ GO
 CREATE TABLE htblticketteam (
     ticketid int NOT NULL,
     teamid int NOT NULL
+)
+GO
+-- The users a ticket is also for (CC users) and the values of its custom fields (012 PrintPreview).
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    value nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblticketasset (

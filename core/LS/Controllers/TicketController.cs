@@ -12,6 +12,25 @@ namespace LS.Controllers
         }
 
         /// <summary>
+        /// A ticket's public (1) and internal (2) notes, oldest first, as the note lists write them:
+        /// the author (userid -1: the system), the author's agent id, the time worked on with who
+        /// entered it, and the note's files as a nested DataTable in the column "files".
+        /// </summary>
+        public static DataTable GetNotes(int ticketid)
+        {
+            DataTable notes = DB.ExecuteDataset(@"SELECT htblnotes.noteid, htblnotes.notetype, htblnotes.userid, htblusers.username, htblusers.userdomain, htblusers.name, htblagents.agentid,
+                    htblnotes.edited, htblnotes.date, htblnotes.status, htblnotes.timeworked, workuser.name AS timeworkedname, htblnotes.timeworkeddate, '' AS calendar, htblnotes.note, '' AS appendage, htblnotes.dtype
+                FROM htblnotes LEFT OUTER JOIN htblusers ON htblusers.userid = htblnotes.userid LEFT OUTER JOIN htblagents ON htblagents.userid = htblnotes.userid
+                    LEFT OUTER JOIN htblusers workuser ON workuser.userid = htblnotes.timeworkeduserid
+                WHERE htblnotes.ticketid = @p1 AND htblnotes.notetype IN (1, 2) ORDER BY htblnotes.date, htblnotes.noteid", DB.NewDBParameter("@p1", ticketid));
+            notes.Columns.Add("files", typeof(DataTable));
+            foreach (DataRow note in notes.Rows)
+                note["files"] = DB.ExecuteDataset(@"SELECT htblfiles.fileid, htblfiles.uid, htblattachements.filename, htblattachements.attachmentid
+                    FROM htblattachements INNER JOIN htblfiles ON htblfiles.fileid = htblattachements.fileid WHERE htblattachements.noteid = @p1", DB.NewDBParameter("@p1", note["noteid"]));
+            return notes;
+        }
+
+        /// <summary>
         /// May the current user see the ticket? A user sees the tickets he sent; an agent those he
         /// sent, holds or subscribes to, those of no team or of one of his teams, and every ticket
         /// with AccessAllTickets.

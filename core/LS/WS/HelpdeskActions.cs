@@ -38,6 +38,22 @@ namespace LS.WS
         }
 
         /// <summary>
+        /// The custom fields of a ticket's type with the ticket's values, as rows of the ticket info
+        /// table (label, value), in the type's order. The print view passes false.
+        /// </summary>
+        public static string RenderTicketCustomFields(int ticketid, int tickettypeid, bool editable)
+        {
+            DataTable fields = DB.ExecuteDataset(@"SELECT htblcustomfields.name, htblticketcustomfield.value FROM htbltickettypecustomfield
+                INNER JOIN htblcustomfields ON htblcustomfields.fieldid = htbltickettypecustomfield.fieldid
+                LEFT OUTER JOIN htblticketcustomfield ON htblticketcustomfield.fieldid = htbltickettypecustomfield.fieldid AND htblticketcustomfield.ticketid = @tid
+                WHERE htbltickettypecustomfield.tickettypeid = @type ORDER BY htbltickettypecustomfield.orderindex", DB.NewDBParameter("@tid", ticketid), DB.NewDBParameter("@type", tickettypeid));
+            System.Text.StringBuilder rows = new System.Text.StringBuilder();
+            foreach (DataRow field in fields.Rows)
+                rows.Append("<tr><td valign=\"top\"><b>" + System.Web.HttpUtility.HtmlEncode(field["name"]) + ":</b></td><td>" + System.Web.HttpUtility.HtmlEncode(field["value"]) + "</td></tr>\n");
+            return rows.ToString();
+        }
+
+        /// <summary>
         /// The version of a user's picture that goes after a thumbnail address ("&amp;imageversion=n",
         /// from Application["UserThumbnailVersions"] by domain\\name), or "" while it never changed.
         /// </summary>

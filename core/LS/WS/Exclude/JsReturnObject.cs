@@ -8,6 +8,7 @@ namespace LS.WS.Exclude
     {
         public List<string[]> AddedRows = new List<string[]>();
         public bool Error;
+        public string Emsg = "";
 
         public string GetJson()
         {

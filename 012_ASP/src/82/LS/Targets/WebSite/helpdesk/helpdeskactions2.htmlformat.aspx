@@ -1,4 +1,4 @@
-<%@ Page Language="C#" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" CodeFile="HelpdeskActions2.aspx.cs" Inherits="helpdesk_HelpdeskActions2" %>
+<%@ Page Language="C#" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" Inherits="helpdesk_HelpdeskActions2" %>
 <%@ Import Namespace="System.Data" %>
 <%@ Import Namespace="System.Linq" %>
 <%
