@@ -267,7 +267,8 @@ GO
 CREATE TABLE tblSoftwareUni (
     SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     softwareName nvarchar(250) NOT NULL,
-    SoftwarePublisher nvarchar(250) NULL
+    SoftwarePublisher nvarchar(250) NULL,
+    Approved int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE tblSoftware (
@@ -854,7 +855,8 @@ CREATE TABLE tsysAssetRelationTypes (
     RelationTypeID int NOT NULL PRIMARY KEY,
     Name nvarchar(100) NOT NULL,
     ReverseName nvarchar(100) NOT NULL,
-    RelationTypeIcon16 nvarchar(100) NULL
+    RelationTypeIcon16 nvarchar(100) NULL,
+    RelationTypeIcon10 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssetRelations (
@@ -977,9 +979,9 @@ CREATE TABLE htblnotes (
     notetype int NOT NULL,
     date datetime NOT NULL DEFAULT (getdate()),
     userid int NULL,
+    timeworked int NOT NULL DEFAULT ((0)),
     edited bit NOT NULL DEFAULT ((0)),
     status int NOT NULL DEFAULT ((0)),
-    timeworked int NULL,
     timeworkeddate datetime NULL,
     timeworkeduserid int NULL,
     dtype int NOT NULL DEFAULT ((0))
@@ -1003,18 +1005,6 @@ GO
 CREATE TABLE htblticketteam (
     ticketid int NOT NULL,
     teamid int NOT NULL
-)
-GO
--- The users a ticket is also for (CC users) and the values of its custom fields (012 PrintPreview).
-CREATE TABLE htblticketuserrelation (
-    ticketid int NOT NULL,
-    userid int NOT NULL
-)
-GO
-CREATE TABLE htblticketcustomfield (
-    ticketid int NOT NULL,
-    fieldid int NOT NULL,
-    value nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblticketasset (
@@ -1088,13 +1078,11 @@ CREATE TABLE tsysASServers (
     mailserver bit NOT NULL DEFAULT ((0))
 )
 GO
-
 CREATE TABLE tsysAssetStates (
     State int NOT NULL PRIMARY KEY,
     Statename nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysAssetCustomFields (
     FieldNr int NOT NULL PRIMARY KEY,
     Customname nvarchar(50) NOT NULL,
@@ -1103,13 +1091,11 @@ CREATE TABLE tsysAssetCustomFields (
     [Values] nvarchar(max) NULL
 )
 GO
-
 CREATE TABLE tsysPackageStepTypes (
     StepType int NOT NULL PRIMARY KEY,
     StepTypeName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageSteps (
     PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PackageID int NOT NULL,
@@ -1128,20 +1114,17 @@ CREATE TABLE tsysPackageSteps (
     MSIVersion nvarchar(100) NULL
 )
 GO
-
 CREATE TABLE tsysPackageConditionTypes (
     ConditionTypeID int NOT NULL PRIMARY KEY,
     TypeName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageConditionNames (
     ConditionNameID int NOT NULL PRIMARY KEY,
     ConditionTypeID int NOT NULL,
     ConditionName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageStepConditions (
     ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PackageStepID int NOT NULL,
@@ -1152,7 +1135,6 @@ CREATE TABLE tsysPackageStepConditions (
     Value nvarchar(500) NULL
 )
 GO
-
 CREATE TABLE tsysFiles (
     VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Searchfile nvarchar(300) NOT NULL,
@@ -1160,7 +1142,6 @@ CREATE TABLE tsysFiles (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
-
 CREATE TABLE tsysRegistry (
     RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rootkey nvarchar(50) NOT NULL,
@@ -1169,7 +1150,6 @@ CREATE TABLE tsysRegistry (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
-
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,
@@ -1511,5 +1491,151 @@ GO
 CREATE TABLE htblautomaticcloseticketstates (
     autocloseid int NOT NULL,
     ticketstateid int NOT NULL
+)
+GO
+-- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+-- The Mac software of an asset (softmac.aspx): each application with its version, install date
+-- and the approval of its name (tblSoftwareUni).
+CREATE TABLE tblMacApplications (
+    AppID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE PROCEDURE web50softwaremac
+    @assetid int
+AS
+SELECT tblSoftwareUni.Approved AS approved, tblSoftwareUni.softwareName AS software, tblMacApplications.Version AS version, tblMacApplications.InstallDate AS installdate
+FROM tblMacApplications INNER JOIN tblSoftwareUni ON tblMacApplications.SoftID = tblSoftwareUni.SoftID
+WHERE tblMacApplications.AssetID = @assetid
+ORDER BY tblSoftwareUni.softwareName
+GO
+-- The report pages of the dashboard (AssetInDashboard.aspx): the report (a view) each lists
+-- and its title.
+CREATE TABLE tsysReportpages (
+    ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HomepageQuery nvarchar(200) NOT NULL,
+    Homepagetitle nvarchar(300) NOT NULL
+)
+GO
+CREATE PROCEDURE web50GetReportpages
+AS
+SELECT HomepageQuery, Homepagetitle FROM tsysReportpages ORDER BY Homepagetitle
+GO
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): CC users, the edit history of
+-- notes, descriptions and subjects, footer images, custom field values and the relation types a
+-- new ticket offers.
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblnotehistory (
+    historyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    userid int NULL,
+    note nvarchar(max) NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketdata (
+    oldticketdataid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    description nvarchar(max) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketsubjects (
+    oldsubjectid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htblfooterattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    data nvarchar(max) NULL
+)
+GO
+CREATE TABLE htblshownclientrelations (
+    RelationTypeID int NOT NULL
+)
+GO
+-- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
+-- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
+-- site filters of a domain target and the preferred domain controllers.
+CREATE TABLE tsysScanTargets (
+    ScheduleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Scanserver nvarchar(150) NOT NULL,
+    Type int NOT NULL,
+    Scantarget nvarchar(500) NULL,
+    Domainname nvarchar(150) NULL,
+    Netbiosname nvarchar(50) NULL,
+    Netbiosdomain nvarchar(50) NULL,
+    Workgroup nvarchar(150) NULL,
+    AssetGroupScanID int NULL,
+    AssetGroupID int NULL,
+    AssetType int NULL,
+    Report nvarchar(200) NULL,
+    IpStart nvarchar(50) NULL,
+    IpEnd nvarchar(50) NULL,
+    PingTimeout int NULL,
+    DontPing bit NOT NULL DEFAULT ((0)),
+    IPIgnoreWindows bit NOT NULL DEFAULT ((0)),
+    NoSSH bit NOT NULL DEFAULT ((0)),
+    IPIgnoreKnownWindows bit NOT NULL DEFAULT ((0)),
+    SavePingedIP bit NOT NULL DEFAULT ((0)),
+    SSHport int NULL,
+    SIPport int NULL,
+    Description nvarchar(500) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    Day1 bit NOT NULL DEFAULT ((0)),
+    Day1Time datetime NULL,
+    Day2 bit NOT NULL DEFAULT ((0)),
+    Day2Time datetime NULL,
+    Day3 bit NOT NULL DEFAULT ((0)),
+    Day3Time datetime NULL,
+    Day4 bit NOT NULL DEFAULT ((0)),
+    Day4Time datetime NULL,
+    Day5 bit NOT NULL DEFAULT ((0)),
+    Day5Time datetime NULL,
+    Day6 bit NOT NULL DEFAULT ((0)),
+    Day6Time datetime NULL,
+    Day7 bit NOT NULL DEFAULT ((0)),
+    Day7Time datetime NULL,
+    Recurring bit NOT NULL DEFAULT ((0)),
+    WaitTime int NULL,
+    Minutes bit NULL,
+    EveryXValue int NULL,
+    EveryX nvarchar(1) NULL,
+    DNS bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysScanOUFilters (
+    ScheduleID int NOT NULL,
+    OU nvarchar(500) NOT NULL
+)
+GO
+CREATE TABLE tsysScanSiteFilters (
+    ScheduleID int NOT NULL,
+    Sitename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysScanDomainControllers (
+    Scanserver nvarchar(150) NOT NULL,
+    DomainControllerDns nvarchar(150) NOT NULL,
+    DomainNetbios nvarchar(50) NOT NULL
 )
 GO

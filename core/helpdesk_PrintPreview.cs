@@ -61,7 +61,7 @@ public class helpdesk_PrintPreview : LS.NoViewStatePage, System.Web.SessionState
         }
         lastupdater = LS.DB.ExecuteDataset(@"SELECT TOP 1 htblnotes.date, htblusers.name FROM htblnotes INNER JOIN htblusers ON htblusers.userid = htblnotes.userid
             WHERE htblnotes.ticketid = @p1 ORDER BY htblnotes.date DESC", LS.DB.NewDBParameter("@p1", tid));
-        customfields = LS.DB.ExecuteDataset("SELECT fieldid, value FROM htblticketcustomfield WHERE ticketid = @p1", LS.DB.NewDBParameter("@p1", tid));
+        customfields = LS.DB.ExecuteDataset("SELECT fieldid, data FROM htblticketcustomfield WHERE ticketid = @p1", LS.DB.NewDBParameter("@p1", tid));
         assets = LS.DB.ExecuteDataset(@"SELECT tblAssets.AssetName, tsysAssetTypes.AssetTypeIcon10 FROM htblticketasset INNER JOIN tblAssets ON tblAssets.AssetID = htblticketasset.assetid
             INNER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype WHERE htblticketasset.ticketid = @p1 ORDER BY tblAssets.AssetName", LS.DB.NewDBParameter("@p1", tid));
         schedule = LS.DB.ExecuteDataset(@"SELECT htblschedule.scheduleid, htblschedule.title, htblschedule.description, htblschedule.date, htblscheduletypes.color

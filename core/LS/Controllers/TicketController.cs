@@ -19,7 +19,7 @@ namespace LS.Controllers
         public static DataTable GetNotes(int ticketid)
         {
             DataTable notes = DB.ExecuteDataset(@"SELECT htblnotes.noteid, htblnotes.notetype, htblnotes.userid, htblusers.username, htblusers.userdomain, htblusers.name, htblagents.agentid,
-                    htblnotes.edited, htblnotes.date, htblnotes.status, htblnotes.timeworked, workuser.name AS timeworkedname, htblnotes.timeworkeddate, '' AS calendar, htblnotes.note, '' AS appendage, htblnotes.dtype
+                    htblnotes.edited, htblnotes.date, htblnotes.status, NULLIF(htblnotes.timeworked, 0) AS timeworked, workuser.name AS timeworkedname, htblnotes.timeworkeddate, '' AS calendar, htblnotes.note, '' AS appendage, htblnotes.dtype
                 FROM htblnotes LEFT OUTER JOIN htblusers ON htblusers.userid = htblnotes.userid LEFT OUTER JOIN htblagents ON htblagents.userid = htblnotes.userid
                     LEFT OUTER JOIN htblusers workuser ON workuser.userid = htblnotes.timeworkeduserid
                 WHERE htblnotes.ticketid = @p1 AND htblnotes.notetype IN (1, 2) ORDER BY htblnotes.date, htblnotes.noteid", DB.NewDBParameter("@p1", ticketid));
@@ -51,6 +51,15 @@ namespace LS.Controllers
             }
             return Convert.ToInt32(DB.ExecuteScalar(sql, true, DB.NewDBParameter("@tid", ticketid),
                 DB.NewDBParameter("@userid", user.UserID), DB.NewDBParameter("@agentid", user.AgentID))) > 0;
+        }
+
+        /// <summary>
+        /// The call form of the helpdesk popups: the leading bool and the values after it are
+        /// passed as the pages wrote them; the access is decided as above.
+        /// </summary>
+        public static bool HasTicketAccess(int ticketid, bool dirtyRead, object user = null, object agent = null, object teams = null)
+        {
+            return HasTicketAccess(ticketid);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace LS.WS
         /// </summary>
         public static string RenderTicketCustomFields(int ticketid, int tickettypeid, bool editable)
         {
-            DataTable fields = DB.ExecuteDataset(@"SELECT htblcustomfields.name, htblticketcustomfield.value FROM htbltickettypecustomfield
+            DataTable fields = DB.ExecuteDataset(@"SELECT htblcustomfields.name, htblticketcustomfield.data AS value FROM htbltickettypecustomfield
                 INNER JOIN htblcustomfields ON htblcustomfields.fieldid = htbltickettypecustomfield.fieldid
                 LEFT OUTER JOIN htblticketcustomfield ON htblticketcustomfield.fieldid = htbltickettypecustomfield.fieldid AND htblticketcustomfield.ticketid = @tid
                 WHERE htbltickettypecustomfield.tickettypeid = @type ORDER BY htbltickettypecustomfield.orderindex", DB.NewDBParameter("@tid", ticketid), DB.NewDBParameter("@type", tickettypeid));
