@@ -307,7 +307,7 @@ public partial class helpdesk_printpreview_aspx : global::helpdesk_PrintPreview,
                 __w.Write(HttpUtility.HtmlEncode(row["color"]));
                 __w.Write(";\"></span>\n                                    </div>\n                                </td>\n                                <td align=\"left\" valign=\"top\"><div style=\"width: 100px;\">");
                 try { 
-                    __w.Write(HttpUtility.HtmlEncode(((DateTime)ticketdetails.Rows[0]["date"]).ToString(LS.User.Current().DateFormat + " HH:mm")));
+                    __w.Write(HttpUtility.HtmlEncode(((DateTime)row["date"]).ToString(LS.User.Current().DateFormat + " HH:mm")));
                 } catch { } 
                 __w.Write("</div></td>\n                                <td valign=\"top\">\n                                    <span style=\"\">\n                                        ");
                 List<string> rowagents = agents.AsEnumerable().Where(_ => _.Field<int>("scheduleid") == row.Field<int>("scheduleid")).Select(_ => _.Field<string>("agentname")).ToList(); 

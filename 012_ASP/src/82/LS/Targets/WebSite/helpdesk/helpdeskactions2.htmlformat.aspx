@@ -198,7 +198,7 @@
             <%
             if (smtpDt.Rows.Count > 1) {
             %>
-            $('#scanserver').val() === undefined || $('#scanserver').val() != '0' ? '' : 'Helpdesk mails will not be sent or received when no mailserver is set. Continue without setting a mailserver?';
+            msg = $('#scanserver').val() === undefined || $('#scanserver').val() != '0' ? '' : 'Helpdesk mails will not be sent or received when no mailserver is set. Continue without setting a mailserver?';
             <%
             }
             %>
