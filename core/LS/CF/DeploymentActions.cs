@@ -19,6 +19,8 @@ namespace LS.CF
             string action = Request["action"] ?? "";
             string id = Request["id"] ?? Request["packageID"] ?? "";
             if (Request.HttpMethod == "POST") Save(action, id, Request);
+            if (action == "duplicatePackage") Duplicate(Request["packageid"]);
+            if (action == "ExportPackage") Export(Request["PackageID"]);
 
             ScanServers = DB.ExecuteDataset("SELECT Servername AS ServerName FROM tsysASServers ORDER BY Servername");
             packages = DB.ExecuteDataset("SELECT PackageID AS packageID, PackageName AS packageName, Enabled FROM tsysPackages ORDER BY PackageName");
@@ -65,6 +67,43 @@ namespace LS.CF
             if (column == null) return;
             DB.ExecuteNonQuery("UPDATE tsysPackages SET " + column + " = @value, ChangedBy = @user, Lastchanged = GETDATE() WHERE PackageID = @id",
                 DB.NewDBParameter("@value", value), DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", id));
+        }
+
+        /// <summary>A copy of the package (named "... (copy)") with its steps and their conditions.</summary>
+        private static void Duplicate(string packageid)
+        {
+            DB.ExecuteNonQuery(@"INSERT INTO tsysPackages (PackageName, Description, Enabled, ShutdownOption, ShutdownTime, Timeout, Rescan, RunMode, Createdby, Created)
+                SELECT PackageName + ' (copy)', Description, Enabled, ShutdownOption, ShutdownTime, Timeout, Rescan, RunMode, @user, GETDATE() FROM tsysPackages WHERE PackageID = @id",
+                DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", packageid));
+            object copy = DB.ExecuteScalar("SELECT MAX(PackageID) FROM tsysPackages");
+            foreach (DataRow step in DB.ExecuteDataset("SELECT PackageStepID FROM tsysPackageSteps WHERE PackageID = @id ORDER BY StepNr", DB.NewDBParameter("@id", packageid)).Rows)
+            {
+                DB.ExecuteNonQuery(@"INSERT INTO tsysPackageSteps (PackageID, StepNr, StepName, StepType, editmode, Path, Parameters, MSIParameters, Commandline, Exitcodes, OnSuccess, OnFailure, MSIName, MSIVersion)
+                    SELECT @copy, StepNr, StepName, StepType, editmode, Path, Parameters, MSIParameters, Commandline, Exitcodes, OnSuccess, OnFailure, MSIName, MSIVersion FROM tsysPackageSteps WHERE PackageStepID = @step",
+                    DB.NewDBParameter("@copy", copy), DB.NewDBParameter("@step", step["PackageStepID"]));
+                DB.ExecuteNonQuery(@"INSERT INTO tsysPackageStepConditions (PackageStepID, ConditionTypeID, ConditionNameID, SpecificationOne, SpecificationTwo, Value)
+                    SELECT (SELECT MAX(PackageStepID) FROM tsysPackageSteps), ConditionTypeID, ConditionNameID, SpecificationOne, SpecificationTwo, Value FROM tsysPackageStepConditions WHERE PackageStepID = @step",
+                    DB.NewDBParameter("@step", step["PackageStepID"]));
+            }
+        }
+
+        /// <summary>The package file: the package, its steps and their conditions as one XML data set, sent as a download.</summary>
+        private static void Export(string packageid)
+        {
+            DataSet package = new DataSet("Package");
+            package.Tables.Add(DB.ExecuteDataset("SELECT PackageName, Description, Enabled, ShutdownOption, ShutdownTime, Timeout, Rescan, RunMode FROM tsysPackages WHERE PackageID = @id", DB.NewDBParameter("@id", packageid)).Copy());
+            package.Tables[0].TableName = "tsysPackages";
+            package.Tables.Add(DB.ExecuteDataset("SELECT * FROM tsysPackageSteps WHERE PackageID = @id ORDER BY StepNr", DB.NewDBParameter("@id", packageid)).Copy());
+            package.Tables[1].TableName = "tsysPackageSteps";
+            package.Tables.Add(DB.ExecuteDataset("SELECT tsysPackageStepConditions.* FROM tsysPackageStepConditions INNER JOIN tsysPackageSteps ON tsysPackageSteps.PackageStepID = tsysPackageStepConditions.PackageStepID WHERE tsysPackageSteps.PackageID = @id", DB.NewDBParameter("@id", packageid)).Copy());
+            package.Tables[2].TableName = "tsysPackageStepConditions";
+            if (package.Tables[0].Rows.Count == 0) return;
+            HttpResponse Response = HttpContext.Current.Response;
+            Response.Clear();
+            Response.ContentType = "application/xml";
+            Response.AddHeader("Content-Disposition", "attachment; filename=\"" + package.Tables[0].Rows[0]["PackageName"].ToString().Replace("\"", "") + ".xml\"");
+            package.WriteXml(Response.Output, XmlWriteMode.WriteSchema);
+            Response.End();
         }
 
         /// <summary>True once the deployment package share is set (tblGlobals, config 'packageshare').</summary>
