@@ -99,7 +99,7 @@ namespace Web.Tests
         {
             string json = Post("helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid=1", new Dictionary<string, string> { { "overwritefilter", "0" }, { "title", "CF-Mine" } });
             string id = site.Query("SELECT filterid FROM htblcustomticketfilters WHERE title = 'CF-Mine'");
-            Assert.Equal($"{{\"AddedRows\":[[\"{id}\",\"CF-Mine\"]],\"Error\":false,\"Emsg\":\"\"}}", json);
+            Assert.Equal($"{{\"AddedRows\":[[\"{id}\",\"CF-Mine\"]],\"Error\":false}}", json);
             Post("helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid=1", new Dictionary<string, string> { { "overwritefilter", id }, { "title", "CF-Renamed" } });
             Assert.Equal("CF-Renamed", site.Query($"SELECT title FROM htblcustomticketfilters WHERE filterid = {id}"));
         }
