@@ -43,6 +43,9 @@ public partial class global_asax
         }
         Session["kbcategories"] = categories;
 
+        // The new-ticket tab of the session (helpdesk/NewTicket.aspx?tid=): new tickets count down from -5.
+        ((Dictionary<string, object>)user.SessionObjects)["newticket"] = -5;
+
         LS.WebUser webUser = user as LS.WebUser;
         if (webUser == null || user.UserName == "") return;
         // A value in the session keeps its cookie, so one browser is one session.

@@ -93,6 +93,12 @@ namespace LS
             return user;
         }
 
+        /// <summary>The address the request comes from.</summary>
+        public string IP
+        {
+            get { return HttpContext.Current.Request.UserHostAddress; }
+        }
+
         public License License
         {
             get { return License.Current; }
