@@ -1217,7 +1217,8 @@ CREATE TABLE tblLicenseDocs (
     LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Licenseid int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblOsLicenses (
@@ -1250,7 +1251,8 @@ CREATE TABLE tblOsLicenseDocs (
     LicensesubdocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     OSLicenseidID int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblSqlLicenses (
@@ -1289,7 +1291,8 @@ CREATE TABLE tblSqlLicenseDocs (
     LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LicenseID int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblSqlLicenseServers (
@@ -1300,6 +1303,86 @@ CREATE TABLE tblSqlLicenseServers (
 )
 GO
 -- Helpdesk e-mail (008): the link tables of templates, rules and automatic closing.
+-- The licence reports (039): per licence the installations it covers, the licences bought
+-- (orders) and the shortfall with its cost, one row per installed software / OS / server.
+CREATE PROCEDURE web50softwarelicenses
+AS
+SELECT licenses.Licenseid AS licenseidid, licenses.Softwarename AS license, tsysLicenseTypes.LicenseTypeName AS licensetypename,
+    inuse.Total - ISNULL(bought.Total, 0) AS missing, inuse.Total AS [number in use], ISNULL(bought.Total, 0) AS nrlicenses,
+    licenses.Priceperlicense,
+    CASE WHEN inuse.Total - ISNULL(bought.Total, 0) > 0 THEN (inuse.Total - ISNULL(bought.Total, 0)) * licenses.Priceperlicense ELSE 0 END AS price,
+    licenses.LicenseOwner, licenses.LicenseContact,
+    installed.softwareName AS softwarename, installed.softwareVersion AS softwareversion, installed.SoftwarePublisher AS softwarepublisher, installed.Total AS subtotal
+FROM licenses
+    LEFT JOIN tsysLicenseTypes ON tsysLicenseTypes.LicenseType = licenses.LicenseType
+    LEFT JOIN (SELECT Licenseid, SUM(Nrlicenses) AS Total FROM tblLicenseOrders GROUP BY Licenseid) bought ON bought.Licenseid = licenses.Licenseid
+    LEFT JOIN (SELECT tblLicenseSoftware.Licenseid, COUNT(DISTINCT tblSoftware.AssetID) AS Total
+        FROM tblLicenseSoftware
+            INNER JOIN tblSoftwareUni ON tblSoftwareUni.softwareName = tblLicenseSoftware.softwareName
+            INNER JOIN tblSoftware ON tblSoftware.softID = tblSoftwareUni.SoftID AND (ISNULL(tblLicenseSoftware.softwareVersion, '') = '' OR tblSoftware.softwareVersion = tblLicenseSoftware.softwareVersion)
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblLicenseSoftware.Licenseid) inuse ON inuse.Licenseid = licenses.Licenseid
+    LEFT JOIN (SELECT tblLicenseSoftware.Licenseid, tblSoftwareUni.softwareName, tblSoftware.softwareVersion, tblSoftwareUni.SoftwarePublisher, COUNT(tblSoftware.SoftwareID) AS Total
+        FROM tblLicenseSoftware
+            INNER JOIN tblSoftwareUni ON tblSoftwareUni.softwareName = tblLicenseSoftware.softwareName
+            INNER JOIN tblSoftware ON tblSoftware.softID = tblSoftwareUni.SoftID AND (ISNULL(tblLicenseSoftware.softwareVersion, '') = '' OR tblSoftware.softwareVersion = tblLicenseSoftware.softwareVersion)
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblLicenseSoftware.Licenseid, tblSoftwareUni.softwareName, tblSoftware.softwareVersion, tblSoftwareUni.SoftwarePublisher) installed ON installed.Licenseid = licenses.Licenseid
+WHERE licenses.Deleted = 0
+ORDER BY licenses.Softwarename, licenses.Licenseid, installed.softwareName, installed.softwareVersion
+GO
+CREATE PROCEDURE web50oslicenses
+AS
+SELECT tblOsLicenses.OSLicenseidID AS OSlicenseidid, tblOsLicenses.OS AS license,
+    inuse.Total - ISNULL(bought.Total, 0) AS missing, inuse.Total AS [number in use], ISNULL(bought.Total, 0) AS nrlicenses,
+    tblOsLicenses.Priceperlicense,
+    CASE WHEN inuse.Total - ISNULL(bought.Total, 0) > 0 THEN (inuse.Total - ISNULL(bought.Total, 0)) * tblOsLicenses.Priceperlicense ELSE 0 END AS price,
+    tblOsLicenses.LicenseOwner, tblOsLicenses.LicenseContact, installed.OS, installed.Total AS subtotal
+FROM tblOsLicenses
+    LEFT JOIN (SELECT OSLicenseidID, SUM(Nrlicenses) AS Total FROM tblOsLicenseOrders GROUP BY OSLicenseidID) bought ON bought.OSLicenseidID = tblOsLicenses.OSLicenseidID
+    LEFT JOIN (SELECT tblOssubLicenses.OSLicenseidID, tblOssubLicenses.OS, COUNT(tblOperatingsystem.OSID) AS Total
+        FROM tblOssubLicenses
+            INNER JOIN tblOperatingsystem ON RTRIM(LTRIM(COALESCE(tblOperatingsystem.Caption, '') + ' ' + COALESCE(tblOperatingsystem.OtherTypeDescription, ''))) = tblOssubLicenses.OS
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblOperatingsystem.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblOssubLicenses.OSLicenseidID, tblOssubLicenses.OS) installed ON installed.OSLicenseidID = tblOsLicenses.OSLicenseidID
+    LEFT JOIN (SELECT tblOssubLicenses.OSLicenseidID, COUNT(tblOperatingsystem.OSID) AS Total
+        FROM tblOssubLicenses
+            INNER JOIN tblOperatingsystem ON RTRIM(LTRIM(COALESCE(tblOperatingsystem.Caption, '') + ' ' + COALESCE(tblOperatingsystem.OtherTypeDescription, ''))) = tblOssubLicenses.OS
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblOperatingsystem.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblOssubLicenses.OSLicenseidID) inuse ON inuse.OSLicenseidID = tblOsLicenses.OSLicenseidID
+ORDER BY tblOsLicenses.OS, tblOsLicenses.OSLicenseidID, installed.OS
+GO
+-- SQL Server licences: servers in use are the licence's servers, servers bought its server orders,
+-- units bought its other orders (units in use: one per server).
+CREATE PROCEDURE web50sqllicenses
+AS
+SELECT tblSqlLicenses.LicenseType AS TypeID, tblSqlLicenses.LicenseID, tblSqlLicenses.LicenseName AS license,
+    ISNULL(used.Total, 0) AS ServersInUse, ISNULL(serverorders.Total, 0) AS ServersPurchased, ISNULL(used.Total, 0) - ISNULL(serverorders.Total, 0) AS ServersMissing,
+    tblSqlLicenses.PricePerServer, ISNULL(unitorders.Total, 0) AS Purchased, ISNULL(used.Total, 0) AS InUse, ISNULL(used.Total, 0) - ISNULL(unitorders.Total, 0) AS Missing,
+    tblSqlLicenses.PricePerTerm, tblSqlLicenses.LicenseOwner, tblSqlLicenses.LicenseContact, servers.Name, servers.Total AS nrofservers
+FROM tblSqlLicenses
+    LEFT JOIN (SELECT LicenseID, COUNT(SubServerID) AS Total FROM tblSqlLicenseServers GROUP BY LicenseID) used ON used.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, SUM(Nrlicenses) AS Total FROM tblSqlLicenseOrders WHERE ServerOrder = 1 GROUP BY LicenseID) serverorders ON serverorders.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, SUM(Nrlicenses) AS Total FROM tblSqlLicenseOrders WHERE ServerOrder = 0 GROUP BY LicenseID) unitorders ON unitorders.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, Name, COUNT(SubServerID) AS Total FROM tblSqlLicenseServers GROUP BY LicenseID, Name) servers ON servers.LicenseID = tblSqlLicenses.LicenseID
+ORDER BY tblSqlLicenses.LicenseType, tblSqlLicenses.LicenseID, servers.Name
+GO
+-- Active assets with SQL Server installed that no SQL Server licence holds.
+CREATE PROCEDURE web50sqlmissinglicenses
+AS
+SELECT DISTINCT tblSoftwareUni.softwareName AS Name, tblAssets.AssetID, tblAssets.AssetName
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID
+    INNER JOIN tblAssets ON tblAssets.AssetID = tblSoftware.AssetID
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+WHERE tblAssetCustom.State = 1 AND tblSoftwareUni.softwareName LIKE 'Microsoft SQL Server%'
+    AND tblAssets.AssetID NOT IN (SELECT AssetID FROM tblSqlLicenseServers WHERE AssetID IS NOT NULL)
+ORDER BY tblAssets.AssetName
+GO
 CREATE TABLE htblemailtemplatestickettypes (
     templateid int NOT NULL,
     tickettypeid int NOT NULL

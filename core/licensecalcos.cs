@@ -7,7 +7,7 @@ using LS.Enums;
 /// Code-behind of ~/Software/licenses/licensecalcOS.aspx (ASP.software_licenses_licensecalcos_aspx,
 /// 039_ASP): the operating system licences with the assets that use each licensed OS.
 /// </summary>
-public class licensecalcos : NoViewStatePage
+public class licensecalcos : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     public DataTable dscomputers;
 

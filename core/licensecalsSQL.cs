@@ -8,7 +8,7 @@ using LS.Enums;
 /// 039_ASP): the SQL Server licence types, the licences with their servers and the SQL Servers
 /// that no licence covers.
 /// </summary>
-public class licensecalsSQL : NoViewStatePage
+public class licensecalsSQL : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     public DataTable licenseTypes;
     public DataTable missingLicenses;

@@ -32,7 +32,7 @@ public partial class Software_licenses_SoftwareLicenses : LS.NoViewStatePage
        // Clearing first keeps a reload from stacking duplicate rows.
        TblLicenses.Clear();
 
-       TblLicenses.Load(DB.GetRSFormat("Select Licenseid, Softwarename from licenses where Deleted=0 order by Softwarename ASC"), LoadOption.OverwriteChanges);
+       TblLicenses.Load(DB.GetRSFormat("Select Licenseid AS LicenseidID, Softwarename from licenses where Deleted=0 order by Softwarename ASC"), LoadOption.OverwriteChanges);
     }
 
 
