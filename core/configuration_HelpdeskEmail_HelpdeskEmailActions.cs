@@ -39,5 +39,63 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
     protected void Page_Load(object sender, EventArgs e)
     {
         LS.User.Current().CheckRoleRedirect(Permission.Roles);
+        if (Request.HttpMethod == "POST") Save(Request["action"]);
+    }
+
+    /// <summary>
+    /// The saves the dialogs post (Request["action"] names the dialog): a new e-mail account, an
+    /// account's changes ("*****" keeps a password), a template's settings and its subject and
+    /// text. Answers {Emsg, AddedRows} with the row's id and name.
+    /// </summary>
+    private void Save(string action)
+    {
+        object id = Request["id"];
+        string name = "";
+        switch (action)
+        {
+            case "addemailaccount":
+                name = Request["displayname"];
+                if (Request["default"] != null) DB.ExecuteNonQuery("UPDATE htblemailaccounts SET [default] = 0");
+                id = DB.ExecuteScalar("INSERT INTO htblemailaccounts (displayname, address, [default], incomingmailserver, serverport, authenticationincoming, usernameincoming, passwordincoming, inboxfolders, archivefolder, trashfolder, SMTPserver, SMTPport, authenticationoutgoing, usernameoutgoing, passwordoutgoing) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16); SELECT SCOPE_IDENTITY()",
+                    DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["address"]), DB.NewDBParameter("@p3", Request["default"] != null), DB.NewDBParameter("@p4", Request["mailserver"]),
+                    DB.NewDBParameter("@p5", int.Parse(Request["serverport"])), DB.NewDBParameter("@p6", Request["authentication"] != null), DB.NewDBParameter("@p7", Request["username"]), DB.NewDBParameter("@p8", Request["password"]),
+                    DB.NewDBParameter("@p9", Request["inboxfolders"]), DB.NewDBParameter("@p10", Request["archivefolder"]), DB.NewDBParameter("@p11", Request["ignoredfolder"]), DB.NewDBParameter("@p12", Request["SMTPserver"]),
+                    DB.NewDBParameter("@p13", int.Parse(Request["SMTPport"])), DB.NewDBParameter("@p14", Request["authentication2"] != null), DB.NewDBParameter("@p15", Request["username2"]), DB.NewDBParameter("@p16", Request["password2"]));
+                break;
+            case "editemailaccount":
+                name = Request["displayname"];
+                if (Request["defaulte"] != null) DB.ExecuteNonQuery("UPDATE htblemailaccounts SET [default] = 0");
+                DB.ExecuteNonQuery("UPDATE htblemailaccounts SET displayname = @p1, address = @p2, [default] = @p3, noincoming = @p4, nooutgoing = @p5, serverport = @p6, inboxfolders = @p7, archivefolder = @p8, trashfolder = @p9, aliases = @p10, SMTPport = @p11 WHERE accountid = @id",
+                    DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["address2"]), DB.NewDBParameter("@p3", Request["defaulte"] != null), DB.NewDBParameter("@p4", Request["noincomingmail"] != null),
+                    DB.NewDBParameter("@p5", Request["nooutgoingmail"] != null), DB.NewDBParameter("@p6", int.Parse(Request["serverport2"])), DB.NewDBParameter("@p7", Request["inboxfolders2"]), DB.NewDBParameter("@p8", Request["archivefolder2"]),
+                    DB.NewDBParameter("@p9", Request["ignoredfolder2"]), DB.NewDBParameter("@p10", Request["aliases"]), DB.NewDBParameter("@p11", int.Parse(Request["SMTPport2"])), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                if (Request["password"] != null && Request["password"] != "*****")
+                    DB.ExecuteNonQuery("UPDATE htblemailaccounts SET passwordincoming = @p1 WHERE accountid = @id", DB.NewDBParameter("@p1", Request["password"]), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                break;
+            case "changetemplatetext":
+                name = Request["name"];
+                DB.ExecuteNonQuery("UPDATE htblemailtemplates SET name = @p1, enabled = @p2, addnotehistory = @p3 WHERE templateid = @id",
+                    DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["enabled"] != null), DB.NewDBParameter("@p3", Request["addnotehistory"] != null), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                SaveLinks("htblemailtemplatestickettypes", "tickettypeid", Request["showntypes"]);
+                SaveLinks("htblemailtemplatesticketstates", "ticketstateid", Request["shownstates"]);
+                SaveLinks("htblemailtemplatespriorities", "priority", Request["shownpriorities"]);
+                break;
+            case "changetemplatetextin":
+                DB.ExecuteNonQuery("UPDATE htblemailtemplates SET subject = @p1, [text] = @p2 WHERE templateid = @id",
+                    DB.NewDBParameter("@p1", Request["subject"]), DB.NewDBParameter("@p2", Request["text"]), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                break;
+            default:
+                return;
+        }
+        Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
+    }
+
+    /// <summary>Rewrites a template's rows in one of its link tables from a comma list of ids.</summary>
+    private void SaveLinks(string table, string column, string ids)
+    {
+        if (ids == null) return;
+        DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE templateid = @id", DB.NewDBParameter("@id", int.Parse(Request["id"])));
+        foreach (string link in ids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO " + table + " (templateid, " + column + ") VALUES (@id, @p1)", DB.NewDBParameter("@id", int.Parse(Request["id"])), DB.NewDBParameter("@p1", int.Parse(link)));
     }
 }
