@@ -1,0 +1,166 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>
+    /// Ticket content dialogs (006), helpdesk e-mail dialogs (008), licence tracking (039) and the
+    /// helpdesk home (040).
+    /// </summary>
+    [Collection("site")]
+    public class HelpdeskContentAndLicenseTests
+    {
+        private readonly Site site;
+
+        public HelpdeskContentAndLicenseTests(Site site)
+        {
+            this.site = site;
+        }
+
+        private string Post(string path, Dictionary<string, string> form, string user = Site.Admin)
+        {
+            form["__VIEWSTATE"] = "";
+            var response = site.Send(HttpMethod.Post, path, user, new FormUrlEncodedContent(form));
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        /// <summary>A software licence with one installed copy on each of two active assets and one bought.</summary>
+        private string Licence(string name)
+        {
+            site.Sql($@"INSERT INTO licenses (Softwarename, Priceperlicense) VALUES (N'{name}', 100)
+                INSERT INTO tblLicenseSoftware (Licenseid, softwareName) SELECT Licenseid, N'{name}' FROM licenses WHERE Softwarename = N'{name}'
+                INSERT INTO tblLicenseOrders (Licenseid, Nrlicenses) SELECT Licenseid, 1 FROM licenses WHERE Softwarename = N'{name}'
+                INSERT INTO tblSoftwareUni (softwareName, SoftwarePublisher) VALUES (N'{name}', N'Lic publisher')
+                INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'{name}-PC1', -1), (N'{name}-PC2', -1)
+                INSERT INTO tblAssetCustom (AssetID, State) SELECT AssetID, 1 FROM tblAssets WHERE AssetName LIKE N'{name}-PC%'
+                INSERT INTO tblSoftware (AssetID, softID, softwareVersion) SELECT tblAssets.AssetID, tblSoftwareUni.SoftID, N'1.0' FROM tblAssets, tblSoftwareUni WHERE tblAssets.AssetName LIKE N'{name}-PC%' AND tblSoftwareUni.softwareName = N'{name}'");
+            return site.Query($"SELECT Licenseid FROM licenses WHERE Softwarename = '{name}'");
+        }
+
+        [Fact]
+        public void HelpdeskHomeShowsTheUsersTickets()
+        {
+            site.Sql(@"INSERT INTO tsysroles (name) VALUES (N'Portal users')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 59 FROM tsysroles WHERE name = N'Portal users'
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'portal.ann', N'HOME', N'Ann', roleid FROM tsysroles WHERE name = N'Portal users'
+                INSERT INTO htbltickettypes (typename, icon, enabled) VALUES (N'Home type', N'ticket.png', 1)
+                INSERT INTO htblticket (subject, ticketstateid, tickettypeid, fromuserid)
+                    SELECT N'Home ' + CONVERT(nvarchar(10), s.n), s.n, t.tickettypeid, u.userid FROM htblusers u, htbltickettypes t, (SELECT 1 AS n UNION ALL SELECT 2 UNION ALL SELECT 2) s
+                    WHERE u.username = N'portal.ann' AND t.typename = N'Home type'");
+            string typeid = site.Query("SELECT tickettypeid FROM htbltickettypes WHERE typename = 'Home type'");
+            string home = site.Get("helpdesk/Default.aspx", @"HOME\portal.ann");
+            Assert.Contains("helpdesk/NewTicket.aspx?tid=-5\"", home);
+            Assert.Matches(@"tst=-1"">My open tickets</a></td>\s*<td>\(2\)</td>", home);
+            Assert.Matches(@"tst=1"">My closed tickets</a></td>\s*<td>\(1\)</td>", home);
+            Assert.Contains($"Tickets.aspx?type={typeid}\">Home type&nbsp;(3)</a>", home);
+            // An agent gets the widget dashboard instead of the portal.
+            Assert.DoesNotContain("My open tickets", site.Get("helpdesk/Default.aspx"));
+        }
+
+        [Fact]
+        public void LicenceListAndReports()
+        {
+            string id = Licence("Lic Report Suite");
+            string list = site.Get("Software/licenses/SoftwareLicenses.aspx");
+            Assert.Contains($"<tr id=\"{id}\">", list);
+            Assert.Contains("Lic Report Suite", list);
+            string report = site.Get("Software/licenses/licensecalc.aspx");
+            Assert.Contains("@soft=Lic+Report+Suite&amp;@v=1.0", report);
+            Assert.Contains("Lic publisher</a> (2)", report);
+
+            site.Sql(@"INSERT INTO tblOsLicenses (OS, Priceperlicense) VALUES (N'Lic OS 11', 50)
+                INSERT INTO tblOssubLicenses (OSLicenseidID, OS) SELECT OSLicenseidID, N'Lic OS 11' FROM tblOsLicenses WHERE OS = N'Lic OS 11'
+                INSERT INTO tblOperatingsystem (AssetID, Caption) SELECT AssetID, N'Lic OS 11' FROM tblAssets WHERE AssetName = N'Lic Report Suite-PC1'
+                INSERT INTO tblSqlLicenses (LicenseName, LicenseType, PricePerServer) VALUES (N'Lic SQL group', 1, 900)
+                INSERT INTO tblSqlLicenseServers (LicenseID, Name) SELECT LicenseID, N'LICSQL01' FROM tblSqlLicenses WHERE LicenseName = N'Lic SQL group'");
+            Assert.Contains("@OS=Lic+OS+11", site.Get("Software/licenses/licensecalcOS.aspx"));
+            string sql = site.Get("Software/licenses/licensecalcSQL.aspx");
+            Assert.Contains("Lic SQL group", sql);
+            Assert.Contains("@name=LICSQL01", sql);
+        }
+
+        [Fact]
+        public void LicenceFormsSaveDetailsOrdersAndDocuments()
+        {
+            string id = Licence("Lic Form Suite");
+            string form = site.Get($"Software/licenses/LicenseActions.aspx?action=getinfo&id={id}");
+            Assert.Contains("name=\"Priceperlicense\" value=\"100.00\"", form);
+            Post($"Software/licenses/LicenseActions.aspx?action=getinfo&id={id}", new Dictionary<string, string> {
+                ["Priceperlicense"] = "12.5", ["LicenseType"] = "1", ["LicenseContract"] = "on", ["LicenseExpiration"] = "2030-01-31",
+                ["LicenseContact"] = "Lic contact", ["LicenseOwner"] = "Lic owner", ["Comments"] = "Lic comment" });
+            Assert.Equal("12.5|1|Lic contact|2030-01-31", site.Query($"SELECT CAST(Priceperlicense AS REAL) || '|' || LicenseContract || '|' || LicenseContact || '|' || substr(LicenseExpiration, 1, 10) FROM licenses WHERE Licenseid = {id}"));
+
+            Assert.Contains("name=\"Nrlicenses\"", site.Get($"Software/licenses/LicenseActions.aspx?action=addorder&id={id}"));
+            Post($"Software/licenses/LicenseActions.aspx?action=addorder&id={id}", new Dictionary<string, string> {
+                ["Nrlicenses"] = "4", ["Priceperlicense"] = "20", ["Orderdate"] = "2030-02-01", ["Ordernumber"] = "LIC-PO-1", ["Comments"] = "", ["Licensekey"] = "LIC-KEY" });
+            Assert.Equal("4|LIC-KEY", site.Query("SELECT Nrlicenses || '|' || Licensekey FROM tblLicenseOrders WHERE Ordernumber = 'LIC-PO-1'"));
+            Assert.Contains("LIC-PO-1", site.Get($"Software/licenses/LicenseActions.aspx?action=getorders&id={id}"));
+
+            var upload = new MultipartFormDataContent {
+                { new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes("licence text")), "fileupload", "contract.txt" },
+                { new StringContent("Lic contract"), "docname" }, { new StringContent("signed"), "doccomment" }, { new StringContent("Upload"), "btnOK" } };
+            var sent = site.Send(HttpMethod.Post, $"Software/licenses/LicenseActions.aspx?action=adddoc&id={id}", Site.Admin, upload);
+            Assert.Equal(HttpStatusCode.Found, sent.StatusCode);
+            string doc = site.Query("SELECT LicensedocID FROM tblLicenseDocs WHERE Docname = 'Lic contract'");
+            Assert.Contains($"action=getdocfile&id={doc}", site.Get($"Software/licenses/LicenseActions.aspx?action=getdocs&id={id}"));
+            var file = site.Send(HttpMethod.Get, $"Software/licenses/LicenseActions.aspx?action=getdocfile&id={doc}");
+            Assert.Equal("licence text", file.Content.ReadAsStringAsync().Result);
+            Assert.Contains("contract.txt", file.Content.Headers.ContentDisposition.ToString());
+        }
+
+        [Fact]
+        public void HelpdeskEmailAccountAndTemplateSaves()
+        {
+            string added = Post("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=addemailaccount", new Dictionary<string, string> {
+                ["displayname"] = "Mail desk", ["address"] = "desk@mail.test", ["mailserver"] = "127.0.0.1", ["serverport"] = "143",
+                ["inboxfolders"] = "Inbox", ["archivefolder"] = "Done", ["ignoredfolder"] = "Skip", ["SMTPserver"] = "127.0.0.1", ["SMTPport"] = "25" });
+            string id = site.Query("SELECT accountid FROM htblemailaccounts WHERE address = 'desk@mail.test'");
+            Assert.StartsWith($"{{\"Emsg\":\"\",\"AddedRows\":[[\"{id}\",\"Mail desk\"]]}}", added);
+            Post($"configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=editemailaccount&id={id}", new Dictionary<string, string> {
+                ["displayname"] = "Mail desk 2", ["address2"] = "desk2@mail.test", ["serverport2"] = "993", ["inboxfolders2"] = "Inbox",
+                ["archivefolder2"] = "Done", ["ignoredfolder2"] = "Skip", ["aliases"] = "alias@mail.test", ["SMTPport2"] = "587", ["password"] = "*****" });
+            Assert.Equal("Mail desk 2|desk2@mail.test|993|587", site.Query($"SELECT displayname || '|' || address || '|' || serverport || '|' || SMTPport FROM htblemailaccounts WHERE accountid = {id}"));
+            Assert.Contains("Mail desk 2", site.Get("configuration/HelpdeskEmail/Default.aspx"));
+
+            site.Sql("INSERT INTO htblemailtemplates (name) VALUES (N'Mail template')");
+            string template = site.Query("SELECT templateid FROM htblemailtemplates WHERE name = 'Mail template'");
+            Post($"configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=changetemplatetext&id={template}", new Dictionary<string, string> {
+                ["name"] = "Mail template 2", ["enabled"] = "on", ["shownstates"] = "1,2", ["showntypes"] = "1", ["shownpriorities"] = "3" });
+            Post($"configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=changetemplatetextin&id={template}", new Dictionary<string, string> { ["subject"] = "Mail subject", ["text"] = "Mail text" });
+            Assert.Equal("Mail template 2|Mail subject|Mail text|2", site.Query($"SELECT name || '|' || subject || '|' || text || '|' || (SELECT COUNT(*) FROM htblemailtemplatesticketstates WHERE templateid = {template}) FROM htblemailtemplates WHERE templateid = {template}"));
+        }
+
+        [Fact]
+        public void TicketContentDialogsSaveStatesAndPriorities()
+        {
+            Post("configuration/TicketContent/TicketContentActions.aspx?action=addticketstate", new Dictionary<string, string> { ["statename"] = "Content state", ["description"] = "Waiting", ["color"] = "#123456" });
+            Post("configuration/TicketContent/TicketContentActions.aspx?action=addpriority", new Dictionary<string, string> { ["priority"] = "Content priority", ["color"] = "#654321" });
+            Assert.Equal("Waiting", site.Query("SELECT description FROM htblticketstates WHERE statename = 'Content state'"));
+            Assert.Equal("#654321", site.Query("SELECT color FROM htblpriorities WHERE name = 'Content priority'"));
+            string page = site.Get("configuration/TicketContent/Default.aspx");
+            Assert.Contains("Content state", page);
+            Assert.Contains("Content priority", page);
+        }
+
+        [Fact]
+        public void PagesNeedTheirPermission()
+        {
+            site.Sql(@"INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'lic.nobody', N'HOME', N'Nobody', 2)");
+            string user = @"HOME\lic.nobody";
+            foreach (string page in new[] { "Software/licenses/licensecalc.aspx", "Software/licenses/licensecalcOS.aspx", "Software/licenses/LicenseActions.aspx?action=getinfo&id=1",
+                "configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=addemailaccount", "configuration/TicketContent/Default.aspx" })
+            {
+                var response = site.Send(HttpMethod.Get, page, user);
+                Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+                Assert.Contains("noaccess.aspx", response.Headers.Location.ToString());
+            }
+            Assert.Equal("/default.aspx", site.Send(HttpMethod.Get, "Software/licenses/SoftwareLicenses.aspx", user).Headers.Location.ToString());
+            // A save without the permission writes nothing.
+            site.Send(HttpMethod.Post, "Software/licenses/LicenseActions.aspx?action=addsqllicense", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["selected"] = "Lic denied" }));
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblSqlLicenses WHERE LicenseName = 'Lic denied'"));
+        }
+    }
+}
