@@ -23,6 +23,11 @@ INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabc
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
 GO
+-- The dashboard's built-in pages (1-7 can't be renamed or deleted) and its settings (033).
+INSERT INTO tsysPages (Pagename, image) VALUES (N'Main page', N'home.png'), (N'Assets', N'computer.png'), (N'Software', N'software.png'),
+    (N'Helpdesk', N'helpdesk.png'), (N'Scanning', N'scanning.png'), (N'Licenses', N'license.png'), (N'Reports', N'report.png')
+INSERT INTO tsysAdvancedSettings (Reportrefresh, assetdashboard) VALUES (30, 1)
+GO
 -- The chassis types a scan reports (SMBIOS numbers), named on reportdet.aspx.
 INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
     (1, N'Other'), (2, N'Unknown'), (3, N'Desktop'), (4, N'Low Profile Desktop'), (5, N'Pizza Box'),
@@ -56,8 +61,42 @@ INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
     (1, N'N', 78, N'New ticket'),
     (2, N'S', 83, N'Search')
 GO
+-- The location asset type (66), the asset states and the 20 custom asset fields (Assets.aspx, Map.aspx).
+INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16, AssetTypeIcon48) VALUES (66, N'Location', N'location10.png', N'location16.png', N'location48.png')
+GO
+INSERT INTO tsysAssetStates (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Old')
+GO
+INSERT INTO tsysAssetCustomFields (FieldNr, Customname, Type) VALUES
+    (1, N'Custom1', 0), (2, N'Custom2', 0), (3, N'Custom3', 0), (4, N'Custom4', 0), (5, N'Custom5', 0),
+    (6, N'Custom6', 0), (7, N'Custom7', 0), (8, N'Custom8', 0), (9, N'Custom9', 0), (10, N'Custom10', 0),
+    (11, N'Custom11', 0), (12, N'Custom12', 0), (13, N'Custom13', 0), (14, N'Custom14', 0), (15, N'Custom15', 0),
+    (16, N'Custom16', 0), (17, N'Custom17', 0), (18, N'Custom18', 0), (19, N'Custom19', 0), (20, N'Custom20', 0)
+GO
+-- The administrator may also delete map pins (Permission.M4DeleteMapAssets).
+INSERT INTO tsysRolePermissions (roleid, permissionID) VALUES (1, 109)
+GO
+-- The deployment step types and the condition types a package step can test.
+INSERT INTO tsysPackageStepTypes (StepType, StepTypeName) VALUES (1, N'Installer'), (2, N'Command'), (3, N'Kill Process'), (4, N'Script'), (5, N'MSI Uninstall')
+GO
+INSERT INTO tsysPackageConditionTypes (ConditionTypeID, TypeName) VALUES (1, N'Registry'), (2, N'File'), (3, N'Software')
 
 -- Licence types of the licence dialogs (039).
 INSERT INTO tsysLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Per device'), (2, N'Per user'), (3, N'Site license')
 INSERT INTO tsysSqlLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Server'), (2, N'Processor'), (3, N'Core'), (4, N'Server + CAL'), (5, N'Subscription')
+GO
+
+-- Asset pages configuration (007): the settings row, the built-in asset states, custom field names and types.
+INSERT INTO tsysconfig (Actionpath, wolport, Qrcodehostname) VALUES (N'', 9, N'')
+INSERT INTO tblState (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Sold'), (6, N'Stock'), (7, N'Backup'), (8, N'Old')
+INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Text'), (2, N'Date'), (3, N'Yes/No'), (4, N'Combobox'), (5, N'Currency'), (8, N'Number'), (9, N'Time')
+INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N'')
+GO
+
+-- Website security (004): the settings row (access to everyone) and the default login page layout.
+INSERT INTO tsysWebConfig (adminlogin, ForceHttps, showbanner, banner, WebsiteAccess) VALUES (0, 0, 0, N'', N'')
+INSERT INTO tsysLoginLayout (loginheaderimg, loginheadercolor, loginlogo, loginfooterimg, loginfootercolor, loginfootertextcolor, loginfootertext, loginmessagecolor, loginmessage) VALUES (N'', N'#0084b4', N'', N'', N'#eeeeee', N'#333333', N'', N'#333333', N'')
+GO
+
+-- Asset group filters (005): the domain roles (as Windows reports them).
+INSERT INTO tsysDomainRoles (Domainrole, Domainrolename) VALUES (0, N'Standalone Workstation'), (1, N'Member Workstation'), (2, N'Standalone Server'), (3, N'Member Server'), (4, N'Backup Domain Controller'), (5, N'Primary Domain Controller')
 GO

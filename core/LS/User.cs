@@ -37,6 +37,27 @@ namespace LS
         /// <summary>The culture name dates are written in for the user (the installation's one language: English).</summary>
         public string LanguageCulture = "en-US";
 
+        private static readonly Dictionary<int, WS.Exclude.JsHelpdeskCache> caches = new Dictionary<int, WS.Exclude.JsHelpdeskCache>();
+
+        /// <summary>The user's polled helpdesk cache (RefreshCache.aspx), one per user across requests.</summary>
+        public WS.Exclude.JsHelpdeskCache Cache
+        {
+            get
+            {
+                lock (caches)
+                {
+                    if (!caches.ContainsKey(UserID)) caches[UserID] = new WS.Exclude.JsHelpdeskCache();
+                    return caches[UserID];
+                }
+            }
+        }
+
+        /// <summary>Held while the user's Cache is filled and written.</summary>
+        public object Cache_lock
+        {
+            get { return Cache; }
+        }
+
         /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
         public object SessionObjects
         {
@@ -139,6 +160,14 @@ namespace LS
 
     public class WebUser : User
     {
+        /// <summary>The address the session came from, and its account's Windows groups and web role's permissions (website security page).</summary>
+        public string IP = HttpContext.Current == null ? "" : HttpContext.Current.Request.UserHostAddress;
+        public IEnumerable<string> WindowsGroups = new string[0];
+        public IEnumerable<Permission> WebRoles
+        {
+            get { foreach (Permission p in Enum.GetValues(typeof(Permission))) if (IsInRole(p)) yield return p; }
+        }
+
         /// <summary>The permission's name as it goes into the no-access page's address.</summary>
         public static string GetPermissionDescription(Permission permission)
         {
