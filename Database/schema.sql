@@ -61,6 +61,7 @@ CREATE TABLE htblhelpdesksetup (
     kbattachmentstop bit NOT NULL DEFAULT ((0)),
     selectunrelated bit NOT NULL DEFAULT ((0)),
     allowselectotheruser bit NOT NULL DEFAULT ((1)),
+    allowattachments bit NOT NULL DEFAULT ((1)),
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),

@@ -61,6 +61,20 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void NewTicketFormShowsTypesPrioritiesAndTheUsersAsset()
+        {
+            site.Sql(@"INSERT INTO htbltickettypes (typename, icon, enabled) VALUES (N'New form type', N'ticket.png', 1)
+                INSERT INTO tblAssets (AssetName, Assettype, Username, Userdomain, Lastseen) VALUES (N'NEWFORM-PC', -1, N'admin', N'LOCAL', '2099-01-01')");
+            string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'NEWFORM-PC'");
+            string form = site.Get("helpdesk/NewTicket.aspx?tid=-5");
+            Assert.Contains("id=\"newticketfrm\"", form);
+            Assert.Matches(@"<select[^>]*name=""ttype""[\s\S]*New form type", form);
+            Assert.Matches(@"<select[^>]*name=""tpriority""[\s\S]*Medium", form);
+            Assert.Contains($"<li data-assetid=\"{asset}\"", form);
+            Assert.Contains("name=\"userip\" value=\"127.0.0.1\"", form);
+        }
+
+        [Fact]
         public void LicenceListAndReports()
         {
             string id = Licence("Lic Report Suite");
