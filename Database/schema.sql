@@ -1064,10 +1064,12 @@ FROM tblCPlogoninfo INNER JOIN tblAssets ON tblAssets.AssetID = tblCPlogoninfo.A
 WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomain
 ORDER BY tblCPlogoninfo.logontime DESC
 GO
--- The scan servers (the layout counts them; the helpdesk reads which one sends mail).
+-- The scan servers (the layout counts them; the helpdesk reads which one sends mail; the licence
+-- page shows their versions).
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
-    mailserver bit NOT NULL DEFAULT ((0))
+    mailserver bit NOT NULL DEFAULT ((0)),
+    Version nvarchar(50) NULL
 )
 GO
 CREATE TABLE tsysAssetStates (

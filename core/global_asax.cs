@@ -42,6 +42,8 @@ public partial class global_asax
                 categories[category.KBCatergoryID] = false;
         }
         Session["kbcategories"] = categories;
+        // The assets the licence counts (the licence page, configuration/Default.aspx).
+        user.SessionObjects["assetcount"] = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(*) FROM tblAssets"));
 
         LS.WebUser webUser = user as LS.WebUser;
         if (webUser == null || user.UserName == "") return;

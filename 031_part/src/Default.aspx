@@ -1,4 +1,4 @@
-<%@  Page language="C#" MasterPageFile="Config.master" AutoEventWireup="true" CodeFile="Default.aspx.cs" Inherits="Configuration_Default" Title="" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
+<%@  Page language="C#" MasterPageFile="Config.master" AutoEventWireup="true" Inherits="Configuration_Default" Title="" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
 <%@ Import Namespace="System.Data" %>
 
 <asp:Content ID="Content1" contentplaceholderid="HeadContent" runat="server">

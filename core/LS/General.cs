@@ -129,6 +129,13 @@ namespace LS
             User.Current().CheckUserWebsiteAccess();
         }
 
+        /// <summary>The browser of the request with its version, as the licence page shows it.</summary>
+        public static string GetIEBrowserMode()
+        {
+            System.Web.HttpBrowserCapabilities browser = System.Web.HttpContext.Current.Request.Browser;
+            return browser.Browser + " " + browser.Version;
+        }
+
         /// <summary>True when a report's det names an asset group ("group" or "dynamicGroup").</summary>
         public static bool IsGroup(string det)
         {

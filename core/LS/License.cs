@@ -20,14 +20,21 @@ namespace LS
         /// <summary>The order reference the update check sends; none without a confirmed key.</summary>
         public string UpdateCheckOrderReference = "";
         /// <summary>The number of assets the licence covers; none without a confirmed key.</summary>
-        public int MaxAssets;
+        public int Assets;
         /// <summary>The number of helpdesk agents the licence covers, and whether agents are on trial; none without a confirmed key.</summary>
         public int LicensedAgents;
         public bool AgentTrial;
+        /// <summary>What the licence page shows of the licence (configuration/Default.aspx): its name, term, order and scan server limit; those of a free installation without a confirmed key.</summary>
+        public string DisplayName = "Free (no valid license key)";
+        public DateTime Validto;
+        public string OrderReference = "";
+        public string Orderedby = "";
+        public int Scanservers;
+        public DateTime AgentTrialValidTo;
 
         public bool AboveAssetLimit(int assets)
         {
-            return assets > MaxAssets;
+            return assets > Assets;
         }
 
         public static License Current

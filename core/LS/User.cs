@@ -59,14 +59,14 @@ namespace LS
         }
 
         /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
-        public object SessionObjects
+        public Dictionary<string, object> SessionObjects
         {
             get
             {
                 HttpContext context = HttpContext.Current;
                 if (context.Session == null) return new Dictionary<string, object>();
                 if (context.Session["SessionObjects"] == null) context.Session["SessionObjects"] = new Dictionary<string, object>();
-                return context.Session["SessionObjects"];
+                return (Dictionary<string, object>)context.Session["SessionObjects"];
             }
         }
 
