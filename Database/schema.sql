@@ -46,7 +46,8 @@ CREATE TABLE htblusers (
     mobileLock bit NOT NULL DEFAULT ((0)),
     faxLock bit NOT NULL DEFAULT ((0)),
     companyLock bit NOT NULL DEFAULT ((0)),
-    departmentLock bit NOT NULL DEFAULT ((0))
+    departmentLock bit NOT NULL DEFAULT ((0)),
+    exportoptions nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblagents (
@@ -698,6 +699,15 @@ CREATE TABLE htbltemplates (
     categoryid int NULL
 )
 GO
+-- A template's name and text in the other languages (hdconfig/HdConfigActions.aspx?type=template).
+CREATE TABLE htbltemplatesLang (
+    templateid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    text nvarchar(max) NULL,
+    PRIMARY KEY (templateid, [language])
+)
+GO
 CREATE TABLE htblnews (
     newsid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     enabled bit NOT NULL DEFAULT ((1)),
@@ -710,6 +720,14 @@ CREATE TABLE htblshortcuts (
     [key] nvarchar(20) NOT NULL,
     code int NOT NULL,
     effect nvarchar(250) NULL
+)
+GO
+-- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
+CREATE TABLE tblDashboardTabs (
+    tabid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    userid int NOT NULL,
+    tabname nvarchar(100) NOT NULL,
+    template int NOT NULL DEFAULT ((1))
 )
 GO
 -- Each user's widget settings (LS.BaseControl), by the dashboard tab's TabControlID.

@@ -25,19 +25,19 @@ public partial class usersettings : System.Web.UI.Page
         // export options.
         if(LS.User.Current().IsAgent())
         {
-            agconf = LS.Controllers.AgentSettingsController.Get(LS.User.Current().AgentID.ToInt32());
+            agconf = LS.Controllers.AgentSettingsController.Get(LS.User.Current().AgentID);
             userconfig = GetUserGroupTable(LS.User.Current().GroupID);
         }
         else
         {
             // Non-agents read their settings from the first row's exportoptions string; an empty
             // result table throws here.
-            dt = LS.WS.UserSettingsActions.GetUserExportOptions(LS.User.Current().UserID.ToInt32());
+            dt = LS.WS.UserSettingsActions.GetUserExportOptions(LS.User.Current().UserID);
             userconfig = LS.User.ConvertExportOptions(dt.Rows[0]["exportoptions"].ToString());
         }
 
-        dateformat = LS.User.Current().Dateformat;
-        language = LS.User.Current().Language;
+        dateformat = LS.User.Current().DateFormat;
+        language = (LS.Enums.Language)LS.User.Current().Lang;
         webusername = LS.User.GetNameFromCredentials(LS.User.Current().UserName,LS.User.Current().UserDomain);
         firstdayofweek = LS.User.Current().Firstdayofweek;
     }

@@ -14,6 +14,6 @@ public partial class Configuration_GetIcons : NoViewStatePage
         User.Current().CheckUserWebsiteAccess();
         // Access check must run first so icons are only loaded for users allowed to use the
         // website.
-        CF.GetIcons.Load();
+        LS.CF.GetIcons.Load();
     }
 }

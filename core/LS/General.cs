@@ -129,6 +129,32 @@ namespace LS
             User.Current().CheckUserWebsiteAccess();
         }
 
+        /// <summary>
+        /// The licence compliance of exportlicenses.aspx?type=software|oslicenses|sql (the compliance
+        /// pages' Excel link) as an Excel download of the compliance procedure's rows.
+        /// </summary>
+        public static void ExportLicense()
+        {
+            HttpContext context = HttpContext.Current;
+            string type = context.Request["type"] == "oslicenses" || context.Request["type"] == "sql" ? context.Request["type"] : "software";
+            System.Data.DataTable dt = DB.ExecuteObject(type == "oslicenses" ? "web50oslicenses" : type == "sql" ? "web50sqllicenses" : "web50softwarelicenses", true, new System.Data.IDbDataParameter[0]);
+            HttpResponse response = context.Response;
+            response.Clear();
+            response.ContentType = "application/vnd.ms-excel";
+            response.AddHeader("Content-Disposition", "attachment; filename=" + type + "licenses.xls");
+            response.Write("<table>\n<tr>");
+            foreach (System.Data.DataColumn column in dt.Columns) response.Write("<th>" + HttpUtility.HtmlEncode(column.ColumnName) + "</th>");
+            response.Write("</tr>");
+            foreach (System.Data.DataRow row in dt.Rows)
+            {
+                response.Write("\n<tr>");
+                foreach (object value in row.ItemArray) response.Write("<td>" + HttpUtility.HtmlEncode(MakeTextok(value)) + "</td>");
+                response.Write("</tr>");
+            }
+            response.Write("\n</table>\n");
+            response.End();
+        }
+
         /// <summary>The browser of the request with its version, as the licence page shows it.</summary>
         public static string GetIEBrowserMode()
         {

@@ -119,6 +119,31 @@ namespace LS
             get { return License.Current; }
         }
 
+        /// <summary>The user's group: his web role (usersettings.aspx reads the group's settings by it).</summary>
+        public int GroupID
+        {
+            get { return RoleID; }
+        }
+
+        /// <summary>A user's export options (name=value pairs joined by &amp;) as a table of name and value.</summary>
+        public static DataTable ConvertExportOptions(string exportoptions)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("name");
+            table.Columns.Add("value");
+            System.Collections.Specialized.NameValueCollection options = HttpUtility.ParseQueryString(exportoptions ?? "");
+            foreach (string name in options.AllKeys)
+                if (name != null) table.Rows.Add(name, options[name]);
+            return table;
+        }
+
+        /// <summary>The name a helpdesk user goes by: his display name, else DOMAIN\user.</summary>
+        public static string GetNameFromCredentials(string username, string userdomain)
+        {
+            object name = DB.ExecuteScalar("SELECT name FROM htblusers WHERE username = @p1 AND userdomain = @p2", DB.NewDBParameter("@p1", username), DB.NewDBParameter("@p2", userdomain));
+            return name == null || name == DBNull.Value || name.ToString() == "" ? userdomain + "\\" + username : name.ToString();
+        }
+
         public bool IsAgent()
         {
             return agent;
@@ -133,6 +158,14 @@ namespace LS
         public void CheckRoleRedirect(Permission permission)
         {
             if (!IsInRole(permission)) NoAccess(WebUser.GetPermissionDescription(permission));
+        }
+
+        /// <summary>Sends a user who holds none of the permissions to the no-access page.</summary>
+        public void CheckOrRolesRedirect(Permission[] permissions)
+        {
+            foreach (Permission permission in permissions)
+                if (IsInRole(permission)) return;
+            NoAccess(string.Join("%20or%20", Array.ConvertAll(permissions, WebUser.GetPermissionDescription)));
         }
 
         public void CheckAgentRedirect()

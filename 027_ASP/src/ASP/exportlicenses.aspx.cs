@@ -11,7 +11,7 @@ namespace ASP {
     ///exportlicenses_aspx 的类
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class exportlicenses_aspx : global::System.Web.UI.Page, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
+    public class exportlicenses_aspx : global::LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState {
         private static bool @__initialized;
         
         private static object @__stringResource;

@@ -8,6 +8,8 @@ namespace LS.WS.Exclude
     {
         public List<string[]> AddedRows = new List<string[]>();
         public bool Error;
+        /// <summary>The answer's code or message (CredentialCheck: the logon check's code, a number).</summary>
+        public string Emsg;
 
         public string GetJson()
         {

@@ -1,0 +1,14 @@
+// Stand-in for the scanning service's first-run scan status (scanstatus.aspx). There is no scanning
+// service here: it answers that the server is down, with no scan in progress and no place in queue.
+namespace LS.WS
+{
+    public static class FirstRunScan
+    {
+        public static void Load(object sender, System.EventArgs e, ref bool inprogress, ref int placeinqueue, ref bool serverdown)
+        {
+            inprogress = false;
+            placeinqueue = 0;
+            serverdown = true;
+        }
+    }
+}
