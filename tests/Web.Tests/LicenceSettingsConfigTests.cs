@@ -82,7 +82,8 @@ namespace Web.Tests
         [Fact]
         public void TemplateTranslationsAreShownAndSaved()
         {
-            site.Sql("INSERT INTO htbltemplates (name, text) VALUES (N'q8 template', N'q8 text')");
+            site.Sql(@"INSERT INTO htbltemplatecategories (name) VALUES (N'q8 category')
+                INSERT INTO htbltemplates (name, text, categoryid) SELECT N'q8 template', N'q8 text', categoryid FROM htbltemplatecategories WHERE name = N'q8 category'");
             string id = site.Query("SELECT templateid FROM htbltemplates WHERE name = 'q8 template'");
             string url = "hdconfig/HdConfigActions.aspx?type=template&id=" + id;
             string form = site.Get(url);

@@ -9,6 +9,7 @@ namespace LS.WS.Exclude
         public List<string[]> AddedRows = new List<string[]>();
         public bool Error;
         /// <summary>The answer's code or message (CredentialCheck: the logon check's code, a number).</summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string Emsg;
 
         public string GetJson()
