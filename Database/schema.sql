@@ -46,7 +46,8 @@ CREATE TABLE htblusers (
     mobileLock bit NOT NULL DEFAULT ((0)),
     faxLock bit NOT NULL DEFAULT ((0)),
     companyLock bit NOT NULL DEFAULT ((0)),
-    departmentLock bit NOT NULL DEFAULT ((0))
+    departmentLock bit NOT NULL DEFAULT ((0)),
+    exportoptions nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblagents (
@@ -1153,7 +1154,8 @@ CREATE TABLE tsysASServers (
     proxyName nvarchar(250) NULL,
     proxyLogin nvarchar(250) NULL,
     proxyPassword nvarchar(250) NULL,
-    proxyDomain nvarchar(250) NULL
+    proxyDomain nvarchar(250) NULL,
+    Version nvarchar(50) NULL
 )
 GO
 -- Warranty scans asked for on the Server Options page, for the scanning service to pick up.
@@ -1931,5 +1933,22 @@ CREATE TABLE tsysScanDomainControllers (
     Scanserver nvarchar(150) NOT NULL,
     DomainControllerDns nvarchar(150) NOT NULL,
     DomainNetbios nvarchar(50) NOT NULL
+)
+GO
+-- A template's name and text in the other languages (hdconfig/HdConfigActions.aspx?type=template).
+CREATE TABLE htbltemplatesLang (
+    templateid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    text nvarchar(max) NULL,
+    PRIMARY KEY (templateid, [language])
+)
+GO
+-- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
+CREATE TABLE tblDashboardTabs (
+    tabid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    userid int NOT NULL,
+    tabname nvarchar(100) NOT NULL,
+    template int NOT NULL DEFAULT ((1))
 )
 GO
