@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="DashBoard.aspx.cs" Inherits="DashBoard" Trace="False"
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="DashBoard" Trace="False"
     Debug="False" EnableViewState="False" EnableEventValidation="False" %>
 
 <%@ Import Namespace="LS" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" EnableViewState="false" AutoEventWireup="true" CodeFile="widgetactions.aspx.cs" Inherits="Widgets_widgetactions" %>
+<%@ Page Language="C#" EnableViewState="false" AutoEventWireup="true" Inherits="Widgets_widgetactions" %>
 <%
     Response.CacheControl = "no-cache";
     Response.AddHeader("Pragma", "no-cache");
