@@ -23,6 +23,11 @@ INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabc
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
 GO
+-- The dashboard's built-in pages (1-7 can't be renamed or deleted) and its settings (033).
+INSERT INTO tsysPages (Pagename, image) VALUES (N'Main page', N'home.png'), (N'Assets', N'computer.png'), (N'Software', N'software.png'),
+    (N'Helpdesk', N'helpdesk.png'), (N'Scanning', N'scanning.png'), (N'Licenses', N'license.png'), (N'Reports', N'report.png')
+INSERT INTO tsysAdvancedSettings (Reportrefresh, assetdashboard) VALUES (30, 1)
+GO
 -- The chassis types a scan reports (SMBIOS numbers), named on reportdet.aspx.
 INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
     (1, N'Other'), (2, N'Unknown'), (3, N'Desktop'), (4, N'Low Profile Desktop'), (5, N'Pizza Box'),
@@ -81,4 +86,20 @@ INSERT INTO tsysPackageConditionTypes (ConditionTypeID, TypeName) VALUES (1, N'R
 -- Licence types of the licence dialogs (039).
 INSERT INTO tsysLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Per device'), (2, N'Per user'), (3, N'Site license')
 INSERT INTO tsysSqlLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Server'), (2, N'Processor'), (3, N'Core'), (4, N'Server + CAL'), (5, N'Subscription')
+GO
+
+-- Asset pages configuration (007): the settings row, the built-in asset states, custom field names and types.
+INSERT INTO tsysconfig (Actionpath, wolport, Qrcodehostname) VALUES (N'', 9, N'')
+INSERT INTO tblState (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Sold'), (6, N'Stock'), (7, N'Backup'), (8, N'Old')
+INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Text'), (2, N'Date'), (3, N'Yes/No'), (4, N'Combobox'), (5, N'Currency'), (8, N'Number'), (9, N'Time')
+INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N'')
+GO
+
+-- Website security (004): the settings row (access to everyone) and the default login page layout.
+INSERT INTO tsysWebConfig (adminlogin, ForceHttps, showbanner, banner, WebsiteAccess) VALUES (0, 0, 0, N'', N'')
+INSERT INTO tsysLoginLayout (loginheaderimg, loginheadercolor, loginlogo, loginfooterimg, loginfootercolor, loginfootertextcolor, loginfootertext, loginmessagecolor, loginmessage) VALUES (N'', N'#0084b4', N'', N'', N'#eeeeee', N'#333333', N'', N'#333333', N'')
+GO
+
+-- Asset group filters (005): the domain roles (as Windows reports them).
+INSERT INTO tsysDomainRoles (Domainrole, Domainrolename) VALUES (0, N'Standalone Workstation'), (1, N'Member Workstation'), (2, N'Standalone Server'), (3, N'Member Server'), (4, N'Backup Domain Controller'), (5, N'Primary Domain Controller')
 GO

@@ -79,7 +79,8 @@ CREATE TABLE htblhelpdesksetup (
     cannotaddclienttext nvarchar(max) NULL,
     threshold int NOT NULL DEFAULT ((10)),
     footer nvarchar(max) NULL,
-    footertype int NOT NULL DEFAULT ((1))
+    footertype int NOT NULL DEFAULT ((1)),
+    showagentnotes bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -105,11 +106,17 @@ CREATE PROCEDURE HD_LookSettingsGet
 AS
 SELECT * FROM htblhelpdesklook
 GO
--- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
+-- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs) and the state of
+-- their ticket list on Tickets.aspx (page, tickets per page, sort key and order, search).
 CREATE TABLE htblcustomticketfilters (
     filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     title nvarchar(250) NOT NULL,
-    userid int NOT NULL
+    userid int NOT NULL,
+    page int NOT NULL DEFAULT ((1)),
+    [top] int NOT NULL DEFAULT ((25)),
+    sort nvarchar(50) NOT NULL DEFAULT ('date'),
+    [order] nvarchar(4) NOT NULL DEFAULT ('desc'),
+    search nvarchar(250) NOT NULL DEFAULT ('')
 )
 GO
 -- Assets, their types and their custom fields.
@@ -449,6 +456,32 @@ FROM (
 ) h
 ORDER BY byhour DESC, h.lastchanged DESC
 GO
+-- history.aspx: the changes of all assets, newest hour first, grouped by asset within the hour.
+CREATE PROCEDURE web50history
+AS
+SELECT h.assetid, tsysAssetTypes.AssetTypeIcon16 AS compimage, tblAssets.FQDN AS fqdn, tblAssets.AssetName AS Assetname,
+    DATEADD(hour, DATEDIFF(hour, 0, h.lastchanged), 0) AS byhour, h.item, h.lastchanged, h.trackercode
+FROM (
+    SELECT AssetID AS assetid, 'firstseen' AS item, NULL AS trackercode, Firstseen AS lastchanged FROM tblAssets WHERE Firstseen IS NOT NULL
+    UNION ALL SELECT AssetID, 'software', Trackercode, Lastchanged FROM tblSoftwareHist
+    UNION ALL SELECT AssetID, 'usersingroup', Trackercode, Lastchanged FROM tblUsersInGroupHist
+    UNION ALL SELECT AssetID, 'quickfixengineering', Trackercode, Lastchanged FROM tblQuickFixEngineeringHist
+    UNION ALL SELECT AssetID, 'ieactivex', Trackercode, Lastchanged FROM tblIEActiveXHist
+    UNION ALL SELECT AssetID, 'ieextensions', Trackercode, Lastchanged FROM tblIEExtensionsHist
+    UNION ALL SELECT AssetID, 'autorun', Trackercode, Lastchanged FROM tblAutorunHist
+    UNION ALL SELECT AssetID, 'shares', Trackercode, Lastchanged FROM tblSharesHist
+    UNION ALL SELECT AssetID, 'groups', Trackercode, Lastchanged FROM tblGroupsHist
+    UNION ALL SELECT AssetID, 'monitor', Trackercode, Lastchanged FROM tblMonitorHist
+    UNION ALL SELECT AssetID, 'idecontroller', Trackercode, Lastchanged FROM tblIDEControllerHist
+    UNION ALL SELECT AssetID, 'physicalmemory', Trackercode, Lastchanged FROM tblPhysicalMemoryHist
+    UNION ALL SELECT AssetID, 'physicalmemoryarray', Trackercode, Lastchanged FROM tblPhysicalMemoryArrayHist
+    UNION ALL SELECT AssetID, 'iebho', Trackercode, Lastchanged FROM tblIEBHOHist
+    UNION ALL SELECT AssetID, 'iebars', Trackercode, Lastchanged FROM tblIEBarsHist
+) h
+    INNER JOIN tblAssets ON tblAssets.AssetID = h.assetid
+    LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+ORDER BY byhour DESC, h.assetid, h.lastchanged DESC
+GO
 -- reportdet.aspx: the hardware summary of one asset. The asset, OS and system procedures give
 -- one row for every existing asset (the page reads their first row without a count check).
 CREATE PROCEDURE web50oneasset
@@ -615,7 +648,8 @@ CREATE TABLE htblticketstates (
     [default] bit NOT NULL DEFAULT ((0)),
     clientreplies bit NOT NULL DEFAULT ((0)),
     trackaswork bit NOT NULL DEFAULT ((0)),
-    replacementid int NULL
+    replacementid int NULL,
+    taskstate bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblpriorities (
@@ -966,7 +1000,8 @@ CREATE TABLE htblticket (
     resolvecalc bit NOT NULL DEFAULT ((0)),
     slainitial datetime NULL,
     slaresolved datetime NULL,
-    slaname nvarchar(150) NULL
+    slaname nvarchar(150) NULL,
+    agentinitiated bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblnotes (
@@ -976,7 +1011,12 @@ CREATE TABLE htblnotes (
     notetype int NOT NULL,
     date datetime NOT NULL DEFAULT (getdate()),
     userid int NULL,
-    timeworked int NOT NULL DEFAULT ((0))
+    timeworked int NOT NULL DEFAULT ((0)),
+    edited bit NOT NULL DEFAULT ((0)),
+    status int NOT NULL DEFAULT ((0)),
+    timeworkeddate datetime NULL,
+    timeworkeduserid int NULL,
+    dtype int NOT NULL DEFAULT ((0))
 )
 GO
 -- A note's files (015 article from a ticket): the file, and the note that holds it.
@@ -1064,10 +1104,66 @@ FROM tblCPlogoninfo INNER JOIN tblAssets ON tblAssets.AssetID = tblCPlogoninfo.A
 WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomain
 ORDER BY tblCPlogoninfo.logontime DESC
 GO
--- The scan servers (the layout counts them; the helpdesk reads which one sends mail).
+-- The scan servers (the layout counts them; the helpdesk reads which one sends mail) and each
+-- server's options (011 Server Options: cleanup, logging, proxy, warranty, event log, threads).
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
-    mailserver bit NOT NULL DEFAULT ((0))
+    mailserver bit NOT NULL DEFAULT ((0)),
+    MAKEACTIVE bit NOT NULL DEFAULT ((0)),
+    NACOMP bit NOT NULL DEFAULT ((0)),
+    DELCOMP bit NOT NULL DEFAULT ((0)),
+    RMADCOMP bit NOT NULL DEFAULT ((0)),
+    NAADCOMP bit NOT NULL DEFAULT ((0)),
+    RMDICOMP bit NOT NULL DEFAULT ((0)),
+    NADICOMP bit NOT NULL DEFAULT ((0)),
+    REFRADCOMP bit NOT NULL DEFAULT ((0)),
+    RMADUSER bit NOT NULL DEFAULT ((0)),
+    RMDIUSER bit NOT NULL DEFAULT ((0)),
+    REFRADUSERS bit NOT NULL DEFAULT ((0)),
+    DELHIST bit NOT NULL DEFAULT ((0)),
+    KEEPSCANLOGS bit NOT NULL DEFAULT ((0)),
+    DELETESCANLOGS bit NOT NULL DEFAULT ((0)),
+    enableProxy bit NOT NULL DEFAULT ((0)),
+    enableProxyAuth bit NOT NULL DEFAULT ((0)),
+    enableWarrantyScanning bit NOT NULL DEFAULT ((0)),
+    chkscanevwarning bit NOT NULL DEFAULT ((0)),
+    chkscanevinformation bit NOT NULL DEFAULT ((0)),
+    chkscanevsuccess bit NOT NULL DEFAULT ((0)),
+    chkscanevfailure bit NOT NULL DEFAULT ((0)),
+    UseFileEncryption bit NOT NULL DEFAULT ((0)),
+    renamedComputerDetection bit NOT NULL DEFAULT ((0)),
+    NACOMPDAYS int NOT NULL DEFAULT ((90)),
+    DELCOMPDAYS int NOT NULL DEFAULT ((180)),
+    DELHISTDAYS int NOT NULL DEFAULT ((365)),
+    DELEVENTDAYS int NOT NULL DEFAULT ((90)),
+    DELSYSLOGDAYS int NOT NULL DEFAULT ((30)),
+    DELLOGONINFO int NOT NULL DEFAULT ((365)),
+    DELUptimeDays int NOT NULL DEFAULT ((365)),
+    DELDEPLOYMENTLOGDAYS int NOT NULL DEFAULT ((90)),
+    delconfigurationlogdays int NOT NULL DEFAULT ((90)),
+    delloginlogdays int NOT NULL DEFAULT ((90)),
+    KEEPSCANLOGSDAYS int NOT NULL DEFAULT ((7)),
+    proxyPort int NOT NULL DEFAULT ((8080)),
+    ProxyTimeout int NOT NULL DEFAULT ((100)),
+    Listenport int NOT NULL DEFAULT ((9524)),
+    ConcurrentThreads int NOT NULL DEFAULT ((10)),
+    IPscanThreads int NOT NULL DEFAULT ((2)),
+    MaxDeploymentThreads int NOT NULL DEFAULT ((10)),
+    proxyName nvarchar(250) NULL,
+    proxyLogin nvarchar(250) NULL,
+    proxyPassword nvarchar(250) NULL,
+    proxyDomain nvarchar(250) NULL
+)
+GO
+-- Warranty scans asked for on the Server Options page, for the scanning service to pick up.
+CREATE TABLE tsysWarrantyScanQueue (
+    QueueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Servername nvarchar(150) NULL,
+    AllAssets bit NOT NULL DEFAULT ((0)),
+    NonParseOnly bit NOT NULL DEFAULT ((0)),
+    Old bit NOT NULL DEFAULT ((0)),
+    AssetKind nvarchar(10) NULL,
+    Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
 CREATE TABLE tsysAssetStates (
@@ -1199,6 +1295,53 @@ CREATE TABLE tsysreports (
     Reporttitle nvarchar(300) NOT NULL,
     -- the SQL the report viewer (report.aspx) runs for the report
     Querytext nvarchar(max) NULL
+)
+GO
+-- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
+-- dashboard settings (configuration/Dashboard, 033).
+CREATE TABLE tsysPages (
+    PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Pagename nvarchar(100) NOT NULL,
+    image nvarchar(200) NULL
+)
+GO
+CREATE TABLE tsysHomepage (
+    HomepageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PageID int NOT NULL,
+    Reportquery nvarchar(200) NOT NULL,
+    Priority int NOT NULL DEFAULT ((1)),
+    Sortorder int NOT NULL DEFAULT ((0)),
+    Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysAdvancedSettings (
+    Reportrefresh int NOT NULL,
+    assetdashboard bit NOT NULL
+)
+GO
+-- Custom actions of the user pages and the administrator accounts they may use (configuration/UserPages, 045).
+CREATE TABLE tsysuseractions (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Description nvarchar(200) NOT NULL,
+    Action nvarchar(max) NOT NULL,
+    Icon nvarchar(200) NULL,
+    Sortorder int NOT NULL DEFAULT ((1000)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysadmins (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Domain nvarchar(200) NOT NULL,
+    AdminName nvarchar(200) NOT NULL
+)
+GO
+-- Keys of the helpdesk API (configuration/Api, 046).
+CREATE TABLE htblapikeys (
+    keyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [key] nvarchar(100) NOT NULL,
+    description nvarchar(300) NULL
 )
 GO
 CREATE TABLE tblNtlogSource (
@@ -1483,6 +1626,81 @@ GO
 CREATE TABLE htblautomaticcloseticketstates (
     autocloseid int NOT NULL,
     ticketstateid int NOT NULL
+)
+GO
+-- Asset pages configuration (007): settings, asset states, asset actions, asset custom fields, vendor links.
+CREATE TABLE tsysconfig (
+    Actionpath nvarchar(250) NULL,
+    wolport int NULL,
+    Qrcodehostname nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblState (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysactions (
+    ActionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Icon nvarchar(150) NULL,
+    Description nvarchar(150) NOT NULL,
+    Action nvarchar(500) NULL,
+    Sortorder int NOT NULL DEFAULT ((0)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0)),
+    ishyperlink bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysCustomNames (
+    Customname nvarchar(50) NOT NULL PRIMARY KEY,
+    Displayname nvarchar(150) NULL,
+    Info nvarchar(500) NULL,
+    Type int NOT NULL DEFAULT ((1)),
+    [Values] nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysCustomFieldTypes (
+    typeid int NOT NULL PRIMARY KEY,
+    typename nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE tsysassetlinks (
+    Vendor nvarchar(150) NOT NULL PRIMARY KEY,
+    Assetlink nvarchar(500) NULL
+)
+GO
+-- Website security (004): the website settings and the custom login page layout, one row each.
+CREATE TABLE tsysWebConfig (
+    adminlogin bit NOT NULL DEFAULT ((0)),
+    ForceHttps bit NOT NULL DEFAULT ((0)),
+    showbanner bit NOT NULL DEFAULT ((0)),
+    banner nvarchar(250) NULL,
+    WebsiteAccess nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysLoginLayout (
+    showloginheader bit NOT NULL DEFAULT ((1)),
+    loginheaderheight int NOT NULL DEFAULT ((60)),
+    loginheaderimg nvarchar(250) NULL,
+    loginheadercolor nvarchar(20) NULL,
+    loginlogo nvarchar(250) NULL,
+    showloginfooter bit NOT NULL DEFAULT ((0)),
+    loginfooterheight int NOT NULL DEFAULT ((30)),
+    loginfooterimg nvarchar(250) NULL,
+    loginfootercolor nvarchar(20) NULL,
+    loginfootertextcolor nvarchar(20) NULL,
+    loginfootertext nvarchar(500) NULL,
+    showloginmessage bit NOT NULL DEFAULT ((0)),
+    loginmessagecolor nvarchar(20) NULL,
+    loginmessage nvarchar(max) NULL,
+    loginmessageposition int NOT NULL DEFAULT ((1))
+)
+GO
+-- Asset group filters (005): the domain roles a filter can compare with.
+CREATE TABLE tsysDomainRoles (
+    Domainrole int NOT NULL PRIMARY KEY,
+    Domainrolename nvarchar(100) NOT NULL
 )
 GO
 -- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
