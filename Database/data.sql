@@ -75,9 +75,6 @@ GO
 -- The administrator may also delete map pins (Permission.M4DeleteMapAssets).
 INSERT INTO tsysRolePermissions (roleid, permissionID) VALUES (1, 109)
 GO
--- The dashboard page of a new installation (the alert-report widget lists its reports).
-INSERT INTO tsysPages (Pagename) VALUES (N'Dashboard')
-GO
 -- The deployment step types and the condition types a package step can test.
 INSERT INTO tsysPackageStepTypes (StepType, StepTypeName) VALUES (1, N'Installer'), (2, N'Command'), (3, N'Kill Process'), (4, N'Script'), (5, N'MSI Uninstall')
 GO

@@ -1727,19 +1727,7 @@ GO
 CREATE TABLE tsysReportpages (
     ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     HomepageQuery nvarchar(200) NOT NULL,
-    Homepagetitle nvarchar(300) NOT NULL,
-    -- the dashboard page (tsysPages) that shows the report in its alert-report widget
-    -- (Widgets/DashBoard.aspx), under a priority (1 high, 2 important, 3 informational)
-    PageID int NULL,
-    Priority int NOT NULL DEFAULT ((3)),
-    Sortorder int NOT NULL DEFAULT ((0)),
-    Showcolor bit NOT NULL DEFAULT ((1))
-)
-GO
--- The dashboard pages whose reports the alert-report widget shows.
-CREATE TABLE tsysPages (
-    PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    Pagename nvarchar(100) NOT NULL
+    Homepagetitle nvarchar(300) NOT NULL
 )
 GO
 CREATE PROCEDURE web50GetReportpages

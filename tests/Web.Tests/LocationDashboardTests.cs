@@ -123,8 +123,9 @@ GO
 CREATE VIEW web50alertq9 AS SELECT AssetID FROM tblAssets WHERE AssetName = N'ALERTQ9 pc'
 GO
                 INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'ALERTQ9 pc', -1)
-                INSERT INTO tsysReportpages (HomepageQuery, Homepagetitle, PageID, Priority, Sortorder, Showcolor) SELECT N'web50alertq9', N'Alert q9 assets', PageID, 1, 0, 1 FROM tsysPages WHERE Pagename = N'Alerts q9'
-                INSERT INTO tsysReportpages (HomepageQuery, Homepagetitle, PageID, Priority, Sortorder, Showcolor) SELECT N'web50noviewq9', N'Alert q9 broken', PageID, 3, 0, 1 FROM tsysPages WHERE Pagename = N'Alerts q9'");
+                INSERT INTO tsysreports (Reportquery, Reporttitle) VALUES (N'web50alertq9', N'Alert q9 assets'), (N'web50noviewq9', N'Alert q9 broken')
+                INSERT INTO tsysHomepage (PageID, Reportquery, Priority, Sortorder, Showcolor) SELECT PageID, N'web50alertq9', 1, 0, 1 FROM tsysPages WHERE Pagename = N'Alerts q9'
+                INSERT INTO tsysHomepage (PageID, Reportquery, Priority, Sortorder, Showcolor) SELECT PageID, N'web50noviewq9', 3, 0, 1 FROM tsysPages WHERE Pagename = N'Alerts q9'");
             string pageid = site.Query("SELECT PageID FROM tsysPages WHERE Pagename = 'Alerts q9'");
             string page = Post("Widgets/DashBoard.aspx?TabControlID=ar1", new Dictionary<string, string> { ["__EVENTTARGET"] = "", ["SelectPage"] = pageid });
             Assert.Contains("<option selected=\"selected\" value=\"" + pageid + "\">Alerts q9</option>", page);

@@ -9,7 +9,7 @@ namespace LS
     {
         /// <summary>
         /// ~/Widgets/widgetactions.aspx: getreporttotal&amp;page=&lt;pageid&gt; answers the row count of each
-        /// report of a dashboard page (tsysReportpages) as {AddedRows:[{Reportname, Total}]}, Total -1
+        /// report of a dashboard page (tsysHomepage, titled in tsysreports) as {AddedRows:[{Reportname, Total}]}, Total -1
         /// when the report can't be opened; the alert-report widget (DashBoard.aspx) updates its counts.
         /// </summary>
         public static class WidgetActions
@@ -28,7 +28,7 @@ namespace LS
             /// <summary>The reports of a dashboard page, by priority and sort order.</summary>
             public static DataTable Reports(string pageid)
             {
-                return DB.ExecuteDataset("SELECT HomepageQuery, Homepagetitle, Priority, Showcolor FROM tsysReportpages WHERE PageID = @p1 ORDER BY Priority, Sortorder",
+                return DB.ExecuteDataset("SELECT tsysHomepage.Reportquery AS HomepageQuery, tsysreports.Reporttitle AS Homepagetitle, tsysHomepage.Priority, tsysHomepage.Showcolor FROM tsysHomepage INNER JOIN tsysreports ON tsysreports.Reportquery = tsysHomepage.Reportquery WHERE tsysHomepage.PageID = @p1 ORDER BY tsysHomepage.Priority, tsysHomepage.Sortorder",
                     DB.NewDBParameter("@p1", pageid ?? ""));
             }
 
