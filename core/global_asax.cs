@@ -42,6 +42,11 @@ public partial class global_asax
                 categories[category.KBCatergoryID] = false;
         }
         Session["kbcategories"] = categories;
+        // The assets the licence counts (the licence page, configuration/Default.aspx).
+        user.SessionObjects["assetcount"] = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(*) FROM tblAssets"));
+
+        // The new-ticket tab of the session (helpdesk/NewTicket.aspx?tid=): new tickets count down from -5.
+        ((Dictionary<string, object>)user.SessionObjects)["newticket"] = -5;
 
         LS.WebUser webUser = user as LS.WebUser;
         if (webUser == null || user.UserName == "") return;
