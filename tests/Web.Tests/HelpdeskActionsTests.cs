@@ -23,7 +23,9 @@ namespace Web.Tests
         private string Ticket(string subject)
         {
             site.Sql($@"INSERT INTO htblticket (subject, priority, ticketstateid, tickettypeid, fromuserid, agentid) VALUES (N'{subject}', 1, 1, 1, 1, 1)
-                INSERT INTO htblnotes (ticketid, note, notetype, userid) SELECT ticketid, N'{subject} text', 3, 1 FROM htblticket WHERE subject = N'{subject}'");
+                INSERT INTO htblnotes (ticketid, note, notetype, userid) SELECT ticketid, N'{subject} text', 3, 1 FROM htblticket WHERE subject = N'{subject}'
+                IF NOT EXISTS (SELECT teamid FROM htblteams WHERE teamname = N'Actions team') INSERT INTO htblteams (teamname) VALUES (N'Actions team')
+                INSERT INTO htblticketteam (ticketid, teamid) SELECT htblticket.ticketid, htblteams.teamid FROM htblticket, htblteams WHERE htblticket.subject = N'{subject}' AND htblteams.teamname = N'Actions team'");
             return site.Query($"SELECT ticketid FROM htblticket WHERE subject = '{subject}'");
         }
 
@@ -252,7 +254,8 @@ namespace Web.Tests
             string ev = site.Query("SELECT scheduleid FROM htblschedule WHERE title = 'Dismiss event'");
             Post(Url + "dismissevent", new Dictionary<string, string> { { "eid", ev } });
             Assert.Equal("", site.Query($"SELECT nextreminder FROM htblscheduleagents WHERE scheduleid = {ev}"));
-            Assert.Contains("\"success\":false", Post(Url + "hdfirstrunemailinfo", new Dictionary<string, string>()));
+            string success = site.Query("SELECT COUNT(accountid) FROM htblemailaccounts") == "0" ? "false" : "true";
+            Assert.Contains("\"success\":" + success, Post(Url + "hdfirstrunemailinfo", new Dictionary<string, string>()));
         }
 
         [Fact]
