@@ -28,6 +28,18 @@ INSERT INTO tsysPages (Pagename, image) VALUES (N'Main page', N'home.png'), (N'A
     (N'Helpdesk', N'helpdesk.png'), (N'Scanning', N'scanning.png'), (N'Licenses', N'license.png'), (N'Reports', N'report.png')
 INSERT INTO tsysAdvancedSettings (Reportrefresh, assetdashboard) VALUES (30, 1)
 GO
+-- The widgets the dashboard offers (Default.aspx), one per widget page served at Widgets/<ControlID>.aspx.
+INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
+    (N'AssetOverview', N'Asset Overview', N'images/widget.png'), (N'osoverview', N'OS Overview', N'images/widget.png'),
+    (N'DomainOverview', N'Domain Overview', N'images/widget.png'), (N'ManufacturerOverview', N'Manufacturer Overview', N'images/widget.png'),
+    (N'IPLocations', N'IP Locations', N'images/widget.png'), (N'GroupOverview', N'Asset Group Overview', N'images/widget.png'),
+    (N'StateSummary', N'State Summary', N'images/widget.png'), (N'NewTicket', N'New Ticket', N'images/widget.png'),
+    (N'MonthlyTickets', N'Monthly Tickets', N'images/widget.png'), (N'HelpdeskNews', N'Helpdesk News', N'images/widget.png'),
+    (N'ActiveClients', N'Active Clients', N'images/widget.png'), (N'UserDepartments', N'User Departments', N'images/widget.png')
+GO
+-- The relation of an asset to a user (user.aspx; hover card and asset pages read type 12).
+INSERT INTO tsysAssetRelationTypes (RelationTypeID, Name, ReverseName) VALUES (12, N'Is used by', N'Uses')
+GO
 -- The chassis types a scan reports (SMBIOS numbers), named on reportdet.aspx.
 INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
     (1, N'Other'), (2, N'Unknown'), (3, N'Desktop'), (4, N'Low Profile Desktop'), (5, N'Pizza Box'),

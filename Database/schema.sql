@@ -905,7 +905,9 @@ CREATE TABLE tblAssetUserRelations (
     Username nvarchar(150) NOT NULL,
     Userdomain nvarchar(150) NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    -- the relation's date on the user page (user.aspx)
+    StartDate datetime NULL
 )
 GO
 CREATE TABLE tblAssetComments (
@@ -1286,7 +1288,10 @@ CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
     Reporttitle nvarchar(300) NOT NULL,
     -- the SQL the report viewer (report.aspx) runs for the report
-    Querytext nvarchar(max) NULL
+    Querytext nvarchar(max) NULL,
+    -- when and by whom the SQL editor (editreport.aspx) last saved the report
+    Lastchanged datetime NULL,
+    Lastchangedby nvarchar(300) NULL
 )
 GO
 -- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
@@ -1294,7 +1299,9 @@ GO
 CREATE TABLE tsysPages (
     PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Pagename nvarchar(100) NOT NULL,
-    image nvarchar(200) NULL
+    image nvarchar(200) NULL,
+    -- the dashboard (Default.aspx) shows each page as a tab shared by all users
+    GlobalTabs bit NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE tsysHomepage (
@@ -1304,6 +1311,13 @@ CREATE TABLE tsysHomepage (
     Priority int NOT NULL DEFAULT ((1)),
     Sortorder int NOT NULL DEFAULT ((0)),
     Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+-- The widgets the dashboard (Default.aspx) offers to drag onto a tab; each is served at Widgets/<ControlID>.aspx.
+CREATE TABLE tsysWidgets (
+    ControlID nvarchar(100) NOT NULL PRIMARY KEY,
+    Controlname nvarchar(200) NOT NULL,
+    Icon nvarchar(200) NULL
 )
 GO
 CREATE TABLE tsysAdvancedSettings (

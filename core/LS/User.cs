@@ -27,6 +27,8 @@ namespace LS
         public string JMomentTimeFormat = "HH:mm:ss";
         public string JMomentShortTimeFormat = "HH:mm";
         public int Firstdayofweek = 1;
+        /// <summary>The dashboard page (tsysPages) the dashboard script is given: the Main page.</summary>
+        public int PageID = 1;
         private bool agent;
         private readonly HashSet<int> permissions = new HashSet<int>();
         /// <summary>The asset state the layout hands to the page script (window.assetstate).</summary>

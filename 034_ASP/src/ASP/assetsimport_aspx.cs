@@ -39,7 +39,7 @@ namespace ASP {
                 // Any change to one of these four files invalidates the compiled page. The
                 // code-behind of the master page is listed too, so editing it also forces a
                 // rebuild.
-                ASP.assetsimport_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new object[] {
+                ASP.assetsimport_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] {
                             "~/AssetsImport.aspx",
                             "~/main.master",
                             "~/main.master.cs",

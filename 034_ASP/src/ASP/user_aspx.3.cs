@@ -2,7 +2,7 @@
 
 namespace ASP {
     #line 1 "..\..\Parents\user.aspx"
-    using Lansweeper;
+    using LS;
     
     #line default
     
@@ -73,7 +73,7 @@ namespace ASP {
     #line default
     
     #line 17 "..\..\Parents\user.aspx"
-    using Lansweeper;
+    using LS;
     
     #line default
     
@@ -104,7 +104,7 @@ namespace ASP {
     #line default
     
     #line 4 "..\..\Parents\user.aspx"
-    using Lansweeper;
+    using LS;
     
     #line default
     
