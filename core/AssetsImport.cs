@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using LS;
@@ -19,8 +20,9 @@ public class AssetsImport : NoViewStatePage, System.Web.SessionState.IRequiresSe
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.CacheControl = "no-cache";
-        if (Request.HttpMethod != "POST" || FileImportAssets.PostedFile == null || FileImportAssets.PostedFile.ContentLength == 0) return;
-        using (StreamReader reader = new StreamReader(FileImportAssets.PostedFile.InputStream))
+        HttpPostedFile file = Request.Files[FileImportAssets.UniqueID];
+        if (Request.HttpMethod != "POST" || file == null || file.ContentLength == 0) return;
+        using (StreamReader reader = new StreamReader(file.InputStream))
             Session["assetimport"] = reader.ReadToEnd();
         Response.Write("ok");
         Response.End();
