@@ -39,7 +39,8 @@ public class Configuration_DatabaseOptions_Options : NoViewStatePage, System.Web
         if (columns.FindIndex(x => x.Equals("AssetName", StringComparison.OrdinalIgnoreCase)) < 0) errors.Add(Tr.Do("The column AssetName is missing."));
         DataTable types = DB.ExecuteDataset("SELECT AssetType, AssetTypename FROM tsysAssetTypes");
         DataTable states = DB.ExecuteDataset("SELECT State FROM tsysAssetStates");
-        for (int i = 1; i < lines.Count && errors.Count == 0; i++)
+        int headerErrors = errors.Count;
+        for (int i = 1; i < lines.Count && headerErrors == 0; i++)
         {
             if (lines[i].Length != columns.Count) { errors.Add(Tr.Do("Line") + " " + (i + 1) + ": " + Tr.Do("wrong number of values")); continue; }
             if (Value(columns, lines[i], "AssetName") == "") errors.Add(Tr.Do("Line") + " " + (i + 1) + ": " + Tr.Do("no AssetName"));
