@@ -17,6 +17,22 @@ public partial class reporttest
     public LS.AssetGroup AssetGroup;
     public string DynamicGroupID = "";
     public string ReportID = "";
+    /// <summary>
+    /// What ~/Software/report.aspx and ~/Scanning/report.aspx write into their page: the report
+    /// the grid asks ReportJson.aspx for, its '@' parameters as "&amp;@name=value" query items, and
+    /// the number of assets the licence is weighed against.
+    /// </summary>
+    public string reportname;
+    public string dbparams = "";
+    public int licensedAssets;
+
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        reportname = Request["det"];
+        foreach (string key in Request.QueryString.AllKeys)
+            if (key != null && key.StartsWith("@")) dbparams += "&" + System.Web.HttpUtility.UrlEncode(key) + "=" + System.Web.HttpUtility.UrlEncode(Request.QueryString[key]);
+        licensedAssets = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(AssetID) FROM tblAssets"));
+    }
     /// <summary>How the rows of the discovered-assets report link to their asset.</summary>
     public object linktoassetFormat1 = "<a href=\"asset.aspx?AssetID={0}\">{1}</a>";
 }

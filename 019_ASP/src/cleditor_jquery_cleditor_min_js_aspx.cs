@@ -12,8 +12,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.SessionState;
     using System.Collections.Concurrent;
-    using Lansweeper.Utilities;
-    using Lansweeper;
+    using LS;
 
     /// <summary>
     /// Serves the editor script as a page so that labels are translated per request. The read-only
@@ -21,7 +20,7 @@ namespace ASP {
     /// so script loads do not queue behind other requests from the same session.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class cleditor_jquery_cleditor_min_js_aspx : global::System.Web.UI.Page, global::System.Web.SessionState.IReadOnlySessionState, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
+    public class cleditor_jquery_cleditor_min_js_aspx : global::LS.NoViewStatePage, global::System.Web.SessionState.IReadOnlySessionState, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

@@ -2,6 +2,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class configuration_HelpdeskLook_HeaderExample : System.Web.UI.Page
+public partial class configuration_HelpdeskLook_HeaderExample : LS.NoViewStatePage
 {
 }

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" AutoEventWireup="true" CodeFile="Default.aspx.cs" Inherits="Configuration_DatabaseServer_Default" EnableViewState="false" EnableEventValidation="false" ResponseEncoding="utf-8" MasterPageFile="~/Configuration/Config.master" %>
+<%@ Page Title="" Language="C#" AutoEventWireup="true" Inherits="Configuration_DatabaseServer_Default" EnableViewState="false" EnableEventValidation="false" ResponseEncoding="utf-8" MasterPageFile="~/configuration/Config.master" %>
 <%@ Import Namespace="System.IO" %>
 
 <asp:Content ContentPlaceHolderID="HeadContent" runat="server">
@@ -75,7 +75,7 @@
                 <td valign="top" width="2"></td>
                 <td valign="top"><b>Version:</b></td>
                 <td><strong > <%= HttpUtility.HtmlEncode(Dsname.Rows[0]["name"]) %></strong></td>
-                <td><%= HttpUtility.HtmlEncode(Dssql.Rows[0]["theversion"]) %></td>
+                <td><%= HttpUtility.HtmlEncode(Dssql.Rows[0]["Character_Value"]) %></td>
             </tr>
             <tr>
                 <td valign="top"></td>

@@ -175,6 +175,15 @@ namespace LS
             return b.TryGetValue("Data Source", out source) ? Convert.ToString(source) : "";
         }
 
+        /// <summary>The password the connection string signs on with ("" when it names none).</summary>
+        public static string DbPass()
+        {
+            DbConnectionStringBuilder b = new DbConnectionStringBuilder();
+            b.ConnectionString = Settings.ConnectionString;
+            object pass;
+            return b.TryGetValue("Password", out pass) ? Convert.ToString(pass) : "";
+        }
+
         public static DateTime GetUTCDateTime()
         {
             return DateTime.UtcNow;

@@ -45,6 +45,8 @@ namespace LS.Enums
         Configuration = 37,
         Configure = 38,
         DeleteReports = 39,
+        /// <summary>The report list's edit/delete links as ~/Scanning/report.aspx names them.</summary>
+        Canned_reports_management = DeleteReports,
         Deployment = 40,
         DynamicAssetGroups_Modify = 41,
         Edit = 42,

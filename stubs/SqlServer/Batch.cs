@@ -55,6 +55,7 @@ namespace SqlServerStandIn
         // Runs a stored procedure with the given arguments (keys "@name", values as .NET or SQLite values).
         internal void RunProcedure(string name, IDictionary<string, object> args, IList<object> positional)
         {
+            if (SystemProcedure(name, positional)) return;
             var p = Procedure(name);
             int pos = 0;
             foreach (var pp in p.Params)
@@ -72,6 +73,37 @@ namespace SqlServerStandIn
                 Vars[key] = Coerce(type, ToBind(v));
             }
             Run(p.Body);
+        }
+
+        // SQL Server's system procedures, answered for this one database file: xp_msver (the version row asked
+        // for) and sp_spaceused (its first result set: the database's name, size and unallocated space).
+        private bool SystemProcedure(string name, IList<object> positional)
+        {
+            var rs = new ResultSet();
+            switch (name.ToLowerInvariant())
+            {
+                case "xp_msver":
+                    rs.Names = new[] { "Index", "Name", "Internal_Value", "Character_Value" };
+                    rs.TypeNames = new[] { "int", "nvarchar", "int", "nvarchar" };
+                    var asked = positional != null && positional.Count > 0 ? Convert.ToString(positional[0], Inv) : "ProductVersion";
+                    if (asked.Equals("ProductVersion", StringComparison.OrdinalIgnoreCase)) rs.Rows.Add(new object[] { 2, "ProductVersion", 15 * 65536, conn.ServerVersion });
+                    break;
+                case "sp_spaceused":
+                    rs.Names = new[] { "database_name", "database_size", "unallocated space" };
+                    rs.TypeNames = new[] { "nvarchar", "varchar", "varchar" };
+                    long pageSize = Pragma("page_size"), pages = Pragma("page_count"), free = Pragma("freelist_count");
+                    rs.Rows.Add(new object[] { System.IO.Path.GetFileNameWithoutExtension(conn.Path), (pages * pageSize / 1048576.0).ToString("0.00", Inv) + " MB", (free * pageSize / 1048576.0).ToString("0.00", Inv) + " MB" });
+                    break;
+                default: return false;
+            }
+            rs.Types = rs.TypeNames.Select(NetType).ToArray();
+            Results.Add(rs);
+            return true;
+        }
+
+        private long Pragma(string name)
+        {
+            using (var c = conn.Sqlite.CreateCommand()) { c.CommandText = "PRAGMA " + name; return Convert.ToInt64(c.ExecuteScalar(), Inv); }
         }
 
         private const Microsoft.SqlServer.TransactSql.ScriptDom.ParameterModifier ParameterModifierOutput = Microsoft.SqlServer.TransactSql.ScriptDom.ParameterModifier.Output;

@@ -63,6 +63,9 @@ namespace SqlServerStandIn
                 {
                     Run("PRAGMA journal_mode=WAL");
                     Run("CREATE TABLE IF NOT EXISTS __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
+                    // master..sysdatabases: the server's system databases and this file as the one user database.
+                    Run("CREATE VIEW IF NOT EXISTS sysdatabases AS SELECT 'master' AS name, 1 AS dbid UNION ALL SELECT 'tempdb', 2 UNION ALL SELECT 'model', 3 UNION ALL SELECT 'msdb', 4 UNION ALL SELECT '"
+                        + System.IO.Path.GetFileNameWithoutExtension(Path).Replace("'", "''") + "', 5");
                     prepared.Add(Path);
                 }
             }

@@ -815,6 +815,7 @@ namespace SqlServerStandIn
                         default: throw Unsupported(g.Name, g);
                     }
                 case StringLiteral s: return "'" + s.Value.Replace("'", "''") + "'";
+                case IdentifierLiteral il: return "'" + il.Value.Replace("'", "''") + "'"; // EXEC p Name: a bare word passes as a string
                 case BinaryLiteral b: return "X'" + (b.Value.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? b.Value.Substring(2) : b.Value) + "'";
                 case MoneyLiteral m: return m.Value.TrimStart('$');
                 case Literal l when !(l is DefaultLiteral) && !(l is MaxLiteral) && !(l is OdbcLiteral): return l is NullLiteral ? "NULL" : l.Value;
