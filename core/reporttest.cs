@@ -3,9 +3,10 @@ using System;
 /// <summary>
 /// The fields of the report viewer's code-behind (034_ASP report.aspx.cs), which ~/report.aspx
 /// serves and ~/Software/report.aspx and ~/Scanning/report.aspx derive from: the user's report
-/// rights, the licence, and the report the request names.
+/// rights, the licence, and the report the request names. The two section pages sit in main.master,
+/// which reads the session.
 /// </summary>
-public partial class reporttest
+public partial class reporttest : System.Web.SessionState.IRequiresSessionState
 {
     public LS.License License;
     public bool CannotCreateReports;
