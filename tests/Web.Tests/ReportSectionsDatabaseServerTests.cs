@@ -1,0 +1,120 @@
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>
+    /// The Software and Scanning report viewers (017, 020) with the report removal they post to,
+    /// the editor script (019), the helpdesk header preview (021) and the database server page (022).
+    /// </summary>
+    [Collection("site")]
+    public class ReportSectionsDatabaseServerTests
+    {
+        private const string NoRight = @"LOCAL\noright";
+        private readonly Site site;
+
+        public ReportSectionsDatabaseServerTests(Site site)
+        {
+            this.site = site;
+            site.Sql(@"IF NOT EXISTS (SELECT userid FROM htblusers WHERE username = N'noright')
+                INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'noright', N'LOCAL', N'No Right', 2)");
+        }
+
+        private void Report(string id, string title)
+        {
+            site.Sql($"INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N'{id}', N'{title}', N'SELECT AssetName FROM tblAssets')");
+        }
+
+        [Fact]
+        public void SoftwareReportShowsTheReportAndAsksTheGridWithItsParameters()
+        {
+            Report("q4softrep", "Q4 software report");
+            string page = site.Get("Software/report.aspx?det=q4softrep&@domain=CORP");
+            Assert.Contains("<title>Q4 software report</title>", page);
+            Assert.Contains("ReportJson.aspx?det=q4softrep&%40domain=CORP&pagesize=", page);
+            Assert.Contains("<option value=\"500\">500</option>", page);
+            // A new installation holds no licence key: scheduling from a report is not offered.
+            Assert.Contains("not available with this licence", page);
+            Assert.DoesNotContain("class='delreport'", page);
+        }
+
+        [Fact]
+        public void ScanningReportOffersSchedulingWithTheReportsParameters()
+        {
+            Report("q4scanrep", "Q4 scanning report");
+            string page = site.Get("Scanning/report.aspx?det=q4scanrep&@a=1&@b=2");
+            Assert.Contains("<title>Q4 scanning report</title>", page);
+            Assert.Contains("ReportJson.aspx?det=q4scanrep&%40a=1&%40b=2", page);
+            if (site.Query("SELECT COUNT(*) FROM tblGlobals WHERE config = 'packageshare' AND value <> ''") == "0")
+                Assert.Contains("deployment/packageshares.aspx'>here</a>", page);
+            else
+                Assert.Contains("ScheduleActions.aspx?action=addConfig&report=q4scanrep&source=report&params=%40a%3d1%3b-%3b%40b%3d2", page);
+        }
+
+        [Fact]
+        public void ReportListsGiveEditAndDeleteLinksOnlyToWhoMayDeleteReports()
+        {
+            foreach (string section in new[] { "Software", "Scanning" })
+            {
+                string list = site.Get(section + "/report.aspx?det=all");
+                Assert.Contains("selected=\"selected\"  value=\"500\"", list);
+                Assert.Contains("class='delreport'", list);
+                Assert.Contains("editreport.aspx?det=", list);
+                Assert.Contains("gettotals();", list);
+                string plain = site.Get(section + "/report.aspx?det=all", NoRight);
+                Assert.DoesNotContain("class='delreport'", plain);
+                Assert.Contains("images/repsm.gif' style=", plain);
+            }
+        }
+
+        [Fact]
+        public void RemovingAReportDeletesItForWhoMayDeleteReports()
+        {
+            Report("q4gone", "Q4 removed report");
+            var refused = site.Send(HttpMethod.Post, "totalreport.aspx?remove=q4gone", NoRight);
+            Assert.Equal(HttpStatusCode.Found, refused.StatusCode);
+            Assert.Contains("noaccess.aspx", refused.Headers.Location.ToString());
+            Assert.Equal("1", site.Query("SELECT COUNT(*) FROM tsysreports WHERE Reportquery = 'q4gone'"));
+            Assert.Equal(HttpStatusCode.OK, site.Send(HttpMethod.Post, "totalreport.aspx?remove=q4gone").StatusCode);
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tsysreports WHERE Reportquery = 'q4gone'"));
+        }
+
+        [Fact]
+        public void EditorScriptCarriesTheToolbarLabels()
+        {
+            var response = site.Send(HttpMethod.Get, "cleditor/jquery.cleditor.min.js.aspx");
+            Assert.Equal("text/javascript", response.Content.Headers.ContentType.MediaType);
+            string script = response.Content.ReadAsStringAsync().Result;
+            Assert.Contains("\"italic,Italic,|\"", script);
+            Assert.Contains("\"highlight,Text Highlight Color,hilitecolor,color|\"", script);
+        }
+
+        [Fact]
+        public void HeaderExampleDrawsTheHelpdeskLook()
+        {
+            string tabcolor = site.Query("SELECT tabcolor FROM htblhelpdesklook");
+            string selected = site.Query("SELECT selectedtabcolor FROM htblhelpdesklook");
+            string page = site.Get("configuration/HelpdeskLook/HeaderExample.aspx");
+            Assert.Contains("$(this).css('background-color', '" + selected + "');", page);
+            Assert.Contains("$(this).css('background-color', '" + tabcolor + "');", page);
+            Assert.Contains("All tickets&nbsp;(", page);
+        }
+
+        [Fact]
+        public void DatabaseServerPageDescribesThisDatabase()
+        {
+            site.Sql(@"IF NOT EXISTS (SELECT config FROM tblGlobals WHERE config = N'lsversion') INSERT INTO tblGlobals (config, value) VALUES (N'lsversion', N'q4-schema-7')");
+            site.Sql(@"IF NOT EXISTS (SELECT config FROM tblGlobals WHERE config = N'shrinklog') INSERT INTO tblGlobals (config, ValueBool) VALUES (N'shrinklog', 1)");
+            string page = site.Get("configuration/DatabaseServer/Default.aspx");
+            Assert.Contains("<td><strong > web</strong></td>", page);
+            Assert.Contains("<td>15.0.0.0</td>", page);
+            Assert.Matches(@"<b>Size:</b></td>\s*<td>\d+\.\d\d MB</td>", page);
+            Assert.Contains("<td>" + site.Query("SELECT value FROM tblGlobals WHERE config = 'lsversion'") + "</td>", page);
+            Assert.Contains("id=\"ShrinkLog\" class=\"saveField middle\" " + (site.Query("SELECT ValueBool FROM tblGlobals WHERE config = 'shrinklog'") == "1" ? "checked" : ""), page);
+            Assert.Contains("Database Scripts", page);
+            Assert.DoesNotContain("Security Alert", page);
+            Assert.DoesNotContain("Database Scripts", site.Get("configuration/DatabaseServer/Default.aspx", NoRight));
+        }
+    }
+}
