@@ -46,7 +46,8 @@ CREATE TABLE htblusers (
     mobileLock bit NOT NULL DEFAULT ((0)),
     faxLock bit NOT NULL DEFAULT ((0)),
     companyLock bit NOT NULL DEFAULT ((0)),
-    departmentLock bit NOT NULL DEFAULT ((0))
+    departmentLock bit NOT NULL DEFAULT ((0)),
+    exportoptions nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblagents (
@@ -61,6 +62,7 @@ CREATE TABLE htblhelpdesksetup (
     kbattachmentstop bit NOT NULL DEFAULT ((0)),
     selectunrelated bit NOT NULL DEFAULT ((0)),
     allowselectotheruser bit NOT NULL DEFAULT ((1)),
+    allowattachments bit NOT NULL DEFAULT ((1)),
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),
@@ -79,7 +81,8 @@ CREATE TABLE htblhelpdesksetup (
     cannotaddclienttext nvarchar(max) NULL,
     threshold int NOT NULL DEFAULT ((10)),
     footer nvarchar(max) NULL,
-    footertype int NOT NULL DEFAULT ((1))
+    footertype int NOT NULL DEFAULT ((1)),
+    showagentnotes bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblhelpdesklook (
@@ -105,11 +108,17 @@ CREATE PROCEDURE HD_LookSettingsGet
 AS
 SELECT * FROM htblhelpdesklook
 GO
--- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs).
+-- The helpdesk users' saved ticket filters (the helpdesk master's filter tabs) and the state of
+-- their ticket list on Tickets.aspx (page, tickets per page, sort key and order, search).
 CREATE TABLE htblcustomticketfilters (
     filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     title nvarchar(250) NOT NULL,
-    userid int NOT NULL
+    userid int NOT NULL,
+    page int NOT NULL DEFAULT ((1)),
+    [top] int NOT NULL DEFAULT ((25)),
+    sort nvarchar(50) NOT NULL DEFAULT ('date'),
+    [order] nvarchar(4) NOT NULL DEFAULT ('desc'),
+    search nvarchar(250) NOT NULL DEFAULT ('')
 )
 GO
 -- Assets, their types and their custom fields.
@@ -266,7 +275,8 @@ GO
 CREATE TABLE tblSoftwareUni (
     SoftID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     softwareName nvarchar(250) NOT NULL,
-    SoftwarePublisher nvarchar(250) NULL
+    SoftwarePublisher nvarchar(250) NULL,
+    Approved int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE tblSoftware (
@@ -448,6 +458,32 @@ FROM (
 ) h
 ORDER BY byhour DESC, h.lastchanged DESC
 GO
+-- history.aspx: the changes of all assets, newest hour first, grouped by asset within the hour.
+CREATE PROCEDURE web50history
+AS
+SELECT h.assetid, tsysAssetTypes.AssetTypeIcon16 AS compimage, tblAssets.FQDN AS fqdn, tblAssets.AssetName AS Assetname,
+    DATEADD(hour, DATEDIFF(hour, 0, h.lastchanged), 0) AS byhour, h.item, h.lastchanged, h.trackercode
+FROM (
+    SELECT AssetID AS assetid, 'firstseen' AS item, NULL AS trackercode, Firstseen AS lastchanged FROM tblAssets WHERE Firstseen IS NOT NULL
+    UNION ALL SELECT AssetID, 'software', Trackercode, Lastchanged FROM tblSoftwareHist
+    UNION ALL SELECT AssetID, 'usersingroup', Trackercode, Lastchanged FROM tblUsersInGroupHist
+    UNION ALL SELECT AssetID, 'quickfixengineering', Trackercode, Lastchanged FROM tblQuickFixEngineeringHist
+    UNION ALL SELECT AssetID, 'ieactivex', Trackercode, Lastchanged FROM tblIEActiveXHist
+    UNION ALL SELECT AssetID, 'ieextensions', Trackercode, Lastchanged FROM tblIEExtensionsHist
+    UNION ALL SELECT AssetID, 'autorun', Trackercode, Lastchanged FROM tblAutorunHist
+    UNION ALL SELECT AssetID, 'shares', Trackercode, Lastchanged FROM tblSharesHist
+    UNION ALL SELECT AssetID, 'groups', Trackercode, Lastchanged FROM tblGroupsHist
+    UNION ALL SELECT AssetID, 'monitor', Trackercode, Lastchanged FROM tblMonitorHist
+    UNION ALL SELECT AssetID, 'idecontroller', Trackercode, Lastchanged FROM tblIDEControllerHist
+    UNION ALL SELECT AssetID, 'physicalmemory', Trackercode, Lastchanged FROM tblPhysicalMemoryHist
+    UNION ALL SELECT AssetID, 'physicalmemoryarray', Trackercode, Lastchanged FROM tblPhysicalMemoryArrayHist
+    UNION ALL SELECT AssetID, 'iebho', Trackercode, Lastchanged FROM tblIEBHOHist
+    UNION ALL SELECT AssetID, 'iebars', Trackercode, Lastchanged FROM tblIEBarsHist
+) h
+    INNER JOIN tblAssets ON tblAssets.AssetID = h.assetid
+    LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype
+ORDER BY byhour DESC, h.assetid, h.lastchanged DESC
+GO
 -- reportdet.aspx: the hardware summary of one asset. The asset, OS and system procedures give
 -- one row for every existing asset (the page reads their first row without a count check).
 CREATE PROCEDURE web50oneasset
@@ -614,7 +650,8 @@ CREATE TABLE htblticketstates (
     [default] bit NOT NULL DEFAULT ((0)),
     clientreplies bit NOT NULL DEFAULT ((0)),
     trackaswork bit NOT NULL DEFAULT ((0)),
-    replacementid int NULL
+    replacementid int NULL,
+    taskstate bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblpriorities (
@@ -852,7 +889,8 @@ CREATE TABLE tsysAssetRelationTypes (
     RelationTypeID int NOT NULL PRIMARY KEY,
     Name nvarchar(100) NOT NULL,
     ReverseName nvarchar(100) NOT NULL,
-    RelationTypeIcon16 nvarchar(100) NULL
+    RelationTypeIcon16 nvarchar(100) NULL,
+    RelationTypeIcon10 nvarchar(100) NULL
 )
 GO
 CREATE TABLE tblAssetRelations (
@@ -964,7 +1002,8 @@ CREATE TABLE htblticket (
     resolvecalc bit NOT NULL DEFAULT ((0)),
     slainitial datetime NULL,
     slaresolved datetime NULL,
-    slaname nvarchar(150) NULL
+    slaname nvarchar(150) NULL,
+    agentinitiated bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblnotes (
@@ -972,7 +1011,14 @@ CREATE TABLE htblnotes (
     ticketid int NOT NULL,
     note nvarchar(max) NULL,
     notetype int NOT NULL,
-    date datetime NOT NULL DEFAULT (getdate())
+    date datetime NOT NULL DEFAULT (getdate()),
+    userid int NULL,
+    timeworked int NOT NULL DEFAULT ((0)),
+    edited bit NOT NULL DEFAULT ((0)),
+    status int NOT NULL DEFAULT ((0)),
+    timeworkeddate datetime NULL,
+    timeworkeduserid int NULL,
+    dtype int NOT NULL DEFAULT ((0))
 )
 GO
 -- A note's files (015 article from a ticket): the file, and the note that holds it.
@@ -1060,19 +1106,74 @@ FROM tblCPlogoninfo INNER JOIN tblAssets ON tblAssets.AssetID = tblCPlogoninfo.A
 WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomain
 ORDER BY tblCPlogoninfo.logontime DESC
 GO
--- The scan servers (the layout counts them; the helpdesk reads which one sends mail).
+-- The scan servers (the layout counts them; the helpdesk reads which one sends mail) and each
+-- server's options (011 Server Options: cleanup, logging, proxy, warranty, event log, threads).
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
-    mailserver bit NOT NULL DEFAULT ((0))
+    mailserver bit NOT NULL DEFAULT ((0)),
+    MAKEACTIVE bit NOT NULL DEFAULT ((0)),
+    NACOMP bit NOT NULL DEFAULT ((0)),
+    DELCOMP bit NOT NULL DEFAULT ((0)),
+    RMADCOMP bit NOT NULL DEFAULT ((0)),
+    NAADCOMP bit NOT NULL DEFAULT ((0)),
+    RMDICOMP bit NOT NULL DEFAULT ((0)),
+    NADICOMP bit NOT NULL DEFAULT ((0)),
+    REFRADCOMP bit NOT NULL DEFAULT ((0)),
+    RMADUSER bit NOT NULL DEFAULT ((0)),
+    RMDIUSER bit NOT NULL DEFAULT ((0)),
+    REFRADUSERS bit NOT NULL DEFAULT ((0)),
+    DELHIST bit NOT NULL DEFAULT ((0)),
+    KEEPSCANLOGS bit NOT NULL DEFAULT ((0)),
+    DELETESCANLOGS bit NOT NULL DEFAULT ((0)),
+    enableProxy bit NOT NULL DEFAULT ((0)),
+    enableProxyAuth bit NOT NULL DEFAULT ((0)),
+    enableWarrantyScanning bit NOT NULL DEFAULT ((0)),
+    chkscanevwarning bit NOT NULL DEFAULT ((0)),
+    chkscanevinformation bit NOT NULL DEFAULT ((0)),
+    chkscanevsuccess bit NOT NULL DEFAULT ((0)),
+    chkscanevfailure bit NOT NULL DEFAULT ((0)),
+    UseFileEncryption bit NOT NULL DEFAULT ((0)),
+    renamedComputerDetection bit NOT NULL DEFAULT ((0)),
+    NACOMPDAYS int NOT NULL DEFAULT ((90)),
+    DELCOMPDAYS int NOT NULL DEFAULT ((180)),
+    DELHISTDAYS int NOT NULL DEFAULT ((365)),
+    DELEVENTDAYS int NOT NULL DEFAULT ((90)),
+    DELSYSLOGDAYS int NOT NULL DEFAULT ((30)),
+    DELLOGONINFO int NOT NULL DEFAULT ((365)),
+    DELUptimeDays int NOT NULL DEFAULT ((365)),
+    DELDEPLOYMENTLOGDAYS int NOT NULL DEFAULT ((90)),
+    delconfigurationlogdays int NOT NULL DEFAULT ((90)),
+    delloginlogdays int NOT NULL DEFAULT ((90)),
+    KEEPSCANLOGSDAYS int NOT NULL DEFAULT ((7)),
+    proxyPort int NOT NULL DEFAULT ((8080)),
+    ProxyTimeout int NOT NULL DEFAULT ((100)),
+    Listenport int NOT NULL DEFAULT ((9524)),
+    ConcurrentThreads int NOT NULL DEFAULT ((10)),
+    IPscanThreads int NOT NULL DEFAULT ((2)),
+    MaxDeploymentThreads int NOT NULL DEFAULT ((10)),
+    proxyName nvarchar(250) NULL,
+    proxyLogin nvarchar(250) NULL,
+    proxyPassword nvarchar(250) NULL,
+    proxyDomain nvarchar(250) NULL,
+    Version nvarchar(50) NULL
 )
 GO
-
+-- Warranty scans asked for on the Server Options page, for the scanning service to pick up.
+CREATE TABLE tsysWarrantyScanQueue (
+    QueueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Servername nvarchar(150) NULL,
+    AllAssets bit NOT NULL DEFAULT ((0)),
+    NonParseOnly bit NOT NULL DEFAULT ((0)),
+    Old bit NOT NULL DEFAULT ((0)),
+    AssetKind nvarchar(10) NULL,
+    Added datetime NOT NULL DEFAULT (getdate())
+)
+GO
 CREATE TABLE tsysAssetStates (
     State int NOT NULL PRIMARY KEY,
     Statename nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysAssetCustomFields (
     FieldNr int NOT NULL PRIMARY KEY,
     Customname nvarchar(50) NOT NULL,
@@ -1081,13 +1182,11 @@ CREATE TABLE tsysAssetCustomFields (
     [Values] nvarchar(max) NULL
 )
 GO
-
 CREATE TABLE tsysPackageStepTypes (
     StepType int NOT NULL PRIMARY KEY,
     StepTypeName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageSteps (
     PackageStepID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PackageID int NOT NULL,
@@ -1106,20 +1205,17 @@ CREATE TABLE tsysPackageSteps (
     MSIVersion nvarchar(100) NULL
 )
 GO
-
 CREATE TABLE tsysPackageConditionTypes (
     ConditionTypeID int NOT NULL PRIMARY KEY,
     TypeName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageConditionNames (
     ConditionNameID int NOT NULL PRIMARY KEY,
     ConditionTypeID int NOT NULL,
     ConditionName nvarchar(100) NOT NULL
 )
 GO
-
 CREATE TABLE tsysPackageStepConditions (
     ConditionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PackageStepID int NOT NULL,
@@ -1130,7 +1226,6 @@ CREATE TABLE tsysPackageStepConditions (
     Value nvarchar(500) NULL
 )
 GO
-
 CREATE TABLE tsysFiles (
     VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Searchfile nvarchar(300) NOT NULL,
@@ -1138,7 +1233,6 @@ CREATE TABLE tsysFiles (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
-
 CREATE TABLE tsysRegistry (
     RegID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rootkey nvarchar(50) NOT NULL,
@@ -1147,7 +1241,6 @@ CREATE TABLE tsysRegistry (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
-
 -- 026 dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,
@@ -1205,6 +1298,53 @@ CREATE TABLE tsysreports (
     Reporttitle nvarchar(300) NOT NULL,
     -- the SQL the report viewer (report.aspx) runs for the report
     Querytext nvarchar(max) NULL
+)
+GO
+-- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
+-- dashboard settings (configuration/Dashboard, 033).
+CREATE TABLE tsysPages (
+    PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Pagename nvarchar(100) NOT NULL,
+    image nvarchar(200) NULL
+)
+GO
+CREATE TABLE tsysHomepage (
+    HomepageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PageID int NOT NULL,
+    Reportquery nvarchar(200) NOT NULL,
+    Priority int NOT NULL DEFAULT ((1)),
+    Sortorder int NOT NULL DEFAULT ((0)),
+    Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysAdvancedSettings (
+    Reportrefresh int NOT NULL,
+    assetdashboard bit NOT NULL
+)
+GO
+-- Custom actions of the user pages and the administrator accounts they may use (configuration/UserPages, 045).
+CREATE TABLE tsysuseractions (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Description nvarchar(200) NOT NULL,
+    Action nvarchar(max) NOT NULL,
+    Icon nvarchar(200) NULL,
+    Sortorder int NOT NULL DEFAULT ((1000)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysadmins (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Domain nvarchar(200) NOT NULL,
+    AdminName nvarchar(200) NOT NULL
+)
+GO
+-- Keys of the helpdesk API (configuration/Api, 046).
+CREATE TABLE htblapikeys (
+    keyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [key] nvarchar(100) NOT NULL,
+    description nvarchar(300) NULL
 )
 GO
 CREATE TABLE tblNtlogSource (
@@ -1346,7 +1486,8 @@ CREATE TABLE tblLicenseDocs (
     LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Licenseid int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblOsLicenses (
@@ -1379,7 +1520,8 @@ CREATE TABLE tblOsLicenseDocs (
     LicensesubdocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     OSLicenseidID int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblSqlLicenses (
@@ -1418,7 +1560,8 @@ CREATE TABLE tblSqlLicenseDocs (
     LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LicenseID int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblSqlLicenseServers (
@@ -1429,6 +1572,86 @@ CREATE TABLE tblSqlLicenseServers (
 )
 GO
 -- Helpdesk e-mail (008): the link tables of templates, rules and automatic closing.
+-- The licence reports (039): per licence the installations it covers, the licences bought
+-- (orders) and the shortfall with its cost, one row per installed software / OS / server.
+CREATE PROCEDURE web50softwarelicenses
+AS
+SELECT licenses.Licenseid AS licenseidid, licenses.Softwarename AS license, tsysLicenseTypes.LicenseTypeName AS licensetypename,
+    inuse.Total - ISNULL(bought.Total, 0) AS missing, inuse.Total AS [number in use], ISNULL(bought.Total, 0) AS nrlicenses,
+    licenses.Priceperlicense,
+    CASE WHEN inuse.Total - ISNULL(bought.Total, 0) > 0 THEN (inuse.Total - ISNULL(bought.Total, 0)) * licenses.Priceperlicense ELSE 0 END AS price,
+    licenses.LicenseOwner, licenses.LicenseContact,
+    installed.softwareName AS softwarename, installed.softwareVersion AS softwareversion, installed.SoftwarePublisher AS softwarepublisher, installed.Total AS subtotal
+FROM licenses
+    LEFT JOIN tsysLicenseTypes ON tsysLicenseTypes.LicenseType = licenses.LicenseType
+    LEFT JOIN (SELECT Licenseid, SUM(Nrlicenses) AS Total FROM tblLicenseOrders GROUP BY Licenseid) bought ON bought.Licenseid = licenses.Licenseid
+    LEFT JOIN (SELECT tblLicenseSoftware.Licenseid, COUNT(DISTINCT tblSoftware.AssetID) AS Total
+        FROM tblLicenseSoftware
+            INNER JOIN tblSoftwareUni ON tblSoftwareUni.softwareName = tblLicenseSoftware.softwareName
+            INNER JOIN tblSoftware ON tblSoftware.softID = tblSoftwareUni.SoftID AND (ISNULL(tblLicenseSoftware.softwareVersion, '') = '' OR tblSoftware.softwareVersion = tblLicenseSoftware.softwareVersion)
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblLicenseSoftware.Licenseid) inuse ON inuse.Licenseid = licenses.Licenseid
+    LEFT JOIN (SELECT tblLicenseSoftware.Licenseid, tblSoftwareUni.softwareName, tblSoftware.softwareVersion, tblSoftwareUni.SoftwarePublisher, COUNT(tblSoftware.SoftwareID) AS Total
+        FROM tblLicenseSoftware
+            INNER JOIN tblSoftwareUni ON tblSoftwareUni.softwareName = tblLicenseSoftware.softwareName
+            INNER JOIN tblSoftware ON tblSoftware.softID = tblSoftwareUni.SoftID AND (ISNULL(tblLicenseSoftware.softwareVersion, '') = '' OR tblSoftware.softwareVersion = tblLicenseSoftware.softwareVersion)
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblLicenseSoftware.Licenseid, tblSoftwareUni.softwareName, tblSoftware.softwareVersion, tblSoftwareUni.SoftwarePublisher) installed ON installed.Licenseid = licenses.Licenseid
+WHERE licenses.Deleted = 0
+ORDER BY licenses.Softwarename, licenses.Licenseid, installed.softwareName, installed.softwareVersion
+GO
+CREATE PROCEDURE web50oslicenses
+AS
+SELECT tblOsLicenses.OSLicenseidID AS OSlicenseidid, tblOsLicenses.OS AS license,
+    inuse.Total - ISNULL(bought.Total, 0) AS missing, inuse.Total AS [number in use], ISNULL(bought.Total, 0) AS nrlicenses,
+    tblOsLicenses.Priceperlicense,
+    CASE WHEN inuse.Total - ISNULL(bought.Total, 0) > 0 THEN (inuse.Total - ISNULL(bought.Total, 0)) * tblOsLicenses.Priceperlicense ELSE 0 END AS price,
+    tblOsLicenses.LicenseOwner, tblOsLicenses.LicenseContact, installed.OS, installed.Total AS subtotal
+FROM tblOsLicenses
+    LEFT JOIN (SELECT OSLicenseidID, SUM(Nrlicenses) AS Total FROM tblOsLicenseOrders GROUP BY OSLicenseidID) bought ON bought.OSLicenseidID = tblOsLicenses.OSLicenseidID
+    LEFT JOIN (SELECT tblOssubLicenses.OSLicenseidID, tblOssubLicenses.OS, COUNT(tblOperatingsystem.OSID) AS Total
+        FROM tblOssubLicenses
+            INNER JOIN tblOperatingsystem ON RTRIM(LTRIM(COALESCE(tblOperatingsystem.Caption, '') + ' ' + COALESCE(tblOperatingsystem.OtherTypeDescription, ''))) = tblOssubLicenses.OS
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblOperatingsystem.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblOssubLicenses.OSLicenseidID, tblOssubLicenses.OS) installed ON installed.OSLicenseidID = tblOsLicenses.OSLicenseidID
+    LEFT JOIN (SELECT tblOssubLicenses.OSLicenseidID, COUNT(tblOperatingsystem.OSID) AS Total
+        FROM tblOssubLicenses
+            INNER JOIN tblOperatingsystem ON RTRIM(LTRIM(COALESCE(tblOperatingsystem.Caption, '') + ' ' + COALESCE(tblOperatingsystem.OtherTypeDescription, ''))) = tblOssubLicenses.OS
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblOperatingsystem.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblOssubLicenses.OSLicenseidID) inuse ON inuse.OSLicenseidID = tblOsLicenses.OSLicenseidID
+ORDER BY tblOsLicenses.OS, tblOsLicenses.OSLicenseidID, installed.OS
+GO
+-- SQL Server licences: servers in use are the licence's servers, servers bought its server orders,
+-- units bought its other orders (units in use: one per server).
+CREATE PROCEDURE web50sqllicenses
+AS
+SELECT tblSqlLicenses.LicenseType AS TypeID, tblSqlLicenses.LicenseID, tblSqlLicenses.LicenseName AS license,
+    ISNULL(used.Total, 0) AS ServersInUse, ISNULL(serverorders.Total, 0) AS ServersPurchased, ISNULL(used.Total, 0) - ISNULL(serverorders.Total, 0) AS ServersMissing,
+    tblSqlLicenses.PricePerServer, ISNULL(unitorders.Total, 0) AS Purchased, ISNULL(used.Total, 0) AS InUse, ISNULL(used.Total, 0) - ISNULL(unitorders.Total, 0) AS Missing,
+    tblSqlLicenses.PricePerTerm, tblSqlLicenses.LicenseOwner, tblSqlLicenses.LicenseContact, servers.Name, servers.Total AS nrofservers
+FROM tblSqlLicenses
+    LEFT JOIN (SELECT LicenseID, COUNT(SubServerID) AS Total FROM tblSqlLicenseServers GROUP BY LicenseID) used ON used.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, SUM(Nrlicenses) AS Total FROM tblSqlLicenseOrders WHERE ServerOrder = 1 GROUP BY LicenseID) serverorders ON serverorders.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, SUM(Nrlicenses) AS Total FROM tblSqlLicenseOrders WHERE ServerOrder = 0 GROUP BY LicenseID) unitorders ON unitorders.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, Name, COUNT(SubServerID) AS Total FROM tblSqlLicenseServers GROUP BY LicenseID, Name) servers ON servers.LicenseID = tblSqlLicenses.LicenseID
+ORDER BY tblSqlLicenses.LicenseType, tblSqlLicenses.LicenseID, servers.Name
+GO
+-- Active assets with SQL Server installed that no SQL Server licence holds.
+CREATE PROCEDURE web50sqlmissinglicenses
+AS
+SELECT DISTINCT tblSoftwareUni.softwareName AS Name, tblAssets.AssetID, tblAssets.AssetName
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID
+    INNER JOIN tblAssets ON tblAssets.AssetID = tblSoftware.AssetID
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+WHERE tblAssetCustom.State = 1 AND tblSoftwareUni.softwareName LIKE 'Microsoft SQL Server%'
+    AND tblAssets.AssetID NOT IN (SELECT AssetID FROM tblSqlLicenseServers WHERE AssetID IS NOT NULL)
+ORDER BY tblAssets.AssetName
+GO
 CREATE TABLE htblemailtemplatestickettypes (
     templateid int NOT NULL,
     tickettypeid int NOT NULL
@@ -1489,5 +1712,243 @@ GO
 CREATE TABLE htblautomaticcloseticketstates (
     autocloseid int NOT NULL,
     ticketstateid int NOT NULL
+)
+GO
+-- Asset pages configuration (007): settings, asset states, asset actions, asset custom fields, vendor links.
+CREATE TABLE tsysconfig (
+    Actionpath nvarchar(250) NULL,
+    wolport int NULL,
+    Qrcodehostname nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblState (
+    State int NOT NULL PRIMARY KEY,
+    Statename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysactions (
+    ActionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Icon nvarchar(150) NULL,
+    Description nvarchar(150) NOT NULL,
+    Action nvarchar(500) NULL,
+    Sortorder int NOT NULL DEFAULT ((0)),
+    enabled bit NOT NULL DEFAULT ((1)),
+    confirmation bit NOT NULL DEFAULT ((0)),
+    advanced bit NOT NULL DEFAULT ((0)),
+    ishyperlink bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysCustomNames (
+    Customname nvarchar(50) NOT NULL PRIMARY KEY,
+    Displayname nvarchar(150) NULL,
+    Info nvarchar(500) NULL,
+    Type int NOT NULL DEFAULT ((1)),
+    [Values] nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysCustomFieldTypes (
+    typeid int NOT NULL PRIMARY KEY,
+    typename nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE tsysassetlinks (
+    Vendor nvarchar(150) NOT NULL PRIMARY KEY,
+    Assetlink nvarchar(500) NULL
+)
+GO
+-- Website security (004): the website settings and the custom login page layout, one row each.
+CREATE TABLE tsysWebConfig (
+    adminlogin bit NOT NULL DEFAULT ((0)),
+    ForceHttps bit NOT NULL DEFAULT ((0)),
+    showbanner bit NOT NULL DEFAULT ((0)),
+    banner nvarchar(250) NULL,
+    WebsiteAccess nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysLoginLayout (
+    showloginheader bit NOT NULL DEFAULT ((1)),
+    loginheaderheight int NOT NULL DEFAULT ((60)),
+    loginheaderimg nvarchar(250) NULL,
+    loginheadercolor nvarchar(20) NULL,
+    loginlogo nvarchar(250) NULL,
+    showloginfooter bit NOT NULL DEFAULT ((0)),
+    loginfooterheight int NOT NULL DEFAULT ((30)),
+    loginfooterimg nvarchar(250) NULL,
+    loginfootercolor nvarchar(20) NULL,
+    loginfootertextcolor nvarchar(20) NULL,
+    loginfootertext nvarchar(500) NULL,
+    showloginmessage bit NOT NULL DEFAULT ((0)),
+    loginmessagecolor nvarchar(20) NULL,
+    loginmessage nvarchar(max) NULL,
+    loginmessageposition int NOT NULL DEFAULT ((1))
+)
+GO
+-- Asset group filters (005): the domain roles a filter can compare with.
+CREATE TABLE tsysDomainRoles (
+    Domainrole int NOT NULL PRIMARY KEY,
+    Domainrolename nvarchar(100) NOT NULL
+)
+GO
+-- hist.aspx: the asset's changes, newest first, with the hour each falls in (byhour) to group them.
+-- The Mac software of an asset (softmac.aspx): each application with its version, install date
+-- and the approval of its name (tblSoftwareUni).
+CREATE TABLE tblMacApplications (
+    AppID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL,
+    InstallDate datetime NULL
+)
+GO
+CREATE PROCEDURE web50softwaremac
+    @assetid int
+AS
+SELECT tblSoftwareUni.Approved AS approved, tblSoftwareUni.softwareName AS software, tblMacApplications.Version AS version, tblMacApplications.InstallDate AS installdate
+FROM tblMacApplications INNER JOIN tblSoftwareUni ON tblMacApplications.SoftID = tblSoftwareUni.SoftID
+WHERE tblMacApplications.AssetID = @assetid
+ORDER BY tblSoftwareUni.softwareName
+GO
+-- The report pages of the dashboard (AssetInDashboard.aspx): the report (a view) each lists
+-- and its title.
+CREATE TABLE tsysReportpages (
+    ReportpageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    HomepageQuery nvarchar(200) NOT NULL,
+    Homepagetitle nvarchar(300) NOT NULL
+)
+GO
+CREATE PROCEDURE web50GetReportpages
+AS
+SELECT HomepageQuery, Homepagetitle FROM tsysReportpages ORDER BY Homepagetitle
+GO
+-- The helpdesk's action popups (~/helpdesk/HelpdeskActions.aspx): CC users, the edit history of
+-- notes, descriptions and subjects, footer images, custom field values and the relation types a
+-- new ticket offers.
+CREATE TABLE htblticketuserrelation (
+    ticketid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblnotehistory (
+    historyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    noteid int NOT NULL,
+    userid int NULL,
+    note nvarchar(max) NULL,
+    date datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketdata (
+    oldticketdataid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    description nvarchar(max) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htbloldticketsubjects (
+    oldsubjectid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ticketid int NOT NULL,
+    userid int NULL,
+    subject nvarchar(500) NULL,
+    changed datetime NOT NULL DEFAULT (getdate())
+)
+GO
+CREATE TABLE htblfooterattachements (
+    fileid int NOT NULL,
+    contentid nvarchar(250) NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblticketcustomfield (
+    ticketid int NOT NULL,
+    fieldid int NOT NULL,
+    data nvarchar(max) NULL
+)
+GO
+CREATE TABLE htblshownclientrelations (
+    RelationTypeID int NOT NULL
+)
+GO
+-- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
+-- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
+-- site filters of a domain target and the preferred domain controllers.
+CREATE TABLE tsysScanTargets (
+    ScheduleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Scanserver nvarchar(150) NOT NULL,
+    Type int NOT NULL,
+    Scantarget nvarchar(500) NULL,
+    Domainname nvarchar(150) NULL,
+    Netbiosname nvarchar(50) NULL,
+    Netbiosdomain nvarchar(50) NULL,
+    Workgroup nvarchar(150) NULL,
+    AssetGroupScanID int NULL,
+    AssetGroupID int NULL,
+    AssetType int NULL,
+    Report nvarchar(200) NULL,
+    IpStart nvarchar(50) NULL,
+    IpEnd nvarchar(50) NULL,
+    PingTimeout int NULL,
+    DontPing bit NOT NULL DEFAULT ((0)),
+    IPIgnoreWindows bit NOT NULL DEFAULT ((0)),
+    NoSSH bit NOT NULL DEFAULT ((0)),
+    IPIgnoreKnownWindows bit NOT NULL DEFAULT ((0)),
+    SavePingedIP bit NOT NULL DEFAULT ((0)),
+    SSHport int NULL,
+    SIPport int NULL,
+    Description nvarchar(500) NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    Day1 bit NOT NULL DEFAULT ((0)),
+    Day1Time datetime NULL,
+    Day2 bit NOT NULL DEFAULT ((0)),
+    Day2Time datetime NULL,
+    Day3 bit NOT NULL DEFAULT ((0)),
+    Day3Time datetime NULL,
+    Day4 bit NOT NULL DEFAULT ((0)),
+    Day4Time datetime NULL,
+    Day5 bit NOT NULL DEFAULT ((0)),
+    Day5Time datetime NULL,
+    Day6 bit NOT NULL DEFAULT ((0)),
+    Day6Time datetime NULL,
+    Day7 bit NOT NULL DEFAULT ((0)),
+    Day7Time datetime NULL,
+    Recurring bit NOT NULL DEFAULT ((0)),
+    WaitTime int NULL,
+    Minutes bit NULL,
+    EveryXValue int NULL,
+    EveryX nvarchar(1) NULL,
+    DNS bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysScanOUFilters (
+    ScheduleID int NOT NULL,
+    OU nvarchar(500) NOT NULL
+)
+GO
+CREATE TABLE tsysScanSiteFilters (
+    ScheduleID int NOT NULL,
+    Sitename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tsysScanDomainControllers (
+    Scanserver nvarchar(150) NOT NULL,
+    DomainControllerDns nvarchar(150) NOT NULL,
+    DomainNetbios nvarchar(50) NOT NULL
+)
+GO
+-- A template's name and text in the other languages (hdconfig/HdConfigActions.aspx?type=template).
+CREATE TABLE htbltemplatesLang (
+    templateid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    text nvarchar(max) NULL,
+    PRIMARY KEY (templateid, [language])
+)
+GO
+-- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
+CREATE TABLE tblDashboardTabs (
+    tabid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    userid int NOT NULL,
+    tabname nvarchar(100) NOT NULL,
+    template int NOT NULL DEFAULT ((1))
 )
 GO

@@ -1,13 +1,13 @@
-<%@ Page Language="C#" MasterPageFile="~/Software/Software.master" AutoEventWireup="true" CodeFile="SoftwareLicenses.aspx.cs" Inherits="Software_licenses_SoftwareLicenses" Culture="auto" meta:resourcekey="PageResource1" UICulture="auto" ResponseEncoding="utf-8"  EnableViewState="false" EnableEventValidation="false" %>
+<%@ Page Language="C#" MasterPageFile="~/Software/Software.master" AutoEventWireup="true" Inherits="Software_licenses_SoftwareLicenses" Culture="auto" UICulture="auto" ResponseEncoding="utf-8"  EnableViewState="false" EnableEventValidation="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContent" Runat="Server">
-   <title>LANsweeper - Software license tracking</title>
+   <title>Software license tracking</title>
 <script type="text/javascript" language="javascript">
     function licenseDatePickerOptions(element) {
         return { dateFormat: '<%=LS.User.Current().JDateFormat%>', onSelect: function () { element.find('input').submit(); }, firstDay: '<%=LS.User.Current().Firstdayofweek%>' };
     }
 </script>
-<script type="text/javascript" language="javascript" src="<%=LS.General.PathPrefix()%>js/lansweeper_softwarelicenses.js"></script>
+<script type="text/javascript" language="javascript" src="<%=LS.General.PathPrefix()%>js/softwarelicenses.js"></script>
      
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="MainContent" Runat="Server">
