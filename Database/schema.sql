@@ -676,7 +676,8 @@ CREATE TABLE htblscheduletypes (
     typeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
-    isdefault bit NOT NULL DEFAULT ((0))
+    isdefault bit NOT NULL DEFAULT ((0)),
+    agentavailable bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblknowledgebasecategories (
@@ -1773,6 +1774,73 @@ CREATE TABLE htblticketcustomfield (
 GO
 CREATE TABLE htblshownclientrelations (
     RelationTypeID int NOT NULL
+)
+GO
+-- 002 helpdesk setup (HelpdeskSetupActions.aspx): what the ticket assignment leaves out (type 1 agent,
+-- 2 team, 3 ticket type, 4 state, 5 priority), the zones with their working hours (day 1 Monday ..
+-- 7 Sunday), the deadline icons and the SLAs with the tickets they apply to (no rows: all).
+CREATE TABLE htblassignexclusions (
+    typeid int NOT NULL,
+    type int NOT NULL
+)
+GO
+CREATE TABLE htblzones (
+    zoneid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    timezone nvarchar(250) NULL,
+    region int NULL,
+    isdefault bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblzonehours (
+    zoneid int NOT NULL,
+    day int NOT NULL,
+    starttime nvarchar(20) NOT NULL,
+    endtime nvarchar(20) NOT NULL
+)
+GO
+CREATE TABLE htbldeadlines (
+    deadlineid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    image nvarchar(250) NULL,
+    color nvarchar(20) NULL
+)
+GO
+CREATE TABLE htblsla (
+    slaid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    initialminutes int NOT NULL,
+    resolveminutes int NOT NULL
+)
+GO
+CREATE TABLE htblslatickettypes (
+    slaid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblslapriorities (
+    slaid int NOT NULL,
+    priority int NOT NULL
+)
+GO
+CREATE TABLE htblslasource (
+    slaid int NOT NULL,
+    sourceid int NOT NULL
+)
+GO
+CREATE TABLE htblslausers (
+    slaid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblslacompanies (
+    slaid int NOT NULL,
+    company nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE htblsladepartments (
+    slaid int NOT NULL,
+    department nvarchar(250) NOT NULL
 )
 GO
 -- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,

@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class configuration_HelpdeskSetup_Default : System.Web.UI.Page
+public partial class configuration_HelpdeskSetup_Default : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
     /// Empty on purpose: the markup and the Config master page supply the content.

@@ -69,7 +69,7 @@ namespace ASP {
             // The guard keeps an empty icons folder from throwing on index 0; the preview src then
             // ends at "helpdesk/icons/" and the picker renders with no options.
             if (imagesfilesconfig.Length > 0)
-                __w.Write(imagesfilesconfig[0]);
+                __w.Write(imagesfilesconfig[0].Name);
             __PageInspector_EndRenderTracing(new object[] { __w});
             __PageInspector_BeginRenderTracing(new object[] { __w, "/configuration/HelpdeskSetup/HelpdeskSetupActions.aspx", 24925, 167, true});
             // The hidden field posts under the name "color", with white as the value when the

@@ -7,10 +7,7 @@ namespace ASP {
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
-    using System.Web.UI.DataVisualization.Charting;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
-    using System.Web.UI.MobileControls.Adapters;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.Adapters;
     using System.Web.UI.WebControls.WebParts;
@@ -18,14 +15,6 @@ namespace ASP {
     using LS;
     using LS.Controllers;
     using LS.Enums;
-    using LS.Html5;
-    using LS.Team;
-    using LS.UIExtenders;
-    using LS.UIExtenders.Reporting;
-    using LS.UIExtenders.ReportingV2;
-    using LS.UIExtenders.ReportingV2.V02;
-    using LS.UIExtenders.ReportingV2.V022;
-    using LS.UIExtenders.SAM;
     
     
     public partial class configuration_helpdesksetup_helpdesksetupactions_aspx : global::configuration_HelpdeskSetup_HelpdeskSetupActions, System.Web.IHttpHandler {
@@ -476,7 +465,7 @@ namespace ASP {
                 // The label colour comes from the cache, keyed by the type id as a string, not
                 // from the query row. It is HTML-encoded because it is written inside a style
                 // attribute.
-                __w.Write(System.Web.HttpUtility.HtmlEncode(LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.TicketTypeColor, LS.Enums.TranslationAttribute.Name, row["tickettypeid"].ToString())));
+                __w.Write(System.Web.HttpUtility.HtmlEncode(LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.TicketTypeColor, LS.Enums.TranslationAttribute.Color, row["tickettypeid"].ToString())));
                 
                 #line default
                 #line hidden

@@ -12,8 +12,7 @@ namespace ASP {
     /// configuration_HelpdeskSetup_HelpdeskSetupActions base class and serves requests directly as
     /// an IHttpHandler.
     /// </summary>
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class configuration_helpdesksetup_helpdesksetupactions_aspx : global::configuration_HelpdeskSetup_HelpdeskSetupActions, System.Web.IHttpHandler {
+    public partial class configuration_helpdesksetup_helpdesksetupactions_aspx : global::configuration_HelpdeskSetup_HelpdeskSetupActions, System.Web.IHttpHandler {
         
         /// <summary>
         /// Renders exactly one pop-up, chosen by Request["action"], and only on a first request; a

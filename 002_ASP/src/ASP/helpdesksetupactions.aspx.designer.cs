@@ -230,13 +230,13 @@ namespace ASP {
             }
         }
 
-        private void __PageInspector_BeginRenderTracing(object[] parameters) {
+        private void __PageInspector_BeginRenderTracing(params object[] parameters) {
             if ((global::ASP.configuration_helpdesksetup_helpdesksetupactions_aspx.__PageInspector_BeginRenderTracingMethod != null)) {
                 global::ASP.configuration_helpdesksetup_helpdesksetupactions_aspx.__PageInspector_BeginRenderTracingMethod.Invoke(null, parameters);
             }
         }
 
-        private void __PageInspector_EndRenderTracing(object[] parameters) {
+        private void __PageInspector_EndRenderTracing(params object[] parameters) {
             if ((global::ASP.configuration_helpdesksetup_helpdesksetupactions_aspx.__PageInspector_EndRenderTracingMethod != null)) {
                 global::ASP.configuration_helpdesksetup_helpdesksetupactions_aspx.__PageInspector_EndRenderTracingMethod.Invoke(null, parameters);
             }
