@@ -11,6 +11,7 @@ namespace LS.WS.Exclude
         /// <summary>"known" where Emsg is the message to show (its first comma-separated item); left out of the JSON while unset.</summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string ErrorType;
+        /// <summary>The answer's code or message (CredentialCheck: the logon check's code, a number).</summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string Emsg;
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" CodeFile="HelpdeskActions2.aspx.cs" Inherits="helpdesk_HelpdeskActions2" %>
+<%@ Page Language="C#" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" Inherits="helpdesk_HelpdeskActions2" %>
 <%@ Import Namespace="System.Data" %>
 <%@ Import Namespace="System.Linq" %>
 <%
@@ -198,7 +198,7 @@
             <%
             if (smtpDt.Rows.Count > 1) {
             %>
-            $('#scanserver').val() === undefined || $('#scanserver').val() != '0' ? '' : 'Helpdesk mails will not be sent or received when no mailserver is set. Continue without setting a mailserver?';
+            msg = $('#scanserver').val() === undefined || $('#scanserver').val() != '0' ? '' : 'Helpdesk mails will not be sent or received when no mailserver is set. Continue without setting a mailserver?';
             <%
             }
             %>
