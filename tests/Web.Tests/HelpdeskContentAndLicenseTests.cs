@@ -75,6 +75,61 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void NewTicketPostCreatesTheTicketWithItsDescriptionAndLinks()
+        {
+            site.Sql(@"INSERT INTO htblteams (teamname) VALUES (N'Save team')
+                INSERT INTO htbltickettypes (typename, icon, enabled, agentid) VALUES (N'Save type', N'ticket.png', 1, 1)
+                INSERT INTO htbltickettypeteams (tickettypeid, teamid) SELECT t.tickettypeid, m.teamid FROM htbltickettypes t, htblteams m WHERE t.typename = N'Save type' AND m.teamname = N'Save team'
+                INSERT INTO htblcustomfields (name, type) VALUES (N'Save field', 1)
+                INSERT INTO htblusers (username, userdomain, name) VALUES (N'save.cc', N'HOME', N'Save CC')
+                INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'SAVE-PC', -1)");
+            string type = site.Query("SELECT tickettypeid FROM htbltickettypes WHERE typename = 'Save type'");
+            string field = site.Query("SELECT fieldid FROM htblcustomfields WHERE name = 'Save field'");
+            string cc = site.Query("SELECT userid FROM htblusers WHERE username = 'save.cc'");
+            string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'SAVE-PC'");
+            string answer = Post("helpdesk/NewTicket.aspx?tid=-5", new Dictionary<string, string> {
+                ["subject"] = "Save subject", ["ttype"] = type, ["tpriority"] = "3", ["sourceselect"] = "2", ["clientconcerning"] = "1", ["agentassign"] = "0",
+                ["assetid"] = asset, ["ccclients"] = cc, ["subscribers"] = "1:2", ["agentinit"] = "on", [$"custom_{field}"] = "Save value", ["tdescription"] = "Save description" });
+            string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Save subject'");
+            Assert.Contains($"\"Emsg\":\"{ticket}\"", answer);
+            // The type's default agent and team, the posted priority, source and asset.
+            Assert.Equal($"{type}|3|2|1|1|{asset}|1", site.Query($"SELECT tickettypeid || '|' || priority || '|' || sourceid || '|' || fromuserid || '|' || agentid || '|' || assetid || '|' || agentinitiated FROM htblticket WHERE ticketid = {ticket}"));
+            Assert.Equal("Save description|1", site.Query($"SELECT note || '|' || userid FROM htblnotes WHERE ticketid = {ticket} AND notetype = 3"));
+            Assert.Equal("Save team", site.Query($"SELECT teamname FROM htblticketteam JOIN htblteams ON htblteams.teamid = htblticketteam.teamid WHERE ticketid = {ticket}"));
+            Assert.Equal(asset, site.Query($"SELECT assetid FROM htblticketasset WHERE ticketid = {ticket}"));
+            Assert.Equal(cc, site.Query($"SELECT userid FROM htblticketuserrelation WHERE ticketid = {ticket}"));
+            Assert.Equal("1|2", site.Query($"SELECT agentid || '|' || type FROM htblticketsubscribers WHERE ticketid = {ticket}"));
+            Assert.Equal("Save value", site.Query($"SELECT data FROM htblticketcustomfield WHERE ticketid = {ticket} AND fieldid = {field}"));
+        }
+
+        [Fact]
+        public void NewTicketOfAUserAndOfOneWhoMayNotCreateTickets()
+        {
+            site.Sql(@"INSERT INTO tsysroles (name) VALUES (N'Ticket users')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 59 FROM tsysroles WHERE name = N'Ticket users'
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 89 FROM tsysroles WHERE name = N'Ticket users'
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'ticket.tom', N'HOME', N'Tom', roleid FROM tsysroles WHERE name = N'Ticket users'
+                INSERT INTO tsysroles (name) VALUES (N'Login users')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 59 FROM tsysroles WHERE name = N'Login users'
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'ticket.login', N'HOME', N'Login only', roleid FROM tsysroles WHERE name = N'Login users'");
+            string tom = site.Query("SELECT userid FROM htblusers WHERE username = 'ticket.tom'");
+            // A user who is no agent: the ticket is his, with the default source, whatever agent or options he posts.
+            Post("helpdesk/NewTicket.aspx?tid=-5", new Dictionary<string, string> { ["subject"] = "User ticket", ["agentassign"] = "1", ["agentinit"] = "on", ["subscribers"] = "1", ["tdescription"] = "Mine" }, @"HOME\ticket.tom");
+            string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'User ticket'");
+            Assert.Equal($"{tom}|1||0|0", site.Query($"SELECT fromuserid || '|' || sourceid || '|' || IFNULL(agentid, '') || '|' || agentinitiated || '|' || (SELECT COUNT(*) FROM htblticketsubscribers WHERE ticketid = {ticket}) FROM htblticket WHERE ticketid = {ticket}"));
+
+            // Without ticket access (or agent rights), and without website access: the no-access page, no ticket.
+            site.Sql("INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'ticket.none', N'HOME', N'None', 2)");
+            foreach (string user in new[] { @"HOME\ticket.login", @"HOME\ticket.none" })
+            {
+                var response = site.Send(HttpMethod.Post, "helpdesk/NewTicket.aspx?tid=-5", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["subject"] = "Denied ticket" }));
+                Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+                Assert.Contains("noaccess.aspx", response.Headers.Location.ToString());
+            }
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM htblticket WHERE subject = 'Denied ticket'"));
+        }
+
+        [Fact]
         public void LicenceListAndReports()
         {
             string id = Licence("Lic Report Suite");
