@@ -70,6 +70,22 @@ public partial class configuration_TicketContent_TicketContentActions : NoViewSt
                 name = Request["priority"];
                 id = DB.ExecuteScalar("INSERT INTO htblpriorities (name, color, sortorder) VALUES (@p1, @p2, (SELECT ISNULL(MAX(sortorder), 0) + 1 FROM htblpriorities)); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["color"] ?? "#000000"));
                 break;
+            case "addcustomfield":
+                name = Request["name"];
+                id = DB.ExecuteScalar("INSERT INTO htblcustomfields (name, labeltext, type) VALUES (@p1, @p2, @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["labeltext"] ?? ""), DB.NewDBParameter("@p3", int.Parse(Request["type"])));
+                for (int i = 1; i < 6; i++)
+                    if (!string.IsNullOrEmpty(Request["val" + i]))
+                        DB.ExecuteNonQuery("INSERT INTO htblcustomfieldvalues (fieldid, value, visible, color, color2) VALUES (@p1, @p2, 1, @p3, @p4)", DB.NewDBParameter("@p1", Convert.ToInt32(id)), DB.NewDBParameter("@p2", Request["val" + i]), DB.NewDBParameter("@p3", Request["color" + i] ?? ""), DB.NewDBParameter("@p4", Request["color2" + i] ?? ""));
+                break;
+            case "addtemplate":
+                name = Request["name"];
+                id = DB.ExecuteScalar("INSERT INTO htbltemplates (name, text, categoryid) VALUES (@p1, @p2, @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["templatetext"] ?? ""), DB.NewDBParameter("@p3", int.Parse(Request["templatecategory"] ?? Request["cid"])));
+                break;
+            case "changetemplatetext":
+                name = Request["name"];
+                DB.ExecuteNonQuery("UPDATE htbltemplates SET name = @p1, text = @p2, categoryid = @p3 WHERE templateid = @p4", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["templatetext"] ?? ""), DB.NewDBParameter("@p3", int.Parse(Request["templatecategory"])), DB.NewDBParameter("@p4", int.Parse(Request["id"])));
+                id = Request["id"];
+                break;
             case "addvalues":
                 for (int i = 1; i < 6; i++)
                     if (!string.IsNullOrEmpty(Request["val" + i]))

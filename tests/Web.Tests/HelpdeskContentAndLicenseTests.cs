@@ -215,6 +215,32 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void TicketContentDialogsShowAndSaveTypesSourcesCustomFieldsAndTemplates()
+        {
+            string actions = "configuration/TicketContent/TicketContentActions.aspx?action=";
+            Assert.Contains("name=\"typename\"", site.Get(actions + "addtickettype"));
+            Post(actions + "addtickettype", new Dictionary<string, string> { ["typename"] = "Content type", ["defagent"] = "1", ["icon"] = "ticket.png", ["defteam"] = "0" });
+            Assert.Equal("1|ticket.png", site.Query("SELECT agentid || '|' || icon FROM htbltickettypes WHERE typename = 'Content type'"));
+
+            Assert.Contains("name=\"description\"", site.Get(actions + "addticketsource"));
+            Post(actions + "addticketsource", new Dictionary<string, string> { ["name"] = "Content source", ["description"] = "By phone", ["icon"] = "phone.png" });
+            Assert.Equal("By phone", site.Query("SELECT description FROM htblsource WHERE name = 'Content source'"));
+
+            Assert.Matches("name=\"labeltext\"[\\s\\S]*name=\"val5\"", site.Get(actions + "addcustomfield"));
+            Post(actions + "addcustomfield", new Dictionary<string, string> { ["name"] = "Content field", ["labeltext"] = "Building", ["type"] = "4", ["val1"] = "North", ["color1"] = "#ff0000", ["val2"] = "South" });
+            Assert.Equal("Building|4|North,South", site.Query("SELECT labeltext || '|' || type || '|' || (SELECT GROUP_CONCAT(value) FROM htblcustomfieldvalues v WHERE v.fieldid = f.fieldid) FROM htblcustomfields f WHERE name = 'Content field'"));
+
+            site.Sql("INSERT INTO htbltemplatecategories (name) VALUES (N'Content category')");
+            string category = site.Query("SELECT categoryid FROM htbltemplatecategories WHERE name = 'Content category'");
+            Assert.Contains("name=\"templatetext\"", site.Get(actions + $"addtemplate&cid={category}"));
+            Post(actions + $"addtemplate&cid={category}", new Dictionary<string, string> { ["name"] = "Content template", ["templatetext"] = "Hello" });
+            string template = site.Query("SELECT templateid FROM htbltemplates WHERE name = 'Content template'");
+            Assert.Contains("name=\"templatecategory\"", site.Get(actions + $"changetemplatetext&id={template}"));
+            Post(actions + $"changetemplatetext&id={template}", new Dictionary<string, string> { ["name"] = "Content template 2", ["templatetext"] = "Hello again", ["templatecategory"] = category });
+            Assert.Equal($"Content template 2|Hello again|{category}", site.Query($"SELECT name || '|' || text || '|' || categoryid FROM htbltemplates WHERE templateid = {template}"));
+        }
+
+        [Fact]
         public void PagesNeedTheirPermission()
         {
             site.Sql(@"INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'lic.nobody', N'HOME', N'Nobody', 2)");
