@@ -84,10 +84,52 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
                 DB.ExecuteNonQuery("UPDATE htblemailtemplates SET subject = @p1, [text] = @p2 WHERE templateid = @id",
                     DB.NewDBParameter("@p1", Request["subject"]), DB.NewDBParameter("@p2", Request["text"]), DB.NewDBParameter("@id", int.Parse(Request["id"])));
                 break;
+            case "addtemplate":
+                name = Request["name"];
+                id = DB.ExecuteScalar("INSERT INTO htblemailtemplates (name, replytype) VALUES (@p1, @p2); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", int.Parse(Request["replytype"] ?? "0")));
+                break;
+            case "addrule":
+            case "editrule":
+                name = Request["name"];
+                if (action == "addrule")
+                    id = DB.ExecuteScalar("INSERT INTO htblspecialrules (name, sortorder) VALUES (@p1, (SELECT ISNULL(MAX(sortorder), 0) + 1 FROM htblspecialrules)); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name));
+                int ruleid = Convert.ToInt32(id);
+                DB.ExecuteNonQuery("UPDATE htblspecialrules SET name = @p1, description = @p2, stopdispatching = @p3 WHERE ruleid = @id", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["description"] ?? ""), DB.NewDBParameter("@p3", Request["stopdispatching"] != null), DB.NewDBParameter("@id", ruleid));
+                // The rule's conditions and actions (task actions, type 6, keep their rows).
+                DB.ExecuteNonQuery("DELETE FROM htblspecialrulesconditions WHERE ruleid = @id", DB.NewDBParameter("@id", ruleid));
+                DB.ExecuteNonQuery("DELETE FROM htblspecialrulesactions WHERE ruleid = @id", DB.NewDBParameter("@id", ruleid));
+                for (int i = 1; i <= int.Parse(Request["nrofconditions"] ?? "0"); i++)
+                    if (Request["conditiontype" + i] != null)
+                        DB.ExecuteNonQuery("INSERT INTO htblspecialrulesconditions (ruleid, type, condition, [text]) VALUES (@id, @p1, @p2, @p3)", DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", int.Parse(Request["conditiontype" + i])), DB.NewDBParameter("@p2", int.Parse(Request["conditioncondition" + i])), DB.NewDBParameter("@p3", Request["conditiontext" + i]));
+                for (int i = 1; i <= int.Parse(Request["nrofactions"] ?? "0"); i++)
+                    if (Request["actiontype" + i] != null && Request["actiontype" + i] != "6")
+                        DB.ExecuteNonQuery("INSERT INTO htblspecialrulesactions (ruleid, type, typeid) VALUES (@id, @p1, @p2)", DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", int.Parse(Request["actiontype" + i])), DB.NewDBParameter("@p2", Request["followuptype" + i] == "0" ? -99999 : int.Parse(Request["actionaction" + i] ?? Request["followupdays" + i])));
+                break;
+            case "addautomaticclose":
+                id = DB.ExecuteScalar("INSERT INTO htblautomaticclose (time1, day1, mail1, time2, day2, mail2, time3, day3) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8); SELECT SCOPE_IDENTITY()",
+                    DB.NewDBParameter("@p1", int.Parse(Request["time1a"])), DB.NewDBParameter("@p2", int.Parse(Request["time1b"])), DB.NewDBParameter("@p3", Request["mail1"] != null),
+                    DB.NewDBParameter("@p4", int.Parse(Request["time2a"])), DB.NewDBParameter("@p5", int.Parse(Request["time2b"])), DB.NewDBParameter("@p6", Request["mail2"] != null),
+                    DB.NewDBParameter("@p7", int.Parse(Request["time3a"])), DB.NewDBParameter("@p8", int.Parse(Request["time3b"])));
+                SaveAutoClose(Convert.ToInt32(id));
+                break;
+            case "alterautoclosetypes":
+                SaveAutoClose(int.Parse(Request["id"]));
+                break;
             default:
                 return;
         }
         Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
+    }
+
+    /// <summary>Rewrites an automatic closing rule's ticket types and states from the comma lists showntypes and shownstates.</summary>
+    private void SaveAutoClose(int autocloseid)
+    {
+        DB.ExecuteNonQuery("DELETE FROM htblautomaticclosetickettypes WHERE autocloseid = @id", DB.NewDBParameter("@id", autocloseid));
+        DB.ExecuteNonQuery("DELETE FROM htblautomaticcloseticketstates WHERE autocloseid = @id", DB.NewDBParameter("@id", autocloseid));
+        foreach (string type in (Request["showntypes"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO htblautomaticclosetickettypes (autocloseid, tickettypeid) VALUES (@id, @p1)", DB.NewDBParameter("@id", autocloseid), DB.NewDBParameter("@p1", int.Parse(type)));
+        foreach (string state in (Request["shownstates"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO htblautomaticcloseticketstates (autocloseid, ticketstateid) VALUES (@id, @p1)", DB.NewDBParameter("@id", autocloseid), DB.NewDBParameter("@p1", int.Parse(state)));
     }
 
     /// <summary>Rewrites a template's rows in one of its link tables from a comma list of ids.</summary>

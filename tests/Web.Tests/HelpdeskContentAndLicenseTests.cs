@@ -203,6 +203,30 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void HelpdeskEmailRulesAutomaticClosingAndNewTemplateSaves()
+        {
+            string actions = "configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=";
+            Post(actions + "addrule", new Dictionary<string, string> { ["name"] = "Mail rule", ["description"] = "Printers", ["stopdispatching"] = "on",
+                ["nrofconditions"] = "1", ["conditiontype1"] = "1", ["conditioncondition1"] = "3", ["conditiontext1"] = "printer", ["nrofactions"] = "1", ["actiontype1"] = "1", ["actionaction1"] = "1" });
+            string rule = site.Query("SELECT ruleid FROM htblspecialrules WHERE name = 'Mail rule'");
+            Assert.Equal("Printers|1|1|3|printer|1|1", site.Query($"SELECT description || '|' || stopdispatching || '|' || c.type || '|' || c.condition || '|' || c.text || '|' || a.type || '|' || a.typeid FROM htblspecialrules r JOIN htblspecialrulesconditions c ON c.ruleid = r.ruleid JOIN htblspecialrulesactions a ON a.ruleid = r.ruleid WHERE r.ruleid = {rule}"));
+            Assert.Contains("value=\"printer\"", site.Get(actions + $"editrule&id={rule}"));
+            Post(actions + $"editrule&id={rule}", new Dictionary<string, string> { ["name"] = "Mail rule 2", ["description"] = "Mail",
+                ["nrofconditions"] = "1", ["conditiontype1"] = "5", ["conditioncondition1"] = "1", ["conditiontext1"] = "a@mail.test", ["nrofactions"] = "1", ["actiontype1"] = "3", ["actionaction1"] = "3" });
+            Assert.Equal("Mail rule 2|0|5|a@mail.test|3|3|1", site.Query($"SELECT name || '|' || stopdispatching || '|' || c.type || '|' || c.text || '|' || a.type || '|' || a.typeid || '|' || (SELECT COUNT(*) FROM htblspecialrulesconditions WHERE ruleid = r.ruleid) FROM htblspecialrules r JOIN htblspecialrulesconditions c ON c.ruleid = r.ruleid JOIN htblspecialrulesactions a ON a.ruleid = r.ruleid WHERE r.ruleid = {rule}"));
+
+            Assert.Contains("name=\"time1a\"", site.Get(actions + "addautomaticclose"));
+            string closing = Post(actions + "addautomaticclose", new Dictionary<string, string> { ["time1a"] = "21", ["time1b"] = "1", ["mail1"] = "on", ["time2a"] = "7", ["time2b"] = "1", ["time3a"] = "2", ["time3b"] = "0", ["showntypes"] = "1", ["shownstates"] = "1,2" });
+            string id = System.Text.RegularExpressions.Regex.Match(closing, "\\[\\[\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal("21|1|2|0|2", site.Query($"SELECT time1 || '|' || mail1 || '|' || time3 || '|' || day3 || '|' || (SELECT COUNT(*) FROM htblautomaticcloseticketstates WHERE autocloseid = {id}) FROM htblautomaticclose WHERE autocloseid = {id}"));
+            Post(actions + $"alterautoclosetypes&id={id}", new Dictionary<string, string> { ["showntypes"] = "", ["shownstates"] = "2" });
+            Assert.Equal("0|2", site.Query($"SELECT (SELECT COUNT(*) FROM htblautomaticclosetickettypes WHERE autocloseid = {id}) || '|' || (SELECT GROUP_CONCAT(ticketstateid) FROM htblautomaticcloseticketstates WHERE autocloseid = {id})"));
+
+            Post(actions + "addtemplate", new Dictionary<string, string> { ["name"] = "Mail new template", ["replytype"] = "2" });
+            Assert.Equal("2", site.Query("SELECT replytype FROM htblemailtemplates WHERE name = 'Mail new template'"));
+        }
+
+        [Fact]
         public void TicketContentDialogsSaveStatesAndPriorities()
         {
             Post("configuration/TicketContent/TicketContentActions.aspx?action=addticketstate", new Dictionary<string, string> { ["statename"] = "Content state", ["description"] = "Waiting", ["color"] = "#123456" });
