@@ -27,7 +27,7 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
     /// <summary>
     /// The form's post: the ticket (subject, type, priority, source, the user it is for, the agent
     /// it is assigned to, the assets concerning), its description (note type 3), the type's team,
-    /// subscribers, CC users and custom fields (custom_&lt;fieldid&gt;). Who may create tickets is
+    /// subscribers, CC users and custom fields (cf&lt;fieldid&gt;, as getcustfields names them). Who may create tickets is
     /// checked as the new-ticket widget checks it.
     /// </summary>
     private void Save(DataRow hdSettings)
@@ -67,9 +67,10 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
             }
         foreach (string userid in (Request.Form["ccclients"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             DB.ExecuteNonQuery("INSERT INTO htblticketuserrelation (ticketid, userid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", int.Parse(userid)));
+        int fieldid;
         foreach (string key in Request.Form.AllKeys)
-            if (key != null && key.StartsWith("custom_") && Request.Form[key] != "")
-                DB.ExecuteNonQuery("INSERT INTO htblticketcustomfield (ticketid, fieldid, data) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", int.Parse(key.Substring(7))), DB.NewDBParameter("@p3", Request.Form[key]));
+            if (key != null && key.StartsWith("cf") && int.TryParse(key.Substring(2), out fieldid) && Request.Form[key] != "")
+                DB.ExecuteNonQuery("INSERT INTO htblticketcustomfield (ticketid, fieldid, data) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", fieldid), DB.NewDBParameter("@p3", Request.Form[key]));
 
         Response.Write(new JsReturnObject { Emsg = ticketid.ToString() }.GetJson());
         Response.End();

@@ -89,7 +89,7 @@ namespace Web.Tests
             string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'SAVE-PC'");
             string answer = Post("helpdesk/NewTicket.aspx?tid=-5", new Dictionary<string, string> {
                 ["subject"] = "Save subject", ["ttype"] = type, ["tpriority"] = "3", ["sourceselect"] = "2", ["clientconcerning"] = "1", ["agentassign"] = "0",
-                ["assetid"] = asset, ["ccclients"] = cc, ["subscribers"] = "1:2", ["agentinit"] = "on", [$"custom_{field}"] = "Save value", ["tdescription"] = "Save description" });
+                ["assetid"] = asset, ["ccclients"] = cc, ["subscribers"] = "1:2", ["agentinit"] = "on", [$"cf{field}"] = "Save value", ["tdescription"] = "Save description" });
             string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Save subject'");
             Assert.Contains($"\"Emsg\":\"{ticket}\"", answer);
             // The type's default agent and team, the posted priority, source and asset.
