@@ -75,6 +75,61 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void NewTicketPostCreatesTheTicketWithItsDescriptionAndLinks()
+        {
+            site.Sql(@"INSERT INTO htblteams (teamname) VALUES (N'Save team')
+                INSERT INTO htbltickettypes (typename, icon, enabled, agentid) VALUES (N'Save type', N'ticket.png', 1, 1)
+                INSERT INTO htbltickettypeteams (tickettypeid, teamid) SELECT t.tickettypeid, m.teamid FROM htbltickettypes t, htblteams m WHERE t.typename = N'Save type' AND m.teamname = N'Save team'
+                INSERT INTO htblcustomfields (name, type) VALUES (N'Save field', 1)
+                INSERT INTO htblusers (username, userdomain, name) VALUES (N'save.cc', N'HOME', N'Save CC')
+                INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'SAVE-PC', -1)");
+            string type = site.Query("SELECT tickettypeid FROM htbltickettypes WHERE typename = 'Save type'");
+            string field = site.Query("SELECT fieldid FROM htblcustomfields WHERE name = 'Save field'");
+            string cc = site.Query("SELECT userid FROM htblusers WHERE username = 'save.cc'");
+            string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'SAVE-PC'");
+            string answer = Post("helpdesk/NewTicket.aspx?tid=-5", new Dictionary<string, string> {
+                ["subject"] = "Save subject", ["ttype"] = type, ["tpriority"] = "3", ["sourceselect"] = "2", ["clientconcerning"] = "1", ["agentassign"] = "0",
+                ["assetid"] = asset, ["ccclients"] = cc, ["subscribers"] = "1:2", ["agentinit"] = "on", [$"cf{field}"] = "Save value", ["tdescription"] = "Save description" });
+            string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Save subject'");
+            Assert.Contains($"\"Emsg\":\"{ticket}\"", answer);
+            // The type's default agent and team, the posted priority, source and asset.
+            Assert.Equal($"{type}|3|2|1|1|{asset}|1", site.Query($"SELECT tickettypeid || '|' || priority || '|' || sourceid || '|' || fromuserid || '|' || agentid || '|' || assetid || '|' || agentinitiated FROM htblticket WHERE ticketid = {ticket}"));
+            Assert.Equal("Save description|1", site.Query($"SELECT note || '|' || userid FROM htblnotes WHERE ticketid = {ticket} AND notetype = 3"));
+            Assert.Equal("Save team", site.Query($"SELECT teamname FROM htblticketteam JOIN htblteams ON htblteams.teamid = htblticketteam.teamid WHERE ticketid = {ticket}"));
+            Assert.Equal(asset, site.Query($"SELECT assetid FROM htblticketasset WHERE ticketid = {ticket}"));
+            Assert.Equal(cc, site.Query($"SELECT userid FROM htblticketuserrelation WHERE ticketid = {ticket}"));
+            Assert.Equal("1|2", site.Query($"SELECT agentid || '|' || type FROM htblticketsubscribers WHERE ticketid = {ticket}"));
+            Assert.Equal("Save value", site.Query($"SELECT data FROM htblticketcustomfield WHERE ticketid = {ticket} AND fieldid = {field}"));
+        }
+
+        [Fact]
+        public void NewTicketOfAUserAndOfOneWhoMayNotCreateTickets()
+        {
+            site.Sql(@"INSERT INTO tsysroles (name) VALUES (N'Ticket users')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 59 FROM tsysroles WHERE name = N'Ticket users'
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 89 FROM tsysroles WHERE name = N'Ticket users'
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'ticket.tom', N'HOME', N'Tom', roleid FROM tsysroles WHERE name = N'Ticket users'
+                INSERT INTO tsysroles (name) VALUES (N'Login users')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 59 FROM tsysroles WHERE name = N'Login users'
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'ticket.login', N'HOME', N'Login only', roleid FROM tsysroles WHERE name = N'Login users'");
+            string tom = site.Query("SELECT userid FROM htblusers WHERE username = 'ticket.tom'");
+            // A user who is no agent: the ticket is his, with the default source, whatever agent or options he posts.
+            Post("helpdesk/NewTicket.aspx?tid=-5", new Dictionary<string, string> { ["subject"] = "User ticket", ["agentassign"] = "1", ["agentinit"] = "on", ["subscribers"] = "1", ["tdescription"] = "Mine" }, @"HOME\ticket.tom");
+            string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'User ticket'");
+            Assert.Equal($"{tom}|1||0|0", site.Query($"SELECT fromuserid || '|' || sourceid || '|' || IFNULL(agentid, '') || '|' || agentinitiated || '|' || (SELECT COUNT(*) FROM htblticketsubscribers WHERE ticketid = {ticket}) FROM htblticket WHERE ticketid = {ticket}"));
+
+            // Without ticket access (or agent rights), and without website access: the no-access page, no ticket.
+            site.Sql("INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'ticket.none', N'HOME', N'None', 2)");
+            foreach (string user in new[] { @"HOME\ticket.login", @"HOME\ticket.none" })
+            {
+                var response = site.Send(HttpMethod.Post, "helpdesk/NewTicket.aspx?tid=-5", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["subject"] = "Denied ticket" }));
+                Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+                Assert.Contains("noaccess.aspx", response.Headers.Location.ToString());
+            }
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM htblticket WHERE subject = 'Denied ticket'"));
+        }
+
+        [Fact]
         public void LicenceListAndReports()
         {
             string id = Licence("Lic Report Suite");
@@ -148,6 +203,30 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void HelpdeskEmailRulesAutomaticClosingAndNewTemplateSaves()
+        {
+            string actions = "configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=";
+            Post(actions + "addrule", new Dictionary<string, string> { ["name"] = "Mail rule", ["description"] = "Printers", ["stopdispatching"] = "on",
+                ["nrofconditions"] = "1", ["conditiontype1"] = "1", ["conditioncondition1"] = "3", ["conditiontext1"] = "printer", ["nrofactions"] = "1", ["actiontype1"] = "1", ["actionaction1"] = "1" });
+            string rule = site.Query("SELECT ruleid FROM htblspecialrules WHERE name = 'Mail rule'");
+            Assert.Equal("Printers|1|1|3|printer|1|1", site.Query($"SELECT description || '|' || stopdispatching || '|' || c.type || '|' || c.condition || '|' || c.text || '|' || a.type || '|' || a.typeid FROM htblspecialrules r JOIN htblspecialrulesconditions c ON c.ruleid = r.ruleid JOIN htblspecialrulesactions a ON a.ruleid = r.ruleid WHERE r.ruleid = {rule}"));
+            Assert.Contains("value=\"printer\"", site.Get(actions + $"editrule&id={rule}"));
+            Post(actions + $"editrule&id={rule}", new Dictionary<string, string> { ["name"] = "Mail rule 2", ["description"] = "Mail",
+                ["nrofconditions"] = "1", ["conditiontype1"] = "5", ["conditioncondition1"] = "1", ["conditiontext1"] = "a@mail.test", ["nrofactions"] = "1", ["actiontype1"] = "3", ["actionaction1"] = "3" });
+            Assert.Equal("Mail rule 2|0|5|a@mail.test|3|3|1", site.Query($"SELECT name || '|' || stopdispatching || '|' || c.type || '|' || c.text || '|' || a.type || '|' || a.typeid || '|' || (SELECT COUNT(*) FROM htblspecialrulesconditions WHERE ruleid = r.ruleid) FROM htblspecialrules r JOIN htblspecialrulesconditions c ON c.ruleid = r.ruleid JOIN htblspecialrulesactions a ON a.ruleid = r.ruleid WHERE r.ruleid = {rule}"));
+
+            Assert.Contains("name=\"time1a\"", site.Get(actions + "addautomaticclose"));
+            string closing = Post(actions + "addautomaticclose", new Dictionary<string, string> { ["time1a"] = "21", ["time1b"] = "1", ["mail1"] = "on", ["time2a"] = "7", ["time2b"] = "1", ["time3a"] = "2", ["time3b"] = "0", ["showntypes"] = "1", ["shownstates"] = "1,2" });
+            string id = System.Text.RegularExpressions.Regex.Match(closing, "\\[\\[\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal("21|1|2|0|2", site.Query($"SELECT time1 || '|' || mail1 || '|' || time3 || '|' || day3 || '|' || (SELECT COUNT(*) FROM htblautomaticcloseticketstates WHERE autocloseid = {id}) FROM htblautomaticclose WHERE autocloseid = {id}"));
+            Post(actions + $"alterautoclosetypes&id={id}", new Dictionary<string, string> { ["showntypes"] = "", ["shownstates"] = "2" });
+            Assert.Equal("0|2", site.Query($"SELECT (SELECT COUNT(*) FROM htblautomaticclosetickettypes WHERE autocloseid = {id}) || '|' || (SELECT GROUP_CONCAT(ticketstateid) FROM htblautomaticcloseticketstates WHERE autocloseid = {id})"));
+
+            Post(actions + "addtemplate", new Dictionary<string, string> { ["name"] = "Mail new template", ["replytype"] = "2" });
+            Assert.Equal("2", site.Query("SELECT replytype FROM htblemailtemplates WHERE name = 'Mail new template'"));
+        }
+
+        [Fact]
         public void TicketContentDialogsSaveStatesAndPriorities()
         {
             Post("configuration/TicketContent/TicketContentActions.aspx?action=addticketstate", new Dictionary<string, string> { ["statename"] = "Content state", ["description"] = "Waiting", ["color"] = "#123456" });
@@ -157,6 +236,32 @@ namespace Web.Tests
             string page = site.Get("configuration/TicketContent/Default.aspx");
             Assert.Contains("Content state", page);
             Assert.Contains("Content priority", page);
+        }
+
+        [Fact]
+        public void TicketContentDialogsShowAndSaveTypesSourcesCustomFieldsAndTemplates()
+        {
+            string actions = "configuration/TicketContent/TicketContentActions.aspx?action=";
+            Assert.Contains("name=\"typename\"", site.Get(actions + "addtickettype"));
+            Post(actions + "addtickettype", new Dictionary<string, string> { ["typename"] = "Content type", ["defagent"] = "1", ["icon"] = "ticket.png", ["defteam"] = "0" });
+            Assert.Equal("1|ticket.png", site.Query("SELECT agentid || '|' || icon FROM htbltickettypes WHERE typename = 'Content type'"));
+
+            Assert.Contains("name=\"description\"", site.Get(actions + "addticketsource"));
+            Post(actions + "addticketsource", new Dictionary<string, string> { ["name"] = "Content source", ["description"] = "By phone", ["icon"] = "phone.png" });
+            Assert.Equal("By phone", site.Query("SELECT description FROM htblsource WHERE name = 'Content source'"));
+
+            Assert.Matches("name=\"labeltext\"[\\s\\S]*name=\"val5\"", site.Get(actions + "addcustomfield"));
+            Post(actions + "addcustomfield", new Dictionary<string, string> { ["name"] = "Content field", ["labeltext"] = "Building", ["type"] = "4", ["val1"] = "North", ["color1"] = "#ff0000", ["val2"] = "South" });
+            Assert.Equal("Building|4|North,South", site.Query("SELECT labeltext || '|' || type || '|' || (SELECT GROUP_CONCAT(value) FROM htblcustomfieldvalues v WHERE v.fieldid = f.fieldid) FROM htblcustomfields f WHERE name = 'Content field'"));
+
+            site.Sql("INSERT INTO htbltemplatecategories (name) VALUES (N'Content category')");
+            string category = site.Query("SELECT categoryid FROM htbltemplatecategories WHERE name = 'Content category'");
+            Assert.Contains("name=\"templatetext\"", site.Get(actions + $"addtemplate&cid={category}"));
+            Post(actions + $"addtemplate&cid={category}", new Dictionary<string, string> { ["name"] = "Content template", ["templatetext"] = "Hello" });
+            string template = site.Query("SELECT templateid FROM htbltemplates WHERE name = 'Content template'");
+            Assert.Contains("name=\"templatecategory\"", site.Get(actions + $"changetemplatetext&id={template}"));
+            Post(actions + $"changetemplatetext&id={template}", new Dictionary<string, string> { ["name"] = "Content template 2", ["templatetext"] = "Hello again", ["templatecategory"] = category });
+            Assert.Equal($"Content template 2|Hello again|{category}", site.Query($"SELECT name || '|' || text || '|' || categoryid FROM htbltemplates WHERE templateid = {template}"));
         }
 
         [Fact]
