@@ -54,9 +54,10 @@ GO
 -- type, the sources and the keyboard shortcuts.
 INSERT INTO htbllanguages (languageid, code, name, enabled) VALUES (1, N'en', N'English', 1)
 GO
+-- State 1 is the closed state: the pages count a ticket whose state is not 1 as open.
 INSERT INTO htblticketstates (statename, color, description, sortorder) VALUES
-    (N'Open', N'#0084b4', N'The ticket is new or waiting for an agent', 1),
-    (N'Closed', N'#5cb85c', N'The ticket is solved', 2)
+    (N'Closed', N'#5cb85c', N'The ticket is solved', 2),
+    (N'Open', N'#0084b4', N'The ticket is new or waiting for an agent', 1)
 GO
 INSERT INTO htblpriorities (name, color, description, sortorder) VALUES
     (N'Low', N'#5cb85c', N'', 1),
