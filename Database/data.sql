@@ -71,8 +71,17 @@ INSERT INTO htblsource (name, icon, description) VALUES
     (N'Email', N'mail.png', N'Created from an e-mail')
 GO
 INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
-    (1, N'N', 78, N'New ticket'),
-    (2, N'S', 83, N'Search')
+    (1, N'D', 68, N'Dashboard'),
+    (2, N'T', 84, N'Tickets'),
+    (3, N'C', 67, N'Calendar'),
+    (4, N'K', 75, N'Knowledgebase'),
+    (5, N'N', 78, N'New ticket'),
+    (6, N'I', 73, N'Shortcut info'),
+    (7, N'Left', 37, N'Previous tab'),
+    (8, N'Right', 39, N'Next tab'),
+    (9, N'X', 88, N'Close ticket'),
+    (10, N'E', 69, N'Edit ticket'),
+    (11, N'J', 74, N'Jump to ticket')
 GO
 -- The location asset type (66), the asset states and the 20 custom asset fields (Assets.aspx, Map.aspx).
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16, AssetTypeIcon48) VALUES (66, N'Location', N'location10.png', N'location16.png', N'location48.png')

@@ -54,7 +54,8 @@ CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
     active bit NOT NULL DEFAULT ((1)),
-    footer nvarchar(max) NULL
+    footer nvarchar(max) NULL,
+    shortcuts bit NOT NULL DEFAULT ((1))
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].

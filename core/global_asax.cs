@@ -42,6 +42,11 @@ public partial class global_asax
                 categories[category.KBCatergoryID] = false;
         }
         Session["kbcategories"] = categories;
+        // The filter tab shown before the current one, and the current one (the tickets shortcut of
+        // main.master reads it): the user's tickets tab until the helpdesk shows another.
+        Session["prevtabs"] = new int[] { 0, 0 };
+        // An agent's own settings (main.master reads its shortcuts flag).
+        if (user.IsAgent()) Session["agentconfig"] = LS.Controllers.AgentSettingsController.Get(user.AgentID);
         // The assets the licence counts (the licence page, configuration/Default.aspx).
         user.SessionObjects["assetcount"] = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(*) FROM tblAssets"));
 

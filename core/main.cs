@@ -27,7 +27,7 @@ public class main : LS.MasterPage
     protected string webversion;
     protected LS.HelpdeskCache hdcache;
     protected DataTable hdSettings;
-    protected Dictionary<int, LS.Models.HDShortcut> hdshortcuts = new Dictionary<int, LS.Models.HDShortcut>();
+    protected Dictionary<int, LS.Models.HDShortcut> hdshortcuts;
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -35,5 +35,6 @@ public class main : LS.MasterPage
         ScanServers = LS.DB.ExecuteDataset("SELECT Servername FROM tsysASServers");
         hdSettings = (DataTable)Application["hdsetup"];
         hdcache = (LS.HelpdeskCache)Application["hdcache"];
+        hdshortcuts = LS.Controllers.HDShortcutController.GetClonedCachedShortcuts();
     }
 }
