@@ -777,6 +777,29 @@ CREATE TABLE tsysIPLocations (
     SharePassword nvarchar(250) NULL
 )
 GO
+-- The IP asset groups with their asset type filters and the dynamic IP locations a filter names
+-- (configuration/Assetgroups/Default.aspx); tblAssetTypes is the asset types under the names it reads.
+CREATE TABLE tblIPAssetGroups (
+    ipAssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ipAssetGroup nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblIPAssetGroupFilters (
+    ipAssetGroupID int NOT NULL,
+    assettype int NULL,
+    assettypefilter int NULL,
+    ipAssetGroupDynamicID int NULL,
+    Descr nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblDynamicIPLocations (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Name nvarchar(150) NOT NULL
+)
+GO
+CREATE VIEW tblAssetTypes AS
+SELECT AssetType AS assettype, AssetTypename AS assettypename FROM tsysAssetTypes
+GO
 CREATE TABLE tblAssetGroups (
     AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetGroup nvarchar(150) NOT NULL,

@@ -76,6 +76,12 @@ namespace LS
             return text.Trim();
         }
 
+        /// <summary>An asset's name (or unique name) as the text of the link to its page.</summary>
+        public static string GetAssetID(string assetName)
+        {
+            return HttpUtility.HtmlEncode(assetName);
+        }
+
         public static System.Data.DataTable GetDataTable(string sql)
         {
             return DB.ExecuteDataset(sql);

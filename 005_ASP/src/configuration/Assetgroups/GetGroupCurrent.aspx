@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="GetGroupCurrent.aspx.cs" Inherits="configuration_Assetgroups_GetGroupCurrent" EnableViewState="false" EnableEventValidation="false" ResponseEncoding="utf-8" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="configuration_Assetgroups_GetGroupCurrent" EnableViewState="false" EnableEventValidation="false" ResponseEncoding="utf-8" %>
 <%@ Import Namespace = "System.Data" %>
 <%@ Import Namespace = "System.Text.RegularExpressions" %>
 <div id="toolleft">
