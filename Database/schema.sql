@@ -1967,6 +1967,56 @@ CREATE TABLE htbltemplatesLang (
     PRIMARY KEY (templateid, [language])
 )
 GO
+-- The names of the helpdesk's list items in the other languages (hdconfig/HdConfigActions.aspx?type=agentteam, tickettype ...).
+CREATE TABLE htblteamsLang (
+    teamid int NOT NULL,
+    [language] int NOT NULL,
+    teamname nvarchar(150) NULL,
+    PRIMARY KEY (teamid, [language])
+)
+GO
+CREATE TABLE htbltickettypesLang (
+    tickettypeid int NOT NULL,
+    [language] int NOT NULL,
+    typename nvarchar(150) NULL,
+    PRIMARY KEY (tickettypeid, [language])
+)
+GO
+CREATE TABLE htblticketstatesLang (
+    ticketstateid int NOT NULL,
+    [language] int NOT NULL,
+    statename nvarchar(150) NULL,
+    PRIMARY KEY (ticketstateid, [language])
+)
+GO
+CREATE TABLE htblprioritiesLang (
+    priority int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (priority, [language])
+)
+GO
+CREATE TABLE htblsourceLang (
+    sourceid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (sourceid, [language])
+)
+GO
+CREATE TABLE htblcustomfieldsLang (
+    fieldid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (fieldid, [language])
+)
+GO
+CREATE TABLE htblknowledgebasecategoriesLang (
+    categoryid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (categoryid, [language])
+)
+GO
 -- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
 CREATE TABLE tblDashboardTabs (
     tabid int IDENTITY(1,1) NOT NULL PRIMARY KEY,

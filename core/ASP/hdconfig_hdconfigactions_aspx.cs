@@ -8,7 +8,8 @@ namespace ASP {
     /// <summary>
     /// ~/hdconfig/HdConfigActions.aspx: the translation form of a text item (altertextlanguagesfrm:
     /// a language picker and, per language in langdata, one field per column of cols, posted as
-    /// langN for the first and langNx for the second).
+    /// langN for the first and langNx for the second), or of a list item's name
+    /// (alteritemlanguagesfrm: one field langN per language) when cols holds the name alone.
     /// </summary>
     public class hdconfig_hdconfigactions_aspx : global::hdconfig_HdConfigActions {
         
@@ -24,6 +25,38 @@ namespace ASP {
             altertextlanguagesfrm.Attributes["class"] = "frmConfigPopup";
             altertextlanguagesfrm.SetRenderMethodDelegate(RenderTextLanguages);
             Controls.Add(altertextlanguagesfrm);
+            alteritemlanguagesfrm = new HtmlForm();
+            alteritemlanguagesfrm.ID = "alteritemlanguagesfrm";
+            alteritemlanguagesfrm.Method = "post";
+            alteritemlanguagesfrm.Attributes["class"] = "frmConfigPopup";
+            alteritemlanguagesfrm.SetRenderMethodDelegate(RenderItemLanguages);
+            Controls.Add(alteritemlanguagesfrm);
+        }
+        
+        protected override void OnPreRender(System.EventArgs e) {
+            base.OnPreRender(e);
+            altertextlanguagesfrm.Visible = cols.Count > 1;
+            alteritemlanguagesfrm.Visible = cols.Count == 1;
+        }
+        
+        private void RenderItemLanguages(HtmlTextWriter writer, Control container) {
+            writer.Write("\n<table class=\"difflangtables\">\n");
+            foreach (KeyValuePair<int, LS.Models.LanguageModel> language in (Dictionary<int, LS.Models.LanguageModel>)LS.Controllers.CacheController.GetFromCache(LS.Enums.CacheItem.Languages)) {
+                if (!language.Value.Enabled) continue;
+                string[] values;
+                writer.Write("<tr><td><label>");
+                writer.Write(HttpUtility.HtmlEncode(language.Value.Name));
+                writer.Write(":</label></td><td><input type=\"text\" name=\"lang");
+                writer.Write(language.Key);
+                writer.Write("\" value=\"");
+                writer.Write(HttpUtility.HtmlEncode(langdata.TryGetValue(language.Key, out values) ? values[0] : ""));
+                writer.Write("\"/></td></tr>\n");
+            }
+            writer.Write("</table>\n<input type=\"hidden\" name=\"id\" value=\"");
+            writer.Write(HttpUtility.HtmlEncode(Request["id"]));
+            writer.Write("\"/>\n<input type=\"hidden\" name=\"type\" value=\"");
+            writer.Write(HttpUtility.HtmlEncode(Request["type"]));
+            writer.Write("\"/>\n");
         }
         
         private void RenderTextLanguages(HtmlTextWriter writer, Control container) {

@@ -14,6 +14,8 @@ namespace LS.Controllers
             Dictionary<int, HDCustomField> fields = new Dictionary<int, HDCustomField>();
             foreach (DataRow row in DB.ExecuteDataset("SELECT fieldid, name, labeltext, type FROM htblcustomfields ORDER BY name").Rows)
                 fields[Convert.ToInt32(row["fieldid"])] = new HDCustomField { HDCustomFieldID = Convert.ToInt32(row["fieldid"]), Name = Convert.ToString(row["name"]), LabelText = Convert.ToString(row["labeltext"]), Type = Utils.FixDbNull<int>(row["type"]) };
+            foreach (DataRow row in DB.ExecuteDataset("SELECT fieldid, [language], name FROM htblcustomfieldsLang").Rows)
+                if (fields.ContainsKey(Convert.ToInt32(row["fieldid"]))) fields[Convert.ToInt32(row["fieldid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["name"]);
             return fields;
         }
 

@@ -14,6 +14,8 @@ namespace LS.Controllers
             Dictionary<int, HDSource> sources = new Dictionary<int, HDSource>();
             foreach (DataRow row in DB.ExecuteDataset("SELECT sourceid, name, icon, description FROM htblsource ORDER BY name").Rows)
                 sources[Convert.ToInt32(row["sourceid"])] = new HDSource { SourceID = Convert.ToInt32(row["sourceid"]), Name = Convert.ToString(row["name"]), Icon = Convert.ToString(row["icon"]), Description = Convert.ToString(row["description"]) };
+            foreach (DataRow row in DB.ExecuteDataset("SELECT sourceid, [language], name FROM htblsourceLang").Rows)
+                if (sources.ContainsKey(Convert.ToInt32(row["sourceid"]))) sources[Convert.ToInt32(row["sourceid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["name"]);
             return sources;
         }
 

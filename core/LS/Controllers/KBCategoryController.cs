@@ -19,6 +19,8 @@ namespace LS.Controllers
                 KBCategory category;
                 if (categories.TryGetValue(Convert.ToInt32(row["categoryid"]), out category)) category.Teams[Convert.ToInt32(row["teamid"])] = true;
             }
+            foreach (DataRow row in DB.ExecuteDataset("SELECT categoryid, [language], name FROM htblknowledgebasecategoriesLang").Rows)
+                if (categories.ContainsKey(Convert.ToInt32(row["categoryid"]))) categories[Convert.ToInt32(row["categoryid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["name"]);
             return categories;
         }
 

@@ -14,6 +14,8 @@ namespace LS.Controllers
             Dictionary<int, Priority> priorities = new Dictionary<int, Priority>();
             foreach (DataRow row in DB.ExecuteDataset("SELECT priority, name, color, description FROM htblpriorities ORDER BY sortorder").Rows)
                 priorities[Convert.ToInt32(row["priority"])] = new Priority { PriorityID = Convert.ToInt32(row["priority"]), Name = Convert.ToString(row["name"]), Color = Convert.ToString(row["color"]), Description = Convert.ToString(row["description"]) };
+            foreach (DataRow row in DB.ExecuteDataset("SELECT priority, [language], name FROM htblprioritiesLang").Rows)
+                if (priorities.ContainsKey(Convert.ToInt32(row["priority"]))) priorities[Convert.ToInt32(row["priority"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["name"]);
             return priorities;
         }
 

@@ -14,6 +14,8 @@ namespace LS.Controllers
             Dictionary<int, State> states = new Dictionary<int, State>();
             foreach (DataRow row in DB.ExecuteDataset("SELECT ticketstateid, statename, color, description FROM htblticketstates ORDER BY sortorder").Rows)
                 states[Convert.ToInt32(row["ticketstateid"])] = new State { StateID = Convert.ToInt32(row["ticketstateid"]), Name = Convert.ToString(row["statename"]), Color = Convert.ToString(row["color"]), Description = Convert.ToString(row["description"]) };
+            foreach (DataRow row in DB.ExecuteDataset("SELECT ticketstateid, [language], statename FROM htblticketstatesLang").Rows)
+                if (states.ContainsKey(Convert.ToInt32(row["ticketstateid"]))) states[Convert.ToInt32(row["ticketstateid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["statename"]);
             return states;
         }
 

@@ -14,6 +14,8 @@ namespace LS.Controllers
             Dictionary<int, Team> teams = new Dictionary<int, Team>();
             foreach (DataRow row in DB.ExecuteDataset("SELECT teamid, teamname, color, img FROM htblteams ORDER BY teamname").Rows)
                 teams[Convert.ToInt32(row["teamid"])] = new Team { TeamID = Convert.ToInt32(row["teamid"]), Name = Convert.ToString(row["teamname"]), Color = Convert.ToString(row["color"]), Img = Convert.ToString(row["img"]) };
+            foreach (DataRow row in DB.ExecuteDataset("SELECT teamid, [language], teamname FROM htblteamsLang").Rows)
+                if (teams.ContainsKey(Convert.ToInt32(row["teamid"]))) teams[Convert.ToInt32(row["teamid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["teamname"]);
             return teams;
         }
 

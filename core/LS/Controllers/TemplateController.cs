@@ -18,6 +18,8 @@ namespace LS.Controllers
                 categories.TryGetValue(Utils.FixDbNull<int>(row["categoryid"]), out category);
                 templates[Convert.ToInt32(row["templateid"])] = new Template { TemplateID = Convert.ToInt32(row["templateid"]), Name = Convert.ToString(row["name"]), Text = Convert.ToString(row["text"]), Category = category };
             }
+            foreach (DataRow row in DB.ExecuteDataset("SELECT templateid, [language], name FROM htbltemplatesLang").Rows)
+                if (templates.ContainsKey(Convert.ToInt32(row["templateid"]))) templates[Convert.ToInt32(row["templateid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["name"]);
             return templates;
         }
 

@@ -27,6 +27,8 @@ namespace LS.Controllers
                     Initialpriority = Utils.FixDbNull<bool>(row["initialpriority"]),
                     Addccusers = Utils.FixDbNull<bool>(row["addccusers"])
                 };
+            foreach (DataRow row in DB.ExecuteDataset("SELECT tickettypeid, [language], typename FROM htbltickettypesLang").Rows)
+                if (types.ContainsKey(Convert.ToInt32(row["tickettypeid"]))) types[Convert.ToInt32(row["tickettypeid"])].NameTranslations[Convert.ToInt32(row["language"])] = Convert.ToString(row["typename"]);
             return types;
         }
 
