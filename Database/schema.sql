@@ -680,7 +680,8 @@ CREATE TABLE htblscheduletypes (
     typeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
-    isdefault bit NOT NULL DEFAULT ((0))
+    isdefault bit NOT NULL DEFAULT ((0)),
+    agentavailable bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblknowledgebasecategories (
@@ -932,7 +933,9 @@ CREATE TABLE tblAssetUserRelations (
     Username nvarchar(150) NOT NULL,
     Userdomain nvarchar(150) NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    -- the relation's date on the user page (user.aspx)
+    StartDate datetime NULL
 )
 GO
 CREATE TABLE tblAssetComments (
@@ -1320,7 +1323,10 @@ CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
     Reporttitle nvarchar(300) NOT NULL,
     -- the SQL the report viewer (report.aspx) runs for the report
-    Querytext nvarchar(max) NULL
+    Querytext nvarchar(max) NULL,
+    -- when and by whom the SQL editor (editreport.aspx) last saved the report
+    Lastchanged datetime NULL,
+    Lastchangedby nvarchar(300) NULL
 )
 GO
 -- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
@@ -1328,7 +1334,9 @@ GO
 CREATE TABLE tsysPages (
     PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Pagename nvarchar(100) NOT NULL,
-    image nvarchar(200) NULL
+    image nvarchar(200) NULL,
+    -- the dashboard (Default.aspx) shows each page as a tab shared by all users
+    GlobalTabs bit NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE tsysHomepage (
@@ -1338,6 +1346,13 @@ CREATE TABLE tsysHomepage (
     Priority int NOT NULL DEFAULT ((1)),
     Sortorder int NOT NULL DEFAULT ((0)),
     Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+-- The widgets the dashboard (Default.aspx) offers to drag onto a tab; each is served at Widgets/<ControlID>.aspx.
+CREATE TABLE tsysWidgets (
+    ControlID nvarchar(100) NOT NULL PRIMARY KEY,
+    Controlname nvarchar(200) NOT NULL,
+    Icon nvarchar(200) NULL
 )
 GO
 CREATE TABLE tsysAdvancedSettings (
@@ -1890,6 +1905,73 @@ CREATE TABLE htblticketcustomfield (
 GO
 CREATE TABLE htblshownclientrelations (
     RelationTypeID int NOT NULL
+)
+GO
+-- 002 helpdesk setup (HelpdeskSetupActions.aspx): what the ticket assignment leaves out (type 1 agent,
+-- 2 team, 3 ticket type, 4 state, 5 priority), the zones with their working hours (day 1 Monday ..
+-- 7 Sunday), the deadline icons and the SLAs with the tickets they apply to (no rows: all).
+CREATE TABLE htblassignexclusions (
+    typeid int NOT NULL,
+    type int NOT NULL
+)
+GO
+CREATE TABLE htblzones (
+    zoneid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    timezone nvarchar(250) NULL,
+    region int NULL,
+    isdefault bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblzonehours (
+    zoneid int NOT NULL,
+    day int NOT NULL,
+    starttime nvarchar(20) NOT NULL,
+    endtime nvarchar(20) NOT NULL
+)
+GO
+CREATE TABLE htbldeadlines (
+    deadlineid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    image nvarchar(250) NULL,
+    color nvarchar(20) NULL
+)
+GO
+CREATE TABLE htblsla (
+    slaid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    initialminutes int NOT NULL,
+    resolveminutes int NOT NULL
+)
+GO
+CREATE TABLE htblslatickettypes (
+    slaid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblslapriorities (
+    slaid int NOT NULL,
+    priority int NOT NULL
+)
+GO
+CREATE TABLE htblslasource (
+    slaid int NOT NULL,
+    sourceid int NOT NULL
+)
+GO
+CREATE TABLE htblslausers (
+    slaid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblslacompanies (
+    slaid int NOT NULL,
+    company nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE htblsladepartments (
+    slaid int NOT NULL,
+    department nvarchar(250) NOT NULL
 )
 GO
 -- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
