@@ -779,6 +779,29 @@ CREATE TABLE tsysIPLocations (
     SharePassword nvarchar(250) NULL
 )
 GO
+-- The IP asset groups with their asset type filters and the dynamic IP locations a filter names
+-- (configuration/Assetgroups/Default.aspx); tblAssetTypes is the asset types under the names it reads.
+CREATE TABLE tblIPAssetGroups (
+    ipAssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ipAssetGroup nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblIPAssetGroupFilters (
+    ipAssetGroupID int NOT NULL,
+    assettype int NULL,
+    assettypefilter int NULL,
+    ipAssetGroupDynamicID int NULL,
+    Descr nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblDynamicIPLocations (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Name nvarchar(150) NOT NULL
+)
+GO
+CREATE VIEW tblAssetTypes AS
+SELECT AssetType AS assettype, AssetTypename AS assettypename FROM tsysAssetTypes
+GO
 CREATE TABLE tblAssetGroups (
     AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     AssetGroup nvarchar(150) NOT NULL,
@@ -2025,6 +2048,56 @@ CREATE TABLE htbltemplatesLang (
     name nvarchar(150) NULL,
     text nvarchar(max) NULL,
     PRIMARY KEY (templateid, [language])
+)
+GO
+-- The names of the helpdesk's list items in the other languages (hdconfig/HdConfigActions.aspx?type=agentteam, tickettype ...).
+CREATE TABLE htblteamsLang (
+    teamid int NOT NULL,
+    [language] int NOT NULL,
+    teamname nvarchar(150) NULL,
+    PRIMARY KEY (teamid, [language])
+)
+GO
+CREATE TABLE htbltickettypesLang (
+    tickettypeid int NOT NULL,
+    [language] int NOT NULL,
+    typename nvarchar(150) NULL,
+    PRIMARY KEY (tickettypeid, [language])
+)
+GO
+CREATE TABLE htblticketstatesLang (
+    ticketstateid int NOT NULL,
+    [language] int NOT NULL,
+    statename nvarchar(150) NULL,
+    PRIMARY KEY (ticketstateid, [language])
+)
+GO
+CREATE TABLE htblprioritiesLang (
+    priority int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (priority, [language])
+)
+GO
+CREATE TABLE htblsourceLang (
+    sourceid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (sourceid, [language])
+)
+GO
+CREATE TABLE htblcustomfieldsLang (
+    fieldid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (fieldid, [language])
+)
+GO
+CREATE TABLE htblknowledgebasecategoriesLang (
+    categoryid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (categoryid, [language])
 )
 GO
 -- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
