@@ -34,5 +34,24 @@ namespace Web.Tests
             Assert.Contains("Helpdesk setup", page);   // the configuration menu
             Assert.Contains("#123456", page);          // the form, filled from the look row
         }
+            [Fact]
+        public void SiteMasterWritesTheKeyboardShortcutsWhenTheyAreOn()
+        {
+            System.Func<string, string> save = shortcuts => site.Send(System.Net.Http.HttpMethod.Post, "configuration/HelpdeskSetup/HelpdeskSetupActions.aspx?action=savesetup", Site.Admin,
+                new System.Net.Http.FormUrlEncodedContent(new System.Collections.Generic.Dictionary<string, string> { { "allowselectotheruser", "on" }, { "showpriority", "on" }, { shortcuts, "on" } })).StatusCode.ToString();
+            Assert.DoesNotContain("document.onkeydown", site.Get("configuration/HelpdeskLook/Default.aspx"));
+            try
+            {
+                save("shortcuts");
+                string page = site.Get("configuration/HelpdeskLook/Default.aspx");
+                Assert.Contains("if (e.which == '78') {", page);
+                Assert.Contains("helpdesk/NewTicket.aspx?tid=-5", page);
+                Assert.Matches("helpdesk/Tickets.aspx\\?fid=\\d+'", page);   // the session's previous filter tab
+            }
+            finally
+            {
+                save("none");
+            }
+        }
     }
 }

@@ -20,7 +20,9 @@ namespace Web.Tests
         public static readonly string Root = FindRoot();
         public readonly string DataDir = Path.Combine(Path.GetTempPath(), "web-tests-" + Guid.NewGuid().ToString("N"));
         private readonly Process server;
-        private readonly HttpClient http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { Timeout = TimeSpan.FromMinutes(2) };
+        private readonly HttpClient http = NewClient();
+        // One browser per account: each keeps its own session cookie.
+        private readonly System.Collections.Generic.Dictionary<string, HttpClient> browsers = new System.Collections.Generic.Dictionary<string, HttpClient>();
         private readonly StringWriter log = new StringWriter();
 
         public Site()
@@ -74,7 +76,14 @@ namespace Web.Tests
         {
             var request = new HttpRequestMessage(method, path) { Content = content };
             request.Headers.Add("X-Remote-User", user);
-            return http.SendAsync(request).Result;
+            HttpClient browser;
+            lock (browsers)
+                if (!browsers.TryGetValue(user, out browser))
+                {
+                    browsers[user] = browser = NewClient();
+                    browser.BaseAddress = http.BaseAddress;
+                }
+            return browser.SendAsync(request).Result;
         }
 
         /// <summary>GETs a page that must answer 200 and returns its text.</summary>
@@ -91,6 +100,11 @@ namespace Web.Tests
             try { server.Kill(true); } catch (InvalidOperationException) { }
             server.WaitForExit(10000);
             try { Directory.Delete(DataDir, true); } catch (IOException) { }
+        }
+
+        private static HttpClient NewClient()
+        {
+            return new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { Timeout = TimeSpan.FromMinutes(2) };
         }
 
         private static int FreePort()
