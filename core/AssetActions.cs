@@ -21,6 +21,26 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
         string assetid = Request["assetid"] ?? "";
         switch ((Request["action"] ?? "").ToLowerInvariant())
         {
+            case "checkassetvalidity":
+                // editasset.aspx before its save: a name is given and no other asset of the type holds it.
+                LS.WS.Exclude.JsReturnObject valid = new LS.WS.Exclude.JsReturnObject();
+                if ((Request.Form["assetunique"] ?? "").Trim() == "") valid.Emsg = LS.Tr.Do("Please enter a name for the asset.");
+                else if (Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(AssetID) FROM tblAssets WHERE Assettype = @p1 AND AssetName = @p2 AND AssetID <> @p3", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["assettype"])),
+                    LS.DB.NewDBParameter("@p2", Request.Form["assetunique"].Trim()), LS.DB.NewDBParameter("@p3", int.Parse(Request.Form["assetid"] ?? "0")))) > 0)
+                    valid.Emsg = LS.Tr.Do("An asset of this type with this name already exists.");
+                valid.Error = valid.Emsg != null;
+                Response.ContentType = "application/json";
+                Response.Write(valid.GetJson());
+                break;
+            case "deleteasset":
+                // editasset.aspx's delete: the asset, what is kept of it and its place on a location.
+                LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.MassEditAssets);
+                foreach (string table in new[] { "tblAssetCustom", "tblAssetGroupLink", "tblAssetDocs", "tblAssetUserRelations", "tblAssetComments" })
+                    LS.DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE AssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["assetid"])));
+                LS.DB.ExecuteNonQuery("DELETE FROM tblAssetRelations WHERE ParentAssetID = @p1 OR ChildAssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["assetid"])));
+                LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = NULL WHERE LocationID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["assetid"])));
+                LS.DB.ExecuteNonQuery("DELETE FROM tblAssets WHERE AssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["assetid"])));
+                break;
             case "adddoc":
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.AssetsEdit);
                 if (Request.Files.Count == 0) { UploadForm("Document"); break; }
