@@ -1072,6 +1072,17 @@ CREATE TABLE htblscheduleagents (
     nextreminder datetime NULL
 )
 GO
+-- Notices to an agent of an event that another changed (LS.Enums.EventInfoType), shown until cleared.
+CREATE TABLE htbleventnotices (
+    reminderid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    scheduleid int NOT NULL,
+    agentid int NOT NULL,
+    userid int NULL,
+    title nvarchar(250) NOT NULL,
+    date datetime NOT NULL DEFAULT (getdate()),
+    infotype int NOT NULL
+)
+GO
 CREATE TABLE htblschedulerepeat (
     repeatid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     scheduleid int NOT NULL,

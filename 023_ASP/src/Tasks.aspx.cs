@@ -5,16 +5,15 @@ using System.Web.UI;
 using LS;
 using LS.Models;
 using LS.Enums;
-using LS.Other;
 
 public partial class Widgets_Tasks : LS.BaseControl
 {
-    private const string SnoozeScript = "";
-    private const string DismissScript = "";
-    private const string CheckEventScript = "";
-    private const string ReminderHeaderMarkup = "";
-    private const string ReminderDateMarkup = "";
-    private const string ReminderCheckMarkup = "";
+    private const string SnoozeScript = " .snoozeevent', function (e) {\n        e.preventDefault();\n        var id = $(this).attr('rel');\n        var min = $(this).parent().find('.snoozeselect').val();\n        $(this).closest('tr.eventRow').remove();\n        $.post('";
+    private const string DismissScript = " .dismissevent', function (e) {\n        e.preventDefault();\n        var id = $(this).attr('rel');\n        $(this).closest('tr.eventRow').remove();\n        $.post('";
+    private const string CheckEventScript = "helpdesk/HelpdeskActions2.aspx?action=clearevent', { eid: id, rid: info });\n        $(this).closest('tr.eventRow').remove();\n    });\n    $(document).on('click', '#widgettasksdiv";
+    private const string ReminderHeaderMarkup = ">\n                                        <td style=\"width: 100%;\">\n                                            <div>\n                                                <b style=\"white-space: nowrap;text-overflow: ellipsis;max-width: 360px;overflow: hidden;display: inline-block;\">";
+    private const string ReminderDateMarkup = "</b>\n                                            </div>\n                                            <div>\n                                                <b style=\"color: #334499; font-weight: normal; font-size: 11px;\">@";
+    private const string ReminderCheckMarkup = "</b>\n                                            </div>\n                                        </td>\n                                        <td valign=\"top\">\n                                            <b class=\"checkevent\" style=\"cursor: pointer;\" data-id=\"";
 
     void Page_Init(Object sender, EventArgs e)
     {

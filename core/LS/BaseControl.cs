@@ -28,6 +28,20 @@ namespace LS
             get { return Request.RawUrl; }
         }
 
+        private WS.Exclude.JsHelpdeskCache cache;
+
+        /// <summary>The user's helpdesk cache, its calendar reminders read for this request.</summary>
+        public WS.Exclude.JsHelpdeskCache hdcache
+        {
+            get
+            {
+                if (cache != null) return cache;
+                cache = LS.User.Current().Cache;
+                lock (LS.User.Current().Cache_lock) cache.EventReminders = Controllers.EventController.GetEventReminders(LS.User.Current().AgentID);
+                return cache;
+            }
+        }
+
         /// <summary>A script that reloads the widget after the given number of minutes.</summary>
         public string AutoRefresh(int minutes)
         {

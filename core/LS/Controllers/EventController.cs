@@ -26,6 +26,38 @@ namespace LS.Controllers
         }
 
         /// <summary>
+        /// What the agent's calendar tells of now: the notices of events changed by others
+        /// (htbleventnotices, until cleared) and the events whose reminder is due
+        /// (htblscheduleagents.nextreminder passed, until snoozed or dismissed).
+        /// </summary>
+        public static System.Collections.Generic.List<LS.Models.EventNotification> GetEventReminders(int agentid)
+        {
+            var reminders = new System.Collections.Generic.List<LS.Models.EventNotification>();
+            foreach (System.Data.DataRow r in DB.ExecuteDataset(@"SELECT htbleventnotices.reminderid, htbleventnotices.scheduleid, htbleventnotices.title, htbleventnotices.date, htbleventnotices.infotype, htblusers.name
+                FROM htbleventnotices LEFT JOIN htblusers ON htblusers.userid = htbleventnotices.userid WHERE htbleventnotices.agentid = @p1 ORDER BY htbleventnotices.date", DB.NewDBParameter("@p1", agentid)).Rows)
+            {
+                var notice = new LS.Models.EventNotification { ReminderID = (int)r["reminderid"], Date = (DateTime)r["date"], Event = new LS.Models.Event { ScheduleID = (int)r["scheduleid"], Title = r["title"].ToString() } };
+                if (r["name"] != DBNull.Value) notice.User = new LS.Models.Client { Name = r["name"].ToString() };
+                notice.ReminderTypes.Add((LS.Enums.EventInfoType)(int)r["infotype"]);
+                reminders.Add(notice);
+            }
+            foreach (System.Data.DataRow r in DB.ExecuteDataset(@"SELECT htblschedule.scheduleid, htblschedule.title, htblschedule.date, htblschedule.allday, htblschedule.createdby, COUNT(htblschedulerepeat.repeatid) AS repeats
+                FROM htblscheduleagents INNER JOIN htblschedule ON htblschedule.scheduleid = htblscheduleagents.scheduleid LEFT JOIN htblschedulerepeat ON htblschedulerepeat.scheduleid = htblschedule.scheduleid
+                WHERE htblscheduleagents.agentid = @p1 AND htblscheduleagents.nextreminder <= GETDATE()
+                GROUP BY htblschedule.scheduleid, htblschedule.title, htblschedule.date, htblschedule.allday, htblschedule.createdby ORDER BY htblschedule.date", DB.NewDBParameter("@p1", agentid)).Rows)
+            {
+                var reminder = new LS.Models.EventNotification { Date = (DateTime)r["date"], Event = new LS.Models.Event { ScheduleID = (int)r["scheduleid"], Title = r["title"].ToString(), CreatedBy = Utils.FixDbNull<int>(r["createdby"]), IsAllDay = (bool)r["allday"], IsRepeating = Convert.ToInt32(r["repeats"]) > 0 } };
+                reminder.ReminderTypes.Add(LS.Enums.EventInfoType.Reminder);
+                TimeSpan due = reminder.Date - DateTime.Now;
+                TimeSpan span = due.Duration();
+                string amount = span.TotalMinutes < 60 ? (int)span.TotalMinutes + " minutes" : span.TotalHours < 24 ? (int)span.TotalHours + " hours" : (int)span.TotalDays + " days";
+                reminder.DueString = due.Ticks > 0 ? "Starts in " + amount : "Started " + amount + " ago";
+                reminders.Add(reminder);
+            }
+            return reminders;
+        }
+
+        /// <summary>
         /// The repeat of an event in words, as the calendar's event dialog writes it: repeattype 1
         /// days, 2 weeks (weekdays: "1,3" for Monday and Wednesday), 3 months (on day `day`, or
         /// with dayofmonth off on the `day` weekday text), 4 years; ends 2 after occurrences, 3 on enddate.

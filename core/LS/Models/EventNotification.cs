@@ -8,6 +8,11 @@ namespace LS.Models
     public class EventNotification
     {
         public DateTime Date;
+        public Event Event;
+        /// <summary>Who changed the event (a change notice); null for a reminder.</summary>
+        public Client User;
+        /// <summary>The change notice's id (htbleventnotices.reminderid), 0 for a reminder.</summary>
+        public int ReminderID;
         public string DueString = "";
         public List<EventInfoType> ReminderTypes = new List<EventInfoType>();
         public string ReminderTypeString = "";

@@ -111,6 +111,11 @@ namespace LS.WS
                 case "declarespam":
                     DB.ExecuteNonQuery("UPDATE htblticket SET spam = 1, updated = GETDATE() WHERE ticketid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["tid"])));
                     break;
+                case "clearevent":
+                    // The calendar widget's clear tick of a change notice (rid) of an event (eid).
+                    DB.ExecuteNonQuery("DELETE FROM htbleventnotices WHERE reminderid = @p1 AND scheduleid = @p2 AND agentid = @p3",
+                        DB.NewDBParameter("@p1", int.Parse(Request.Form["rid"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["eid"])), DB.NewDBParameter("@p3", user.AgentID));
+                    break;
                 case "snoozeevent":
                     DB.ExecuteNonQuery("UPDATE htblscheduleagents SET nextreminder = DATEADD(minute, @p1, GETDATE()) WHERE scheduleid = @p2 AND agentid = @p3",
                         DB.NewDBParameter("@p1", int.Parse(Request.Form["min"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["eid"])), DB.NewDBParameter("@p3", user.AgentID));
