@@ -176,7 +176,8 @@ GO
 CREATE TABLE tblComputersystem (
     AssetID int NOT NULL PRIMARY KEY,
     Partofdomain bit NULL,
-    SystemType nvarchar(100) NULL
+    SystemType nvarchar(100) NULL,
+    Domainrole int NULL
 )
 GO
 CREATE TABLE tsysChassisTypes (
@@ -1368,7 +1369,8 @@ CREATE TABLE tblNtlog (
     AssetID int NULL,
     SourcenameID int NOT NULL,
     Eventcode int NOT NULL,
-    Eventtype int NOT NULL
+    Eventtype int NOT NULL,
+    TimeGenerated datetime NULL
 )
 GO
 CREATE TABLE tsysalertfilters (

@@ -88,7 +88,8 @@ public partial class Controls_eventsummary : LS.BaseControl
         if (result.Rows.Count != 0)
         {
             Response.Write(@"
-      
+      <script type=""text/javascript"">
+        $(document).ready(function () {
             var eventNames = [");
 
             int index = 0;
@@ -131,7 +132,8 @@ public partial class Controls_eventsummary : LS.BaseControl
             var series = plot" + TabControlID + @".series;
             $(""#eventsummary" + TabControlID + @" .legend"")
                 .each(function(i) { $(this).css(""background-color"", series[i].color); });
-           
+        });
+      </script>
         <style type=""text/css"">
             #eventsummary" + TabControlID + @" table
         {
