@@ -28,6 +28,18 @@ INSERT INTO tsysPages (Pagename, image) VALUES (N'Main page', N'home.png'), (N'A
     (N'Helpdesk', N'helpdesk.png'), (N'Scanning', N'scanning.png'), (N'Licenses', N'license.png'), (N'Reports', N'report.png')
 INSERT INTO tsysAdvancedSettings (Reportrefresh, assetdashboard) VALUES (30, 1)
 GO
+-- The widgets the dashboard offers (Default.aspx), one per widget page served at Widgets/<ControlID>.aspx.
+INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
+    (N'AssetOverview', N'Asset Overview', N'images/widget.png'), (N'osoverview', N'OS Overview', N'images/widget.png'),
+    (N'DomainOverview', N'Domain Overview', N'images/widget.png'), (N'ManufacturerOverview', N'Manufacturer Overview', N'images/widget.png'),
+    (N'IPLocations', N'IP Locations', N'images/widget.png'), (N'GroupOverview', N'Asset Group Overview', N'images/widget.png'),
+    (N'StateSummary', N'State Summary', N'images/widget.png'), (N'NewTicket', N'New Ticket', N'images/widget.png'),
+    (N'MonthlyTickets', N'Monthly Tickets', N'images/widget.png'), (N'HelpdeskNews', N'Helpdesk News', N'images/widget.png'),
+    (N'ActiveClients', N'Active Clients', N'images/widget.png'), (N'UserDepartments', N'User Departments', N'images/widget.png')
+GO
+-- The relation of an asset to a user (user.aspx; hover card and asset pages read type 12).
+INSERT INTO tsysAssetRelationTypes (RelationTypeID, Name, ReverseName) VALUES (12, N'Is used by', N'Uses')
+GO
 -- The chassis types a scan reports (SMBIOS numbers), named on reportdet.aspx.
 INSERT INTO tsysChassisTypes (Chassistype, ChassisName) VALUES
     (1, N'Other'), (2, N'Unknown'), (3, N'Desktop'), (4, N'Low Profile Desktop'), (5, N'Pizza Box'),
@@ -42,9 +54,10 @@ GO
 -- type, the sources and the keyboard shortcuts.
 INSERT INTO htbllanguages (languageid, code, name, enabled) VALUES (1, N'en', N'English', 1)
 GO
+-- State 1 is the closed state: the pages count a ticket whose state is not 1 as open.
 INSERT INTO htblticketstates (statename, color, description, sortorder) VALUES
-    (N'Open', N'#0084b4', N'The ticket is new or waiting for an agent', 1),
-    (N'Closed', N'#5cb85c', N'The ticket is solved', 2)
+    (N'Closed', N'#5cb85c', N'The ticket is solved', 2),
+    (N'Open', N'#0084b4', N'The ticket is new or waiting for an agent', 1)
 GO
 INSERT INTO htblpriorities (name, color, description, sortorder) VALUES
     (N'Low', N'#5cb85c', N'', 1),
@@ -58,8 +71,17 @@ INSERT INTO htblsource (name, icon, description) VALUES
     (N'Email', N'mail.png', N'Created from an e-mail')
 GO
 INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
-    (1, N'N', 78, N'New ticket'),
-    (2, N'S', 83, N'Search')
+    (1, N'D', 68, N'Dashboard'),
+    (2, N'T', 84, N'Tickets'),
+    (3, N'C', 67, N'Calendar'),
+    (4, N'K', 75, N'Knowledgebase'),
+    (5, N'N', 78, N'New ticket'),
+    (6, N'I', 73, N'Shortcut info'),
+    (7, N'Left', 37, N'Previous tab'),
+    (8, N'Right', 39, N'Next tab'),
+    (9, N'X', 88, N'Close ticket'),
+    (10, N'E', 69, N'Edit ticket'),
+    (11, N'J', 74, N'Jump to ticket')
 GO
 -- The location asset type (66), the asset states and the 20 custom asset fields (Assets.aspx, Map.aspx).
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16, AssetTypeIcon48) VALUES (66, N'Location', N'location10.png', N'location16.png', N'location48.png')

@@ -54,7 +54,8 @@ CREATE TABLE htblagents (
     agentid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
     active bit NOT NULL DEFAULT ((1)),
-    footer nvarchar(max) NULL
+    footer nvarchar(max) NULL,
+    shortcuts bit NOT NULL DEFAULT ((1))
 )
 GO
 -- Helpdesk setup and look, held in application state as Application["hdsetup"] and ["hdlook"].
@@ -681,7 +682,8 @@ CREATE TABLE htblscheduletypes (
     typeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
-    isdefault bit NOT NULL DEFAULT ((0))
+    isdefault bit NOT NULL DEFAULT ((0)),
+    agentavailable bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblknowledgebasecategories (
@@ -777,6 +779,29 @@ CREATE TABLE tsysIPLocations (
     ShareUsername nvarchar(150) NULL,
     SharePassword nvarchar(250) NULL
 )
+GO
+-- The IP asset groups with their asset type filters and the dynamic IP locations a filter names
+-- (configuration/Assetgroups/Default.aspx); tblAssetTypes is the asset types under the names it reads.
+CREATE TABLE tblIPAssetGroups (
+    ipAssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ipAssetGroup nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE tblIPAssetGroupFilters (
+    ipAssetGroupID int NOT NULL,
+    assettype int NULL,
+    assettypefilter int NULL,
+    ipAssetGroupDynamicID int NULL,
+    Descr nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblDynamicIPLocations (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Name nvarchar(150) NOT NULL
+)
+GO
+CREATE VIEW tblAssetTypes AS
+SELECT AssetType AS assettype, AssetTypename AS assettypename FROM tsysAssetTypes
 GO
 CREATE TABLE tblAssetGroups (
     AssetGroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -910,7 +935,9 @@ CREATE TABLE tblAssetUserRelations (
     Username nvarchar(150) NOT NULL,
     Userdomain nvarchar(150) NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    -- the relation's date on the user page (user.aspx)
+    StartDate datetime NULL
 )
 GO
 CREATE TABLE tblAssetComments (
@@ -1309,7 +1336,10 @@ CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
     Reporttitle nvarchar(300) NOT NULL,
     -- the SQL the report viewer (report.aspx) runs for the report
-    Querytext nvarchar(max) NULL
+    Querytext nvarchar(max) NULL,
+    -- when and by whom the SQL editor (editreport.aspx) last saved the report
+    Lastchanged datetime NULL,
+    Lastchangedby nvarchar(300) NULL
 )
 GO
 -- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
@@ -1317,7 +1347,9 @@ GO
 CREATE TABLE tsysPages (
     PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Pagename nvarchar(100) NOT NULL,
-    image nvarchar(200) NULL
+    image nvarchar(200) NULL,
+    -- the dashboard (Default.aspx) shows each page as a tab shared by all users
+    GlobalTabs bit NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE tsysHomepage (
@@ -1327,6 +1359,13 @@ CREATE TABLE tsysHomepage (
     Priority int NOT NULL DEFAULT ((1)),
     Sortorder int NOT NULL DEFAULT ((0)),
     Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+-- The widgets the dashboard (Default.aspx) offers to drag onto a tab; each is served at Widgets/<ControlID>.aspx.
+CREATE TABLE tsysWidgets (
+    ControlID nvarchar(100) NOT NULL PRIMARY KEY,
+    Controlname nvarchar(200) NOT NULL,
+    Icon nvarchar(200) NULL
 )
 GO
 CREATE TABLE tsysAdvancedSettings (
@@ -1882,6 +1921,73 @@ CREATE TABLE htblshownclientrelations (
     RelationTypeID int NOT NULL
 )
 GO
+-- 002 helpdesk setup (HelpdeskSetupActions.aspx): what the ticket assignment leaves out (type 1 agent,
+-- 2 team, 3 ticket type, 4 state, 5 priority), the zones with their working hours (day 1 Monday ..
+-- 7 Sunday), the deadline icons and the SLAs with the tickets they apply to (no rows: all).
+CREATE TABLE htblassignexclusions (
+    typeid int NOT NULL,
+    type int NOT NULL
+)
+GO
+CREATE TABLE htblzones (
+    zoneid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    timezone nvarchar(250) NULL,
+    region int NULL,
+    isdefault bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblzonehours (
+    zoneid int NOT NULL,
+    day int NOT NULL,
+    starttime nvarchar(20) NOT NULL,
+    endtime nvarchar(20) NOT NULL
+)
+GO
+CREATE TABLE htbldeadlines (
+    deadlineid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    image nvarchar(250) NULL,
+    color nvarchar(20) NULL
+)
+GO
+CREATE TABLE htblsla (
+    slaid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    initialminutes int NOT NULL,
+    resolveminutes int NOT NULL
+)
+GO
+CREATE TABLE htblslatickettypes (
+    slaid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblslapriorities (
+    slaid int NOT NULL,
+    priority int NOT NULL
+)
+GO
+CREATE TABLE htblslasource (
+    slaid int NOT NULL,
+    sourceid int NOT NULL
+)
+GO
+CREATE TABLE htblslausers (
+    slaid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblslacompanies (
+    slaid int NOT NULL,
+    company nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE htblsladepartments (
+    slaid int NOT NULL,
+    department nvarchar(250) NOT NULL
+)
+GO
 -- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
 -- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
 -- site filters of a domain target and the preferred domain controllers.
@@ -1955,6 +2061,56 @@ CREATE TABLE htbltemplatesLang (
     name nvarchar(150) NULL,
     text nvarchar(max) NULL,
     PRIMARY KEY (templateid, [language])
+)
+GO
+-- The names of the helpdesk's list items in the other languages (hdconfig/HdConfigActions.aspx?type=agentteam, tickettype ...).
+CREATE TABLE htblteamsLang (
+    teamid int NOT NULL,
+    [language] int NOT NULL,
+    teamname nvarchar(150) NULL,
+    PRIMARY KEY (teamid, [language])
+)
+GO
+CREATE TABLE htbltickettypesLang (
+    tickettypeid int NOT NULL,
+    [language] int NOT NULL,
+    typename nvarchar(150) NULL,
+    PRIMARY KEY (tickettypeid, [language])
+)
+GO
+CREATE TABLE htblticketstatesLang (
+    ticketstateid int NOT NULL,
+    [language] int NOT NULL,
+    statename nvarchar(150) NULL,
+    PRIMARY KEY (ticketstateid, [language])
+)
+GO
+CREATE TABLE htblprioritiesLang (
+    priority int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (priority, [language])
+)
+GO
+CREATE TABLE htblsourceLang (
+    sourceid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (sourceid, [language])
+)
+GO
+CREATE TABLE htblcustomfieldsLang (
+    fieldid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (fieldid, [language])
+)
+GO
+CREATE TABLE htblknowledgebasecategoriesLang (
+    categoryid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    PRIMARY KEY (categoryid, [language])
 )
 GO
 -- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
