@@ -177,7 +177,8 @@ GO
 CREATE TABLE tblComputersystem (
     AssetID int NOT NULL PRIMARY KEY,
     Partofdomain bit NULL,
-    SystemType nvarchar(100) NULL
+    SystemType nvarchar(100) NULL,
+    Domainrole int NULL
 )
 GO
 CREATE TABLE tsysChassisTypes (
@@ -1099,6 +1100,17 @@ CREATE TABLE htblscheduleagents (
     nextreminder datetime NULL
 )
 GO
+-- Notices to an agent of an event that another changed (LS.Enums.EventInfoType), shown until cleared.
+CREATE TABLE htbleventnotices (
+    reminderid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    scheduleid int NOT NULL,
+    agentid int NOT NULL,
+    userid int NULL,
+    title nvarchar(250) NOT NULL,
+    date datetime NOT NULL DEFAULT (getdate()),
+    infotype int NOT NULL
+)
+GO
 CREATE TABLE htblschedulerepeat (
     repeatid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     scheduleid int NOT NULL,
@@ -1396,7 +1408,8 @@ CREATE TABLE tblNtlog (
     AssetID int NULL,
     SourcenameID int NOT NULL,
     Eventcode int NOT NULL,
-    Eventtype int NOT NULL
+    Eventtype int NOT NULL,
+    TimeGenerated datetime NULL
 )
 GO
 CREATE TABLE tsysalertfilters (
