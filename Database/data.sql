@@ -37,6 +37,9 @@ INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
     (N'MonthlyTickets', N'Monthly Tickets', N'images/widget.png'), (N'HelpdeskNews', N'Helpdesk News', N'images/widget.png'),
     (N'ActiveClients', N'Active Clients', N'images/widget.png'), (N'UserDepartments', N'User Departments', N'images/widget.png')
 GO
+INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
+    (N'RSS', N'RSS Feed', N'images/widget.png'), (N'Gauge', N'Ticket Meter', N'images/widget.png')
+GO
 -- The relation of an asset to a user (user.aspx; hover card and asset pages read type 12).
 INSERT INTO tsysAssetRelationTypes (RelationTypeID, Name, ReverseName) VALUES (12, N'Is used by', N'Uses')
 GO

@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 
-public partial class Widgets_Tasks : System.Web.UI.Page
+public partial class Widgets_Gauge : LS.BaseControl
 {
     List<string> allGauges = new List<string>(new string[] { "Unassigned_tickets", "SLA_violated", "Age_of_tickets", "Average_ticket_age" });
 
@@ -107,8 +107,8 @@ public partial class Widgets_Tasks : System.Web.UI.Page
         writer.Write(" .chart\").show();\n        }\n        else {\n            if (i.length > 1 && i[1].length > 0) {\n                var j = i[1].split(\",\");\n                for (var d = 0; d < j.length; d++) {\n                    $(\"#");
         writer.Write(TabControlID);
         // JavaScript string replace swaps only the first "-" for "_", and the chart is located
-        // inside the element named before the "|".
-        writer.Write("selectGauges input#\" + j[d]).prop(\"checked\", true);\n                    $(\"#\" + i[0] + \" #\" + j[d].replace(\"-\", \"_\")).show();\n\n                    rotate($(\"#coa\"), '");
+        // inside the element named before the "|" by its lower-case id.
+        writer.Write("selectGauges input#\" + j[d]).prop(\"checked\", true);\n                    $(\"#\" + i[0] + \" #\" + j[d].replace(\"-\", \"_\").toLowerCase()).show();\n\n                    rotate($(\"#coa\"), '");
         writer.Write(angle);
         writer.Write("');\n                    rotate($(\"#coaChartTwo\"), '");
         writer.Write(angleChartTwo);
@@ -151,11 +151,11 @@ public partial class Widgets_Tasks : System.Web.UI.Page
         writer.Write("</span>\n            \n            <div>\n                <span class=\"info1\">");
         writer.Write(LS.Tr.Do("Assigned"));
         writer.Write(": ");
-        writer.Write(HttpUtility.HtmlEncode(unassigned));
+        writer.Write(HttpUtility.HtmlEncode(assigned));
         writer.Write("</span>\n                <span class=\"info2\">");
         writer.Write(LS.Tr.Do("Open"));
         writer.Write(": ");
-        writer.Write(HttpUtility.HtmlEncode(assigned));
+        writer.Write(HttpUtility.HtmlEncode(unassigned));
         writer.Write("</span>\n            </div>\n        </div>\n\n        <div class=\"chart\" id=\"sla_violated\">\n            <span id=\"firstNumberChartTwo\">0</span>\n\n            <img id=\"comChartTwo\" src=\"");
         writer.Write(LS.General.PathPrefix());
         writer.Write("css/images/gaugeMeter.png\" alt=\"gauge\" />\n            <img id=\"coaChartTwo\" class=\"coaChartTwoClass\" src=\"");

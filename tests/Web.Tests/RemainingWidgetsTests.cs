@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The remaining dashboard widgets: the RSS reader (023).</summary>
+    /// <summary>The remaining dashboard widgets: the RSS reader (023) and the ticket meter (001).</summary>
     [Collection("site")]
     public class RemainingWidgetsTests
     {
@@ -21,6 +21,29 @@ namespace Web.Tests
             var response = site.Send(HttpMethod.Post, path, Site.Admin, new FormUrlEncodedContent(form));
             Assert.Equal(System.Net.HttpStatusCode.OK, response.StatusCode);
             return response.Content.ReadAsStringAsync().Result;
+        }
+
+        private int Count(string page, string label)
+        {
+            return int.Parse(System.Text.RegularExpressions.Regex.Match(page, label + @": (\d+)<").Groups[1].Value);
+        }
+
+        [Fact]
+        public void TicketMeterCountsOpenTicketsAndSavesItsGauges()
+        {
+            string page = site.Get("Widgets/Gauge.aspx?TabControlID=gauge1");
+            int assigned = Count(page, "Assigned"), open = Count(page, "Open"), violated = Count(page, "SLA violated");
+            Assert.Contains("value=\"showAll\"", page);
+            site.Sql(@"INSERT INTO htblticket (subject, agentid, ticketstateid, slainitial) VALUES
+                (N'Meter unassigned', NULL, 2, '2001-01-01'), (N'Meter assigned', 1, 2, '2101-01-01'), (N'Meter closed', NULL, 1, '2001-01-01')");
+            page = site.Get("Widgets/Gauge.aspx?TabControlID=gauge1");
+            Assert.Equal(assigned + 1, Count(page, "Assigned"));
+            Assert.Equal(open + 1, Count(page, "Open"));
+            Assert.Equal(violated + 1, Count(page, "SLA violated"));
+
+            page = Post("Widgets/Gauge.aspx?TabControlID=gauge1", new Dictionary<string, string> { ["hfShowGauges"] = "SLA_violated", ["widgetId"] = "widgetgauge1", ["save"] = "Save Settings" });
+            Assert.Contains("value=\"widgetgauge1|SLA_violated\"", page);
+            Assert.Equal("widgetgauge1|SLA_violated", site.Query("SELECT value FROM tsysWidgetSettings WHERE tabcontrolid = 'gauge1' AND widgettype = 'gauge'"));
         }
 
         [Fact]
