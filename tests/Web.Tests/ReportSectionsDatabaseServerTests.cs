@@ -81,6 +81,54 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void ReportGridGetsTheReportsRowsWithItsParametersUpToThePageSize()
+        {
+            site.Sql(@"INSERT INTO tblAssets (AssetName, Domain, Lastseen) VALUES (N'S1G-A<1>', N'S1GRID', '2024-05-06 07:08:00')
+                INSERT INTO tblAssets (AssetName, Domain) VALUES (N'S1G-B', N'S1GRID')
+                INSERT INTO tblAssets (AssetName, Domain) VALUES (N'S1G-C', N'S1OTHER')
+                INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N's1grid', N'S1 grid report',
+                    N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblAssets.Lastseen FROM tblAssets WHERE tblAssets.Domain = @domain ORDER BY tblAssets.AssetName')");
+            string a = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'S1G-A<1>'");
+            string grid = site.Get("ReportJson.aspx?det=s1grid&%40domain=S1GRID&pagesize=100");
+            Assert.Contains("\"Columns\":[\"AssetID\",\"AssetName\",\"Lastseen\"]", grid);
+            Assert.Contains("[\"" + a + "\",\"<a href=\\\"/asset.aspx?AssetID=" + a + "\\\">S1G-A&lt;1&gt;</a>\",\"2024-05-06 07:08\"]", grid);
+            Assert.Contains(">S1G-B</a>", grid);
+            Assert.DoesNotContain("S1G-C", grid);
+            Assert.Contains("\"Error\":false,\"Emsg\":\"2\"", grid);
+            string page = site.Get("ReportJson.aspx?det=s1grid&%40domain=S1GRID&pagesize=1");
+            Assert.Contains("S1G-A", page);
+            Assert.DoesNotContain("S1G-B", page);
+            Assert.Contains("\"Emsg\":\"2\"", page);
+        }
+
+        [Fact]
+        public void ReportListGridGivesEachSavedReportWithItsIdForTheListsLinks()
+        {
+            Report("s1listed", "S1 listed report");
+            string list = site.Get("ReportJson.aspx?det=all&pagesize=500");
+            Assert.Contains("\"Columns\":[\"Report\",\"ID\"]", list);
+            Assert.Contains("[\"<a href=\\\"report.aspx?det=s1listed\\\">S1 listed report</a>\",\"s1listed\"]", list);
+        }
+
+        [Fact]
+        public void ReportGridIsForTicketViewersAndAgentsAndAnswersErrorsAsJson()
+        {
+            var refused = site.Send(HttpMethod.Get, "ReportJson.aspx?det=all", NoRight);
+            Assert.Equal(HttpStatusCode.Found, refused.StatusCode);
+            Assert.Contains("noaccess.aspx?failed=1&permissions=", refused.Headers.Location.ToString());
+            Assert.Contains("%20or%20Agent%20Permissions", refused.Headers.Location.ToString());
+            site.Sql(@"INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N's1gridagent', N'LOCAL', N'S1 Grid Agent', 2)
+                INSERT INTO htblagents (userid) SELECT userid FROM htblusers WHERE username = N's1gridagent'");
+            Assert.Contains("\"Columns\":[\"Report\",\"ID\"]", site.Get("ReportJson.aspx?det=all", @"LOCAL\s1gridagent"));
+
+            site.Sql("INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N's1broken', N'S1 broken report', N'SELECT AssetName FROM s1nosuchtable')");
+            string broken = site.Get("ReportJson.aspx?det=s1broken");
+            Assert.Contains("\"AddedRows\":[],\"Error\":true,\"Emsg\":\"", broken);
+            Assert.Contains("s1nosuchtable", broken);
+            Assert.Equal("{\"AddedRows\":[],\"Columns\":[],\"Error\":false,\"Emsg\":\"0\"}", site.Get("ReportJson.aspx?det=s1nosuchreport"));
+        }
+
+        [Fact]
         public void EditorScriptCarriesTheToolbarLabels()
         {
             var response = site.Send(HttpMethod.Get, "cleditor/jquery.cleditor.min.js.aspx");

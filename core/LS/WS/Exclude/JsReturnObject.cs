@@ -7,6 +7,9 @@ namespace LS.WS.Exclude
     public class JsReturnObject
     {
         public List<string[]> AddedRows = new List<string[]>();
+        /// <summary>ReportJson.aspx: the report's column names, the grid's header; left out of the JSON while unset.</summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<string> Columns;
         public bool Error;
         /// <summary>"known" where Emsg is the message to show (its first comma-separated item); left out of the JSON while unset.</summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
