@@ -707,7 +707,8 @@ namespace SqlServerStandIn
 
         // ---------------------------------------------------------------- expressions and queries
 
-        internal static string Q(string name) { return "\"" + name.Replace("\"", "\"\"") + "\""; }
+        // Backquotes: SQLite reads a double-quoted name that matches no column as a string literal.
+        internal static string Q(string name) { return "`" + name.Replace("`", "``") + "`"; }
         private static string Last(MultiPartIdentifier mp) { return mp.Identifiers[mp.Identifiers.Count - 1].Value; }
         private static string TableName(SchemaObjectName so) { return so.BaseIdentifier.Value; }
 
