@@ -1,0 +1,51 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>Pages whose markup was broken by missing or wrong views slices: their forms and tables render whole.</summary>
+    [Collection("site")]
+    public class PageRenderTests
+    {
+        private readonly Site site;
+
+        public PageRenderTests(Site site)
+        {
+            this.site = site;
+        }
+
+        [Fact]
+        public void KnowledgebaseOptionsShowTheSettingsFormAndCategoryTable()
+        {
+            string page = site.Get("Knowledgebase/KnowledgebaseOptions/Default.aspx");
+            Assert.Contains("js/JSON2.js?0.0\" type=\"text/javascript\"></script>", page);
+            Assert.Contains("<input type=\"checkbox\" id=\"kbagentonly\" name=\"kbagentonly\" />", page);
+            Assert.Matches("<select id=\"kbattachmentstop\" name=\"kbattachmentstop\">\\s*<option value=\"true\">[^<]*</option>\\s*<option value=\"false\" selected=\"selected\">", page);
+            Assert.Matches("<select id=\"maxkbarticles\" name=\"maxkbarticles\">\\s*<option value=\"0\" >0</option>", page);
+            Assert.Matches("<table id=\"kbcategories\"[^>]*>.*<tbody>\\s*<tr class=\"dummy\">.*</tr>\\s*</tbody>\\s*</table>", Regex.Replace(page, "\\s+", " "));
+        }
+
+        [Fact]
+        public void TicketContentListsTicketTypesInTheirTable()
+        {
+            site.Sql("INSERT INTO htbltickettypes (typename, icon, enabled) VALUES (N'Render type', N'ticket.png', 1)");
+            string page = Regex.Replace(site.Get("configuration/TicketContent/Default.aspx"), "\\s+", " ");
+            Assert.Matches("<table id=\"tbltickettypes\"[^>]*> <thead>.*</thead> <tbody>.*<td axis=\"typename\">Render type</td>.*</tbody> </table> </div> <div class=\"configbar\">Custom fields</div>", page);
+            Assert.Matches("<select name=\"icon\" title=\"icon\"[^>]*> <option value=\"ticket.png\"", page);
+            Assert.Matches("<select id=\"defaulttickettype\" name=\"defaulttickettype\"> <option value=\"1\"", page);
+            Assert.Contains("<table id=\"tblticketstates\"", page);
+            Assert.Contains("<table id=\"tblpriorities\"", page);
+            Assert.Contains("<table id=\"tblticketsources\"", page);
+        }
+
+        [Fact]
+        public void MapScriptKeepsItsCodeOutsideCommentsWithoutAPinnedAsset()
+        {
+            site.Sql("INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'render-location', 66)");
+            string id = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'render-location'");
+            string page = site.Get("Map.aspx?AssetID=" + id);
+            // Without a pinned asset (aid) no comment is left open before the upload script's own one.
+            Assert.Matches("attr\\(\"src\", '/'\\);\\s*/\\*/img/spinnerLarge\\.gif", page);
+        }
+    }
+}
