@@ -1124,6 +1124,85 @@ CREATE TABLE htblschedulerepeat (
     enddate datetime NOT NULL DEFAULT ('1900-01-01 00:00:00.000')
 )
 GO
+-- The agent tracker widget (001): the older helpdesk's ticket subscriptions and mailbox (an agent's
+-- subscriptions of the last year), and values the procedures hand to the pages by key.
+CREATE TABLE htblmailbox (
+    tid int NOT NULL PRIMARY KEY,
+    status int NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblsubs (
+    subid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tid int NOT NULL,
+    execid int NOT NULL DEFAULT ((0)),
+    touserid int NOT NULL DEFAULT ((0)),
+    subdate datetime NOT NULL DEFAULT (getdate()),
+    subtype int NOT NULL DEFAULT ((1)),
+    subto int NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblkeyvaluestore (
+    keyname nvarchar(250) NOT NULL,
+    value nvarchar(max) NULL
+)
+GO
+-- The tickets of an agent (@userid, 0 for every agent) created in the range, as one table of two rows:
+-- 'Tickets' with their number, the share solved within the SLA and the average hours to the last
+-- update; 'Replied' with the number the agent answered, the average and the slowest first answer, the
+-- tickets least and most worked on (ticketid|subject|h|hours|m|minutes|total minutes) and the average
+-- minutes worked. The chart's points, tickets per day ('dd Mon,[day,count]'), are kept in
+-- htblkeyvaluestore under the name of the table's second column.
+CREATE PROCEDURE sp_wtrackerdata_agent
+    @subfrom datetime,
+    @subto datetime,
+    @userid int,
+    @widgettype int
+AS
+DELETE FROM htblkeyvaluestore WHERE keyname = 'Tickets'
+INSERT INTO htblkeyvaluestore (keyname, value)
+SELECT 'Tickets', LEFT(CONVERT(nvarchar(30), MIN(t.date), 106), 6) + ',[' + CAST(DATEDIFF(d, @subfrom, MIN(t.date)) AS nvarchar(10)) + ',' + CAST(COUNT(*) AS nvarchar(10)) + ']'
+FROM htblticket t
+    INNER JOIN htblagents a ON a.agentid = t.agentid
+WHERE (@userid = 0 OR a.userid = @userid) AND t.date >= @subfrom AND t.date <= @subto
+GROUP BY DATEDIFF(d, @subfrom, t.date)
+ORDER BY DATEDIFF(d, @subfrom, t.date)
+;WITH tickets AS (
+    SELECT t.ticketid, ISNULL(t.subject, '') AS subject, t.date, t.updated, t.slaresolved,
+        DATEDIFF(mi, t.date, (SELECT MIN(n.date) FROM htblnotes n WHERE n.ticketid = t.ticketid AND n.userid = a.userid)) AS firstreply,
+        (SELECT ISNULL(SUM(n.timeworked), 0) FROM htblnotes n WHERE n.ticketid = t.ticketid) AS worked
+    FROM htblticket t
+        INNER JOIN htblagents a ON a.agentid = t.agentid
+    WHERE (@userid = 0 OR a.userid = @userid) AND t.date >= @subfrom AND t.date <= @subto
+)
+SELECT 'Tickets' AS Item, COUNT(*) AS Tickets,
+    CAST(100.0 * SUM(CASE WHEN slaresolved IS NULL OR updated <= slaresolved THEN 1 ELSE 0 END) / NULLIF(COUNT(*), 0) AS decimal(5, 1)) AS slapercentage,
+    AVG(DATEDIFF(hh, date, updated)) AS avgresolvetime,
+    CAST(NULL AS nvarchar(500)) AS avgfirstreply, CAST(NULL AS nvarchar(500)) AS worstfirstreply,
+    CAST(NULL AS nvarchar(500)) AS leastworkedon, CAST(NULL AS nvarchar(500)) AS mostworkedon, CAST(NULL AS int) AS avgworked
+FROM tickets
+UNION ALL
+SELECT 'Replied', COUNT(firstreply), NULL, NULL,
+    '|' + CAST(COUNT(firstreply) AS nvarchar(10)) + '|h|' + CAST(SUM(firstreply) / COUNT(firstreply) / 60 AS nvarchar(10)) + '|m|' + CAST(SUM(firstreply) / COUNT(firstreply) % 60 AS nvarchar(10)) + '|' + CAST(SUM(firstreply) / COUNT(firstreply) AS nvarchar(10)),
+    (SELECT TOP 1 CAST(ticketid AS nvarchar(10)) + '|' + subject + '|h|' + CAST(firstreply / 60 AS nvarchar(10)) + '|m|' + CAST(firstreply % 60 AS nvarchar(10)) + '|' + CAST(firstreply AS nvarchar(10)) FROM tickets WHERE firstreply IS NOT NULL ORDER BY firstreply DESC),
+    (SELECT TOP 1 CAST(ticketid AS nvarchar(10)) + '|' + subject + '|h|' + CAST(worked / 60 AS nvarchar(10)) + '|m|' + CAST(worked % 60 AS nvarchar(10)) + '|' + CAST(worked AS nvarchar(10)) FROM tickets ORDER BY worked),
+    (SELECT TOP 1 CAST(ticketid AS nvarchar(10)) + '|' + subject + '|h|' + CAST(worked / 60 AS nvarchar(10)) + '|m|' + CAST(worked % 60 AS nvarchar(10)) + '|' + CAST(worked AS nvarchar(10)) FROM tickets ORDER BY worked DESC),
+    SUM(worked) / NULLIF(COUNT(*), 0)
+FROM tickets
+GO
+-- One agent's part in the range: the tickets assigned to him and the notes he wrote, with the minutes
+-- worked in them.
+CREATE PROCEDURE sp_wtrackerdata_agentdetails
+    @subfrom datetime,
+    @subto datetime,
+    @userid int
+AS
+SELECT COALESCE(u.name, u.username) AS Agent,
+    (SELECT COUNT(*) FROM htblticket t INNER JOIN htblagents a ON a.agentid = t.agentid WHERE a.userid = u.userid AND t.date >= @subfrom AND t.date <= @subto) AS Tickets,
+    (SELECT COUNT(*) FROM htblnotes n WHERE n.userid = u.userid AND n.date >= @subfrom AND n.date <= @subto) AS Notes,
+    (SELECT ISNULL(SUM(n.timeworked), 0) FROM htblnotes n WHERE n.userid = u.userid AND n.date >= @subfrom AND n.date <= @subto) AS [Time worked]
+FROM htblusers u
+WHERE u.userid = @userid
+GO
 -- The asset of the hover card.
 CREATE PROCEDURE web50hover
     @assetid int

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using RalvorixWC;
+using LS;
 using System.Xml.XPath;
 using LS;
 using System.Data;
@@ -30,7 +30,7 @@ public partial class Widgets_AgentTracker : LS.BaseControl
     public List<Tuple<string, string>> mostworkedon = new List<Tuple<string, string>>();
     public List<Tuple<string, string>> shiftsummary = new List<Tuple<string, string>>();
 
-    public void Page_Load(object sender, System.EventArgs e)
+    public void LoadData(object sender, System.EventArgs e)
     {
         LoadParams();
 
@@ -48,11 +48,11 @@ public partial class Widgets_AgentTracker : LS.BaseControl
 
             if (rangeTypeAT1.Checked)
             {
-                switch (rangeselect.SelectedValue)
+                switch (rangeselect.Value)
                 {
                     case "5":
-                        startdate = DateTime.Now.ToString("dd MMM");
-                        enddate = StaticRes.ticket.Functions.techdate(DateTime.Now.AddDays(-6), "DD MON");
+                        startdate = StaticRes.ticket.Functions.techdate(DateTime.Now.AddDays(-6), "DD MON");
+                        enddate = DateTime.Now.ToString("dd MMM");
                         break;
 
                     case "6":
@@ -180,7 +180,7 @@ public partial class Widgets_AgentTracker : LS.BaseControl
             // When the agent checkbox is off, user id 0 is sent to the procedure in place of the
             // current user's id.
             parameters[2] = new LS.ProcedureParameter("@userid", (chkagentdata.Checked ? ticketuserid : 0).ToString());
-            parameters[3] = new LS.ProcedureParameter("@widgettype", drppagenttrackerreports.SelectedValue.ToString());
+            parameters[3] = new LS.ProcedureParameter("@widgettype", selectreport.SelectedValue.ToString());
             DataSet ds = LS.WS.HelpdeskActions.CallProcedure("sp_wtrackerdata_agent", parameters);
 
             if (ds != null)
@@ -267,7 +267,7 @@ public partial class Widgets_AgentTracker : LS.BaseControl
                 query3 += "OR ((touserid = 0) ";
                 query3 += "AND execid IN ( ";
                 query3 += "SELECT execid FROM htblsubs s WHERE datediff(d,s.subdate," + LS.User.Current().ConvertUTCToDBDate("GETUTCDATE()") + ") <= 365 ";
-                query3 += "AND s.tid = u.tid AND s.subtype = '2' AND subto = @subto1 ))))) THEN 1 ";
+                query3 += "AND s.tid = u.tid AND s.subtype = '2' AND subto = @subto1 )))) THEN 1 ";
                 query3 += "WHEN htblusers.userid IN ( ";
                 query3 += "SELECT DISTINCT touserid FROM htblsubs u ";
                 query3 += "INNER JOIN htblmailbox p ON (u.tid = p.tid) ";
@@ -275,13 +275,13 @@ public partial class Widgets_AgentTracker : LS.BaseControl
                 query3 += "AND touserid != @touserid2 AND ((execid = @execid2) OR ((execid = 0) ";
                 query3 += "AND touserid IN ( ";
                 query3 += "SELECT touserid FROM htblsubs s WHERE datediff(d,s.subdate," + LS.User.Current().ConvertUTCToDBDate("GETUTCDATE()") + ") <= 365 ";
-                query3 += "AND s.tid = u.tid AND s.subtype = '2' AND subto = @subto2 ))))) THEN 2 ";
+                query3 += "AND s.tid = u.tid AND s.subtype = '2' AND subto = @subto2 )))) THEN 2 ";
                 query3 += "WHEN htblusers.userid IN ( ";
                 query3 += "SELECT DISTINCT execid FROM htblsubs u INNER JOIN htblmailbox p ON (u.tid = p.tid) ";
                 query3 += "WHERE datediff(d,u.subdate," + LS.User.Current().ConvertUTCToDBDate("GETUTCDATE()") + ") <= 365 ";
                 query3 += "AND execid IN ( ";
                 query3 += "SELECT execid FROM htblsubs s WHERE datediff(d,s.subdate," + LS.User.Current().ConvertUTCToDBDate("GETUTCDATE()") + ") <= 365 ";
-                query3 += "AND s.tid = u.tid AND s.subtype = '3' AND subto = @subto3 ))) THEN 3 END AS type, ";
+                query3 += "AND s.tid = u.tid AND s.subtype = '3' AND subto = @subto3 )) THEN 3 END AS type, ";
                 // cnt sums the three relation counts with UNION ALL, so a subscription matching
                 // more than one relation is counted once per relation.
                 query3 += "(SELECT SUM(CAST(value AS int)) FROM ( ";

@@ -188,6 +188,24 @@ namespace LS
         {
             return DateTime.UtcNow;
         }
+
+        /// <summary>A date written month/day/year (the widgets rearrange theirs so) as a DateTime.</summary>
+        public static DateTime S2DateUTC(string date)
+        {
+            return DateTime.Parse(date, System.Globalization.CultureInfo.GetCultureInfo("en-US"));
+        }
+
+        /// <summary>A local date written in the server's culture, in UTC.</summary>
+        public static DateTime String2UTC(string date)
+        {
+            return Convert.ToDateTime(date).ToUniversalTime();
+        }
+
+        /// <summary>A UTC date in local time.</summary>
+        public static DateTime U2Date(DateTime utc)
+        {
+            return utc.ToLocalTime();
+        }
     }
 
     /// <summary>A name and value for a stored procedure call.</summary>

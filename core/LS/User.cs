@@ -133,6 +133,18 @@ namespace LS
             get { return RoleID; }
         }
 
+        /// <summary>A date as the database holds it (local time), in UTC, written "yy-MM-dd HH:mm".</summary>
+        public string ConvertDBDateToUTC(string dbdate)
+        {
+            return Convert.ToDateTime(dbdate, System.Globalization.CultureInfo.InvariantCulture).ToUniversalTime().ToString("yy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>SQL text that turns a UTC date expression (e.g. "GETUTCDATE()") into the database's local time.</summary>
+        public string ConvertUTCToDBDate(string utcdate)
+        {
+            return "DATEADD(mi, " + (int)TimeZoneInfo.Local.GetUtcOffset(DateTime.Now).TotalMinutes + ", " + utcdate + ")";
+        }
+
         /// <summary>A user's export options (name=value pairs joined by &amp;) as a table of name and value.</summary>
         public static DataTable ConvertExportOptions(string exportoptions)
         {

@@ -30,6 +30,12 @@ namespace LS.WS
             return "background-color: " + LS.Controllers.CacheController.GetItemFromCache(LS.Enums.CacheItem.States, LS.Enums.TranslationAttribute.Color, ticketstateid) + "; color: #ffffff;";
         }
 
+        /// <summary>Runs a stored procedure with the given parameters and returns all of its result sets.</summary>
+        public static DataSet CallProcedure(string procedure, ProcedureParameter[] parameters)
+        {
+            return DB.ExecuteProcedure(procedure, ProcedureParameter.ToDb(parameters));
+        }
+
         /// <summary>The icon of the ticket's type, as a path under the application root.</summary>
         public static string GetTicketTypeIcon(int ticketid)
         {
