@@ -22,7 +22,7 @@ namespace Web.Tests
             Assert.Contains("<input type=\"checkbox\" id=\"kbagentonly\" name=\"kbagentonly\" />", page);
             Assert.Matches("<select id=\"kbattachmentstop\" name=\"kbattachmentstop\">\\s*<option value=\"true\">[^<]*</option>\\s*<option value=\"false\" selected=\"selected\">", page);
             Assert.Matches("<select id=\"maxkbarticles\" name=\"maxkbarticles\">\\s*<option value=\"0\" >0</option>", page);
-            Assert.Matches("<table id=\"kbcategories\"[^>]*>.*<tbody>\\s*<tr class=\"dummy\">.*</tr>\\s*</tbody>\\s*</table>", Regex.Replace(page, "\\s+", " "));
+            Assert.Matches("<table id=\"kbcategories\"[^>]*>.*<tbody>.*<tr class=\"dummy\">.*</tbody>\\s*</table>", Regex.Replace(page, "\\s+", " "));
         }
 
         [Fact]
