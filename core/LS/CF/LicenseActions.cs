@@ -52,6 +52,10 @@ namespace LS.CF
                 }
                 else if (action == "adddoc")
                     AddDoc(request, p);
+                else if (action == "addsoftware" || action == "addos" || action == "addnewos" || action == "addsqlserver")
+                    AddSelected(action, action == "addnewos" ? request["addOS"] : request["selected"], id);
+                else if (Deletes.ContainsKey(action ?? ""))
+                    DB.ExecuteNonQuery(Deletes[action], p);
             }
             switch (action)
             {
@@ -102,6 +106,51 @@ namespace LS.CF
                 case "getsqlservers":
                     Dtresults = DB.ExecuteDataset("SELECT tblSqlLicenseServers.SubServerID, tblSqlLicenseServers.Name, tblAssets.AssetName FROM tblSqlLicenseServers LEFT JOIN tblAssets ON tblAssets.AssetID = tblSqlLicenseServers.AssetID WHERE tblSqlLicenseServers.LicenseID = @id ORDER BY tblSqlLicenseServers.Name", p);
                     break;
+            }
+        }
+
+        /// <summary>
+        /// The delete links (rel="del..."): the action names the row's table, id its key (the row's
+        /// dummy cell). A software licence is only marked deleted, as the licence list reads it.
+        /// </summary>
+        private static readonly System.Collections.Generic.Dictionary<string, string> Deletes = new System.Collections.Generic.Dictionary<string, string>
+        {
+            { "delLicense", "UPDATE licenses SET Deleted = 1 WHERE Licenseid = @id" },
+            { "delsoftware", "DELETE FROM tblLicenseSoftware WHERE LicenseSubID = @id" },
+            { "deldoc", "DELETE FROM tblLicenseDocs WHERE LicensedocID = @id" },
+            { "delorder", "DELETE FROM tblLicenseOrders WHERE LicensesuborderID = @id" },
+            { "delossoftware", "DELETE FROM tblOssubLicenses WHERE OSLicensesubid = @id" },
+            { "delosorder", "DELETE FROM tblOsLicenseOrders WHERE OSLicensesuborderid = @id" },
+            { "delosdoc", "DELETE FROM tblOsLicenseDocs WHERE LicensesubdocID = @id" },
+            { "delsqldoc", "DELETE FROM tblSqlLicenseDocs WHERE LicensedocID = @id" },
+            { "delsqlorder", "DELETE FROM tblSqlLicenseOrders WHERE Licenseorderid = @id" },
+            { "delsqlserver", "DELETE FROM tblSqlLicenseServers WHERE SubServerID = @id" }
+        };
+
+        /// <summary>
+        /// The pickers' saves: the hidden field "selected" holds one line per item the user ticked,
+        /// "name" or "name|value" (the software's version, the SQL Server's asset id); the new-OS
+        /// form posts one name (addOS). They are linked to licence id; id -1 makes the licence
+        /// first, named after the first item (the list offers only software / OS not licensed yet).
+        /// </summary>
+        private static void AddSelected(string action, string selected, int id)
+        {
+            string[] items = (selected ?? "").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            if (items.Length == 0) return;
+            if (id == -1 && action == "addsoftware")
+                id = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO licenses (Softwarename) VALUES (@p1); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", items[0].Split('|')[0].Trim())));
+            else if (id == -1 && action != "addsqlserver")
+                id = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO tblOsLicenses (OS) VALUES (@p1); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", items[0].Trim())));
+            foreach (string item in items)
+            {
+                string[] parts = item.Split('|');
+                IDbDataParameter[] row = { DB.NewDBParameter("@id", id), DB.NewDBParameter("@p1", parts[0].Trim()), DB.NewDBParameter("@p2", parts.Length > 1 && parts[1].Trim() != "" ? (object)parts[1].Trim() : DBNull.Value) };
+                if (action == "addsoftware")
+                    DB.ExecuteNonQuery("INSERT INTO tblLicenseSoftware (Licenseid, softwareName, softwareVersion) VALUES (@id, @p1, @p2)", row);
+                else if (action == "addsqlserver")
+                    DB.ExecuteNonQuery("INSERT INTO tblSqlLicenseServers (LicenseID, Name, AssetID) VALUES (@id, @p1, @p2)", row);
+                else
+                    DB.ExecuteNonQuery("INSERT INTO tblOssubLicenses (OSLicenseidID, OS) VALUES (@id, @p1)", row);
             }
         }
 
