@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using LS;
@@ -115,10 +116,92 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
             case "alterautoclosetypes":
                 SaveAutoClose(int.Parse(Request["id"]));
                 break;
+            // The Default page's inline saves: a cell of its tables (table id, the input's title,
+            // the row's key), a setting, a regex filter, a row's delete link; the answer's second
+            // column is "1" when saved.
+            case "edit":
+            case "savesettings":
+            case "addfilter":
+            case "editfilter":
+            case "delfilter":
+            case "deleteemailaccount":
+            case "deleterule":
+            case "deleteautomaticclose":
+            case "deltemplate":
+                id = SaveInline(action);
+                name = "1";
+                break;
             default:
                 return;
         }
         Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
+    }
+
+    /// <summary>The editable cells of the Default page: table id, then the input's title and its column.</summary>
+    private static readonly System.Collections.Generic.Dictionary<string, string> InlineTables = new System.Collections.Generic.Dictionary<string, string>
+    {
+        { "tbldispatching", "htblspecialrules WHERE ruleid" }, { "tblautomaticclose", "htblautomaticclose WHERE autocloseid" }, { "tbltemplates", "htblemailtemplates WHERE templateid" }
+    };
+    private static readonly System.Collections.Generic.Dictionary<string, string> InlineColumns = new System.Collections.Generic.Dictionary<string, string>
+    {
+        { "tbldispatching.enabled", "enabled" }, { "tbldispatching.stopdispatching", "stopdispatching" },
+        { "tblautomaticclose.time1a", "time1" }, { "tblautomaticclose.time1b", "day1" }, { "tblautomaticclose.mail1", "mail1" },
+        { "tblautomaticclose.time2a", "time2" }, { "tblautomaticclose.time2b", "day2" }, { "tblautomaticclose.mail2", "mail2" },
+        { "tblautomaticclose.time3a", "time3" }, { "tblautomaticclose.time3b", "day3" },
+        { "tbltemplates.addnotehistory", "addnotehistory" }, { "tbltemplates.enabled", "enabled" },
+        { "timeout", "timeout" }, { "emailprefix", "emailprefix" }, { "rejectunknownid", "rejectunknownid" }, { "addnewclient", "addnewclient" },
+        { "accepteddomains", "accepteddomains" }, { "cannotaddclient", "cannotaddclient" }, { "cannotaddclienttext", "cannotaddclienttext" },
+        { "threshold", "threshold" }, { "footer", "footer" }, { "footertype", "footertype" }
+    };
+
+    /// <summary>
+    /// One inline save of the Default page (edit: table, column, id, value; savesettings: name,
+    /// value, the helpdesk setup's e-mail settings or the scanning server that reads the mail; the
+    /// filters by type; the delete links with the row's id). Returns the row's id.
+    /// </summary>
+    private object SaveInline(string action)
+    {
+        string value = Request["value"] ?? "";
+        // A checkbox posts "true"/"false" or "1"/"0".
+        object typed = value == "true" ? (object)1 : value == "false" ? (object)0 : value;
+        IDbDataParameter key = DB.NewDBParameter("@id", action == "addfilter" || action == "savesettings" ? 0 : int.Parse(Request["id"]));
+        switch (action)
+        {
+            case "edit":
+                DB.ExecuteNonQuery("UPDATE " + InlineTables[Request["table"]].Replace(" WHERE ", " SET " + InlineColumns[Request["table"] + "." + Request["column"]] + " = @p1 WHERE ") + " = @id", DB.NewDBParameter("@p1", typed), key);
+                break;
+            case "savesettings":
+                if (Request["name"] == "servername")
+                    DB.ExecuteNonQuery("UPDATE tsysASServers SET mailserver = CASE WHEN Servername = @p1 THEN 1 ELSE 0 END", DB.NewDBParameter("@p1", value));
+                else
+                    DB.ExecuteNonQuery("UPDATE htblhelpdesksetup SET " + InlineColumns[Request["name"]] + " = @p1", DB.NewDBParameter("@p1", typed));
+                Application["hdsetup"] = DB.ExecuteDataset("SELECT * FROM htblhelpdesksetup");
+                break;
+            case "addfilter":
+                return DB.ExecuteScalar("INSERT INTO htblemailfilters (filter, type) VALUES (@p1, @p2); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", Request["filter"] ?? ""), DB.NewDBParameter("@p2", int.Parse(Request["type"])));
+            case "editfilter":
+                DB.ExecuteNonQuery("UPDATE htblemailfilters SET filter = @p1 WHERE filterid = @id", DB.NewDBParameter("@p1", Request["filter"] ?? ""), key);
+                break;
+            case "delfilter":
+                DB.ExecuteNonQuery("DELETE FROM htblemailfilters WHERE filterid = @id", key);
+                break;
+            case "deleteemailaccount":
+                DB.ExecuteNonQuery("DELETE FROM htblemailaccounts WHERE accountid = @id", key);
+                break;
+            case "deleterule":
+                foreach (string table in new[] { "htblspecialrulesconditions", "htblspecialrulesactions", "htblspecialrulestasks", "htblspecialrules" })
+                    DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE ruleid = @id", key);
+                break;
+            case "deleteautomaticclose":
+                foreach (string table in new[] { "htblautomaticclosetickettypes", "htblautomaticcloseticketstates", "htblautomaticclose" })
+                    DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE autocloseid = @id", key);
+                break;
+            case "deltemplate":
+                foreach (string table in new[] { "htblemailtemplatestickettypes", "htblemailtemplatesticketstates", "htblemailtemplatespriorities", "htblemailtemplates" })
+                    DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE templateid = @id", key);
+                break;
+        }
+        return key.Value;
     }
 
     /// <summary>Rewrites an automatic closing rule's ticket types and states from the comma lists showntypes and shownstates.</summary>
