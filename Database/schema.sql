@@ -1463,13 +1463,13 @@ CREATE TABLE htblautomaticclose (
     states nvarchar(500) NULL,
     types nvarchar(500) NULL,
     time1 int NULL,
-    day1 int NULL,
+    day1 bit NOT NULL DEFAULT ((0)),
     mail1 bit NOT NULL DEFAULT ((0)),
     time2 int NULL,
-    day2 int NULL,
+    day2 bit NOT NULL DEFAULT ((0)),
     mail2 bit NOT NULL DEFAULT ((0)),
     time3 int NULL,
-    day3 int NULL
+    day3 bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblemailtemplates (

@@ -130,6 +130,21 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void NewTicketSendButtonPostsTheFormAndGoesToTheNewTicket()
+        {
+            string form = site.Get("helpdesk/NewTicket.aspx?tid=-5");
+            // The Send buttons post the form that owns the fields (the master's form) and go to the ticket the answer names.
+            Assert.Contains("$('#savenewticket, #savenewticket2').click(", form);
+            Assert.Contains("$('#subject').closest('form').ajaxSubmit({", form);
+            Assert.Contains("window.location = '/helpdesk/ticket.aspx?nonew=-5&tid=' + json.Emsg;", form);
+            Assert.Contains("<a href=\"#\" id=\"savenewticket2\"", form);
+            // The libraries the script runs on are served.
+            Assert.Contains("jQuery v1.9.1", site.Get("js/jquery-1.9.1.min.js"));
+            Assert.Contains("jQuery Form Plugin", site.Get("js/jquery.form.min.js"));
+            Assert.Contains("jQuery UI", site.Get("js/jquery-ui-1.10.1.custom.min.js"));
+        }
+
+        [Fact]
         public void LicenceListAndReports()
         {
             string id = Licence("Lic Report Suite");
@@ -227,6 +242,39 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void HelpdeskEmailDefaultPageInlineSaves()
+        {
+            string actions = "configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=";
+            site.Sql(@"INSERT INTO htblspecialrules (name) VALUES (N'Inline rule')
+                INSERT INTO htblautomaticclose (time1, day1) VALUES (14, 1)
+                INSERT INTO htblemailtemplates (name) VALUES (N'Inline template')
+                INSERT INTO tsysASServers (Servername) VALUES (N'INLINESCAN')");
+            string rule = site.Query("SELECT ruleid FROM htblspecialrules WHERE name = 'Inline rule'");
+            string closing = site.Query("SELECT MAX(autocloseid) FROM htblautomaticclose WHERE time1 = 14");
+            string template = site.Query("SELECT templateid FROM htblemailtemplates WHERE name = 'Inline template'");
+            // A table's cell: the table's id, the input's title, the row's key; the answer flags the save.
+            Assert.StartsWith($"{{\"Emsg\":\"\",\"AddedRows\":[[\"{rule}\",\"1\"]]}}", Post(actions + "edit", new Dictionary<string, string> { ["table"] = "tbldispatching", ["column"] = "stopdispatching", ["id"] = rule, ["value"] = "true" }));
+            Post(actions + "edit", new Dictionary<string, string> { ["table"] = "tblautomaticclose", ["column"] = "time1a", ["id"] = closing, ["value"] = "21" });
+            Post(actions + "edit", new Dictionary<string, string> { ["table"] = "tbltemplates", ["column"] = "enabled", ["id"] = template, ["value"] = "false" });
+            Assert.Equal("1|21|0", site.Query($"SELECT (SELECT stopdispatching FROM htblspecialrules WHERE ruleid = {rule}) || '|' || (SELECT time1 FROM htblautomaticclose WHERE autocloseid = {closing}) || '|' || (SELECT enabled FROM htblemailtemplates WHERE templateid = {template})"));
+
+            // The e-mail settings and the scanning server that reads the mail.
+            Post(actions + "savesettings", new Dictionary<string, string> { ["name"] = "accepteddomains", ["value"] = "inline.test" });
+            Post(actions + "savesettings", new Dictionary<string, string> { ["name"] = "servername", ["value"] = "INLINESCAN" });
+            Assert.Equal("inline.test|1", site.Query("SELECT accepteddomains || '|' || (SELECT mailserver FROM tsysASServers WHERE Servername = 'INLINESCAN') FROM htblhelpdesksetup"));
+
+            // A regex filter added, changed and shown on the page; then the delete links.
+            string filter = System.Text.RegularExpressions.Regex.Match(Post(actions + "addfilter", new Dictionary<string, string> { ["type"] = "3", ["filter"] = "^inline" }), "\\[\\[\"(\\d+)\"").Groups[1].Value;
+            Post(actions + "editfilter", new Dictionary<string, string> { ["id"] = filter, ["filter"] = "^inline-out" });
+            Assert.Contains("value=\"^inline-out\"", site.Get("configuration/HelpdeskEmail/Default.aspx"));
+            Post(actions + "delfilter", new Dictionary<string, string> { ["id"] = filter });
+            Post(actions + "deleterule", new Dictionary<string, string> { ["id"] = rule });
+            Post(actions + "deleteautomaticclose", new Dictionary<string, string> { ["id"] = closing });
+            Post(actions + "deltemplate", new Dictionary<string, string> { ["id"] = template });
+            Assert.Equal("0|0|0|0", site.Query($"SELECT (SELECT COUNT(*) FROM htblemailfilters WHERE filterid = {filter}) || '|' || (SELECT COUNT(*) FROM htblspecialrules WHERE ruleid = {rule}) || '|' || (SELECT COUNT(*) FROM htblautomaticclose WHERE autocloseid = {closing}) || '|' || (SELECT COUNT(*) FROM htblemailtemplates WHERE templateid = {template})"));
+        }
+
+        [Fact]
         public void TicketContentDialogsSaveStatesAndPriorities()
         {
             Post("configuration/TicketContent/TicketContentActions.aspx?action=addticketstate", new Dictionary<string, string> { ["statename"] = "Content state", ["description"] = "Waiting", ["color"] = "#123456" });
@@ -280,6 +328,10 @@ namespace Web.Tests
             // A save without the permission writes nothing.
             site.Send(HttpMethod.Post, "Software/licenses/LicenseActions.aspx?action=addsqllicense", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["selected"] = "Lic denied" }));
             Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblSqlLicenses WHERE LicenseName = 'Lic denied'"));
+            string licence = Licence("Lic undeleted");
+            site.Send(HttpMethod.Post, $"Software/licenses/LicenseActions.aspx?action=delLicense&id={licence}", user, new FormUrlEncodedContent(new Dictionary<string, string>()));
+            site.Send(HttpMethod.Post, "configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=savesettings", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["name"] = "emailprefix", ["value"] = "denied" }));
+            Assert.Equal("0|0", site.Query($"SELECT Deleted || '|' || (SELECT COUNT(*) FROM htblhelpdesksetup WHERE emailprefix = 'denied') FROM licenses WHERE Licenseid = {licence}"));
         }
     }
 }
