@@ -47,5 +47,14 @@ namespace Web.Tests
             // Without a pinned asset (aid) no comment is left open before the upload script's own one.
             Assert.Matches("attr\\(\"src\", '/'\\);\\s*/\\*/img/spinnerLarge\\.gif", page);
         }
+
+        [Fact]
+        public void MasterScriptsLoadJQueryAndItsThemeFromTheirPackages()
+        {
+            string page = site.Get("helpdesk/Tickets.aspx");
+            string src = Regex.Match(page, "<script src=\"([^\"]*js/jquery-1\\.9\\.1\\.min\\.js[^\"]*)\"").Groups[1].Value;
+            Assert.StartsWith("/*! jQuery v1.9.1 ", site.Get(src));
+            Assert.Contains(".ui-datepicker", site.Get("css/ralvorix/jquery-ui-1.10.1.custom.css"));
+        }
     }
 }
