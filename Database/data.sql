@@ -79,6 +79,8 @@ GO
 INSERT INTO tsysPackageStepTypes (StepType, StepTypeName) VALUES (1, N'Installer'), (2, N'Command'), (3, N'Kill Process'), (4, N'Script'), (5, N'MSI Uninstall')
 GO
 INSERT INTO tsysPackageConditionTypes (ConditionTypeID, TypeName) VALUES (1, N'Registry'), (2, N'File'), (3, N'Software')
+-- The run mode a new deployment configuration starts with (1 System Account, 2 Scanning Credentials, 3 Currently Logged On).
+INSERT INTO tblGlobals (config, value) VALUES (N'DeploymentRunMode', N'1')
 
 -- Licence types of the licence dialogs (039).
 INSERT INTO tsysLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Per device'), (2, N'Per user'), (3, N'Site license')

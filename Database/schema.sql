@@ -1223,6 +1223,51 @@ CREATE TABLE tsysPackageStepConditions (
     Value nvarchar(500) NULL
 )
 GO
+-- 029 ScheduleActions.aspx: the deployment schedules (Interval in ticks, WeekDays and MonthDays
+-- bitmasks with bit 0 = Sunday / the 1st), the deployment configurations (LinkType 0 report,
+-- 1 asset group, 2 selected assets), their selected assets and the last run of each configuration
+-- on each scan server (written by the scanning service).
+CREATE TABLE tsysDeploySchedules (
+    ScheduleID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ScheduleName nvarchar(150) NOT NULL,
+    StartTime datetime NOT NULL,
+    ExecutionMode nvarchar(20) NOT NULL,
+    Interval bigint NOT NULL DEFAULT ((0)),
+    WeekDays int NOT NULL DEFAULT ((0)),
+    MonthDays int NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE tsysDeployConfigs (
+    ConfigID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PackageID int NOT NULL,
+    Enabled bit NOT NULL DEFAULT ((1)),
+    DeployAfterScan bit NOT NULL DEFAULT ((0)),
+    LinkType int NOT NULL DEFAULT ((1)),
+    Reportquery nvarchar(200) NULL,
+    AssetGroupID int NULL,
+    ScheduleID int NULL,
+    WOL bit NOT NULL DEFAULT ((0)),
+    WOLTime int NULL,
+    RetryDate datetime NULL,
+    RetryTime int NULL,
+    RunMode int NOT NULL DEFAULT ((1)),
+    Creator nvarchar(150) NULL,
+    CreationDate datetime NOT NULL DEFAULT (getdate()),
+    Modifier nvarchar(150) NULL,
+    ModificationDate datetime NULL
+)
+GO
+CREATE TABLE tsysDeployConfigAssets (
+    ConfigID int NOT NULL,
+    AssetID int NOT NULL
+)
+GO
+CREATE TABLE tsysDeployExecutions (
+    ConfigID int NOT NULL,
+    Servername nvarchar(150) NOT NULL,
+    LastExecuted datetime NOT NULL
+)
+GO
 CREATE TABLE tsysFiles (
     VersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Searchfile nvarchar(300) NOT NULL,

@@ -24,7 +24,7 @@ namespace LS
         public string DateFormatTime = "yyyy-MM-dd HH:mm";
         public string JDateFormat = "yy-mm-dd";
         public string JMomentFormat = "YYYY-MM-DD";
-        public string JMomentTimeFormat = "HH:mm:ss";
+        public string JMomentTimeFormat = "YYYY-MM-DD HH:mm";
         public string JMomentShortTimeFormat = "HH:mm";
         public int Firstdayofweek = 1;
         private bool agent;

@@ -1,4 +1,5 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ScheduleActions.aspx.cs" Inherits="deployment_ScheduleActions" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="deployment_ScheduleActions" %>
+<%@ Import Namespace="System.Collections.Generic" %>
 <% if(Request["action"]=="loadSchedules") {%>
 
 
@@ -224,7 +225,7 @@
 
         <div id="addSchedule" class="addForm">
 <form method="post" id="scheduleForm" runat="server">
-    		<h1><%= Request["action"]=="addSchedule" ? Resources.RalvorixWebClient.GLOBPCR0 : Resources.RalvorixWebClient.GLOBAAL1%></h1>
+    		<h1><%= Request["action"]=="addSchedule" ? Resources.WebClient.GLOBPCR0 : Resources.WebClient.GLOBAAL1%></h1>
 		
             <div class="formbox">
 
@@ -396,14 +397,14 @@
             </div>
             <div class="submitbox addForm-submitbox">
                 <center>
-                <button class="closeParent cancel"><%= Resources.RalvorixWebClient.GLOBAAL5%></button>
+                <button class="closeParent cancel"><%= Resources.WebClient.GLOBAAL5%></button>
                 <% if (Request["action"] == "addSchedule")
                    {%>
-                <button class="okItem button tosubmit default"><%= Resources.RalvorixWebClient.GLOBPCS5%></button>
+                <button class="okItem button tosubmit default"><%= Resources.WebClient.GLOBPCS5%></button>
                 <% }
                    else
                    { %>
-                   <button class="okItem button tosubmit default"><%= Resources.RalvorixWebClient.GLOBAAL4%></button>
+                   <button class="okItem button tosubmit default"><%= Resources.WebClient.GLOBAAL4%></button>
                 <% } %>
                 </center>
             </div>
@@ -694,7 +695,7 @@
             <% if (Request["source"] == "config" || Request["action"] == "editConfig"){%>
             <div class="submitbox addForm-submitbox">
             <center>
-                <button class="closeParent cancel"><%= Resources.RalvorixWebClient.GLOBAAL5%></button>
+                <button class="closeParent cancel"><%= Resources.WebClient.GLOBAAL5%></button>
                 <button class="okItem button default getParams" >Ok</button>
             </center>
         </div>
@@ -802,7 +803,7 @@
                 
                 if($("#more .selectbox-targetblock li[value='"+$(this).attr("ref")+"']").length==0){
                     $(".selectbox-targetblock input[value!='Reset'],#tagActions").remove();
-                    var input = " <input "+$("#collection .lockmodify").parent()+"type='radio' name='tagCollection' value='"+$("#and-or").prop("outerHTML")+"' id='tagActions' checked/><li>"+Resources.RalvorixWebClient.JSSAAQ8+"</li>";
+                    var input = " <input "+$("#collection .lockmodify").parent()+"type='radio' name='tagCollection' value='"+$("#and-or").prop("outerHTML")+"' id='tagActions' checked/><li><%= Resources.WebClient.JSSAAQ8%></li>";
                     $("#more .selectbox-targetblock").append(selected);
                     $("#more .selectbox-targetblock").append(input);
                 }
@@ -822,8 +823,8 @@
       <tbody>
       <tr id="filter">
         <td><select id="filterTypes" name="type" class="filterTypes">
-          <option value="AssetDef"><%= Resources.RalvorixWebClient.GLOBCQQ1%></option>
-          <option value="UserDef"><%= Resources.RalvorixWebClient.GLOBCQQ2%></option>
+          <option value="AssetDef"><%= Resources.WebClient.GLOBCQQ1%></option>
+          <option value="UserDef"><%= Resources.WebClient.GLOBCQQ2%></option>
         </select></td></tr>
         <tr>
         <td class="more-buttons">
@@ -852,7 +853,7 @@
         </div>
         
          <div class="nextField">
-          <div class="text"><%= Resources.RalvorixWebClient.GLOBCQS1%></div>
+          <div class="text"><%= Resources.WebClient.GLOBCQS1%></div>
         </div>
       </div>
       <div class="searchable assetbar">
@@ -869,11 +870,11 @@
         <% foreach(string tag in selectedTags){%>
         <li value="<%: tag%>"><input type="checkbox"/> <%= HttpUtility.HtmlEncode(tag)%></li>
         <% } %>
-        <input id="tagActions" type="radio" name="tagCollection" checked="true" value="<%= string.Format("<select id='and-or' onclick='' style='display: none;' class='and-or lockmodify' name='and-or' rel='tagCollection'><option value='And'>{0}</option><option value='Or'>{1}</option></select>",Resources.RalvorixWebClient.GLOBCQQ5,Resources.RalvorixWebClient.GLOBCDQ7)%>"/></div>
+        <input id="tagActions" type="radio" name="tagCollection" checked="true" value="<%= string.Format("<select id='and-or' onclick='' style='display: none;' class='and-or lockmodify' name='and-or' rel='tagCollection'><option value='And'>{0}</option><option value='Or'>{1}</option></select>",Resources.WebClient.GLOBCQQ5,Resources.WebClient.GLOBCDQ7)%>"/></div>
     </div>
 <% } %>
     <div class="submitbox">
-        <center><button class="okItem button tosubmit default"><%= Resources.RalvorixWebClient.GLOBAAL4%></button></center>
+        <center><button class="okItem button tosubmit default"><%= Resources.WebClient.GLOBAAL4%></button></center>
     </div>
 </div>
             </form>
