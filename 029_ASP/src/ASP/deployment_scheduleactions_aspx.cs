@@ -195,7 +195,7 @@ namespace ASP {
                                                   // The option value is the report's query text, not
                                                   // an ID. The edit-mode match below therefore
                                                   // compares query strings.
-                                                  __w.Write(HttpUtility.HtmlEncode(HttpUtility.HtmlAttributeEncode(report["Reportquery"].ToString())));
+                                                  __w.Write(HttpUtility.HtmlAttributeEncode(report["Reportquery"].ToString()));
             
              __w.Write("\" ");
             
@@ -206,7 +206,7 @@ namespace ASP {
             
              __w.Write(">");
             
-                                                  __w.Write(HttpUtility.HtmlEncode(HttpUtility.HtmlEncode(report["ReportName"])));
+                                                  __w.Write(HttpUtility.HtmlEncode(report["ReportName"]));
             
              __w.Write("</option>\n                                    ");
             
@@ -292,7 +292,7 @@ namespace ASP {
             
              __w.Write("images/windows16.png\" /></td><td>");
             
-                                                                                        __w.Write(HttpUtility.HtmlEncode(HttpUtility.HtmlEncode(SelectedAssets["assetName"])));
+                                                                                        __w.Write(HttpUtility.HtmlEncode(SelectedAssets["assetName"]));
             
              __w.Write("</td>\n                                                    </tr>\n                                                ");
             
