@@ -46,7 +46,8 @@ CREATE TABLE htblusers (
     mobileLock bit NOT NULL DEFAULT ((0)),
     faxLock bit NOT NULL DEFAULT ((0)),
     companyLock bit NOT NULL DEFAULT ((0)),
-    departmentLock bit NOT NULL DEFAULT ((0))
+    departmentLock bit NOT NULL DEFAULT ((0)),
+    exportoptions nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblagents (
@@ -61,6 +62,7 @@ CREATE TABLE htblhelpdesksetup (
     kbattachmentstop bit NOT NULL DEFAULT ((0)),
     selectunrelated bit NOT NULL DEFAULT ((0)),
     allowselectotheruser bit NOT NULL DEFAULT ((1)),
+    allowattachments bit NOT NULL DEFAULT ((1)),
     showpriority bit NOT NULL DEFAULT ((1)),
     shortcuts bit NOT NULL DEFAULT ((0)),
     kbenabled bit NOT NULL DEFAULT ((1)),
@@ -678,7 +680,8 @@ CREATE TABLE htblscheduletypes (
     typeid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
-    isdefault bit NOT NULL DEFAULT ((0))
+    isdefault bit NOT NULL DEFAULT ((0)),
+    agentavailable bit NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblknowledgebasecategories (
@@ -907,7 +910,9 @@ CREATE TABLE tblAssetUserRelations (
     Username nvarchar(150) NOT NULL,
     Userdomain nvarchar(150) NOT NULL,
     Type int NOT NULL,
-    Comments nvarchar(500) NULL
+    Comments nvarchar(500) NULL,
+    -- the relation's date on the user page (user.aspx)
+    StartDate datetime NULL
 )
 GO
 CREATE TABLE tblAssetComments (
@@ -1152,7 +1157,8 @@ CREATE TABLE tsysASServers (
     proxyName nvarchar(250) NULL,
     proxyLogin nvarchar(250) NULL,
     proxyPassword nvarchar(250) NULL,
-    proxyDomain nvarchar(250) NULL
+    proxyDomain nvarchar(250) NULL,
+    Version nvarchar(50) NULL
 )
 GO
 -- Warranty scans asked for on the Server Options page, for the scanning service to pick up.
@@ -1339,7 +1345,10 @@ CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
     Reporttitle nvarchar(300) NOT NULL,
     -- the SQL the report viewer (report.aspx) runs for the report
-    Querytext nvarchar(max) NULL
+    Querytext nvarchar(max) NULL,
+    -- when and by whom the SQL editor (editreport.aspx) last saved the report
+    Lastchanged datetime NULL,
+    Lastchangedby nvarchar(300) NULL
 )
 GO
 -- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
@@ -1347,7 +1356,9 @@ GO
 CREATE TABLE tsysPages (
     PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Pagename nvarchar(100) NOT NULL,
-    image nvarchar(200) NULL
+    image nvarchar(200) NULL,
+    -- the dashboard (Default.aspx) shows each page as a tab shared by all users
+    GlobalTabs bit NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE tsysHomepage (
@@ -1357,6 +1368,13 @@ CREATE TABLE tsysHomepage (
     Priority int NOT NULL DEFAULT ((1)),
     Sortorder int NOT NULL DEFAULT ((0)),
     Showcolor bit NOT NULL DEFAULT ((0))
+)
+GO
+-- The widgets the dashboard (Default.aspx) offers to drag onto a tab; each is served at Widgets/<ControlID>.aspx.
+CREATE TABLE tsysWidgets (
+    ControlID nvarchar(100) NOT NULL PRIMARY KEY,
+    Controlname nvarchar(200) NOT NULL,
+    Icon nvarchar(200) NULL
 )
 GO
 CREATE TABLE tsysAdvancedSettings (
@@ -1528,7 +1546,8 @@ CREATE TABLE tblLicenseDocs (
     LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Licenseid int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblOsLicenses (
@@ -1561,7 +1580,8 @@ CREATE TABLE tblOsLicenseDocs (
     LicensesubdocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     OSLicenseidID int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblSqlLicenses (
@@ -1600,7 +1620,8 @@ CREATE TABLE tblSqlLicenseDocs (
     LicensedocID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     LicenseID int NOT NULL,
     Docname nvarchar(250) NULL,
-    Comments nvarchar(max) NULL
+    Comments nvarchar(max) NULL,
+    Docfile nvarchar(250) NULL
 )
 GO
 CREATE TABLE tblSqlLicenseServers (
@@ -1611,6 +1632,86 @@ CREATE TABLE tblSqlLicenseServers (
 )
 GO
 -- Helpdesk e-mail (008): the link tables of templates, rules and automatic closing.
+-- The licence reports (039): per licence the installations it covers, the licences bought
+-- (orders) and the shortfall with its cost, one row per installed software / OS / server.
+CREATE PROCEDURE web50softwarelicenses
+AS
+SELECT licenses.Licenseid AS licenseidid, licenses.Softwarename AS license, tsysLicenseTypes.LicenseTypeName AS licensetypename,
+    inuse.Total - ISNULL(bought.Total, 0) AS missing, inuse.Total AS [number in use], ISNULL(bought.Total, 0) AS nrlicenses,
+    licenses.Priceperlicense,
+    CASE WHEN inuse.Total - ISNULL(bought.Total, 0) > 0 THEN (inuse.Total - ISNULL(bought.Total, 0)) * licenses.Priceperlicense ELSE 0 END AS price,
+    licenses.LicenseOwner, licenses.LicenseContact,
+    installed.softwareName AS softwarename, installed.softwareVersion AS softwareversion, installed.SoftwarePublisher AS softwarepublisher, installed.Total AS subtotal
+FROM licenses
+    LEFT JOIN tsysLicenseTypes ON tsysLicenseTypes.LicenseType = licenses.LicenseType
+    LEFT JOIN (SELECT Licenseid, SUM(Nrlicenses) AS Total FROM tblLicenseOrders GROUP BY Licenseid) bought ON bought.Licenseid = licenses.Licenseid
+    LEFT JOIN (SELECT tblLicenseSoftware.Licenseid, COUNT(DISTINCT tblSoftware.AssetID) AS Total
+        FROM tblLicenseSoftware
+            INNER JOIN tblSoftwareUni ON tblSoftwareUni.softwareName = tblLicenseSoftware.softwareName
+            INNER JOIN tblSoftware ON tblSoftware.softID = tblSoftwareUni.SoftID AND (ISNULL(tblLicenseSoftware.softwareVersion, '') = '' OR tblSoftware.softwareVersion = tblLicenseSoftware.softwareVersion)
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblLicenseSoftware.Licenseid) inuse ON inuse.Licenseid = licenses.Licenseid
+    LEFT JOIN (SELECT tblLicenseSoftware.Licenseid, tblSoftwareUni.softwareName, tblSoftware.softwareVersion, tblSoftwareUni.SoftwarePublisher, COUNT(tblSoftware.SoftwareID) AS Total
+        FROM tblLicenseSoftware
+            INNER JOIN tblSoftwareUni ON tblSoftwareUni.softwareName = tblLicenseSoftware.softwareName
+            INNER JOIN tblSoftware ON tblSoftware.softID = tblSoftwareUni.SoftID AND (ISNULL(tblLicenseSoftware.softwareVersion, '') = '' OR tblSoftware.softwareVersion = tblLicenseSoftware.softwareVersion)
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblSoftware.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblLicenseSoftware.Licenseid, tblSoftwareUni.softwareName, tblSoftware.softwareVersion, tblSoftwareUni.SoftwarePublisher) installed ON installed.Licenseid = licenses.Licenseid
+WHERE licenses.Deleted = 0
+ORDER BY licenses.Softwarename, licenses.Licenseid, installed.softwareName, installed.softwareVersion
+GO
+CREATE PROCEDURE web50oslicenses
+AS
+SELECT tblOsLicenses.OSLicenseidID AS OSlicenseidid, tblOsLicenses.OS AS license,
+    inuse.Total - ISNULL(bought.Total, 0) AS missing, inuse.Total AS [number in use], ISNULL(bought.Total, 0) AS nrlicenses,
+    tblOsLicenses.Priceperlicense,
+    CASE WHEN inuse.Total - ISNULL(bought.Total, 0) > 0 THEN (inuse.Total - ISNULL(bought.Total, 0)) * tblOsLicenses.Priceperlicense ELSE 0 END AS price,
+    tblOsLicenses.LicenseOwner, tblOsLicenses.LicenseContact, installed.OS, installed.Total AS subtotal
+FROM tblOsLicenses
+    LEFT JOIN (SELECT OSLicenseidID, SUM(Nrlicenses) AS Total FROM tblOsLicenseOrders GROUP BY OSLicenseidID) bought ON bought.OSLicenseidID = tblOsLicenses.OSLicenseidID
+    LEFT JOIN (SELECT tblOssubLicenses.OSLicenseidID, tblOssubLicenses.OS, COUNT(tblOperatingsystem.OSID) AS Total
+        FROM tblOssubLicenses
+            INNER JOIN tblOperatingsystem ON RTRIM(LTRIM(COALESCE(tblOperatingsystem.Caption, '') + ' ' + COALESCE(tblOperatingsystem.OtherTypeDescription, ''))) = tblOssubLicenses.OS
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblOperatingsystem.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblOssubLicenses.OSLicenseidID, tblOssubLicenses.OS) installed ON installed.OSLicenseidID = tblOsLicenses.OSLicenseidID
+    LEFT JOIN (SELECT tblOssubLicenses.OSLicenseidID, COUNT(tblOperatingsystem.OSID) AS Total
+        FROM tblOssubLicenses
+            INNER JOIN tblOperatingsystem ON RTRIM(LTRIM(COALESCE(tblOperatingsystem.Caption, '') + ' ' + COALESCE(tblOperatingsystem.OtherTypeDescription, ''))) = tblOssubLicenses.OS
+            INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblOperatingsystem.AssetID
+        WHERE tblAssetCustom.State = 1
+        GROUP BY tblOssubLicenses.OSLicenseidID) inuse ON inuse.OSLicenseidID = tblOsLicenses.OSLicenseidID
+ORDER BY tblOsLicenses.OS, tblOsLicenses.OSLicenseidID, installed.OS
+GO
+-- SQL Server licences: servers in use are the licence's servers, servers bought its server orders,
+-- units bought its other orders (units in use: one per server).
+CREATE PROCEDURE web50sqllicenses
+AS
+SELECT tblSqlLicenses.LicenseType AS TypeID, tblSqlLicenses.LicenseID, tblSqlLicenses.LicenseName AS license,
+    ISNULL(used.Total, 0) AS ServersInUse, ISNULL(serverorders.Total, 0) AS ServersPurchased, ISNULL(used.Total, 0) - ISNULL(serverorders.Total, 0) AS ServersMissing,
+    tblSqlLicenses.PricePerServer, ISNULL(unitorders.Total, 0) AS Purchased, ISNULL(used.Total, 0) AS InUse, ISNULL(used.Total, 0) - ISNULL(unitorders.Total, 0) AS Missing,
+    tblSqlLicenses.PricePerTerm, tblSqlLicenses.LicenseOwner, tblSqlLicenses.LicenseContact, servers.Name, servers.Total AS nrofservers
+FROM tblSqlLicenses
+    LEFT JOIN (SELECT LicenseID, COUNT(SubServerID) AS Total FROM tblSqlLicenseServers GROUP BY LicenseID) used ON used.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, SUM(Nrlicenses) AS Total FROM tblSqlLicenseOrders WHERE ServerOrder = 1 GROUP BY LicenseID) serverorders ON serverorders.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, SUM(Nrlicenses) AS Total FROM tblSqlLicenseOrders WHERE ServerOrder = 0 GROUP BY LicenseID) unitorders ON unitorders.LicenseID = tblSqlLicenses.LicenseID
+    LEFT JOIN (SELECT LicenseID, Name, COUNT(SubServerID) AS Total FROM tblSqlLicenseServers GROUP BY LicenseID, Name) servers ON servers.LicenseID = tblSqlLicenses.LicenseID
+ORDER BY tblSqlLicenses.LicenseType, tblSqlLicenses.LicenseID, servers.Name
+GO
+-- Active assets with SQL Server installed that no SQL Server licence holds.
+CREATE PROCEDURE web50sqlmissinglicenses
+AS
+SELECT DISTINCT tblSoftwareUni.softwareName AS Name, tblAssets.AssetID, tblAssets.AssetName
+FROM tblSoftware
+    INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID
+    INNER JOIN tblAssets ON tblAssets.AssetID = tblSoftware.AssetID
+    INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID
+WHERE tblAssetCustom.State = 1 AND tblSoftwareUni.softwareName LIKE 'Microsoft SQL Server%'
+    AND tblAssets.AssetID NOT IN (SELECT AssetID FROM tblSqlLicenseServers WHERE AssetID IS NOT NULL)
+ORDER BY tblAssets.AssetName
+GO
 CREATE TABLE htblemailtemplatestickettypes (
     templateid int NOT NULL,
     tickettypeid int NOT NULL
@@ -1828,6 +1929,73 @@ CREATE TABLE htblshownclientrelations (
     RelationTypeID int NOT NULL
 )
 GO
+-- 002 helpdesk setup (HelpdeskSetupActions.aspx): what the ticket assignment leaves out (type 1 agent,
+-- 2 team, 3 ticket type, 4 state, 5 priority), the zones with their working hours (day 1 Monday ..
+-- 7 Sunday), the deadline icons and the SLAs with the tickets they apply to (no rows: all).
+CREATE TABLE htblassignexclusions (
+    typeid int NOT NULL,
+    type int NOT NULL
+)
+GO
+CREATE TABLE htblzones (
+    zoneid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    timezone nvarchar(250) NULL,
+    region int NULL,
+    isdefault bit NOT NULL DEFAULT ((0))
+)
+GO
+CREATE TABLE htblzonehours (
+    zoneid int NOT NULL,
+    day int NOT NULL,
+    starttime nvarchar(20) NOT NULL,
+    endtime nvarchar(20) NOT NULL
+)
+GO
+CREATE TABLE htbldeadlines (
+    deadlineid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    image nvarchar(250) NULL,
+    color nvarchar(20) NULL
+)
+GO
+CREATE TABLE htblsla (
+    slaid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    name nvarchar(150) NOT NULL,
+    initialminutes int NOT NULL,
+    resolveminutes int NOT NULL
+)
+GO
+CREATE TABLE htblslatickettypes (
+    slaid int NOT NULL,
+    tickettypeid int NOT NULL
+)
+GO
+CREATE TABLE htblslapriorities (
+    slaid int NOT NULL,
+    priority int NOT NULL
+)
+GO
+CREATE TABLE htblslasource (
+    slaid int NOT NULL,
+    sourceid int NOT NULL
+)
+GO
+CREATE TABLE htblslausers (
+    slaid int NOT NULL,
+    userid int NOT NULL
+)
+GO
+CREATE TABLE htblslacompanies (
+    slaid int NOT NULL,
+    company nvarchar(250) NOT NULL
+)
+GO
+CREATE TABLE htblsladepartments (
+    slaid int NOT NULL,
+    department nvarchar(250) NOT NULL
+)
+GO
 -- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
 -- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
 -- site filters of a domain target and the preferred domain controllers.
@@ -1892,5 +2060,22 @@ CREATE TABLE tsysScanDomainControllers (
     Scanserver nvarchar(150) NOT NULL,
     DomainControllerDns nvarchar(150) NOT NULL,
     DomainNetbios nvarchar(50) NOT NULL
+)
+GO
+-- A template's name and text in the other languages (hdconfig/HdConfigActions.aspx?type=template).
+CREATE TABLE htbltemplatesLang (
+    templateid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    text nvarchar(max) NULL,
+    PRIMARY KEY (templateid, [language])
+)
+GO
+-- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
+CREATE TABLE tblDashboardTabs (
+    tabid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    userid int NOT NULL,
+    tabname nvarchar(100) NOT NULL,
+    template int NOT NULL DEFAULT ((1))
 )
 GO

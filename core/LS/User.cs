@@ -27,6 +27,8 @@ namespace LS
         public string JMomentTimeFormat = "YYYY-MM-DD HH:mm";
         public string JMomentShortTimeFormat = "HH:mm";
         public int Firstdayofweek = 1;
+        /// <summary>The dashboard page (tsysPages) the dashboard script is given: the Main page.</summary>
+        public int PageID = 1;
         private bool agent;
         private readonly HashSet<int> permissions = new HashSet<int>();
         /// <summary>The asset state the layout hands to the page script (window.assetstate).</summary>
@@ -59,14 +61,14 @@ namespace LS
         }
 
         /// <summary>Values kept for the user's session (e.g. "newticket").</summary>
-        public object SessionObjects
+        public Dictionary<string, object> SessionObjects
         {
             get
             {
                 HttpContext context = HttpContext.Current;
                 if (context.Session == null) return new Dictionary<string, object>();
                 if (context.Session["SessionObjects"] == null) context.Session["SessionObjects"] = new Dictionary<string, object>();
-                return context.Session["SessionObjects"];
+                return (Dictionary<string, object>)context.Session["SessionObjects"];
             }
         }
 
@@ -114,9 +116,40 @@ namespace LS
             return user;
         }
 
+        /// <summary>The address the request comes from.</summary>
+        public string IP
+        {
+            get { return HttpContext.Current.Request.UserHostAddress; }
+        }
+
         public License License
         {
             get { return License.Current; }
+        }
+
+        /// <summary>The user's group: his web role (usersettings.aspx reads the group's settings by it).</summary>
+        public int GroupID
+        {
+            get { return RoleID; }
+        }
+
+        /// <summary>A user's export options (name=value pairs joined by &amp;) as a table of name and value.</summary>
+        public static DataTable ConvertExportOptions(string exportoptions)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("name");
+            table.Columns.Add("value");
+            System.Collections.Specialized.NameValueCollection options = HttpUtility.ParseQueryString(exportoptions ?? "");
+            foreach (string name in options.AllKeys)
+                if (name != null) table.Rows.Add(name, options[name]);
+            return table;
+        }
+
+        /// <summary>The name a helpdesk user goes by: his display name, else DOMAIN\user.</summary>
+        public static string GetNameFromCredentials(string username, string userdomain)
+        {
+            object name = DB.ExecuteScalar("SELECT name FROM htblusers WHERE username = @p1 AND userdomain = @p2", DB.NewDBParameter("@p1", username), DB.NewDBParameter("@p2", userdomain));
+            return name == null || name == DBNull.Value || name.ToString() == "" ? userdomain + "\\" + username : name.ToString();
         }
 
         public bool IsAgent()
@@ -133,6 +166,14 @@ namespace LS
         public void CheckRoleRedirect(Permission permission)
         {
             if (!IsInRole(permission)) NoAccess(WebUser.GetPermissionDescription(permission));
+        }
+
+        /// <summary>Sends a user who holds none of the permissions to the no-access page.</summary>
+        public void CheckOrRolesRedirect(Permission[] permissions)
+        {
+            foreach (Permission permission in permissions)
+                if (IsInRole(permission)) return;
+            NoAccess(string.Join("%20or%20", Array.ConvertAll(permissions, WebUser.GetPermissionDescription)));
         }
 
         public void CheckAgentRedirect()
