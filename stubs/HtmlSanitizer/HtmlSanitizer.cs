@@ -1,3 +1,5 @@
+// Stand-in for the HTML sanitizer library the news widget calls (not served by NuGet under this
+// name): it strips script, style and iframe elements, on* attributes and javascript: links.
 using System.Text.RegularExpressions;
 
 namespace Vereyon.Web
