@@ -194,13 +194,21 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
         return bits;
     }
 
-    // The helpers the markup calls, as the compiled page (scheduleactions.aspx.cs) has them.
+    // The helpers the markup calls (the compiled page, scheduleactions.aspx.cs, calls them too).
 
-    /// <summary>The 1-based positions of the set bits, lowest bit first (5 gives [1, 3]).</summary>
+    /// <summary>
+    /// Turns a bitmask into the 1-based positions of its set bits, lowest bit first: bit 0 gives 1,
+    /// bit 1 gives 2. For example, 5 is "101", which gives [1, 3]. Zero gives "0" and so an empty
+    /// list. A negative value is formatted as 32 two's-complement digits, so its sign bit comes out
+    /// as 32.
+    /// </summary>
     protected System.Collections.Generic.List<int> bitIntToNumbers(int bits)
     {
         char[] bitArray = Convert.ToString(bits, 2).ToCharArray();
         System.Collections.Generic.List<int> bitValues = new System.Collections.Generic.List<int>();
+
+        // The string is walked from its last character, the lowest bit, so the positions come out
+        // in ascending order. Position is Length - i, which makes the rightmost character 1.
         for (int i = bitArray.Length - 1; i >= 0; i--)
         {
             if (bitArray[i].CompareTo('1') == 0)
@@ -208,37 +216,56 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
         }
         return bitValues;
     }
-
-    /// <summary>A weekday bitmask as short names, bit 0 = Sunday (6 gives "Mon, Tue").</summary>
+    
+    /// <summary>
+    /// Renders a weekday bitmask as comma-separated short names, with bit 0 as Sunday. For example,
+    /// 6 gives [2, 3], which becomes "Mon, Tue". Zero gives an empty string. Any position above 7
+    /// falls outside the seven-name array and throws.
+    /// </summary>
     protected string WeekIntToString(int bits)
     {
+        // The culture is fixed to en-US so the names do not change with the server's culture. In
+        // that culture, AbbreviatedDayNames starts at Sunday.
         System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo("en-US");
         string[] daysOfTheWeek = cultureInfo.DateTimeFormat.AbbreviatedDayNames;
         System.Collections.Generic.List<int> weekDaysCodes = bitIntToNumbers(bits);
         System.Collections.Generic.List<string> weekDaysNames = new System.Collections.Generic.List<string>();
+
         foreach (int dayCode in weekDaysCodes)
         {
+            // Codes are 1-based and the array is 0-based, so code 1 maps to index 0.
             weekDaysNames.Add(daysOfTheWeek[dayCode - 1]);
         }
         string WeekDaysString = String.Join(", ", weekDaysNames.ToArray());
         return WeekDaysString;
     }
 
-    /// <summary>A day-of-month bitmask as ordinal days, bit 0 = the 1st (1027 gives "1st, 2nd, 11th").</summary>
+    /// <summary>
+    /// Renders a day-of-month bitmask as ordinal day numbers, with bit 0 as the 1st. For example,
+    /// 1027 sets bits 0, 1 and 10 and gives "1st, 2nd, 11th". Zero gives an empty string.
+    /// </summary>
     protected string MonthIntToString(int bits)
     {
         int monthAsInt = bits;
         char[] monthAsBitArray = Convert.ToString(monthAsInt, 2).ToCharArray();
         System.Collections.ArrayList monthIndexes = new System.Collections.ArrayList();
+
+        // This uses the same lowest-bit-first scan as bitIntToNumbers, so the days come out in
+        // ascending order.
         for (int i = monthAsBitArray.Length - 1; i >= 0; i--)
         {
             if (monthAsBitArray[i].CompareTo('1') == 0)
                 monthIndexes.Add(monthAsBitArray.Length - i);
         }
+
         System.Collections.ArrayList monthIndexesWithTh = new System.Collections.ArrayList();
+
         foreach (int value in monthIndexes)
         {
             String lastDigit = value.ToString().Substring(value.ToString().Length - 1, 1);
+            // 11, 12 and 13 take "th" even though they end in 1, 2 and 3. This check must come
+            // before the last-digit test, or 11 would become "11st". 21, 22 and 23 still get "st",
+            // "nd" and "rd".
             bool isTeen = (value % 100 >= 11 && value % 100 <= 13);
             String th = (isTeen
                     ? "th"
@@ -251,7 +278,11 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
         return monthsString;
     }
 
-    /// <summary>A tick count as whole days, hours and minutes ("1d, 2h, 0m").</summary>
+    /// <summary>
+    /// Formats a tick count as whole days, hours (0-23) and minutes (0-59). Seconds and smaller
+    /// units are dropped. For example, 936000000000 ticks is 1 day and 2 hours, which gives "1d,
+    /// 2h, 0m".
+    /// </summary>
     protected string IntervalTicksToString(long ticks)
     {
         System.TimeSpan timeSpan = new System.TimeSpan(ticks);
