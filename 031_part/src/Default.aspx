@@ -340,8 +340,11 @@
    </tr>
    <tr>
      <td align="right" valign="top" style="border-right:1px solid #b6b6b6;	background-color:#f6f6f6;">Current Database:</td>
-     <td style="border-bottom:1px solid #b6b6b6;"><b><%if ((bool)Application["IsSqlServer"]){%>SQL server: <%=LS.DB.GetDataSource()%><%}else{%>SQL Compact<%}%></b> &nbsp;<i>[<%=HttpUtility.HtmlEncode(Webversion)%></td>
+     <td style="border-bottom:1px solid #b6b6b6;"><b><%if ((bool)Application["IsSqlServer"]){%>SQL server: <%=LS.DB.GetDataSource()%><%}else{%>SQL Compact<%}%></b> &nbsp;<i>[<%=HttpUtility.HtmlEncode(Webversion)%>]</i></td>
        </tr>
+   <tr>
+     <td align="right" valign="top" style="border-right:1px solid #b6b6b6;	background-color:#f6f6f6;">Scanning servers:</td>
+     <td style="border-bottom:1px solid #b6b6b6;"><table>
        <%  foreach (DataRow dr in Dsservices.Rows){%>
        <tr>
          <td style="text-align:left" ><strong><img src="../images/server.png" width="16" height="16" align="absbottom" />&nbsp;<%=HttpUtility.HtmlEncode(dr["servername"])%></strong></td>

@@ -81,6 +81,7 @@
         });
     });
 </script>
+<div class="dragbox-content">
 <a href="#" id="compouoverviewshow<%= TabControlID %>" style="float: right; margin-right: 5px;">Show all</a>
 <table width="100%" border="0" cellpadding="1" cellspacing="1" id="compouoverviewwidget<%= TabControlID %>" style="margin-top: 5px;">
         <% foreach (System.Data.DataRow _row in _dt.Rows) {
