@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -46,6 +48,28 @@ namespace Web.Tests
             string page = site.Get("Map.aspx?AssetID=" + id);
             // Without a pinned asset (aid) no comment is left open before the upload script's own one.
             Assert.Matches("attr\\(\"src\", '/'\\);\\s*/\\*/img/spinnerLarge\\.gif", page);
+        }
+
+        [Fact]
+        public void KnowledgebaseSearchesFromItsTitleBarAndDrawsCategoriesInTheirTables()
+        {
+            site.Sql(@"INSERT INTO htblknowledgebasecategories (name, color, useraccess) VALUES (N'render Printers', N'#3366cc', 1)
+                INSERT INTO htblknowledgebase (name, message, categoryid, added, altered, createdby)
+                    SELECT N'render Clear a paper jam', N'Open the front cover.', categoryid, '2024-03-04 10:00', '2024-03-04 10:00', 1 FROM htblknowledgebasecategories WHERE name = N'render Printers'
+                INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'kbreader', N'LOCAL', N'KB Reader', 1)");
+            // A new session: its categories (Session["kbcategories"]) hold the one just made.
+            const string reader = @"LOCAL\kbreader";
+            string page = Regex.Replace(site.Get("Knowledgebase/Default.aspx", reader), "\\s+", " ");
+            Assert.Contains("</style> <script type=\"text/javascript\"> $(document).ready(function () {", page);
+            Assert.Matches("<div id=\"kbtitle\"[^>]*></div> <input type=\"text\" id=\"kbsearch\" name=\"search\"", page);
+            Assert.Matches("<table width=\"100%\"> <tr><td> <table width=\"100%\"> <tr> <td> <div id=\"kbcategories\">.*<span>render Printers</span>.*</div> </td> </tr> </table> </td></tr> </table>", page);
+
+            // The title bar's search box posts the search; the page then lists the matching article.
+            Assert.Contains("Knowledgebase/KnowledgebasePageActions.aspx?action=setkbsearch', { search: encodeURIComponent($(this).val()) }", page);
+            site.Send(HttpMethod.Post, "Knowledgebase/KnowledgebasePageActions.aspx?action=setkbsearch", reader, new FormUrlEncodedContent(new Dictionary<string, string> { ["search"] = "paper jam" }));
+            string found = site.Get("Knowledgebase/Default.aspx?srch=1", reader);
+            Assert.Contains("$('#kbtitle').html('Search: <span style=\"font-weight: normal;\">paper jam</span>');", found);
+            Assert.Contains(">render Clear a paper jam</a>", found);
         }
 
         [Fact]
