@@ -275,6 +275,34 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void HelpdeskEmailDefaultPageHoldsItsRowsInTablesAndPostsItsSaves()
+        {
+            site.Sql("INSERT INTO htblspecialrules (name, enabled, stopdispatching) VALUES (N'Markup rule', 1, 0)");
+            string page = site.Get("configuration/HelpdeskEmail/Default.aspx");
+            // The rows stand in their tables (the script finds a row's key in its table) and the script posts the saves.
+            Assert.Matches("<table id=\"tbldispatching\"[^>]*>\\s*<thead>[\\s\\S]*?Markup rule[\\s\\S]*?</tbody>\\s*</table>", page);
+            Assert.Contains("<table id=\"filters4\">", page);
+            Assert.Contains("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=' + action", page);
+            Assert.Contains("post('savesettings', { name: this.name", page);
+            Assert.Contains("id=\"threshold\" name=\"threshold\" value=\"", page);
+        }
+
+        [Fact]
+        public void LicencePickersShowTheirFormsAndSaveTheLinesPicked()
+        {
+            string licence = Licence("Picker licence");
+            string form = site.Get($"Software/licenses/LicenseActions.aspx?action=addsoftware&id={licence}");
+            Assert.Contains("<textarea id=\"softwarelines\"", form);
+            Assert.Contains("name=\"selected\"", form);
+            Post($"Software/licenses/LicenseActions.aspx?action=addsoftware&id={licence}", new Dictionary<string, string> { ["selected"] = "Picker app|2.0\nPicker tool" });
+            Assert.Equal("2|2.0", site.Query($"SELECT COUNT(*) || '|' || MAX(softwareVersion) FROM tblLicenseSoftware WHERE Licenseid = {licence} AND softwareName LIKE 'Picker %' AND softwareName <> 'Picker licence'"));
+
+            Assert.Contains("<textarea id=\"sqlserverlines\"", site.Get("Software/licenses/LicenseActions.aspx?action=addsqlserver&id=-2"));
+            Post("Software/licenses/LicenseActions.aspx?action=addsqlserver&id=-2", new Dictionary<string, string> { ["selected"] = "PICKERSQL|" });
+            Assert.Equal("-2", site.Query("SELECT LicenseID FROM tblSqlLicenseServers WHERE Name = 'PICKERSQL'"));
+        }
+
+        [Fact]
         public void TicketContentDialogsSaveStatesAndPriorities()
         {
             Post("configuration/TicketContent/TicketContentActions.aspx?action=addticketstate", new Dictionary<string, string> { ["statename"] = "Content state", ["description"] = "Waiting", ["color"] = "#123456" });
