@@ -56,5 +56,24 @@ namespace Web.Tests
             Assert.StartsWith("/*! jQuery v1.9.1 ", site.Get(src));
             Assert.Contains(".ui-datepicker", site.Get("css/ralvorix/jquery-ui-1.10.1.custom.css"));
         }
+
+        [Fact]
+        public void TicketListAndItsMastersLoadScriptsThatParse()
+        {
+            string page = site.Get("helpdesk/Tickets.aspx");
+            foreach (string name in new[] { "main.master.js.aspx", "helpdesk.master.js.aspx", "Tickets.js.aspx" })
+            {
+                string src = System.Net.WebUtility.HtmlDecode(Regex.Match(page, "src=\"([^\"]*js/" + Regex.Escape(name) + "[^\"]*)\"").Groups[1].Value);
+                Assert.NotEqual("", src);
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
+                System.IO.File.WriteAllText(file, site.Get(src));
+                var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+                string error = node.StandardError.ReadToEnd();
+                node.WaitForExit();
+                System.IO.File.Delete(file);
+                Assert.True(node.ExitCode == 0, name + ": " + error);
+            }
+            Assert.Contains("function displayFilter(", site.Get("js/Tickets.js.aspx?agent=1&aa=1&otheragentstates=1"));
+        }
     }
 }
