@@ -9,7 +9,7 @@ namespace LS
 {
     /// <summary>
     /// The one way to the database. Connections come from the provider that Web.config names for
-    /// the connection string "lansweeper", so the same code runs on SQL Server or on the stand-in.
+    /// the connection string "console", so the same code runs on SQL Server or on the stand-in.
     /// Every ExecuteDataset returns the first result set as a DataTable.
     /// The leading bool of some call forms is passed by the pages as they were written; the
     /// statement runs the same way with or without it.
@@ -18,7 +18,7 @@ namespace LS
     {
         private static ConnectionStringSettings Settings
         {
-            get { return ConfigurationManager.ConnectionStrings["lansweeper"]; }
+            get { return ConfigurationManager.ConnectionStrings["console"]; }
         }
 
         private static DbProviderFactory Factory
