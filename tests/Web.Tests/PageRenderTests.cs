@@ -99,5 +99,25 @@ namespace Web.Tests
             }
             Assert.Contains("function displayFilter(", site.Get("js/Tickets.js.aspx?agent=1&aa=1&otheragentstates=1"));
         }
+
+        [Fact]
+        public void AssetListDrawsItsMenuAndGridHeaderInTheirTablesAndItsDeployScriptParses()
+        {
+            site.Sql("UPDATE tsysAssetCustomFields SET Displayname = N'Render centre' WHERE FieldNr = 4");
+            string raw = site.Get("Assets.aspx");
+            string page = Regex.Replace(raw, "\\s+", " ");
+            Assert.Matches("<div id=\"assetmenu\"> <table[^>]*>.*href=\"/AssetActions.aspx\\?action=remove\".*href=\"/Assets.aspx\\?edit=1\">Mass Edit Assets</a>.*class=\"executeNow clicklink\".*</table> </div>", page);
+            Assert.Matches("<table id=\"reptablehead\"> <thead> <tr> <th id=\"colCustom1\".*<span style=\"white-space: nowrap;\">Render centre</span></th>.*id=\"s50\" /></th>.*</thead> <tbody[^>]*></tbody> </table>", page);
+            // The deploy link's handler is the page's one live script: it must parse.
+            string script = Regex.Match(raw, "<script type=\"text/javascript\">((?:(?!</script>).)*executeNow(?:(?!</script>).)*)</script>", RegexOptions.Singleline).Groups[1].Value;
+            Assert.Contains("deployment/ScheduleActions.aspx?action=addConfig", script);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
+            System.IO.File.WriteAllText(file, script);
+            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+            string error = node.StandardError.ReadToEnd();
+            node.WaitForExit();
+            System.IO.File.Delete(file);
+            Assert.True(node.ExitCode == 0, error);
+        }
     }
 }
