@@ -63,15 +63,17 @@ namespace ASP {
             @__w.Write(LS.General.PathPrefix());
             @__w.Write("images/maintenance.png\');\n            background-position: 4px 5px;\n            background-repeat: no-repeat;\n            background-color: #E8F1F5;\n            color: #111111;\n            border: 1px solid gray;\n            padding: 5px 10px 5px 34px;\n        }\n        input.refreshhover[type=\'button\']{\n            background: url(\'");
             @__w.Write(LS.General.PathPrefix());
-            @__w.Write("images/maintenance.png\');\n            background-position: 4px 5px;\n            background-repeat: no-repeat;\n            background-color: #E8F1F5;\n            color: #111111;\n            border: 1px solid gray;\n            padding: 5px 10px 5px 34px;\n        }\n    </style>\n    <script type=\"text/javascript\" src=\"");
+            @__w.Write("images/maintenance.png\');\n            background-position: 4px 5px;\n            background-repeat: no-repeat;\n            background-color: #E8F1F5;\n            color: #111111;\n            border: 1px solid gray;\n            padding: 5px 10px 5px 34px;\n        }\n    </style>\n    <link href=\"");
             @__w.Write(LS.General.PathPrefix());
-            @__w.Write("images/collapse.gif\');\n                $(\'.expandrow\').attr(\'src\', \'");
+            @__w.Write("css/collapsetable.css\" rel=\"stylesheet\" type=\"text/css\" />\n    <script type=\"text/javascript\" src=\"");
             @__w.Write(LS.General.PathPrefix());
-            @__w.Write("scripts/jquery-ui.js\"></script>\n    <script type=\"text/javascript\" src=\"");
+            @__w.Write("scripts/jquery-ui.js\"></script>\n    <script type=\"text/javascript\">\n        $(document).on(\'click\', \'.expandrow\', function () {\n            $(this).closest(\'tr\').nextUntil(\'tr.ne, tr.tr2\').show();\n            $(this).attr(\'class\', \'collapserow\').attr(\'src\', \'");
             @__w.Write(LS.General.PathPrefix());
-            @__w.Write("images/expand.gif\');\n                $(\'.collapserow\').attr(\'src\', \'");
+            @__w.Write("images/collapse.gif\');\n        });\n        $(document).on(\'click\', \'.collapserow\', function () {\n            $(this).closest(\'tr\').nextUntil(\'tr.ne, tr.tr2\').hide();\n            $(this).attr(\'class\', \'expandrow\').attr(\'src\', \'");
             @__w.Write(LS.General.PathPrefix());
             @__w.Write("images/expand.gif\');\n        });\n\n        $(document).ready(function () {\n            $(\'.expandrow\').attr(\'src\', \'");
+            @__w.Write(LS.General.PathPrefix());
+            @__w.Write("images/collapse.gif\').attr(\'class\', \'collapserow\');\n        });\n    </script>\n");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -91,16 +93,13 @@ namespace ASP {
             string _licenseid;
             bool _missing;
 
-            @__w.Write("\n");
-            @__w.Write(LS.General.PathPrefix());
-            @__w.Write("css/collapsetable.css\" />\n<script type=\"text/javascript\" src=\"");
-            @__w.Write(dscomputers.Rows.Count);
             @__w.Write("\n<div class=\"main\">\n    <table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" bgcolor=\"#FFFFFF\" align=\"center\" width=\"950\">\n        <tr>            \n          <td class=\"hts heading\" align=\"center\" colspan=\"12\">Software license compliance</td>\n        </tr>\n        <!-- end main part -->\n        <tr>\n          <td colspan=\"12\" class=\"losetop\" height=\"6\" colspan=\"6\">&nbsp;</td>\n        </tr>  \n        <tr id=\"notovered\">\n            <td colspan=\"12\" class=\"result\"> <b>");
+            @__w.Write(dscomputers.Rows.Count);
+            @__w.Write("</b> rows <a href=\"");
             @__w.Write(LS.General.PathPrefix());
             @__w.Write("exportlicenses.aspx?type=software\" title=\"Export to Excel\"><img src=\"");
             @__w.Write(LS.General.PathPrefix());
-            @__w.Write("images/excel.gif\" width=\"17\" height=\"16\" hspace=\"7\" align=\"absbottom\" border=\"0\" /></a></td>\r\n          </tr>\r\n         <tr>\r\n               <td colspan=\"12\" align=\"center\">\r\n                  <table border=\"0\" cellpadding=\"3\" cellspacing=\"1\" bgcolor=\"#E8F1F5\" width=\"97%\">\r\n                      <tr align=\"left\" class=\"tr2\">\r\n                        <td class=\"tablehead22\">&nbsp;</td>\r\n                        <td class=\"tablehead22\">&nbsp;</td>\r\n                        <td class=\"tablehead22\" width=\"450\">Name</td>                          \r\n                        <td class=\"tablehead22\" width=\"200\">License type</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Software installed</a></td>\r\n                        <td class=\"tablehead22\" width=\"70\">Licenses bought</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Price per license</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Licenses required</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Cost</td> \r\n                        <td class=\"tablehead22\" width=\"200\">License owner</td> \r\n                        <td class=\"tablehead22\" width=\"200\">License contact</td>  \r\n                        <td class=\"tablehead22\" width=\"200\">License Owner Type</td>");
-            @__w.Write(LS.General.PathPrefix());
+            @__w.Write("images/excel.gif\" width=\"17\" height=\"16\" hspace=\"7\" align=\"absbottom\" border=\"0\" /></a></td>\r\n          </tr>\r\n         <tr>\r\n               <td colspan=\"12\" align=\"center\">\r\n                  <table border=\"0\" cellpadding=\"3\" cellspacing=\"1\" bgcolor=\"#E8F1F5\" width=\"97%\">\r\n                      <tr align=\"left\" class=\"tr2\">\r\n                        <td class=\"tablehead22\">&nbsp;</td>\r\n                        <td class=\"tablehead22\">&nbsp;</td>\r\n                        <td class=\"tablehead22\" width=\"450\">Name</td>                          \r\n                        <td class=\"tablehead22\" width=\"200\">License type</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Software installed</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Licenses bought</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Price per license</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Licenses required</td>\r\n                        <td class=\"tablehead22\" width=\"70\">Cost</td> \r\n                        <td class=\"tablehead22\" width=\"200\">License owner</td> \r\n                        <td class=\"tablehead22\" width=\"200\">License contact</td>  \r\n                        <td class=\"tablehead22\" width=\"200\">License Owner Type</td>");
             @__w.Write("\r\n                      </tr> \r\n                        ");
 
             // These running values are reset at the start of every render, so the totals cover
@@ -304,7 +303,12 @@ namespace ASP {
                           <td align=""right"" class=""som"" style=""white-space: nowrap"">&nbsp;</td>
                           <td align=""right"" class=""som"" style=""white-space: nowrap"">&nbsp;</td>
                           <td align=""right"" class=""som"" style=""white-space: nowrap"">&nbsp;</td>
-                        </tr>");
+                        </tr>
+                  </table>
+               </td>
+          </tr>
+    </table>
+</div>");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
