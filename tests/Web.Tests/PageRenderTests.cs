@@ -99,5 +99,25 @@ namespace Web.Tests
             }
             Assert.Contains("function displayFilter(", site.Get("js/Tickets.js.aspx?agent=1&aa=1&otheragentstates=1"));
         }
+
+        [Fact]
+        public void LicenceComplianceTitleBarCountsRowsAndLinksTheExportInAClosedTable()
+        {
+            site.Sql(@"INSERT INTO licenses (Softwarename, Priceperlicense) VALUES (N'render Suite', 10)
+                INSERT INTO tblLicenseSoftware (Licenseid, softwareName) SELECT Licenseid, N'render Suite' FROM licenses WHERE Softwarename = N'render Suite'");
+            string page = Regex.Replace(site.Get("Software/licenses/licensecalc.aspx"), "\\s+", " ");
+            Assert.Matches("<td colspan=\"12\" class=\"result\"> <b>\\d+</b> rows <a href=\"/exportlicenses.aspx\\?type=software\"", page);
+            Assert.Contains("<link href=\"/css/collapsetable.css\" rel=\"stylesheet\" type=\"text/css\" /> <script type=\"text/javascript\" src=\"/scripts/jquery-ui.js\"></script> <script type=\"text/javascript\">", page);
+            Assert.Matches("render Suite.*</tr> </table> </td> </tr> </table> </div>", page);
+        }
+
+        [Fact]
+        public void HelpdeskPortalLaysItsBlocksOutInItsStyleBlock()
+        {
+            site.Sql("INSERT INTO htblusers (username, userdomain, name, roleid) VALUES (N'render.portal', N'HOME', N'Portal', 1)");
+            string page = Regex.Replace(site.Get("helpdesk/Default.aspx", @"HOME\render.portal"), "\\s+", " ");
+            Assert.Matches("<title>Dashboard</title> <style type=\"text/css\"> #hdclientmain \\{ margin-top: 1[02]0px; \\} #hdclientmain > div \\{ float: left; width: (300|473)px; \\}", page);
+            Assert.Contains("<a id=\"gototicket\" href=\"#\"", page);
+        }
     }
 }
