@@ -101,6 +101,25 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void MasterLoadsTheDialogFunctionsAsAScriptThatParses()
+        {
+            string src = Regex.Match(site.Get("helpdesk/Tickets.aspx"), "src=\"([^\"]*js/ralvorix\\.js\\.aspx[^\"]*)\"").Groups[1].Value;
+            Assert.NotEqual("", src);
+            HttpResponseMessage response = site.Send(HttpMethod.Get, src);
+            Assert.Equal("text/javascript", response.Content.Headers.ContentType.MediaType);
+            string script = response.Content.ReadAsStringAsync().Result;
+            foreach (string function in new[] { "StandardDialog(url, title, callback, okText, postdata", "Standardpopup(url, title, callback, width)", "CustomAlert(msg, title, type)", "CustomConfirmdialog(msg, callback)", "ShowLoading()", "getCookie(name)" })
+                Assert.Contains("function " + function, script);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
+            System.IO.File.WriteAllText(file, script);
+            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+            string error = node.StandardError.ReadToEnd();
+            node.WaitForExit();
+            System.IO.File.Delete(file);
+            Assert.True(node.ExitCode == 0, error);
+        }
+
+        [Fact]
         public void AssetListDrawsItsMenuAndGridHeaderInTheirTablesAndItsDeployScriptParses()
         {
             site.Sql("UPDATE tsysAssetCustomFields SET Displayname = N'Render centre' WHERE FieldNr = 4");
