@@ -46,6 +46,9 @@ function CustomAlert(msg, title, type) {
         close: function () { $(this).remove(); } });
 }
 
+// The same message dialog under the name the deployment schedule page calls.
+var ShowMessage = CustomAlert;
+
 // Asks msg with OK and Cancel; callback gets true for OK, false otherwise.
 function CustomConfirmdialog(msg, callback) {
     var answer = false;
