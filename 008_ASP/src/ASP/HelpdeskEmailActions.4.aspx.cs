@@ -229,8 +229,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
         "         $(\'#newprthiddensel\').closest(\'.chzn-container\').remove();\r\n                $(\'#newp" +
         "rthiddensel\').removeAttr(\'multiple\');\r\n                $(\'#newprthiddensel\').attr(\'selectedInd" +
         "ex\', 0);\r\n                $(\'#newprthiddensel\').chosen({ only_permit_multiprts: false });\r\n   " +
-        "         });\r\n        });\r\n\r\n        $(\'#showntypes\').change(function () {\r\n            $.get(\'" +
-        "\r\n                    ");
+        "         });\r\n        });\r\n\r\n        $(\'#showntypes\').change(function () {\r\n            $.get(\'");
             __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=prioritynotused&stat" +
         "eid=\' + $(\'#shownstates\').val() + \'&typeid=\' + $(\'#showntypes\').val() + \'&art=\' + $(\'#autorep" +
@@ -439,7 +438,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             // this script, so it depends on one existing in the page.
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=selecttypesandch" +
         "ange\');\r\n        $(\'#replytemplatefrm\').submit(function () {\r\n            $(this).ajaxSubmit" +
-        "(options);\r\n            return false;\r\n        });\r\n    });\r\n\r\n    function initmessages() {\r\n" +
+        "(options);\r\n            return false;\r\n        });\r\n    }\r\n\r\n    function initmessages() {\r\n" +
         "        $(\'input[type=\"button\"], input[type=\"submit\"], input[type=\"text\"], input[type=\"password\"" +
         "]\').attr(\'readonly\', false).attr(\'disabled\', false);\r\n        // Animate the submit button\r\n " +
         "       if ($(\'.loading\').length == 0) {\r\n            $(\'input[type=submit]\')\r\n          .after(" +
