@@ -225,7 +225,13 @@ namespace Web.Tests
                 ["nrofconditions"] = "1", ["conditiontype1"] = "1", ["conditioncondition1"] = "3", ["conditiontext1"] = "printer", ["nrofactions"] = "1", ["actiontype1"] = "1", ["actionaction1"] = "1" });
             string rule = site.Query("SELECT ruleid FROM htblspecialrules WHERE name = 'Mail rule'");
             Assert.Equal("Printers|1|1|3|printer|1|1", site.Query($"SELECT description || '|' || stopdispatching || '|' || c.type || '|' || c.condition || '|' || c.text || '|' || a.type || '|' || a.typeid FROM htblspecialrules r JOIN htblspecialrulesconditions c ON c.ruleid = r.ruleid JOIN htblspecialrulesactions a ON a.ruleid = r.ruleid WHERE r.ruleid = {rule}"));
-            Assert.Contains("value=\"printer\"", site.Get(actions + $"editrule&id={rule}"));
+            string form = site.Get(actions + $"editrule&id={rule}");
+            Assert.Contains("value=\"printer\"", form);
+            // The view's slices carry the fields the save reads: the name, the description, each action's type and value.
+            Assert.Matches("name=\"name\"[^>]*value=\"Mail rule\"", form);
+            Assert.Contains("name=\"description\" rows=\"3\" cols=\"50\">Printers</textarea>", form);
+            Assert.Matches("name=\"actiontype1\"[^>]*>\\s*<option value=\"1\" selected=\"selected\">", form);
+            Assert.Contains("name=\"actionaction1\"", form);
             Post(actions + $"editrule&id={rule}", new Dictionary<string, string> { ["name"] = "Mail rule 2", ["description"] = "Mail",
                 ["nrofconditions"] = "1", ["conditiontype1"] = "5", ["conditioncondition1"] = "1", ["conditiontext1"] = "a@mail.test", ["nrofactions"] = "1", ["actiontype1"] = "3", ["actionaction1"] = "3" });
             Assert.Equal("Mail rule 2|0|5|a@mail.test|3|3|1", site.Query($"SELECT name || '|' || stopdispatching || '|' || c.type || '|' || c.text || '|' || a.type || '|' || a.typeid || '|' || (SELECT COUNT(*) FROM htblspecialrulesconditions WHERE ruleid = r.ruleid) FROM htblspecialrules r JOIN htblspecialrulesconditions c ON c.ruleid = r.ruleid JOIN htblspecialrulesactions a ON a.ruleid = r.ruleid WHERE r.ruleid = {rule}"));
