@@ -42,17 +42,24 @@ namespace LS
             return p;
         }
 
+        /// <summary>A command of the connection with the statement and its parameters (null ones left out).</summary>
+        private static IDbCommand Command(IDbConnection conn, string sql, IDbDataParameter[] parameters)
+        {
+            IDbCommand cmd = conn.CreateCommand();
+            cmd.CommandText = sql;
+            if (parameters != null)
+                foreach (IDbDataParameter p in parameters)
+                    if (p != null) cmd.Parameters.Add(p);
+            return cmd;
+        }
+
         private static DataSet Fill(string sql, CommandType type, IDbDataParameter[] parameters)
         {
             using (IDbConnection conn = Connection())
-            using (IDbCommand cmd = conn.CreateCommand())
+            using (IDbCommand cmd = Command(conn, sql, parameters))
             {
-                cmd.CommandText = sql;
                 cmd.CommandType = type;
                 cmd.CommandTimeout = 0;
-                if (parameters != null)
-                    foreach (IDbDataParameter p in parameters)
-                        if (p != null) cmd.Parameters.Add(p);
                 DbDataAdapter adapter = Factory.CreateDataAdapter();
                 adapter.SelectCommand = (DbCommand)cmd;
                 DataSet ds = new DataSet();
@@ -102,12 +109,8 @@ namespace LS
         public static object ExecuteScalar(string sql, params IDbDataParameter[] parameters)
         {
             using (IDbConnection conn = Connection())
-            using (IDbCommand cmd = conn.CreateCommand())
+            using (IDbCommand cmd = Command(conn, sql, parameters))
             {
-                cmd.CommandText = sql;
-                if (parameters != null)
-                    foreach (IDbDataParameter p in parameters)
-                        if (p != null) cmd.Parameters.Add(p);
                 object result = cmd.ExecuteScalar();
                 cmd.Parameters.Clear();
                 return result;
@@ -133,12 +136,8 @@ namespace LS
         public static int ExecuteNonQuery(string sql, params IDbDataParameter[] parameters)
         {
             using (IDbConnection conn = Connection())
-            using (IDbCommand cmd = conn.CreateCommand())
+            using (IDbCommand cmd = Command(conn, sql, parameters))
             {
-                cmd.CommandText = sql;
-                if (parameters != null)
-                    foreach (IDbDataParameter p in parameters)
-                        if (p != null) cmd.Parameters.Add(p);
                 int n = cmd.ExecuteNonQuery();
                 cmd.Parameters.Clear();
                 return n;
