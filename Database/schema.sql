@@ -2245,3 +2245,34 @@ CREATE TABLE tblDashboardTabs (
     template int NOT NULL DEFAULT ((1))
 )
 GO
+-- What a scan found that the Software section's reports list (report.aspx?det=web50linuxsoftware,
+-- web50scannedlicensekeys, web50scannedantivirus): Linux packages, product keys, anti-virus products.
+CREATE TABLE tblLinuxSoftware (
+    LinuxSoftwareID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    SoftID int NOT NULL,
+    Version nvarchar(100) NULL
+)
+GO
+CREATE TABLE tblSerialnumber (
+    SerialnumberID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Product nvarchar(250) NULL,
+    ProductKey nvarchar(250) NULL
+)
+GO
+CREATE TABLE tblAntivirus (
+    AntivirusID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    DisplayName nvarchar(250) NULL,
+    onAccessScanningEnabled bit NULL,
+    productUpToDate bit NULL
+)
+GO
+-- The agent licence keys entered on the licence page (configuration/Default.aspx, HelpdeskLicensesActions.aspx);
+-- a key counts only once the licence service confirms it.
+CREATE TABLE tsysAgentLicenses (
+    LicenseID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Licensekey nvarchar(100) NOT NULL
+)
+GO

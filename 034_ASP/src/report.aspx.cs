@@ -69,7 +69,7 @@ public partial class reporttest : LS.NoViewStatePage
             if (Request["@AssetGroupID"] != null)
             {
                 bool dynamic = Request.QueryString["det"] == "group" || Request.QueryString["det"] == "dynamicGroup";
-                if (dynamic) AssetGroup = AssetGroup.GetByID(Request["@AssetGroupID"]);
+                AssetGroup = AssetGroup.GetByID(Request["@AssetGroupID"]);
                 if (dynamic) { Reportname = DataProvider.Misc.Report.DataFunctions.DynamicGroup; DynamicGroupID = AssetGroup.ID; } 
                 else Reportname = DataProvider.Misc.Report.DataFunctions.StaticGroup;
             }
@@ -209,6 +209,8 @@ public partial class reporttest : LS.NoViewStatePage
             title = LS.Lang.Lookup("reports", "undefined");
         }
 
+        //the Software and Scanning report pages derive from this page and load their rows from ReportJson.aspx
+        if (GetType() != typeof(reporttest)) return;
         DataTable dt;
         dt = General.SelectFromDB(report);
         #region formatcolumns
