@@ -3,19 +3,33 @@ using System.Web;
 
 namespace LS
 {
-    /// <summary>The report viewer's export: ?export=csv or ?export=xml sends the report's rows as that file instead of the page.</summary>
+    /// <summary>The report viewer's export: ?export=csv, ?export=xml or ?export=xls (an Excel table) sends the report's rows as that file instead of the page.</summary>
     public static class ExportTables
     {
         public static void Export(HttpResponse response, DataTable dt)
         {
             string format = HttpContext.Current.Request["export"];
-            if (format != "csv" && format != "xml") return;
+            if (format != "csv" && format != "xml" && format != "xls") return;
             response.Clear();
             response.AddHeader("Content-Disposition", "attachment; filename=" + (string.IsNullOrEmpty(dt.TableName) ? "report" : dt.TableName) + "." + format);
             if (format == "xml")
             {
                 response.ContentType = "text/xml";
                 dt.WriteXml(response.Output, XmlWriteMode.IgnoreSchema);
+            }
+            else if (format == "xls")
+            {
+                response.ContentType = "application/vnd.ms-excel";
+                response.Write("<table>\n<tr>");
+                foreach (DataColumn column in dt.Columns) response.Write("<th>" + HttpUtility.HtmlEncode(column.ColumnName) + "</th>");
+                response.Write("</tr>");
+                foreach (DataRow row in dt.Rows)
+                {
+                    response.Write("\n<tr>");
+                    foreach (object value in row.ItemArray) response.Write("<td>" + HttpUtility.HtmlEncode(value.ToString()) + "</td>");
+                    response.Write("</tr>");
+                }
+                response.Write("\n</table>\n");
             }
             else
             {
