@@ -13,7 +13,7 @@ public partial class Configuration_Default
     protected string agenttrialvalidto;
     protected int activeagents;
     protected bool agenttrial;
-    /// <summary>The agent licence keys with their state; a key's state comes from the licence service, as the installation's key does, so there are none without it.</summary>
+    /// <summary>The agent licence keys entered (HelpdeskLicensesActions.aspx) with their state; a key's state comes from the licence service, as the installation's key does, so without it none is valid.</summary>
     protected DataTable agentlicenses = new DataTable();
     protected DataTable Dsservices;
     protected string Webversion;
@@ -30,6 +30,8 @@ public partial class Configuration_Default
         agenttrial = license.AgentTrial;
         foreach (string column in new[] { "agentlicensestatus", "agentorderreference", "agentOrderedby", "agentlicensequantity", "agentvalidto", "agentvaliddays", "assigned", "licenseid" })
             agentlicenses.Columns.Add(column);
+        foreach (DataRow key in LS.DB.ExecuteDataset("SELECT LicenseID FROM tsysAgentLicenses ORDER BY LicenseID").Rows)
+            agentlicenses.Rows.Add("Invalid", "", "", 0, DBNull.Value, 0, "", key["LicenseID"]);
         activeagents = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(*) FROM htblagents WHERE active = 1"));
 
         Dsservices = LS.DB.ExecuteDataset("SELECT Servername AS servername, Version AS version FROM tsysASServers ORDER BY Servername");
