@@ -884,7 +884,9 @@ if (Request["det"] == "all" && LS.User.Current().IsInRole(Permission.DeleteRepor
                     119,
                     true};
             __PageInspector_BeginRenderTracing(__pageInspectorParameters);
-@__w.Write("\n                    body += \"<td><a title=\'edit report\' href=\'editreport.aspx?det=\"+data.AddedRows[j][1]+\"\'><img src=\'");
+@__w.Write("\n                    body += \"<td><a title=\'edit report\' href=\'");
+@__w.Write(LS.General.PathPrefix());
+@__w.Write("editreport.aspx?det=\"+data.AddedRows[j][1]+\"\'><img src=\'");
             __PageInspector_EndRenderTracing(new object[] {
                         @__w});
             __pageInspectorParameters = new object[] {

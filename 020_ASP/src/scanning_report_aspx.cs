@@ -342,8 +342,9 @@ namespace ASP {
                 if (((this.@Request["det"] == "all") 
                             && LS.@User.@Current().@IsInRole(LS.@Enums.@Permission.@Canned_reports_management))) {
                     @__PageInspector_BeginRenderTracing(@__w, "/Scanning/report.aspx", 26716, 119, true);
-                    @__w.@Write("\n                    body += \"<td><a title=\'edit report\' href=\'editrepo" +
-                            "rt.aspx?det=\"+data.AddedRows[j][1]+\"\'><img src=\'");
+                    @__w.@Write("\n                    body += \"<td><a title=\'edit report\' href=\'");
+                    @__w.@Write(LS.@General.@PathPrefix());
+                    @__w.@Write("editreport.aspx?det=\"+data.AddedRows[j][1]+\"\'><img src=\'");
                     @__PageInspector_EndRenderTracing(@__w);
                     @__PageInspector_BeginRenderTracing(@__w, "/Scanning/report.aspx", 26835, 26, false);
                     @__w.@Write(LS.@General.@PathPrefix());
