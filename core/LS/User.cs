@@ -193,10 +193,17 @@ namespace LS
             if (!IsAgent()) NoAccess("Agent%20Permissions");
         }
 
-        /// <summary>Only accounts whose web role may sign in to the website get past this.</summary>
+        /// <summary>
+        /// Only accounts whose web role may sign in to the website get past this, and, when the website
+        /// security page holds a list of accounts (tsysWebConfig.WebsiteAccess, DOMAIN\name separated by
+        /// commas; empty gives access to everyone), only the accounts on it.
+        /// </summary>
         public void CheckUserWebsiteAccess()
         {
             CheckRoleRedirect(Permission.Login);
+            string[] accounts = Convert.ToString(DB.ExecuteScalar("SELECT WebsiteAccess FROM tsysWebConfig")).Trim().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            if (accounts.Length > 0 && !Array.Exists(accounts, a => a.Trim().Equals(UserDomain + "\\" + UserName, StringComparison.OrdinalIgnoreCase)))
+                NoAccess("Website%20access");
         }
 
         private static void NoAccess(string permissions)

@@ -32,6 +32,7 @@ namespace Web.Tests
         {
             Post(WebUsers + "WebUserActions.aspx", ("action", "websiteaccess"), ("value", @"LOCAL\admin,LOCAL\secdesk"));
             string page = site.Get(WebUsers + "Default.aspx");
+            Post(WebUsers + "WebUserActions.aspx", ("action", "websiteaccess"), ("value", ""));   // the other tests' accounts get in again
             Assert.Contains(@"<li title=""LOCAL\secdesk"">", page);
             Assert.Contains("webaccesseveryone\" style=\"color: #009900; width: 500px; float: left; display: none;", page);
             Assert.Contains("rel=\"u||LOCAL||admin\"", page);            // the admin's running session
