@@ -127,3 +127,7 @@ GO
 -- Asset group filters (005): the domain roles (as Windows reports them).
 INSERT INTO tsysDomainRoles (Domainrole, Domainrolename) VALUES (0, N'Standalone Workstation'), (1, N'Member Workstation'), (2, N'Standalone Server'), (3, N'Member Server'), (4, N'Backup Domain Controller'), (5, N'Primary Domain Controller')
 GO
+
+-- Database options (022): the shrink-log option, off.
+INSERT INTO tblGlobals (config, ValueBool) VALUES (N'shrinklog', 0)
+GO

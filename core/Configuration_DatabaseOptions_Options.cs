@@ -6,7 +6,7 @@ using LS;
 
 /// <summary>
 /// ~/Configuration/DatabaseOptions/Options.aspx as far as the asset import screen (AssetsImport.aspx,
-/// 034_ASP) calls it: action=assetimports on the CSV file the screen uploaded (kept in the session).
+/// 034_ASP) and the database page (022_part: action=changeshrinkoption, value=true|false) call it: action=assetimports on the CSV file the screen uploaded (kept in the session).
 /// Its first line names the columns (AssetName, AssetType, Domain, IPAddress, Description, FQDN of
 /// tblAssets; Manufacturer, Model, Serialnumber, State of tblAssetCustom). type=validate lists what
 /// is wrong or answers "Everything checked out."; type=import writes one asset per line.
@@ -19,6 +19,12 @@ public class Configuration_DatabaseOptions_Options : NoViewStatePage, System.Web
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.CacheControl = "no-cache";
+        if (Request["action"] == "changeshrinkoption")
+        {
+            // The database page's "Shrink database log" box (022_part).
+            DB.ExecuteNonQuery("UPDATE tblGlobals SET ValueBool = @p1 WHERE config = 'shrinklog'", DB.NewDBParameter("@p1", Request["value"] == "true"));
+            return;
+        }
         if (Request["action"] != "assetimports") return;
         string file = Session["assetimport"] as string;
         if (string.IsNullOrEmpty(file))
