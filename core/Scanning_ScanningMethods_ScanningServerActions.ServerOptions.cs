@@ -6,7 +6,8 @@ using System.Data;
 /// The actions of Scanning/ScanningMethods/ScanningServerActions.aspx that the Server Options page
 /// (011_part, configuration_ServerOptions_Default) posts, each answering a text: setserversettings
 /// (the page's form, for ?server=) and scanwarranty (queues warranty scans for the scanning service:
-/// all=true every computer, else comp= the asset kind or "failed", nonparseonly=, old=). The rest of
+/// all=true every computer, else comp= the asset kind or "failed", nonparseonly=, old=); its delete
+/// link delserver (&amp;server=); and getscantime, which the edit-target popup posts. The rest of
 /// the page is 025_ASP's.
 /// </summary>
 public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewStatePage
@@ -22,8 +23,39 @@ public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewS
                 LS.DB.NewDBParameter("@p5", (object)Request["comp"] ?? DBNull.Value));
             Response.Write(LS.Tr.Do("The warranty scan has been queued"));
         }
+        else if (Request["action"] == "delserver")
+        {
+            // The page's delete link: the server, its scan targets and domain controllers, then the page again.
+            foreach (string table in new string[] { "tsysScanTargets WHERE Scanserver", "tsysScanDomainControllers WHERE Scanserver", "tsysASServers WHERE Servername" })
+                LS.DB.ExecuteNonQuery("DELETE FROM " + table + " = @p1", LS.DB.NewDBParameter("@p1", Request["server"]));
+            Response.Redirect(LS.General.PathPrefix() + "configuration/ServerOptions/Default.aspx", false);
+        }
+        else if (Request["action"] == "getscantime") Response.Write(ScanTime());
         else return;
         Response.End();
+    }
+
+    /// <summary>
+    /// The time the server (servername) takes to ping an IP range (ipstart to ipend, timeout seconds
+    /// each) with its scanning threads (ConcurrentThreads), as the edit-target form shows it.
+    /// </summary>
+    private string ScanTime()
+    {
+        System.Net.IPAddress start, end;
+        int timeout;
+        if (!System.Net.IPAddress.TryParse(Request["ipstart"] ?? "", out start) || !System.Net.IPAddress.TryParse(Request["ipend"] ?? "", out end) || !int.TryParse(Request["timeout"], out timeout))
+            return LS.Tr.Do("Please enter a valid IP range");
+        long count = IPNumber(end) - IPNumber(start) + 1;
+        if (count < 1) return LS.Tr.Do("Please enter a valid IP range");
+        object threads = LS.DB.ExecuteScalar("SELECT ConcurrentThreads FROM tsysASServers WHERE Servername = @p1", LS.DB.NewDBParameter("@p1", Request["servername"]));
+        long rounds = (count + Math.Max(1, Convert.ToInt32(threads ?? 1)) - 1) / Math.Max(1, Convert.ToInt32(threads ?? 1));
+        return LS.Tr.Do("Estimated scan time") + ": " + TimeSpan.FromSeconds(rounds * timeout).ToString();
+    }
+
+    private static long IPNumber(System.Net.IPAddress ip)
+    {
+        byte[] b = ip.GetAddressBytes();
+        return b.Length != 4 ? 0 : ((long)b[0] << 24) + (b[1] << 16) + (b[2] << 8) + b[3];
     }
 
     /// <summary>

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContent" runat="Server">
     <title>Server Options | Configuration</title>
     <script type="text/javascript">
-
+        $(function () {
         var server = "<%: Scanserver %>";
         var form = $("#<%= this.Page.Form.ClientID %>");
             form.validate({ errorLabelContainer: "#FrmValError" });
@@ -17,9 +17,9 @@
                     var postParams = $("#<%= this.Page.Form.ClientID %>").serialize();
                     $.post("<%= LS.General.PathPrefix() %>Scanning/ScanningMethods/ScanningServerActions.aspx?action=setserversettings&server=" + encodeURIComponent(server), postParams, function (data) {
                         if (data.trim() == "The settings you are trying to modify have been modified by another user.Please reload the page and try again.") {
-                jAlert(data, white, csrfRedirect);
+                jAlert(data, 'white', csrfRedirect);
                         } else {
-                            noty({ text: data, animateOpen: { opacity: "toggle" }, animateClose: { opacity: "toggle" }, timeout: 2500, type: white, layout: topCenter });
+                            noty({ text: data, animateOpen: { opacity: "toggle" }, animateClose: { opacity: "toggle" }, timeout: 2500, type: 'white', layout: 'topCenter' });
                         }
                     });
                 }
@@ -44,10 +44,10 @@
         e.preventDefault();
         $.post("<%= LS.General.PathPrefix() %>scanning/scanningmethods/ScanningServerActions.aspx?action=scanwarranty&nonparseonly=" + $("#chkWarrantyOnly").is(":checked") + "&old=" + $("#chkWarrantyOld").is(":checked") + "&comp=" + $("#QueryType").val() + "&r=<%= System.IO.Path.GetRandomFileName() %>",
             function (data) {
-                noty({ text: data, animateOpen: { opacity: "toggle" }, animateClose: { opacity: "toggle" }, timeout: 2500, type: white, layout: topCenter });
+                noty({ text: data, animateOpen: { opacity: "toggle" }, animateClose: { opacity: "toggle" }, timeout: 2500, type: 'white', layout: 'topCenter' });
             });
     });
-
+        });
     </script>
    
 </asp:Content>
@@ -289,6 +289,7 @@
         <asp:CheckBox ID="renamedComputerDetection" runat="server" Text="Detect when a Windows computer has been renamed." />
         <br class="clear" />
     </div>
+    <input type="submit" value="Save" class="btn" />
     <input type="hidden" id="chkr" name="chkr" value="101010"/>
     <input type="hidden" id="chksm" name="chksm" value="101010"/>
 </asp:Content>

@@ -76,3 +76,22 @@ function getCookie(name) {
     }
     return null;
 }
+
+// Shows msg in a dialog titled title; callback runs when it closes (the server options page).
+function jAlert(msg, title, callback) {
+    $('<div/>').text(msg).dialog({ modal: true, title: title || '', width: 400,
+        buttons: { 'Ok': function () { $(this).dialog('close'); } },
+        close: function () { $(this).remove(); if (callback) callback(true); } });
+}
+
+// Loads the page again, after a save that another user's change refused.
+function csrfRedirect() {
+    window.location.reload();
+}
+
+// Sets the form's checksum field (chksm) from its values before a save posts them.
+function setChksm() {
+    var values = $('form').find(':input').not('#chksm').serialize(), sum = 0;
+    for (var i = 0; i < values.length; i++) sum = (sum * 31 + values.charCodeAt(i)) | 0;
+    $('#chksm').val(sum);
+}
