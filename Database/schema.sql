@@ -2245,3 +2245,62 @@ CREATE TABLE tblDashboardTabs (
     template int NOT NULL DEFAULT ((1))
 )
 GO
+-- 025 scan server page (Scanning_ScanningMethods_ScanServer): a scan server's exclusions by IP
+-- address, asset name, domain and asset type, its ignored events (and the event sources they name),
+-- under the names its Page_Init reads; the servers, asset types and preferred domain controllers
+-- it reads by other names are views of the tables that hold them.
+CREATE TABLE scanningipexclude (
+    ScanServer nvarchar(150) NOT NULL,
+    Ipaddress nvarchar(50) NOT NULL,
+    Comment nvarchar(500) NULL,
+    EventcodeID int NULL
+)
+GO
+CREATE TABLE scanningdonotscan (
+    ScanServer nvarchar(150) NOT NULL,
+    AssetName nvarchar(150) NOT NULL,
+    Comment nvarchar(500) NULL,
+    EventcodeID int NULL
+)
+GO
+CREATE TABLE scanningexcludedomain (
+    ScanServer nvarchar(150) NOT NULL,
+    DomainName nvarchar(150) NOT NULL,
+    Comment nvarchar(500) NULL,
+    EventcodeID int NULL
+)
+GO
+CREATE TABLE scanningexcludetype (
+    ScanServer nvarchar(150) NOT NULL,
+    assettypeid int NOT NULL,
+    Comment nvarchar(500) NULL,
+    EventcodeID int NULL
+)
+GO
+CREATE TABLE fweventsources (
+    eventcodeid int NOT NULL,
+    eventsource nvarchar(150) NOT NULL,
+    sourcename nvarchar(150) NOT NULL
+)
+GO
+CREATE TABLE scanningeventignore (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    scanserver nvarchar(150) NOT NULL,
+    Eventcode int NOT NULL,
+    Eventsource nvarchar(150) NOT NULL,
+    Comment nvarchar(500) NULL,
+    IgnoreID int NULL
+)
+GO
+CREATE VIEW assettypes AS
+    SELECT AssetType AS assettypeid, AssetTypename, AssetTypeIcon16 AS AssetTypeicon16 FROM tsysAssetTypes
+GO
+CREATE VIEW scanningservers AS
+    SELECT Servername AS ScanServer, * FROM tsysASServers
+GO
+CREATE VIEW scanningpcs AS
+    SELECT Scanserver AS ScanServer, DomainControllerDns AS systemid FROM tsysScanDomainControllers
+GO
+CREATE VIEW domaincontrollers AS
+    SELECT DISTINCT DomainControllerDns AS DomainControllerID, DomainNetbios FROM tsysScanDomainControllers
+GO
