@@ -55,8 +55,9 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
             DB.NewDBParameter("@p8", user.IsAgent() && user.IsInRole(LS.Enums.Permission.cansetticketpersonal) && Request.Form["setpersonal"] != null),
             DB.NewDBParameter("@p9", user.IsAgent() && Request.Form["agentinit"] != null)));
         long noteid = Convert.ToInt64(DB.ExecuteScalar("INSERT INTO htblnotes (ticketid, note, notetype, date, userid) VALUES (@p1, @p2, 3, GETDATE(), @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", Request.Form["tdescription"] ?? ""), DB.NewDBParameter("@p3", user.UserID)));
-        // The new ticket reaches the agents' notification lists (main.master).
+        // The new ticket reaches the agents' notification lists and filter tab counts (main.master).
         ((HelpdeskCache)Application["hdcache"]).AddNotification(ticketid, noteid, 1, Request.Form["subject"] ?? "", user);
+        ((HelpdeskCache)Application["hdcache"]).RefreshFiltertabs();
         DB.ExecuteNonQuery("INSERT INTO htblticketteam (ticketid, teamid) SELECT TOP 1 @p1, teamid FROM htbltickettypeteams WHERE tickettypeid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", typeid));
         foreach (string assetid in assets)
             DB.ExecuteNonQuery("INSERT INTO htblticketasset (ticketid, assetid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", int.Parse(assetid)));

@@ -59,12 +59,16 @@ namespace Web.Tests
         [Fact]
         public void TicketAUserCreatesReachesTheAgentsNotificationsInAScriptThatParses()
         {
-            site.Sql("INSERT INTO htblusers (username, userdomain, name, email, roleid) VALUES (N'nt-user', N'LOCAL', N'NT User', N'', 1)");
+            site.Sql(@"INSERT INTO htblusers (username, userdomain, name, email, roleid) VALUES (N'nt-user', N'LOCAL', N'NT User', N'', 1), (N'nt-agent', N'LOCAL', N'NT Agent', N'', 1)
+                INSERT INTO htblagents (userid) SELECT userid FROM htblusers WHERE username = N'nt-agent'
+                INSERT INTO htblcustomticketfilters (title, userid, search) SELECT N'NT tab', userid, N'NT printer' FROM htblusers WHERE username = N'nt-agent'");
+            string fid = site.Query("SELECT filterid FROM htblcustomticketfilters WHERE title = 'NT tab'");
             string answer = Post("helpdesk/NewTicket.aspx", @"LOCAL\nt-user", ("subject", "NT printer jams"), ("tdescription", "Paper")).Content.ReadAsStringAsync().Result;
             string tid = Regex.Match(answer, "\"Emsg\":\"(\\d+)\"").Groups[1].Value;
-            string page = site.Get("configuration/HelpdeskLook/Default.aspx");
+            string page = site.Get("configuration/HelpdeskLook/Default.aspx", @"LOCAL\nt-agent");
             string script = Regex.Match(page, "<script type=\"text/javascript\">(\\s*function notificationsInit\\(\\)[\\s\\S]*?)</script>").Groups[1].Value;
             Assert.Contains($"#{tid}: NT printer jams", script);
+            Assert.Contains($"$('#filtertab{fid}').append('<span class=\"otherfilteramount\"> (1)</span>');", script);   // the agent's tab counts it
             AssertParses(script);
         }
 
