@@ -165,3 +165,6 @@ INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES
     (N'Web50FindSQLServerFull', N'SQL Server report', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblSoftwareUni.softwareName AS Software, tblSoftware.softwareVersion AS Version FROM tblSoftware INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID INNER JOIN tblAssets ON tblAssets.AssetID = tblSoftware.AssetID WHERE tblSoftwareUni.softwareName LIKE ''Microsoft SQL Server%'' AND (tblSoftwareUni.softwareName = @name OR tblAssets.AssetName = @name) ORDER BY tblAssets.AssetName'),
     (N'allassets', N'All assets', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tsysAssetTypes.AssetTypename, tblAssets.Domain, tblAssets.IPAddress, tblAssetCustom.Manufacturer, tblAssetCustom.Model, tblAssets.Lastseen FROM tblAssets LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype LEFT OUTER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID ORDER BY tblAssets.AssetName')
 GO
+-- Database options (022): the shrink-log option, off.
+INSERT INTO tblGlobals (config, ValueBool) VALUES (N'shrinklog', 0)
+GO
