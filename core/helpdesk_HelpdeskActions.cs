@@ -126,26 +126,49 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
     {
         LS.User user = LS.User.Current();
         string answer = null;
-        if ((action == "assigntickets" || action == "assignnewticket") && Request.Form["agentid"] != null && user.IsAgent())
+        if (action == "assignnewticket" && Request.Form["agentid"] != null && user.IsAgent())
+        {
+            // The new ticket's agent picker: [agentid, name, account, e-mail, userid] of the chosen agent.
+            answer = AgentRows(Request.Form["agentid"], "");
+        }
+        else if (action == "assigntickets" && Request.Form["agentid"] != null && user.IsAgent())
         {
             foreach (int ticketid in Tickets())
             {
+                object previous = DB.ExecuteScalar("SELECT agentid FROM htblticket WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
                 DB.ExecuteNonQuery("UPDATE htblticket SET agentid = @p1, updated = GETDATE() WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["agentid"] == "" ? (object)DBNull.Value : Request.Form["agentid"]), DB.NewDBParameter("@p2", ticketid));
                 if (Request.Form["subscr"] != null && Request.Form["subscr"] != "" && Request.Form["subscr"] != "0" && user.IsInRole(LS.Enums.Permission.TicketSubscriptions))
                     Subscribe(ticketid, user.AgentID, Request.Form["subscr"]);
+                // subscr2: the subscription the ticket's previous agent keeps.
+                if (Request.Form["subscr2"] != null && Request.Form["subscr2"] != "" && Request.Form["subscr2"] != "0" && previous != null && previous != DBNull.Value
+                    && previous.ToString() != Request.Form["agentid"] && user.IsInRole(LS.Enums.Permission.TicketSubscriptions))
+                    Subscribe(ticketid, Convert.ToInt32(previous), Request.Form["subscr2"]);
             }
             answer = "ok";
         }
         else if (action == "changetypes" && Request.Form["typeid"] != null && user.IsInRole(LS.Enums.Permission.EditTicketType))
         {
             foreach (int ticketid in Tickets())
+            {
                 DB.ExecuteNonQuery("UPDATE htblticket SET tickettypeid = @p1, updated = GETDATE() WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["typeid"]), DB.NewDBParameter("@p2", ticketid));
+                // adjustteam: the ticket goes to the team that handles its new type.
+                object teamid = Request.Form["adjustteam"] == null ? null : DB.ExecuteScalar("SELECT teamid FROM htbltickettypeteams WHERE tickettypeid = @p1 ORDER BY teamid", DB.NewDBParameter("@p1", Request.Form["typeid"]));
+                if (teamid != null)
+                {
+                    DB.ExecuteNonQuery("DELETE FROM htblticketteam WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+                    DB.ExecuteNonQuery("INSERT INTO htblticketteam (ticketid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", teamid));
+                }
+                if (Request.Form["recalculatesla"] != null) ApplySla(ticketid);
+            }
             answer = "ok";
         }
         else if (action == "changepriorities" && Request.Form["priority"] != null && user.IsInRole(LS.Enums.Permission.EditPriority))
         {
             foreach (int ticketid in Tickets())
+            {
                 DB.ExecuteNonQuery("UPDATE htblticket SET priority = @p1, updated = GETDATE() WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["priority"]), DB.NewDBParameter("@p2", ticketid));
+                if (Request.Form["recalculatesla"] != null) ApplySla(ticketid);
+            }
             answer = "ok";
         }
         else if (action == "changeteams" && Request.Form["teamid"] != null && user.IsInRole(LS.Enums.Permission.ChangeTicketTeam))
@@ -166,7 +189,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             else
             {
                 DB.ExecuteNonQuery("INSERT INTO htblnotehistory (noteid, userid, note, date) SELECT noteid, @p2, note, GETDATE() FROM htblnotes WHERE noteid = @p1", DB.NewDBParameter("@p1", Request.Form["id"]), DB.NewDBParameter("@p2", user.UserID));
-                DB.ExecuteNonQuery("UPDATE htblnotes SET note = @p1 WHERE noteid = @p2", DB.NewDBParameter("@p1", Request.Form["text"]), DB.NewDBParameter("@p2", Request.Form["id"]));
+                DB.ExecuteNonQuery("UPDATE htblnotes SET note = @p1, edited = 1 WHERE noteid = @p2", DB.NewDBParameter("@p1", Request.Form["text"]), DB.NewDBParameter("@p2", Request.Form["id"]));
                 answer = "ok";
             }
         }
@@ -177,6 +200,8 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             else
             {
                 DB.ExecuteNonQuery("INSERT INTO htbloldticketdata (ticketid, userid, subject, description, changed) SELECT htblticket.ticketid, @p2, htblticket.subject, htblnotes.note, GETDATE() FROM htblticket LEFT OUTER JOIN htblnotes ON htblnotes.ticketid = htblticket.ticketid AND htblnotes.notetype = 3 WHERE htblticket.ticketid = @p1", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", user.UserID));
+                DB.ExecuteNonQuery("INSERT INTO htbloldticketsubjects (ticketid, userid, subject, changed) SELECT ticketid, @p2, subject, GETDATE() FROM htblticket WHERE ticketid = @p1 AND subject <> @p3",
+                    DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", user.UserID), DB.NewDBParameter("@p3", Request.Form["subject"] ?? ""));
                 DB.ExecuteNonQuery("UPDATE htblticket SET subject = @p1, updated = GETDATE() WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["subject"]), DB.NewDBParameter("@p2", ticketid));
                 DB.ExecuteNonQuery("UPDATE htblnotes SET note = @p1 WHERE ticketid = @p2 AND notetype = 3", DB.NewDBParameter("@p1", Request.Form["text"]), DB.NewDBParameter("@p2", ticketid));
                 answer = "ok";
@@ -218,11 +243,15 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                 NewSlaTime(ticketid, SlaMinutes(""));
             answer = "ok";
         }
-        else if (action == "customsla" && Request.Form["slaname"] != null)
+        else if (action == "customsla" && (Request.Form["slaname"] != null || Request.Form["remove"] == "1"))
         {
+            // The list's "remove SLA" posts remove=1; both callers parse the answer as JSON.
             foreach (int ticketid in Tickets())
-                CustomSla(ticketid);
-            answer = "ok";
+            {
+                if (Request.Form["remove"] == "1") DB.ExecuteNonQuery("UPDATE htblticket SET slaname = NULL, slainitial = NULL, slaresolved = NULL WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+                else CustomSla(ticketid);
+            }
+            answer = new LS.WS.Exclude.JsReturnObject().GetJson();
         }
         else if (action == "customfieldselect" && Request.Form["fieldid"] != null)
         {
@@ -236,6 +265,13 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             foreach (int ticketid in Tickets())
                 answer = DuplicateTicket(user, ticketid).ToString();
         }
+        else if (action == "addmultiplesubscription" && Request.Form["remove"] == "1" && user.IsAgent())
+        {
+            // The list's unsubscribe: the agent's own subscriptions to the tickets go.
+            foreach (int ticketid in Tickets())
+                DB.ExecuteNonQuery("DELETE FROM htblticketsubscribers WHERE ticketid = @p1 AND agentid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", user.AgentID));
+            answer = "ok";
+        }
         else if ((action == "addsubscription" || action == "addmultiplesubscription") && Request.Form["agentid"] != null && user.IsInRole(LS.Enums.Permission.AssignRoleAssignSubscriber))
         {
             foreach (int ticketid in Tickets())
@@ -243,10 +279,11 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                     Subscribe(ticketid, Convert.ToInt32(agentid), Request["type"]);
             answer = "ok";
         }
-        else if ((action == "addcustomfollowup" || action == "addmulticustomfollowup") && Request.Form["custfol"] != null && user.IsInRole(LS.Enums.Permission.FollowUpSelection))
+        else if ((action == "addcustomfollowup" || action == "addmulticustomfollowup") && (Request.Form["custfol"] ?? Request.Form["length"]) != null && user.IsInRole(LS.Enums.Permission.FollowUpSelection))
         {
+            // custfol: the custom form's days; length: the list's preset (its menu and flag icon).
             foreach (int ticketid in Tickets())
-                FollowUp(ticketid, Convert.ToInt32(Request.Form["custfol"]));
+                FollowUp(ticketid, Convert.ToInt32(Request.Form["custfol"] ?? Request.Form["length"]));
             answer = "ok";
         }
         else if ((action == "addtemplate" || action == "changetemplatetext") && Request.Form["name"] != null && ((user.IsAgent() && user.IsInRole(LS.Enums.Permission.HelpdeskConfigurationTemplates)) || user.IsInRole(LS.Enums.Permission.AdminTemplates)))
@@ -294,13 +331,139 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             int.TryParse(Request.Form["hours"], out hours);
             int.TryParse(Request.Form["minutes"], out minutes);
             foreach (int ticketid in Tickets())
-                DB.ExecuteNonQuery("UPDATE htblnotes SET timeworked = @p1 WHERE noteid = @p2 AND ticketid = @p3", DB.NewDBParameter("@p1", Request.Form["remove"] == "remove1" ? 0 : days * 1440 + hours * 60 + minutes), DB.NewDBParameter("@p2", Request["nid"]), DB.NewDBParameter("@p3", ticketid));
+                DB.ExecuteNonQuery("UPDATE htblnotes SET timeworked = @p1, timeworkeddate = GETDATE(), timeworkeduserid = @p4 WHERE noteid = @p2 AND ticketid = @p3", DB.NewDBParameter("@p1", Request.Form["remove"] == "remove1" ? 0 : days * 1440 + hours * 60 + minutes),
+                    DB.NewDBParameter("@p2", Request["nid"]), DB.NewDBParameter("@p3", ticketid), DB.NewDBParameter("@p4", user.UserID));
             answer = "ok";
+        }
+        else if (action == "selectcustomfields" && Request.Form["current"] != null)
+        {
+            // The ticket list takes the answer as its shown fields: their ids joined by '|'.
+            answer = string.Join("|", Request.Form["current"].Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+        else if (action == "selectknowledge" && Request.Form["kbid"] != null)
+        {
+            // The link to the chosen article that the ticket's reply takes in.
+            DataTable kb = DB.ExecuteDataset("SELECT kbid, name FROM htblknowledgebase WHERE kbid = @p1", DB.NewDBParameter("@p1", Request.Form["kbid"]));
+            answer = kb.Rows.Count == 0 ? "" : "<a href=\"" + LS.General.PathPrefix() + "Knowledgebase/Default.aspx?kbid=" + kb.Rows[0]["kbid"] + "\">" + HttpUtility.HtmlEncode(kb.Rows[0]["name"]) + "</a>";
+        }
+        else if (action == "edittickclient" && Request.Form["id"] != null && Request.Form["email"] != null && user.IsAgent())
+        {
+            DB.ExecuteNonQuery(@"UPDATE htblusers SET name = @p1, email = @p2, description = @p3, address = @p4, telephone = @p5, mobile = @p6, fax = @p7, company = @p8, department = @p9, info = @p10,
+                nameLock = @p11, emailLock = @p12, descriptionLock = @p13, addressLock = @p14, telephoneLock = @p15, mobileLock = @p16, faxLock = @p17, companyLock = @p18, departmentLock = @p19 WHERE userid = @p20",
+                DB.NewDBParameter("@p1", Request.Form["displayname"]), DB.NewDBParameter("@p2", Request.Form["email"]), DB.NewDBParameter("@p3", Request.Form["description"]), DB.NewDBParameter("@p4", Request.Form["address"]),
+                DB.NewDBParameter("@p5", Request.Form["telephone"]), DB.NewDBParameter("@p6", Request.Form["mobile"]), DB.NewDBParameter("@p7", Request.Form["fax"]), DB.NewDBParameter("@p8", Request.Form["company"]),
+                DB.NewDBParameter("@p9", Request.Form["department"]), DB.NewDBParameter("@p10", Request.Form["info"]), DB.NewDBParameter("@p11", Request.Form["namelock"] != null), DB.NewDBParameter("@p12", Request.Form["emaillock"] != null),
+                DB.NewDBParameter("@p13", Request.Form["descriptionlock"] != null), DB.NewDBParameter("@p14", Request.Form["addresslock"] != null), DB.NewDBParameter("@p15", Request.Form["telephonelock"] != null),
+                DB.NewDBParameter("@p16", Request.Form["mobilelock"] != null), DB.NewDBParameter("@p17", Request.Form["faxlock"] != null), DB.NewDBParameter("@p18", Request.Form["companylock"] != null),
+                DB.NewDBParameter("@p19", Request.Form["departmentlock"] != null), DB.NewDBParameter("@p20", Request.Form["id"]));
+            if (Request.Form["delimg"] == "1") DB.ExecuteNonQuery("UPDATE htblusers SET img = NULL WHERE userid = @p1", DB.NewDBParameter("@p1", Request.Form["id"]));
+            answer = "ok";
+        }
+        else if (action == "addfromoutside" && Request.Form["cctoadd"] != null)
+        {
+            // cctoadd: the unrecognized note writers kept checked, added as the ticket's CC users.
+            foreach (int ticketid in Tickets())
+                foreach (string userid in Request.Form["cctoadd"].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    DB.ExecuteNonQuery("INSERT INTO htblticketuserrelation (ticketid, userid) SELECT @p1, @p2 WHERE NOT EXISTS (SELECT 1 FROM htblticketuserrelation WHERE ticketid = @p1 AND userid = @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", userid));
+            answer = "ok";
+        }
+        else if (action == "addassetnewticket" && Request.Form["agentid"] != null)
+        {
+            // The new ticket's assets: [assetid, name, type icon, domain] of each one chosen.
+            LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
+            foreach (string assetid in Request.Form["agentid"].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (DataRow asset in DB.ExecuteDataset("SELECT tblAssets.AssetID, tblAssets.AssetName, tsysAssetTypes.AssetTypeIcon10, tblAssets.Domain FROM tblAssets LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype WHERE tblAssets.AssetID = @p1", DB.NewDBParameter("@p1", assetid)).Rows)
+                    jr.AddedRows.Add(new string[] { asset["AssetID"].ToString(), asset["AssetName"].ToString(), asset["AssetTypeIcon10"].ToString(), asset["Domain"].ToString() });
+            Response.ContentType = "application/json";
+            answer = jr.GetJson();
+        }
+        else if (action == "selectclient" && Request.Form["clientid"] != null)
+        {
+            // With tid the ticket's user is changed; the picker's callers take the chosen users' rows.
+            foreach (int ticketid in Tickets())
+                if (Request.Form["clientid"] != "") DB.ExecuteNonQuery("UPDATE htblticket SET fromuserid = @p1, updated = GETDATE() WHERE ticketid = @p2", DB.NewDBParameter("@p1", Request.Form["clientid"].Split(',')[0]), DB.NewDBParameter("@p2", ticketid));
+            Response.ContentType = "application/json";
+            answer = ClientRows(Request.Form["clientid"]);
+        }
+        else if ((action == "mergewithaduser" || action == "transferfromuser") && Request.Form["clientid"] != null && Request.Form["clientid"] != "" && user.IsInRole(LS.Enums.Permission.EditUsers))
+        {
+            // transferfromuser: the chosen user's tickets, notes and CC places go to this user (id);
+            // mergewithaduser: this user's go to the chosen user, and this user (no agent) goes.
+            bool merge = action == "mergewithaduser";
+            IDbDataParameter[] p = { DB.NewDBParameter("@from", merge ? Request["id"] : Request.Form["clientid"]), DB.NewDBParameter("@to", merge ? Request.Form["clientid"] : Request["id"]) };
+            DB.ExecuteNonQuery("UPDATE htblticket SET fromuserid = @to WHERE fromuserid = @from", p);
+            DB.ExecuteNonQuery("UPDATE htblnotes SET userid = @to WHERE userid = @from", p);
+            DB.ExecuteNonQuery("UPDATE htblticketuserrelation SET userid = @to WHERE userid = @from AND ticketid NOT IN (SELECT ticketid FROM htblticketuserrelation WHERE userid = @to)", p);
+            DB.ExecuteNonQuery("DELETE FROM htblticketuserrelation WHERE userid = @from", p);
+            if (merge) DB.ExecuteNonQuery("DELETE FROM htblusers WHERE userid = @from AND userid NOT IN (SELECT userid FROM htblagents)", p);
+            answer = "ok";
+        }
+        else if (action == "addclient" && Request.Form["name"] != null && user.IsInRole(LS.Enums.Permission.AddClients))
+        {
+            // A helpdesk user of no domain, known by the e-mail address (else the name); the answer is its row as the user picker gives it.
+            object userid = DB.ExecuteScalar(@"INSERT INTO htblusers (username, userdomain, name, email, description, address, telephone, mobile, fax, company, department) VALUES (@p1, '', @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10); SELECT SCOPE_IDENTITY()",
+                DB.NewDBParameter("@p1", string.IsNullOrEmpty(Request.Form["email"]) ? Request.Form["name"] : Request.Form["email"]), DB.NewDBParameter("@p2", Request.Form["name"]), DB.NewDBParameter("@p3", Request.Form["email"]),
+                DB.NewDBParameter("@p4", Request.Form["description"]), DB.NewDBParameter("@p5", Request.Form["address"]), DB.NewDBParameter("@p6", Request.Form["telephone"]), DB.NewDBParameter("@p7", Request.Form["mobile"]),
+                DB.NewDBParameter("@p8", Request.Form["fax"]), DB.NewDBParameter("@p9", Request.Form["company"]), DB.NewDBParameter("@p10", Request.Form["department"]));
+            Response.ContentType = "application/json";
+            answer = ClientRows(Convert.ToString(userid));
+        }
+        else if (action == "selectsubscriber" && Request.Form["agentid"] != null && user.IsAgent())
+        {
+            // The new ticket's subscribers: [agentid, name, account, e-mail, type] of each agent chosen.
+            answer = AgentRows(Request.Form["agentid"], Request.Form["subscr"] ?? "1");
         }
         if (answer == null) return false;
         Response.Write(answer);
         Response.End();
         return true;
+    }
+
+    /// <summary>The JSON rows [agentid, name, account, e-mail, userid or the subscription type] of the agents (agentid, comma-separated).</summary>
+    private string AgentRows(string agentids, string type)
+    {
+        LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
+        foreach (string agentid in agentids.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (DataRow agent in DB.ExecuteDataset("SELECT htblagents.agentid, htblusers.userid, htblusers.name, htblusers.username, htblusers.userdomain, htblusers.email FROM htblagents INNER JOIN htblusers ON htblusers.userid = htblagents.userid WHERE htblagents.agentid = @p1", DB.NewDBParameter("@p1", agentid)).Rows)
+                jr.AddedRows.Add(new string[] { agent["agentid"].ToString(), HttpUtility.HtmlEncode(agent["name"]), agent["userdomain"] + "\\" + agent["username"], agent["email"].ToString(), type == "" ? agent["userid"].ToString() : type });
+        Response.ContentType = "application/json";
+        return jr.GetJson();
+    }
+
+    /// <summary>The JSON rows [userid, name, account, e-mail] of the helpdesk users (userid, comma-separated).</summary>
+    private static string ClientRows(string userids)
+    {
+        LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
+        foreach (string userid in userids.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (DataRow client in DB.ExecuteDataset("SELECT userid, name, username, userdomain, email FROM htblusers WHERE userid = @p1", DB.NewDBParameter("@p1", userid)).Rows)
+                jr.AddedRows.Add(new string[] { client["userid"].ToString(), HttpUtility.HtmlEncode(client["name"]), client["userdomain"] + "\\" + client["username"], client["email"].ToString() });
+        return jr.GetJson();
+    }
+
+    /// <summary>
+    /// The SLA that matches the ticket (its type, priority, source, user, company, department; an
+    /// SLA without rows for one of them takes every value), its deadlines from now (nowdate) or
+    /// from the ticket's date; none when no SLA matches.
+    /// </summary>
+    private void ApplySla(int ticketid)
+    {
+        DataTable sla = DB.ExecuteDataset(@"SELECT htblsla.name, htblsla.initialminutes, htblsla.resolveminutes, htblticket.date FROM htblticket INNER JOIN htblsla ON 1 = 1 LEFT OUTER JOIN htblusers ON htblusers.userid = htblticket.fromuserid
+            WHERE htblticket.ticketid = @p1
+            AND (NOT EXISTS (SELECT slaid FROM htblslatickettypes WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslatickettypes WHERE slaid = htblsla.slaid AND tickettypeid = htblticket.tickettypeid))
+            AND (NOT EXISTS (SELECT slaid FROM htblslapriorities WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslapriorities WHERE slaid = htblsla.slaid AND priority = htblticket.priority))
+            AND (NOT EXISTS (SELECT slaid FROM htblslasource WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslasource WHERE slaid = htblsla.slaid AND sourceid = htblticket.sourceid))
+            AND (NOT EXISTS (SELECT slaid FROM htblslausers WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslausers WHERE slaid = htblsla.slaid AND userid = htblticket.fromuserid))
+            AND (NOT EXISTS (SELECT slaid FROM htblslacompanies WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslacompanies WHERE slaid = htblsla.slaid AND company = htblusers.company))
+            AND (NOT EXISTS (SELECT slaid FROM htblsladepartments WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblsladepartments WHERE slaid = htblsla.slaid AND department = htblusers.department))
+            ORDER BY htblsla.slaid", DB.NewDBParameter("@p1", ticketid));
+        if (sla.Rows.Count == 0)
+        {
+            DB.ExecuteNonQuery("UPDATE htblticket SET slaname = NULL, slainitial = NULL, slaresolved = NULL WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));
+            return;
+        }
+        DateTime start = Request.Form["nowdate"] != null ? DateTime.Now : Convert.ToDateTime(sla.Rows[0]["date"]);
+        DB.ExecuteNonQuery("UPDATE htblticket SET slaname = @p1, slainitial = @p2, slaresolved = @p3, resolvecalc = 0 WHERE ticketid = @p4", DB.NewDBParameter("@p1", sla.Rows[0]["name"]),
+            DB.NewDBParameter("@p2", start.AddMinutes(Convert.ToInt32(sla.Rows[0]["initialminutes"]))), DB.NewDBParameter("@p3", start.AddMinutes(Convert.ToInt32(sla.Rows[0]["resolveminutes"]))), DB.NewDBParameter("@p4", ticketid));
     }
 
     /// <summary>Subscribes an agent to a ticket with the access level of the picker (1 to 3), once.</summary>
@@ -526,6 +689,13 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                 int accounts = DB.ExecuteDataset("SELECT accountid FROM htblemailaccounts").Rows.Count;
                 Response.ContentType = "application/json";
                 Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new object[] { new { accounts = accounts }, new { success = accounts > 0, output = "", errormessage = accounts > 0 ? "" : Tr.Do("No e-mail account") } }));
+                break;
+            case "deletetickets":
+                // The list's delete: the checked tickets and what hangs on them.
+                if (!user.IsAgent()) break;
+                foreach (int id in Tickets())
+                    foreach (string table in new string[] { "htblnotes", "htblticketteam", "htblticketsubscribers", "htblticketasset", "htblticketuserrelation", "htblticketcustomfield", "htblticket" })
+                        DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE ticketid = @p1", DB.NewDBParameter("@p1", id));
                 break;
             case "selectmergeable":
                 WriteMergeable(user);
