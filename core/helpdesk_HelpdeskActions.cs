@@ -425,7 +425,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
         LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
         foreach (string agentid in agentids.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             foreach (DataRow agent in DB.ExecuteDataset("SELECT htblagents.agentid, htblusers.userid, htblusers.name, htblusers.username, htblusers.userdomain, htblusers.email FROM htblagents INNER JOIN htblusers ON htblusers.userid = htblagents.userid WHERE htblagents.agentid = @p1", DB.NewDBParameter("@p1", agentid)).Rows)
-                jr.AddedRows.Add(new string[] { agent["agentid"].ToString(), HttpUtility.HtmlEncode(agent["name"]), agent["userdomain"] + "\\" + agent["username"], agent["email"].ToString(), type == "" ? agent["userid"].ToString() : type });
+                jr.AddedRows.Add(new string[] { agent["agentid"].ToString(), HttpUtility.HtmlEncode(agent["name"]), (agent["userdomain"].ToString() == "" ? "" : agent["userdomain"] + "\\") + agent["username"], agent["email"].ToString(), type == "" ? agent["userid"].ToString() : type });
         Response.ContentType = "application/json";
         return jr.GetJson();
     }
@@ -436,14 +436,14 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
         LS.WS.Exclude.JsReturnObject jr = new LS.WS.Exclude.JsReturnObject();
         foreach (string userid in userids.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             foreach (DataRow client in DB.ExecuteDataset("SELECT userid, name, username, userdomain, email FROM htblusers WHERE userid = @p1", DB.NewDBParameter("@p1", userid)).Rows)
-                jr.AddedRows.Add(new string[] { client["userid"].ToString(), HttpUtility.HtmlEncode(client["name"]), client["userdomain"] + "\\" + client["username"], client["email"].ToString() });
+                jr.AddedRows.Add(new string[] { client["userid"].ToString(), HttpUtility.HtmlEncode(client["name"]), (client["userdomain"].ToString() == "" ? "" : client["userdomain"] + "\\") + client["username"], client["email"].ToString() });
         return jr.GetJson();
     }
 
     /// <summary>
     /// The SLA that matches the ticket (its type, priority, source, user, company, department; an
-    /// SLA without rows for one of them takes every value), its deadlines from now (nowdate) or
-    /// from the ticket's date; none when no SLA matches.
+    /// SLA without rows for one of them takes every value; of several, the one that names most of
+    /// them), its deadlines from now (nowdate) or from the ticket's date; none when no SLA matches.
     /// </summary>
     private void ApplySla(int ticketid)
     {
@@ -455,7 +455,9 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             AND (NOT EXISTS (SELECT slaid FROM htblslausers WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslausers WHERE slaid = htblsla.slaid AND userid = htblticket.fromuserid))
             AND (NOT EXISTS (SELECT slaid FROM htblslacompanies WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblslacompanies WHERE slaid = htblsla.slaid AND company = htblusers.company))
             AND (NOT EXISTS (SELECT slaid FROM htblsladepartments WHERE slaid = htblsla.slaid) OR EXISTS (SELECT slaid FROM htblsladepartments WHERE slaid = htblsla.slaid AND department = htblusers.department))
-            ORDER BY htblsla.slaid", DB.NewDBParameter("@p1", ticketid));
+            ORDER BY CASE WHEN EXISTS (SELECT slaid FROM htblslatickettypes WHERE slaid = htblsla.slaid) THEN 1 ELSE 0 END + CASE WHEN EXISTS (SELECT slaid FROM htblslapriorities WHERE slaid = htblsla.slaid) THEN 1 ELSE 0 END
+                + CASE WHEN EXISTS (SELECT slaid FROM htblslasource WHERE slaid = htblsla.slaid) THEN 1 ELSE 0 END + CASE WHEN EXISTS (SELECT slaid FROM htblslausers WHERE slaid = htblsla.slaid) THEN 1 ELSE 0 END
+                + CASE WHEN EXISTS (SELECT slaid FROM htblslacompanies WHERE slaid = htblsla.slaid) THEN 1 ELSE 0 END + CASE WHEN EXISTS (SELECT slaid FROM htblsladepartments WHERE slaid = htblsla.slaid) THEN 1 ELSE 0 END DESC, htblsla.slaid", DB.NewDBParameter("@p1", ticketid));
         if (sla.Rows.Count == 0)
         {
             DB.ExecuteNonQuery("UPDATE htblticket SET slaname = NULL, slainitial = NULL, slaresolved = NULL WHERE ticketid = @p1", DB.NewDBParameter("@p1", ticketid));

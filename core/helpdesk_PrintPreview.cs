@@ -4,7 +4,7 @@ using System.IO;
 using System.Web.UI.HtmlControls;
 
 /// <summary>
-/// Code-behind of ~/helpdesk/PrintPreview.aspx?tid= (ASP.helpdesk_printpreview_aspx, 012_ASP): the
+/// Code-behind of ~/helpdesk/PrintPreview.aspx?tid= (or ?tickets=1,2) (ASP.helpdesk_printpreview_aspx, 012_ASP): the
 /// ticket, its user and CC users, last update, custom fields, assets, events with their agents and
 /// notes, and the helpdesk header (look row and logo file) that the printable page writes.
 /// </summary>
@@ -32,6 +32,28 @@ public class helpdesk_PrintPreview : LS.NoViewStatePage, System.Web.SessionState
     {
         int tid;
         int.TryParse(Request["tid"], out tid);
+        LoadTicket(tid);
+    }
+
+    /// <summary>tickets=1,2 (the ticket list's print of the checked tickets): each ticket's page, one after the other; an unknown one is left out.</summary>
+    protected override void Render(System.Web.UI.HtmlTextWriter writer)
+    {
+        if (Request["tid"] != null || Request["tickets"] == null)
+        {
+            base.Render(writer);
+            return;
+        }
+        foreach (string id in Request["tickets"].Split(','))
+        {
+            int tid;
+            int.TryParse(id, out tid);
+            LoadTicket(tid);
+            if (ticketdetails.Rows.Count > 0) base.Render(writer);
+        }
+    }
+
+    private void LoadTicket(int tid)
+    {
         hdSettings = ((DataTable)Application["hdsetup"]).Rows[0];
         hdheader = LS.DB.ExecuteDataset("SELECT customheader, showname, font, name FROM htblhelpdesklook");
         string logodir = Server.MapPath("~/helpdesk/logo");

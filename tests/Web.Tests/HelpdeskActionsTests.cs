@@ -126,7 +126,7 @@ namespace Web.Tests
         {
             string id = Ticket("Sla form ticket");
             Assert.Contains("does not have an SLA", site.Get(Url + "changesla&one=1&id=" + id));
-            Assert.Equal("ok", Post(Url + "customsla&one=1&id=" + id, new Dictionary<string, string> { { "slaname", "Silver" }, { "hours", "0" }, { "sladay1", "0" }, { "slahour1", "4" }, { "slaminute1", "0" }, { "sladay2", "2" }, { "slahour2", "0" }, { "slaminute2", "0" } }));
+            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", Post(Url + "customsla&one=1&id=" + id, new Dictionary<string, string> { { "slaname", "Silver" }, { "hours", "0" }, { "sladay1", "0" }, { "slahour1", "4" }, { "slaminute1", "0" }, { "sladay2", "2" }, { "slahour2", "0" }, { "slaminute2", "0" } }));
             Assert.Equal("Silver|4|48", site.Query($"SELECT slaname || '|' || CAST(ROUND((julianday(slainitial) - julianday(date)) * 24) AS int) || '|' || CAST(ROUND((julianday(slaresolved) - julianday(date)) * 24) AS int) FROM htblticket WHERE ticketid = {id}"));
             Assert.Equal("ok", Post(Url + "changesla", new Dictionary<string, string> { { "tickets", id }, { "sladay", "1" }, { "slahour", "0" }, { "slaminute", "0" } }));
             Assert.Equal("24", site.Query($"SELECT CAST(ROUND((julianday(slainitial) - julianday(date)) * 24) AS int) FROM htblticket WHERE ticketid = {id}"));

@@ -10,17 +10,20 @@ namespace LS.WS
 {
     public class HelpdeskActions2
     {
-        /// <summary>Before a helpdesk page is built: its answer is never served from a cache.</summary>
+        /// <summary>Before a helpdesk page is built: its answer is never served from a cache, and an agent's polled cache holds his calendar reminders due now.</summary>
         public static void HdPagePreInit(Page page)
         {
             page.Response.Cache.SetCacheability(HttpCacheability.NoCache);
+            User user = User.Current();
+            if (user.IsAgent())
+                lock (user.Cache_lock) user.Cache.EventReminders = Controllers.EventController.GetEventReminders(user.AgentID);
         }
 
         /// <summary>
         /// The POSTs of ~/helpdesk/HelpdeskActions2.aspx (its markup writes the dialogs of a GET): the
         /// dialogs' saves (addcustomfilter, hdfirstrun, addtask, mergetickets, merge,
         /// selectticketforevent) and the ticket list's and ticket page's actions (changestates,
-        /// declarespam, snoozeevent). Each answers JSON {AddedRows, Error, Emsg} and ends the response.
+        /// declarespam, snoozeevent, asksubmitemail, inactiveagenterror). Each answers JSON {AddedRows, Error, Emsg} and ends the response.
         /// </summary>
         public static void Load(object sender, EventArgs e)
         {
@@ -119,6 +122,11 @@ namespace LS.WS
                 case "snoozeevent":
                     DB.ExecuteNonQuery("UPDATE htblscheduleagents SET nextreminder = DATEADD(minute, @p1, GETDATE()) WHERE scheduleid = @p2 AND agentid = @p3",
                         DB.NewDBParameter("@p1", int.Parse(Request.Form["min"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["eid"])), DB.NewDBParameter("@p3", user.AgentID));
+                    break;
+                case "asksubmitemail":
+                case "inactiveagenterror":
+                    // The user's request for an address another user holds (email), and an inactive
+                    // agent's notice closed: the caller's script is answered; no mail host is here.
                     break;
                 default:
                     return;
