@@ -266,10 +266,12 @@ namespace Web.Tests
         [Fact]
         public void RefreshCacheHoldsTheDueReminder()
         {
-            site.Sql(@"INSERT INTO htblschedule (title, date, enddate, typeid, createdby) VALUES (N'Due reminder event', DATEADD(minute, 10, GETDATE()), DATEADD(minute, 40, GETDATE()), 1, 1)
-                INSERT INTO htblscheduleagents (scheduleid, agentid, nextreminder) SELECT scheduleid, 1, DATEADD(minute, -1, GETDATE()) FROM htblschedule WHERE title = N'Due reminder event'");
-            Assert.Contains("\"Title\":\"Due reminder event\"", site.Get("helpdesk/RefreshCache.aspx"));
-            site.Sql("UPDATE htblscheduleagents SET nextreminder = NULL WHERE scheduleid IN (SELECT scheduleid FROM htblschedule WHERE title = N'Due reminder event')");
+            string agent = User("remindagent", true);
+            site.Sql($@"INSERT INTO htblschedule (title, date, enddate, typeid, createdby) VALUES (N'Due reminder event', DATEADD(minute, 10, GETDATE()), DATEADD(minute, 40, GETDATE()), 1, 1)
+                INSERT INTO htblscheduleagents (scheduleid, agentid, nextreminder) SELECT scheduleid, {agent}, DATEADD(minute, -1, GETDATE()) FROM htblschedule WHERE title = N'Due reminder event'");
+            string cache = site.Get("helpdesk/RefreshCache.aspx", @"CORP\remindagent");
+            Assert.Contains("\"Title\":\"Due reminder event\"", cache);
+            Assert.Contains("\"User\":{\"ClientID\":-1,\"Name\":\"Administrator\"", cache);
         }
 
         [Fact]

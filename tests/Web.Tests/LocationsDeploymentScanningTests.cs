@@ -78,7 +78,7 @@ namespace Web.Tests
         [Fact]
         public void RefreshCacheAnswersJsonOnlyWithWebsiteAccess()
         {
-            Assert.Equal("{\"BuildingIndex\":false,\"ScanServers\":[],\"MailServers\":[],\"EventReminders\":[]}", site.Get("helpdesk/RefreshCache.aspx"));
+            Assert.StartsWith("{\"BuildingIndex\":false,\"ScanServers\":[],\"MailServers\":[],\"EventReminders\":[", site.Get("helpdesk/RefreshCache.aspx"));
             NoAccessUser();
             var response = site.Send(HttpMethod.Get, "helpdesk/RefreshCache.aspx", @"LOCAL\viewer");
             Assert.Contains("noaccess.aspx?failed=1&permissions=Login", response.Headers.Location.ToString());

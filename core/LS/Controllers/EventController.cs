@@ -41,12 +41,14 @@ namespace LS.Controllers
                 notice.ReminderTypes.Add((LS.Enums.EventInfoType)(int)r["infotype"]);
                 reminders.Add(notice);
             }
-            foreach (System.Data.DataRow r in DB.ExecuteDataset(@"SELECT htblschedule.scheduleid, htblschedule.title, htblschedule.date, htblschedule.allday, htblschedule.createdby, COUNT(htblschedulerepeat.repeatid) AS repeats
+            foreach (System.Data.DataRow r in DB.ExecuteDataset(@"SELECT htblschedule.scheduleid, htblschedule.title, htblschedule.date, htblschedule.allday, htblschedule.createdby, htblusers.name, COUNT(htblschedulerepeat.repeatid) AS repeats
                 FROM htblscheduleagents INNER JOIN htblschedule ON htblschedule.scheduleid = htblscheduleagents.scheduleid LEFT JOIN htblschedulerepeat ON htblschedulerepeat.scheduleid = htblschedule.scheduleid
+                LEFT JOIN htblusers ON htblusers.userid = htblschedule.createdby
                 WHERE htblscheduleagents.agentid = @p1 AND htblscheduleagents.nextreminder <= GETDATE()
-                GROUP BY htblschedule.scheduleid, htblschedule.title, htblschedule.date, htblschedule.allday, htblschedule.createdby ORDER BY htblschedule.date", DB.NewDBParameter("@p1", agentid)).Rows)
+                GROUP BY htblschedule.scheduleid, htblschedule.title, htblschedule.date, htblschedule.allday, htblschedule.createdby, htblusers.name ORDER BY htblschedule.date", DB.NewDBParameter("@p1", agentid)).Rows)
             {
-                var reminder = new LS.Models.EventNotification { Date = (DateTime)r["date"], Event = new LS.Models.Event { ScheduleID = (int)r["scheduleid"], Title = r["title"].ToString(), CreatedBy = Utils.FixDbNull<int>(r["createdby"]), IsAllDay = (bool)r["allday"], IsRepeating = Convert.ToInt32(r["repeats"]) > 0 } };
+                // The layouts' scripts write the reminder as "by" its event's maker.
+                var reminder = new LS.Models.EventNotification { Date = (DateTime)r["date"], User = new LS.Models.Client { Name = r["name"].ToString() }, Event = new LS.Models.Event { ScheduleID = (int)r["scheduleid"], Title = r["title"].ToString(), CreatedBy = Utils.FixDbNull<int>(r["createdby"]), IsAllDay = (bool)r["allday"], IsRepeating = Convert.ToInt32(r["repeats"]) > 0 } };
                 reminder.ReminderTypes.Add(LS.Enums.EventInfoType.Reminder);
                 TimeSpan due = reminder.Date - DateTime.Now;
                 TimeSpan span = due.Duration();
