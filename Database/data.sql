@@ -86,16 +86,8 @@ INSERT INTO htblshortcuts (shortcutid, [key], code, effect) VALUES
     (10, N'E', 69, N'Edit ticket'),
     (11, N'J', 74, N'Jump to ticket')
 GO
--- The location asset type (66), the asset states and the 20 custom asset fields (Assets.aspx, Map.aspx).
+-- The location asset type (66) (Assets.aspx, Map.aspx).
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16, AssetTypeIcon48) VALUES (66, N'Location', N'location10.png', N'location16.png', N'location48.png')
-GO
-INSERT INTO tsysAssetStates (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Old')
-GO
-INSERT INTO tsysAssetCustomFields (FieldNr, Customname, Type) VALUES
-    (1, N'Custom1', 0), (2, N'Custom2', 0), (3, N'Custom3', 0), (4, N'Custom4', 0), (5, N'Custom5', 0),
-    (6, N'Custom6', 0), (7, N'Custom7', 0), (8, N'Custom8', 0), (9, N'Custom9', 0), (10, N'Custom10', 0),
-    (11, N'Custom11', 0), (12, N'Custom12', 0), (13, N'Custom13', 0), (14, N'Custom14', 0), (15, N'Custom15', 0),
-    (16, N'Custom16', 0), (17, N'Custom17', 0), (18, N'Custom18', 0), (19, N'Custom19', 0), (20, N'Custom20', 0)
 GO
 -- The administrator may also delete map pins (Permission.M4DeleteMapAssets).
 INSERT INTO tsysRolePermissions (roleid, permissionID) VALUES (1, 109)
@@ -116,7 +108,7 @@ GO
 INSERT INTO tsysconfig (Actionpath, wolport, Qrcodehostname) VALUES (N'', 9, N'')
 INSERT INTO tblState (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Sold'), (6, N'Stock'), (7, N'Backup'), (8, N'Old')
 INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Text'), (2, N'Date'), (3, N'Yes/No'), (4, N'Combobox'), (5, N'Currency'), (8, N'Number'), (9, N'Time')
-INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N'')
+INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N''), (N'Custom4', N'', N'', 1, N''), (N'Custom5', N'', N'', 1, N''), (N'Custom6', N'', N'', 1, N''), (N'Custom7', N'', N'', 1, N''), (N'Custom8', N'', N'', 1, N''), (N'Custom9', N'', N'', 1, N''), (N'Custom10', N'', N'', 1, N''), (N'Custom11', N'', N'', 1, N''), (N'Custom12', N'', N'', 1, N''), (N'Custom13', N'', N'', 1, N''), (N'Custom14', N'', N'', 1, N''), (N'Custom15', N'', N'', 1, N''), (N'Custom16', N'', N'', 1, N''), (N'Custom17', N'', N'', 1, N''), (N'Custom18', N'', N'', 1, N''), (N'Custom19', N'', N'', 1, N''), (N'Custom20', N'', N'', 1, N'')
 GO
 
 -- Website security (004): the settings row (access to everyone) and the default login page layout.

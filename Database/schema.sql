@@ -47,7 +47,9 @@ CREATE TABLE htblusers (
     faxLock bit NOT NULL DEFAULT ((0)),
     companyLock bit NOT NULL DEFAULT ((0)),
     departmentLock bit NOT NULL DEFAULT ((0)),
-    exportoptions nvarchar(max) NULL
+    exportoptions nvarchar(max) NULL,
+    -- the mass edit info dialog opens on Assets.aspx?edit=1 until the user ticks it off
+    masseditinfo bit NOT NULL DEFAULT ((1))
 )
 GO
 CREATE TABLE htblagents (
@@ -157,7 +159,28 @@ CREATE TABLE tblAssetCustom (
     Manufacturer nvarchar(150) NULL,
     Model nvarchar(150) NULL,
     Serialnumber nvarchar(150) NULL,
-    State int NOT NULL DEFAULT ((1))
+    State int NOT NULL DEFAULT ((1)),
+    Custom1 nvarchar(max) NULL,
+    Custom2 nvarchar(max) NULL,
+    Custom3 nvarchar(max) NULL,
+    Custom4 nvarchar(max) NULL,
+    Custom5 nvarchar(max) NULL,
+    Custom6 nvarchar(max) NULL,
+    Custom7 nvarchar(max) NULL,
+    Custom8 nvarchar(max) NULL,
+    Custom9 nvarchar(max) NULL,
+    Custom10 nvarchar(max) NULL,
+    Custom11 nvarchar(max) NULL,
+    Custom12 nvarchar(max) NULL,
+    Custom13 nvarchar(max) NULL,
+    Custom14 nvarchar(max) NULL,
+    Custom15 nvarchar(max) NULL,
+    Custom16 nvarchar(max) NULL,
+    Custom17 nvarchar(max) NULL,
+    Custom18 nvarchar(max) NULL,
+    Custom19 nvarchar(max) NULL,
+    Custom20 nvarchar(max) NULL,
+    PreventCleanup bit NOT NULL DEFAULT ((0))
 )
 GO
 -- What a scan found on an asset: the hardware summary of reportdet.aspx.
@@ -1287,19 +1310,6 @@ CREATE TABLE tsysWarrantyScanQueue (
     Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
-CREATE TABLE tsysAssetStates (
-    State int NOT NULL PRIMARY KEY,
-    Statename nvarchar(100) NOT NULL
-)
-GO
-CREATE TABLE tsysAssetCustomFields (
-    FieldNr int NOT NULL PRIMARY KEY,
-    Customname nvarchar(50) NOT NULL,
-    Type int NOT NULL DEFAULT ((0)),
-    Displayname nvarchar(100) NULL,
-    [Values] nvarchar(max) NULL
-)
-GO
 CREATE TABLE tsysPackageStepTypes (
     StepType int NOT NULL PRIMARY KEY,
     StepTypeName nvarchar(100) NOT NULL
@@ -2243,5 +2253,12 @@ CREATE TABLE tblDashboardTabs (
     userid int NOT NULL,
     tabname nvarchar(100) NOT NULL,
     template int NOT NULL DEFAULT ((1))
+)
+GO
+-- Rescans asked for from the web console (AssetActions.aspx, rescan.aspx), read by the scanning service.
+CREATE TABLE tsysAssetRescans (
+    RescanID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Added datetime NOT NULL DEFAULT (getdate())
 )
 GO

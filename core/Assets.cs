@@ -21,11 +21,11 @@ public class Assets : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessi
     {
         LS.User.Current().CheckUserWebsiteAccess();
         licensedAssets = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(AssetID) FROM tblAssets"));
-        showMassEditInfo = true;
-        states = LS.DB.ExecuteDataset("SELECT State, Statename FROM tsysAssetStates ORDER BY Statename");
+        showMassEditInfo = Convert.ToBoolean(LS.DB.ExecuteScalar("SELECT masseditinfo FROM htblusers WHERE userid = @p1", LS.DB.NewDBParameter("@p1", LS.User.Current().UserID)) ?? true);
+        states = LS.DB.ExecuteDataset("SELECT State, Statename FROM tblState ORDER BY Statename");
         assettypes = LS.DB.ExecuteDataset("SELECT AssetType, AssetTypename FROM tsysAssetTypes ORDER BY AssetTypename");
         scanservers = LS.DB.ExecuteDataset("SELECT Servername FROM tsysASServers ORDER BY Servername");
         multipleScanservers = scanservers.Rows.Count > 1;
-        CustomTypesTable = LS.DB.ExecuteDataset("SELECT Customname, Type, Displayname, [Values] FROM tsysAssetCustomFields ORDER BY FieldNr");
+        CustomTypesTable = LS.DB.ExecuteDataset("SELECT Customname, Type, Displayname, [Values] FROM tsysCustomNames ORDER BY LEN(Customname), Customname");
     }
 }

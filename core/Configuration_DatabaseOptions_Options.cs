@@ -38,7 +38,7 @@ public class Configuration_DatabaseOptions_Options : NoViewStatePage, System.Web
                 errors.Add(Tr.Do("Unknown column") + ": " + c);
         if (columns.FindIndex(x => x.Equals("AssetName", StringComparison.OrdinalIgnoreCase)) < 0) errors.Add(Tr.Do("The column AssetName is missing."));
         DataTable types = DB.ExecuteDataset("SELECT AssetType, AssetTypename FROM tsysAssetTypes");
-        DataTable states = DB.ExecuteDataset("SELECT State FROM tsysAssetStates");
+        DataTable states = DB.ExecuteDataset("SELECT State FROM tblState");
         int headerErrors = errors.Count;
         for (int i = 1; i < lines.Count && headerErrors == 0; i++)
         {

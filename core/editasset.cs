@@ -34,7 +34,7 @@ public class editasset : LS.NoViewStatePage, System.Web.SessionState.IRequiresSe
         DsManufacturers = LS.DB.ExecuteDataset("SELECT DISTINCT Manufacturer FROM tblAssetCustom WHERE Manufacturer <> '' ORDER BY Manufacturer").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList();
         DsModels = LS.DB.ExecuteDataset("SELECT DISTINCT Model FROM tblAssetCustom WHERE Model <> '' ORDER BY Model").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList();
         DsAssettypes = LS.DB.ExecuteDataset("SELECT AssetType, AssetTypename FROM tsysAssetTypes ORDER BY AssetTypename");
-        DsStates = LS.DB.ExecuteDataset("SELECT State, Statename FROM tsysAssetStates ORDER BY State");
+        DsStates = LS.DB.ExecuteDataset("SELECT State, Statename FROM tblState ORDER BY State");
         DsEdit = LS.DB.ExecuteDataset(@"SELECT tblAssets.AssetName, tblAssets.Assettype, tblAssets.Domain, tblAssets.IPAddress, tblAssets.Description, tblAssets.FQDN, tblAssets.Scanserver,
             tblAssetCustom.Manufacturer, tblAssetCustom.Model, tblAssetCustom.Serialnumber, tblAssetCustom.State
             FROM tblAssets LEFT JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID WHERE tblAssets.AssetID = @p1", LS.DB.NewDBParameter("@p1", isNew ? -1 : Convert.ToInt32(((global::assetmaster)Master).DsAsset.Rows[0]["AssetID"])));

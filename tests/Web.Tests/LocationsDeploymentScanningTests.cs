@@ -54,7 +54,7 @@ namespace Web.Tests
         [Fact]
         public void AssetListHeadersAndMassEditLists()
         {
-            site.Sql("UPDATE tsysAssetCustomFields SET Displayname = N'Cost centre' WHERE FieldNr = 3");
+            site.Sql("UPDATE tsysCustomNames SET Displayname = N'Cost centre' WHERE Customname = N'Custom3'");
             string page = site.Get("Assets.aspx?edit=1");
             Assert.Contains("data-field=\"Custom3\" data-customname=\"Cost centre\"", page);
             Assert.Contains("data-field=\"Custom20\"", page);

@@ -122,7 +122,7 @@ namespace Web.Tests
         [Fact]
         public void AssetListDrawsItsMenuAndGridHeaderInTheirTablesAndItsDeployScriptParses()
         {
-            site.Sql("UPDATE tsysAssetCustomFields SET Displayname = N'Render centre' WHERE FieldNr = 4");
+            site.Sql("UPDATE tsysCustomNames SET Displayname = N'Render centre' WHERE Customname = N'Custom4'");
             string raw = site.Get("Assets.aspx");
             string page = Regex.Replace(raw, "\\s+", " ");
             Assert.Matches("<div id=\"assetmenu\"> <table[^>]*>.*href=\"/AssetActions.aspx\\?action=remove\".*href=\"/Assets.aspx\\?edit=1\">Mass Edit Assets</a>.*class=\"executeNow clicklink\".*</table> </div>", page);
