@@ -296,7 +296,8 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
 
     /// <summary>
     /// The grid's columns: val[0] AssetID, val[1] the type's icon, val[2..31] the columns under the
-    /// filters s2..s31, val[32..51] Custom1..20, val[52] Scanserver, val[57] the type's number,
+    /// filters s2..s31, val[32..51] Custom1..20, val[52] Scanserver, val[53] the location's AssetID,
+    /// val[57] the type's number,
     /// val[65] PreventCleanup.
     /// </summary>
     private static readonly string[] GridColumns = { "tblAssets.AssetID", "tsysAssetTypes.AssetTypeIcon16", "tblAssets.AssetName", "tsysAssetTypes.AssetTypename", "tblAssets.Domain",
@@ -322,7 +323,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
         }
         int sort;
         if (!int.TryParse(Request["sort"], out sort) || sort < 2 || sort >= columns.Count) sort = 2;
-        DataTable dt = LS.DB.ExecuteDataset("SELECT " + string.Join(", ", columns) + ", tblAssets.Assettype, tblAssetCustom.PreventCleanup FROM tblAssets"
+        DataTable dt = LS.DB.ExecuteDataset("SELECT " + string.Join(", ", columns) + ", tblAssets.LocationID, tblAssets.Assettype, tblAssetCustom.PreventCleanup FROM tblAssets"
             + " LEFT JOIN tsysAssetTypes ON tblAssets.Assettype = tsysAssetTypes.AssetType LEFT JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID"
             + " LEFT JOIN tblState ON tblAssetCustom.State = tblState.State LEFT JOIN tblOperatingsystem ON tblAssets.AssetID = tblOperatingsystem.AssetID"
             + " LEFT JOIN tblAssets location ON tblAssets.LocationID = location.AssetID LEFT JOIN tsysIPLocations ON tblAssets.IPAssetGroupID = tsysIPLocations.LocationID"
@@ -335,6 +336,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
             string[] val = new string[66];
             for (int i = 0; i < val.Length; i++) val[i] = "";
             for (int i = 0; i < columns.Count; i++) val[i] = HttpUtility.HtmlEncode(Text(r[i]));
+            val[53] = r["LocationID"].ToString();
             val[57] = r["Assettype"].ToString();
             val[65] = Text(r["PreventCleanup"]);
             rows.Add(val);
