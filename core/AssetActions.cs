@@ -107,7 +107,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 }
                 string[] account = Request.Form["selected"].Split(new[] { '\\' }, 2);
                 DataTable user = account.Length < 2 ? new DataTable() : LS.DB.ExecuteDataset("SELECT Username, Userdomain, Displayname FROM tblADusers WHERE Userdomain = @p1 AND Username = @p2", LS.DB.NewDBParameter("@p1", account[0]), LS.DB.NewDBParameter("@p2", account[1]));
-                Response.ContentType = "application/json";
+                Response.ContentType = "text/plain"; // the pickers JSON.parse the answer
                 Response.Write(user.Rows.Count == 0 ? "false" : Newtonsoft.Json.JsonConvert.SerializeObject(new string[] { user.Rows[0]["Username"].ToString(), user.Rows[0]["Userdomain"].ToString(), user.Rows[0]["Displayname"].ToString() }));
                 break;
             case "assetfieldschange":
@@ -253,7 +253,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                     foreach (DataRow r in LS.DB.ExecuteDataset("SELECT tblAssets.AssetID, tblAssets.AssetName, tsysAssetTypes.AssetTypeIcon16 FROM tblAssets LEFT JOIN tsysAssetTypes ON tblAssets.Assettype = tsysAssetTypes.AssetType WHERE tblAssets.AssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(id))).Rows)
                         jr.AddedRows.Add(new string[] { r["AssetID"].ToString(), r["AssetName"].ToString(), r["AssetTypeIcon16"].ToString() });
                 jr.Error = jr.AddedRows.Count == 0;
-                Response.ContentType = "application/json";
+                Response.ContentType = "text/plain"; // the pickers JSON.parse the answer
                 Response.Write(Request["append"] == "1" || jr.AddedRows.Count != 1 ? jr.GetJson() : Newtonsoft.Json.JsonConvert.SerializeObject(jr.AddedRows[0]));
                 break;
         }
