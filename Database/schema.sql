@@ -2262,3 +2262,11 @@ CREATE TABLE tsysAssetRescans (
     Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
+-- The names given to an asset's ports on its page (AssetActions.aspx?action=editportname).
+CREATE TABLE tblAssetPortNames (
+    AssetID int NOT NULL,
+    Port nvarchar(150) NOT NULL,
+    Portname nvarchar(250) NULL,
+    PRIMARY KEY (AssetID, Port)
+)
+GO

@@ -154,6 +154,19 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 Response.AddHeader("Content-Disposition", "attachment; filename=\"qrcodes.pdf\"");
                 Response.BinaryWrite(QrPdf(qr));
                 break;
+            case "editportname":
+                // asset.aspx: the name of the asset's port (port); an empty name takes it off.
+                LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.EditAssets);
+                if (Request.Form["portname"] == null)
+                {
+                    object name = LS.DB.ExecuteScalar("SELECT Portname FROM tblAssetPortNames WHERE AssetID = @p1 AND Port = @p2", LS.DB.NewDBParameter("@p1", int.Parse(assetid)), LS.DB.NewDBParameter("@p2", Request["port"] ?? ""));
+                    Response.Write(HttpUtility.HtmlEncode(Request["port"] ?? "") + ": <input type=\"text\" name=\"portname\" id=\"portname\" value=\"" + HttpUtility.HtmlAttributeEncode(name == null ? "" : name.ToString()) + "\" />");
+                    break;
+                }
+                LS.DB.ExecuteNonQuery("DELETE FROM tblAssetPortNames WHERE AssetID = @p1 AND Port = @p2", LS.DB.NewDBParameter("@p1", int.Parse(assetid)), LS.DB.NewDBParameter("@p2", Request["port"] ?? ""));
+                if (Request.Form["portname"].Trim() != "")
+                    LS.DB.ExecuteNonQuery("INSERT INTO tblAssetPortNames (AssetID, Port, Portname) VALUES (@p1, @p2, @p3)", LS.DB.NewDBParameter("@p1", int.Parse(assetid)), LS.DB.NewDBParameter("@p2", Request["port"] ?? ""), LS.DB.NewDBParameter("@p3", Request.Form["portname"].Trim()));
+                break;
             case "removedisconnected":
                 // asset.master's Remove disconnected: the asset's relations and user relations whose other end is gone.
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.AssetWriter);
