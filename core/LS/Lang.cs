@@ -13,6 +13,8 @@ namespace LS
         private static readonly Dictionary<string, string> texts = new Dictionary<string, string>
         {
             { "configuration/reportsettings/report_title", "{det}" },
+            // GlobalActions.aspx?action=shortcutinfo: the text above the table, whose title it opens in bold
+            { "resources/msg_keyboardshortcutinfo", "<p>Keyboard shortcuts take you around the helpdesk without the mouse: press the key of an action while no text field has the focus.</p><b>" },
         };
 
         public static string Lookup(string section, string key)
