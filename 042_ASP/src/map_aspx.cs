@@ -827,7 +827,7 @@ namespace ASP {
             // invalid file-name characters; on Windows those include both path separators, so the
             // existence check stays inside the assetpictures folder. If any test fails, the stock
             // floor map image is used instead.
-            if (apath != null && apath.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) < 0 && System.IO.File.Exists(Server.MapPath("~/ ") + "assetpictures/"+apath+".jpg"))
+            if (apath != null && apath.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) < 0 && System.IO.File.Exists(Server.MapPath("~/") + "assetpictures/"+apath+".jpg"))
             {
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Map.aspx", 44304, 25, false });
