@@ -108,6 +108,28 @@ public partial class configuration_AssetGroups_AssetgroupsActions : NoViewStateP
                         SaveIPLocation("", cells[0].Trim(), cells[1].Trim(), cells[2].Trim(), "", "", "");
                 }
         }
+        else if (action == "loadimportrangesAD")
+        {
+            // the directory's site subnets, each a row the import form's selection (tempSelectedOptions: site|subnet;...) is made of
+            foreach (string[] subnet in LS.WS.Exclude.DirectorySites.Subnets(Request["servername"]))
+                Response.Write("<tr><td><input type=\"checkbox\" class=\"adrange\" value=\"" + System.Web.HttpUtility.HtmlAttributeEncode(subnet[0] + "|" + subnet[1])
+                    + "\" onclick=\"$('#tempSelectedOptions').val($('#addImportOptions input.adrange:checked').map(function () { return this.value; }).get().join(';'));\" /></td><td>"
+                    + System.Web.HttpUtility.HtmlEncode(subnet[0] + " (" + subnet[1] + ")") + "</td></tr>");
+            return;
+        }
+        else if (action == "importiplocationAD")
+        {
+            foreach (string selected in (Request["tempSelectedOptions"] ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] subnet = selected.Split('|');
+                string[] cidr = subnet.Length == 2 ? subnet[1].Split('/') : new string[0];
+                IPAddress network;
+                int bits;
+                if (cidr.Length != 2 || !IPAddress.TryParse(cidr[0], out network) || !int.TryParse(cidr[1], out bits) || bits < 0 || bits > 32) continue;
+                long start = IPNumber(cidr[0]) & (bits == 0 ? 0 : ~((1L << (32 - bits)) - 1) & 0xFFFFFFFFL), end = start | ((1L << (32 - bits)) - 1);
+                SaveIPLocation("", subnet[0], IPText(start), IPText(end), "", "", "");
+            }
+        }
         else if (Request["IPLocation"] != null)
             SaveIPLocation(Request["LocationID"], Request["IPLocation"], Request["RealStart"], Request["Realend"], Request["PackageShare"], Request["ShareUsername"], Request["SharePassword"]);
         else if (Request["groupname"] != null)
@@ -143,5 +165,11 @@ public partial class configuration_AssetGroups_AssetgroupsActions : NoViewStateP
         long n = 0;
         foreach (byte b in IPAddress.Parse(ip).GetAddressBytes()) n = n * 256 + b;
         return n;
+    }
+
+    /// <summary>The IPv4 address of its number.</summary>
+    private static string IPText(long n)
+    {
+        return (n >> 24 & 255) + "." + (n >> 16 & 255) + "." + (n >> 8 & 255) + "." + (n & 255);
     }
 }
