@@ -49,7 +49,7 @@ public partial class configuration_AssetGroups_AssetgroupsActions : NoViewStateP
     protected void Page_Load(object sender, EventArgs e)
     {
         string action = Request["action"];
-        CustomFields = DB.ExecuteDataset("SELECT Customname, Displayname, Type, [Values] FROM tsysCustomNames ORDER BY Customname");
+        CustomFields = DB.ExecuteDataset("SELECT Customname, Displayname, Type, [Values] FROM tsysCustomNames ORDER BY LEN(Customname), Customname");
         for (int i = 0; i < CustomFields.Rows.Count; i++)
             CustomNames[19 + i] = CustomFields.Rows[i]["Customname"].ToString();
         if (Request.HttpMethod == "POST" && action != "loadFilters")

@@ -31,7 +31,7 @@ namespace LS
             parameters.Add(DB.NewDBParameter("@groupid", assetGroupID));
             string sql = "SELECT tblAssets.AssetID, tblAssets.AssetName FROM tblAssets LEFT OUTER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID"
                 + " WHERE EXISTS (SELECT 1 FROM tblAssetGroups WHERE AssetGroupID = @groupid AND Dynamic = 1)";
-            DataTable customs = DB.ExecuteDataset("SELECT Customname FROM tsysCustomNames ORDER BY Customname");
+            DataTable customs = DB.ExecuteDataset("SELECT Customname FROM tsysCustomNames ORDER BY LEN(Customname), Customname");
             foreach (DataRow filter in DB.ExecuteDataset("SELECT Compare, Operator, Comparevalue, VersionCompareValue FROM tsysAssetGroupFilters WHERE AssetGroupID = @groupid", DB.NewDBParameter("@groupid", assetGroupID)).Rows)
             {
                 string column;

@@ -46,8 +46,8 @@ namespace Web.Tests
             site.Sql("INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'render-location', 66)");
             string id = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'render-location'");
             string page = site.Get("Map.aspx?AssetID=" + id);
-            // Without a pinned asset (aid) no comment is left open before the upload script's own one.
-            Assert.Matches("attr\\(\"src\", '/'\\);\\s*/\\*/img/spinnerLarge\\.gif", page);
+            // Without a pinned asset (aid) the upload frame's address and its callback stand in live script.
+            Assert.Matches("attr\\(\"src\", '/AssetActions\\.aspx\\?action=imgupload&assetid=' \\+ assetid\\);\\s*\\$\\('#map \\.assetpin'\\)\\.draggable\\(\\{ containment: '#map' \\}\\);\\s*//[^\\n]*\\s*window\\.uploadDone = function \\(\\) \\{\\s*\\$\\('#headimg'\\)\\.attr\\('src', '/img/spinnerLarge\\.gif", page);
         }
 
         [Fact]
@@ -126,8 +126,8 @@ namespace Web.Tests
             string raw = site.Get("Assets.aspx");
             string page = Regex.Replace(raw, "\\s+", " ");
             Assert.Matches("<div id=\"assetmenu\"> <table[^>]*>.*href=\"/AssetActions.aspx\\?action=remove\".*href=\"/Assets.aspx\\?edit=1\">Mass Edit Assets</a>.*class=\"executeNow clicklink\".*</table> </div>", page);
-            Assert.Matches("<table id=\"reptablehead\"> <thead> <tr> <th id=\"colCustom1\".*<span style=\"white-space: nowrap;\">Render centre</span></th>.*id=\"s50\" /></th>.*</thead> <tbody[^>]*></tbody> </table>", page);
-            // The deploy link's handler is the page's one live script: it must parse.
+            Assert.Matches("<table id=\"reptablehead\"> <thead id=\"reptablehead2\"> <tr> <th data-col=\"2\">.*<th id=\"colCustom1\".*<span style=\"white-space: nowrap;\">Render centre</span></th>.*id=\"s50\" /></th>.*</thead> <tbody[^>]*></tbody> </table>", page);
+            // The grid's script, which holds the deploy link's handler, must parse.
             string script = Regex.Match(raw, "<script type=\"text/javascript\">((?:(?!</script>).)*executeNow(?:(?!</script>).)*)</script>", RegexOptions.Singleline).Groups[1].Value;
             Assert.Contains("deployment/ScheduleActions.aspx?action=addConfig", script);
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
