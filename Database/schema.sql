@@ -696,6 +696,7 @@ GO
 CREATE TABLE htblknowledgebasecategoryteams (
     categoryid int NOT NULL,
     teamid int NOT NULL,
+    edit bit NOT NULL DEFAULT ((0)),
     PRIMARY KEY (categoryid, teamid)
 )
 GO

@@ -25,7 +25,7 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                 // teams: [{ "id": teamid, "edit": true|false }] of the teams that may see the category.
                 DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategoryteams WHERE categoryid = @p1", DB.NewDBParameter("@p1", Request["id"]));
                 foreach (JToken team in JArray.Parse(Request.Form["teams"] ?? "[]"))
-                    DB.ExecuteNonQuery("INSERT INTO htblknowledgebasecategoryteams (categoryid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", Request["id"]), DB.NewDBParameter("@p2", (int)team["id"]));
+                    DB.ExecuteNonQuery("INSERT INTO htblknowledgebasecategoryteams (categoryid, teamid, edit) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", Request["id"]), DB.NewDBParameter("@p2", (int)team["id"]), DB.NewDBParameter("@p3", (bool)team["edit"]));
                 Response.Write(new JObject(new JProperty("Error", false), new JProperty("Emsg", "")).ToString(Newtonsoft.Json.Formatting.None));
                 break;
             case "addkbcategory":

@@ -23,12 +23,14 @@ public partial class global_asax
     }
 
     /// <summary>
-    /// A new session: the knowledge base categories the user sees, kept for the session
+    /// Each request of a session: the knowledge base categories the user sees, kept in the session
     /// (Session["kbcategories"]: an agent those of his teams or of no team, true where he may add
-    /// articles; a user those open to users, false), and the signed-in user among the running sessions.
+    /// articles (no team, or one of his teams with the edit right); a user those open to users, false), read afresh so that a category added, changed or
+    /// deleted shows at once.
     /// </summary>
-    protected void Session_Start(object sender, EventArgs e)
+    protected void Application_PostAcquireRequestState(object sender, EventArgs e)
     {
+        if (Context.Session == null) return;
         LS.User user = LS.User.Current();
         bool manage = user.IsInRole(LS.Enums.Permission.ManageKnowledgebase);
         HashSet<int> teams = new HashSet<int>();
@@ -37,11 +39,17 @@ public partial class global_asax
         foreach (LS.Models.KBCategory category in LS.Controllers.KBCategoryController.GetClonedCachedKbCategories().Values)
         {
             if (user.IsAgent() && (manage || category.Teams.Count == 0 || category.Teams.Keys.Any(teams.Contains)))
-                categories[category.KBCatergoryID] = manage || user.IsInRole(LS.Enums.Permission.AddKnowledgebaseArticle);
+                categories[category.KBCatergoryID] = manage || (user.IsInRole(LS.Enums.Permission.AddKnowledgebaseArticle) && (category.Teams.Count == 0 || category.Teams.Any(team => team.Value && teams.Contains(team.Key))));
             else if (category.UserAccess)
                 categories[category.KBCatergoryID] = false;
         }
         Session["kbcategories"] = categories;
+    }
+
+    /// <summary>A new session: its first values, and the signed-in user among the running sessions.</summary>
+    protected void Session_Start(object sender, EventArgs e)
+    {
+        LS.User user = LS.User.Current();
         // The filter tab shown before the current one, and the current one (the tickets shortcut of
         // main.master reads it): the user's tickets tab until the helpdesk shows another.
         Session["prevtabs"] = new int[] { 0, 0 };

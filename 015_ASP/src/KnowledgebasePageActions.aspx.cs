@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
-public class Knowledgebase_KnowledgebasePageActions : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
+public partial class Knowledgebase_KnowledgebasePageActions : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlForm addkbfrm;
     protected HtmlForm addkbfrm2;
@@ -69,6 +69,10 @@ public class Knowledgebase_KnowledgebasePageActions : LS.NoViewStatePage, System
             Session["kbsrch"] = Request["search"];
             Response.End();
         }
+        else if (Request["action"] == "getkbfile")
+            SendKbFile();
+        else if (Request.HttpMethod == "POST")
+            SaveAction();
     }
 
     protected override void Render(HtmlTextWriter writer)

@@ -4,7 +4,7 @@ namespace LS.Models
 {
     /// <summary>
     /// A knowledge base category (htblknowledgebasecategories). Teams holds the teams that see it
-    /// (htblknowledgebasecategoryteams); UserAccess is true when helpdesk users see it too.
+    /// (htblknowledgebasecategoryteams), true where the team may also edit its articles; UserAccess is true when helpdesk users see it too.
     /// </summary>
     public class KBCategory
     {
