@@ -690,7 +690,8 @@ CREATE TABLE htblknowledgebasecategories (
     categoryid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     name nvarchar(150) NOT NULL,
     color nvarchar(20) NULL,
-    useraccess bit NOT NULL DEFAULT ((0))
+    useraccess bit NOT NULL DEFAULT ((0)),
+    sortorder int NOT NULL DEFAULT ((0))
 )
 GO
 CREATE TABLE htblknowledgebasecategoryteams (

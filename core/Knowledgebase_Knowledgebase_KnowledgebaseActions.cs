@@ -8,7 +8,8 @@ using Newtonsoft.Json.Linq;
 /// Code-behind of ~/Knowledgebase/KnowledgebaseOptions/KnowledgebaseActions.aspx (043_ASP): a GET
 /// writes the form of Request["action"] (the compiled class); a POST saves it: a category's team
 /// access (kbteampermissions, answered with JSON), a new category, a new article and an edited
-/// article with their attachments (~/Knowledgebase/kbfiles/&lt;kbid&gt;_&lt;name&gt;).
+/// article with their attachments (~/Knowledgebase/kbfiles/&lt;kbid&gt;_&lt;name&gt;); and the saves of
+/// the options page (044): the settings, a category's name, colour, user access and order, its delete.
 /// </summary>
 public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
 {
@@ -30,6 +31,39 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                 break;
             case "addkbcategory":
                 DB.ExecuteNonQuery("INSERT INTO htblknowledgebasecategories (name, color) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", Request.Form["title"]), DB.NewDBParameter("@p2", Request.Form["color"]));
+                break;
+            case "savesettings":
+                // The knowledge base options (044): the helpdesk setup row's knowledge base fields.
+                DB.ExecuteNonQuery("UPDATE htblhelpdesksetup SET kbenabled = @p1, kbagentonly = @p2, showkbembeddedimages = @p3, kbattachmentstop = @p4, maxkbarticles = @p5",
+                    DB.NewDBParameter("@p1", Request.Form["kbenabled"] == "true"), DB.NewDBParameter("@p2", Request.Form["kbagentonly"] == "true"), DB.NewDBParameter("@p3", Request.Form["showkbembeddedimages"] == "true"),
+                    DB.NewDBParameter("@p4", Request.Form["kbattachmentstop"] == "true"), DB.NewDBParameter("@p5", int.Parse(Request.Form["maxkbarticles"])));
+                Application["hdsetup"] = DB.ExecuteDataset("SELECT * FROM htblhelpdesksetup");
+                break;
+            case "editcategory":
+                // One field of a category of the options' table: its name, colour or user access.
+                if (Request.Form["field"] == "name" && (Request.Form["value"] ?? "").Trim() == "")
+                {
+                    Response.Write(new JObject(new JProperty("Error", true), new JProperty("Emsg", Tr.Do("Please fill in a name"))).ToString(Newtonsoft.Json.Formatting.None));
+                    break;
+                }
+                string column = Request.Form["field"] == "name" ? "name" : Request.Form["field"] == "color" ? "color" : "useraccess";
+                DB.ExecuteNonQuery("UPDATE htblknowledgebasecategories SET " + column + " = @p1 WHERE categoryid = @p2",
+                    DB.NewDBParameter("@p1", column == "useraccess" ? (object)(Request.Form["value"] == "true") : Request.Form["value"]), DB.NewDBParameter("@p2", int.Parse(Request.Form["id"])));
+                Response.Write(new JObject(new JProperty("Error", false), new JProperty("Emsg", "")).ToString(Newtonsoft.Json.Formatting.None));
+                break;
+            case "ordercategories":
+                // ids: the categories' ids in their new order, comma separated.
+                string[] ids = (Request.Form["ids"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int i = 0; i < ids.Length; i++)
+                    DB.ExecuteNonQuery("UPDATE htblknowledgebasecategories SET sortorder = @p1 WHERE categoryid = @p2", DB.NewDBParameter("@p1", i), DB.NewDBParameter("@p2", int.Parse(ids[i])));
+                break;
+            case "delCat":
+                // A category goes with its articles, their texts in other languages, its team rights and names.
+                DB.ExecuteNonQuery("DELETE FROM htblknowledgebaseLang WHERE kbid IN (SELECT kbid FROM htblknowledgebase WHERE categoryid = @p1)", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
+                DB.ExecuteNonQuery("DELETE FROM htblknowledgebase WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
+                DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategoryteams WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
+                DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategoriesLang WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
+                DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategories WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
                 break;
             case "addkbarticle":
                 DB.ExecuteNonQuery("INSERT INTO htblknowledgebase (name, message, categoryid, added, altered, createdby, alteredby) VALUES (@p1, @p2, @p3, GETDATE(), GETDATE(), @p4, @p4)",

@@ -12,7 +12,7 @@ namespace LS.Controllers
         internal static Dictionary<int, KBCategory> Load()
         {
             Dictionary<int, KBCategory> categories = new Dictionary<int, KBCategory>();
-            foreach (DataRow row in DB.ExecuteDataset("SELECT categoryid, name, color, useraccess, (SELECT COUNT(*) FROM htblknowledgebase WHERE htblknowledgebase.categoryid = htblknowledgebasecategories.categoryid) AS articlecount FROM htblknowledgebasecategories ORDER BY name").Rows)
+            foreach (DataRow row in DB.ExecuteDataset("SELECT categoryid, name, color, useraccess, (SELECT COUNT(*) FROM htblknowledgebase WHERE htblknowledgebase.categoryid = htblknowledgebasecategories.categoryid) AS articlecount FROM htblknowledgebasecategories ORDER BY sortorder, name").Rows)
                 categories[Convert.ToInt32(row["categoryid"])] = new KBCategory { KBCatergoryID = Convert.ToInt32(row["categoryid"]), Name = Convert.ToString(row["name"]), Color = Convert.ToString(row["color"]), UserAccess = Utils.FixDbNull<bool>(row["useraccess"]), ArticleCount = Convert.ToInt32(row["articlecount"]) };
             foreach (DataRow row in DB.ExecuteDataset("SELECT categoryid, teamid, edit FROM htblknowledgebasecategoryteams").Rows)
             {
