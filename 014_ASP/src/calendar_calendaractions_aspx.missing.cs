@@ -19,9 +19,15 @@ namespace ASP {
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }
         
-        /// <summary>The event form's fields: the static markup is the view's slice 67048.</summary>
+        /// <summary>
+        /// The event form's fields (the view's slice 67048), then the event's values that the dialog's
+        /// script puts in them (slice 67049 around the event's JSON).
+        /// </summary>
         private void @__RenderfrmScheduleEvent(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             WriteUTF8ResourceString(@__w, 67048, 0, true);
+            WriteUTF8ResourceString(@__w, 67049, 0, true);
+            @__w.Write(EventJson().Replace("</", "<\\/"));
+            WriteUTF8ResourceString(@__w, 67050, 0, true);
             @__w.Write("<input type=\"hidden\" id=\"scheduleid\" name=\"scheduleid\" value=\"");
             @__w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
             @__w.Write("\"/>\n<input type=\"hidden\" id=\"clone\" name=\"clone\" value=\"");
