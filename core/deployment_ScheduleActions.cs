@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using LS;
@@ -131,9 +132,12 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
             case "addSchedule":
             case "editSchedule":
                 // interval: once, or every N hours (DayInterval/WeekInterval/MonthInterval) each day, week or month;
-                // weekDaysHdn and daysHdn: the chosen weekdays (1 = Sunday) and days of the month as bit positions.
+                // weekDaysHdn and daysHdn: the chosen weekdays (1 = Sunday) and days of the month as bit positions;
+                // the ticked weekday boxes (1, 2, 4 ... 64 for Monday ... Sunday) stand for weekDaysHdn when posted.
                 string interval = Request["interval"] ?? "once";
                 int weekDays = Positions(Request["weekDaysHdn"]), monthDays = Positions(Request["daysHdn"]);
+                if (Request.Form.GetValues("weekday") != null)
+                    weekDays = Request.Form.GetValues("weekday").Select(int.Parse).Aggregate(0, (bits, day) => bits | (day == 64 ? 1 : day << 1));
                 string mode = interval == "day" ? "Daily" : interval == "week" || (interval == "once" && weekDays != 0) ? "Weekly" : interval == "month" || (interval == "once" && monthDays != 0) ? "Monthly" : "Once";
                 string hours = interval == "day" ? Request["DayInterval"] : interval == "week" ? Request["WeekInterval"] : interval == "month" ? Request["MonthInterval"] : "0";
                 IDbDataParameter[] schedule = {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Web;
 
 namespace LS.CF
@@ -29,7 +30,7 @@ namespace LS.CF
             steps.PrimaryKey = new DataColumn[] { steps.Columns["PackageStepID"] };
             DataTable package = DB.ExecuteDataset("SELECT * FROM tsysPackages WHERE PackageID = @id", DB.NewDBParameter("@id", id));
             CurrentPackage = package.Rows.Count > 0 ? package.Rows[0] : null;
-            CurrentStep = Request["stepId"] != null ? steps.Rows.Find(Request["stepId"].Split(',')[0]) : null;
+            CurrentStep = !string.IsNullOrEmpty(Request["stepId"]) ? steps.Rows.Find(Request["stepId"].Split(',')[0]) : null;
             StepConditions = DB.ExecuteDataset(@"SELECT tsysPackageStepConditions.ConditionID, tsysPackageStepConditions.ConditionTypeID, tsysPackageConditionTypes.TypeName AS ConditionType,
                 tsysPackageStepConditions.SpecificationOne, tsysPackageStepConditions.SpecificationTwo, tsysPackageStepConditions.ConditionNameID, tsysPackageConditionNames.ConditionName, tsysPackageStepConditions.Value
                 FROM tsysPackageStepConditions INNER JOIN tsysPackageConditionTypes ON tsysPackageStepConditions.ConditionTypeID = tsysPackageConditionTypes.ConditionTypeID
@@ -45,13 +46,45 @@ namespace LS.CF
             foreach (DataRow os in DB.ExecuteDataset("SELECT DISTINCT Caption FROM tblOperatingsystem WHERE Caption IS NOT NULL ORDER BY Caption").Rows) oss.Add(os["Caption"].ToString());
         }
 
-        /// <summary>The package's updates that the getSteps pane posts.</summary>
+        /// <summary>
+        /// The package's updates that the getSteps pane posts; a new package (addPackage, answered
+        /// with its id), a step added or edited (stepFrm), an imported package file (LoadImportPackage),
+        /// and the deletes of a package (deletePackage) and a step (deleteStep).
+        /// </summary>
         private static void Save(string action, string id, HttpRequest Request)
         {
             string column = null;
             object value = Request["value"];
             switch (action)
             {
+                case "addPackage":
+                    DB.ExecuteNonQuery("INSERT INTO tsysPackages (PackageName, Description, Createdby, Created) VALUES (@name, @description, @user, GETDATE())",
+                        DB.NewDBParameter("@name", Request.Form["packageName"] ?? ""), DB.NewDBParameter("@description", Request.Form["packageDescription"] ?? ""), DB.NewDBParameter("@user", User.Current().UserName));
+                    HttpContext.Current.Response.Write(DB.ExecuteScalar("SELECT MAX(PackageID) FROM tsysPackages"));
+                    HttpContext.Current.Response.End();
+                    return;
+                case "addStep":
+                case "editStep":
+                    SaveStep(action, Request);
+                    return;
+                case "LoadImportPackage":
+                    HttpContext.Current.Response.Write(Import(Request));
+                    HttpContext.Current.Response.End();
+                    return;
+                case "deletePackage":
+                    DB.ExecuteNonQuery("DELETE FROM tsysPackageStepConditions WHERE PackageStepID IN (SELECT PackageStepID FROM tsysPackageSteps WHERE PackageID = @id)", DB.NewDBParameter("@id", int.Parse(id)));
+                    DB.ExecuteNonQuery("DELETE FROM tsysPackageSteps WHERE PackageID = @id", DB.NewDBParameter("@id", int.Parse(id)));
+                    DB.ExecuteNonQuery("DELETE FROM tsysPackages WHERE PackageID = @id", DB.NewDBParameter("@id", int.Parse(id)));
+                    return;
+                case "deleteStep":
+                    // The steps after it move up one number.
+                    DataTable step = DB.ExecuteDataset("SELECT PackageID, StepNr FROM tsysPackageSteps WHERE PackageStepID = @step", DB.NewDBParameter("@step", int.Parse(Request["stepID"])));
+                    if (step.Rows.Count == 0) return;
+                    DB.ExecuteNonQuery("DELETE FROM tsysPackageStepConditions WHERE PackageStepID = @step", DB.NewDBParameter("@step", int.Parse(Request["stepID"])));
+                    DB.ExecuteNonQuery("DELETE FROM tsysPackageSteps WHERE PackageStepID = @step", DB.NewDBParameter("@step", int.Parse(Request["stepID"])));
+                    DB.ExecuteNonQuery("UPDATE tsysPackageSteps SET StepNr = StepNr - 1 WHERE PackageID = @id AND StepNr > @nr", DB.NewDBParameter("@id", step.Rows[0]["PackageID"]), DB.NewDBParameter("@nr", step.Rows[0]["StepNr"]));
+                    return;
+                case "editShutdownTime": column = "ShutdownTime"; value = (int.Parse(Request["hours"]) * 60 + int.Parse(Request["mins"])) * 60 + int.Parse(Request["secs"]); break;
                 case "editPackageName": column = "PackageName"; id = Request["PackageID"]; break;
                 case "editPackageDescription": column = "Description"; break;
                 case "editRescan": column = "Rescan"; value = Request["value"] == "true"; break;
@@ -67,6 +100,68 @@ namespace LS.CF
             if (column == null) return;
             DB.ExecuteNonQuery("UPDATE tsysPackages SET " + column + " = @value, ChangedBy = @user, Lastchanged = GETDATE() WHERE PackageID = @id",
                 DB.NewDBParameter("@value", value), DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", id));
+        }
+
+        /// <summary>
+        /// A step of the step form: its type's panel posts stepName, path, parameters, commandline,
+        /// exitcodes, onSuccess and onFailure; an installer msiOp, noRestart and quiet (MSIParameters),
+        /// a kill process forceParam and childKillParam (Parameters), an MSI uninstall msiName. A new
+        /// step (stepID empty) comes last in its package.
+        /// </summary>
+        private static void SaveStep(string action, HttpRequest Request)
+        {
+            int stepType = int.Parse(Request.Form["stepType"]);
+            string msiParameters = string.Join(" ", new[] { stepType == 5 ? "/x" : Request.Form["msiOp"], Request.Form["noRestart"], Request.Form["quiet"] }.Where(p => !string.IsNullOrEmpty(p)));
+            string parameters = stepType == 3 ? string.Join(" ", new[] { Request.Form["forceParam"], Request.Form["childKillParam"] }.Where(p => !string.IsNullOrEmpty(p))) : Request.Form["parameters"];
+            IDbDataParameter[] fields = {
+                DB.NewDBParameter("@name", Request.Form["stepName"] ?? ""), DB.NewDBParameter("@type", stepType), DB.NewDBParameter("@path", Request.Form["path"] ?? ""),
+                DB.NewDBParameter("@parameters", parameters ?? ""), DB.NewDBParameter("@msi", stepType == 1 || stepType == 5 ? msiParameters : ""), DB.NewDBParameter("@commandline", Request.Form["commandline"] ?? ""),
+                DB.NewDBParameter("@exitcodes", Request.Form["exitcodes"] ?? ""), DB.NewDBParameter("@onsuccess", int.Parse(Request.Form["onSuccess"] ?? "-1")),
+                DB.NewDBParameter("@onfailure", int.Parse(Request.Form["onFailure"] ?? "-3")), DB.NewDBParameter("@msiname", Request.Form["msiName"] ?? ""), DB.NewDBParameter("@id", int.Parse(Request.Form["packageID"])) };
+            string stepID = (Request.Form["stepID"] ?? "").Split(',')[0];
+            if (stepID == "")
+                DB.ExecuteNonQuery(@"INSERT INTO tsysPackageSteps (PackageID, StepNr, StepName, StepType, Path, Parameters, MSIParameters, Commandline, Exitcodes, OnSuccess, OnFailure, MSIName)
+                    VALUES (@id, (SELECT COUNT(*) + 1 FROM tsysPackageSteps WHERE PackageID = @id), @name, @type, @path, @parameters, @msi, @commandline, @exitcodes, @onsuccess, @onfailure, @msiname)", fields);
+            else
+                DB.ExecuteNonQuery(@"UPDATE tsysPackageSteps SET StepName = @name, StepType = @type, Path = @path, Parameters = @parameters, MSIParameters = @msi, Commandline = @commandline, Exitcodes = @exitcodes,
+                    OnSuccess = @onsuccess, OnFailure = @onfailure, MSIName = @msiname WHERE PackageStepID = @step AND PackageID = @id", fields.Concat(new[] { DB.NewDBParameter("@step", int.Parse(stepID)) }).ToArray());
+            DB.ExecuteNonQuery("UPDATE tsysPackages SET ChangedBy = @user, Lastchanged = GETDATE() WHERE PackageID = @id", DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", int.Parse(Request.Form["packageID"])));
+        }
+
+        /// <summary>
+        /// A package file as Export writes it (the posted packageFile): a new package with its steps
+        /// and their conditions. The answer is the new package's id, or an error text.
+        /// </summary>
+        private static string Import(HttpRequest Request)
+        {
+            HttpPostedFile file = Request.Files["packageFile"];
+            if (file == null || file.ContentLength == 0) return "Error: " + Tr.Do("Please select a package file");
+            DataSet package = new DataSet();
+            try { package.ReadXml(file.InputStream, XmlReadMode.ReadSchema); }
+            catch (System.Xml.XmlException) { return "Error: " + Tr.Do("This is not a package file"); }
+            if (!package.Tables.Contains("tsysPackages") || package.Tables["tsysPackages"].Rows.Count == 0) return "Error: " + Tr.Do("This is not a package file");
+            DataRow row = package.Tables["tsysPackages"].Rows[0];
+            DB.ExecuteNonQuery(@"INSERT INTO tsysPackages (PackageName, Description, Enabled, ShutdownOption, ShutdownTime, Timeout, Rescan, RunMode, Createdby, Created)
+                VALUES (@name, @description, @enabled, @shutdownoption, @shutdowntime, @timeout, @rescan, @runmode, @user, GETDATE())",
+                DB.NewDBParameter("@name", row["PackageName"]), DB.NewDBParameter("@description", row["Description"]), DB.NewDBParameter("@enabled", row["Enabled"]), DB.NewDBParameter("@shutdownoption", row["ShutdownOption"]),
+                DB.NewDBParameter("@shutdowntime", row["ShutdownTime"]), DB.NewDBParameter("@timeout", row["Timeout"]), DB.NewDBParameter("@rescan", row["Rescan"]), DB.NewDBParameter("@runmode", row["RunMode"]), DB.NewDBParameter("@user", User.Current().UserName));
+            object packageid = DB.ExecuteScalar("SELECT MAX(PackageID) FROM tsysPackages");
+            if (!package.Tables.Contains("tsysPackageSteps")) return packageid.ToString();
+            foreach (DataRow step in package.Tables["tsysPackageSteps"].Rows)
+            {
+                DB.ExecuteNonQuery(@"INSERT INTO tsysPackageSteps (PackageID, StepNr, StepName, StepType, editmode, Path, Parameters, MSIParameters, Commandline, Exitcodes, OnSuccess, OnFailure, MSIName, MSIVersion)
+                    VALUES (@id, @nr, @name, @type, @editmode, @path, @parameters, @msi, @commandline, @exitcodes, @onsuccess, @onfailure, @msiname, @msiversion)",
+                    DB.NewDBParameter("@id", packageid), DB.NewDBParameter("@nr", step["StepNr"]), DB.NewDBParameter("@name", step["StepName"]), DB.NewDBParameter("@type", step["StepType"]), DB.NewDBParameter("@editmode", step["editmode"]),
+                    DB.NewDBParameter("@path", step["Path"]), DB.NewDBParameter("@parameters", step["Parameters"]), DB.NewDBParameter("@msi", step["MSIParameters"]), DB.NewDBParameter("@commandline", step["Commandline"]),
+                    DB.NewDBParameter("@exitcodes", step["Exitcodes"]), DB.NewDBParameter("@onsuccess", step["OnSuccess"]), DB.NewDBParameter("@onfailure", step["OnFailure"]), DB.NewDBParameter("@msiname", step["MSIName"]), DB.NewDBParameter("@msiversion", step["MSIVersion"]));
+                if (!package.Tables.Contains("tsysPackageStepConditions")) continue;
+                foreach (DataRow condition in package.Tables["tsysPackageStepConditions"].Select("PackageStepID = " + step["PackageStepID"]))
+                    DB.ExecuteNonQuery(@"INSERT INTO tsysPackageStepConditions (PackageStepID, ConditionTypeID, ConditionNameID, SpecificationOne, SpecificationTwo, Value)
+                        VALUES ((SELECT MAX(PackageStepID) FROM tsysPackageSteps), @type, @name, @one, @two, @value)",
+                        DB.NewDBParameter("@type", condition["ConditionTypeID"]), DB.NewDBParameter("@name", condition["ConditionNameID"]), DB.NewDBParameter("@one", condition["SpecificationOne"]),
+                        DB.NewDBParameter("@two", condition["SpecificationTwo"]), DB.NewDBParameter("@value", condition["Value"]));
+            }
+            return packageid.ToString();
         }
 
         /// <summary>A copy of the package (named "... (copy)") with its steps and their conditions.</summary>
