@@ -178,7 +178,7 @@ namespace Web.Tests
             var json = site.Send(HttpMethod.Post, Kb + "?action=kbteampermissions", Site.Admin,
                 new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("id", cat), new System.Collections.Generic.KeyValuePair<string, string>("teams", "[{\"id\":" + team + ",\"edit\":true}]") }));
             Assert.Contains("\"Error\":false", json.Content.ReadAsStringAsync().Result);
-            Assert.Equal(team, site.Query($"SELECT teamid FROM htblknowledgebasecategoryteams WHERE categoryid = {cat}"));
+            Assert.Equal(team + "|1", site.Query($"SELECT teamid || '|' || edit FROM htblknowledgebasecategoryteams WHERE categoryid = {cat}"));
             string panel = site.Get(Kb + "?action=getkbcategory&id=" + cat);
             Assert.Contains("Clear a paper jam", panel);
             Assert.Contains($"<tr data-id=\"{team}\">", panel);
