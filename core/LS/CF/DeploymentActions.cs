@@ -104,20 +104,22 @@ namespace LS.CF
 
         /// <summary>
         /// A step of the step form: its type's panel posts stepName, path, parameters, commandline,
-        /// exitcodes, onSuccess and onFailure; an installer msiOp, noRestart and quiet (MSIParameters),
+        /// exitcodes, onSuccess and onFailure; an installer msiOp (its hidden field's value first), noRestart and quiet (MSIParameters),
         /// a kill process forceParam and childKillParam (Parameters), an MSI uninstall msiName. A new
         /// step (stepID empty) comes last in its package.
         /// </summary>
         private static void SaveStep(string action, HttpRequest Request)
         {
             int stepType = int.Parse(Request.Form["stepType"]);
-            string msiParameters = string.Join(" ", new[] { stepType == 5 ? "/x" : Request.Form["msiOp"], Request.Form["noRestart"], Request.Form["quiet"] }.Where(p => !string.IsNullOrEmpty(p)));
+            // The form's packageID is the query's packageID, which the pane's Add Step link leaves out (its id is the package).
+            int packageID = int.Parse(string.IsNullOrEmpty(Request.Form["packageID"]) ? Request.QueryString["id"] : Request.Form["packageID"].Split(',')[0]);
+            string msiParameters = string.Join(" ", new[] { stepType == 5 ? "/x" : (Request.Form["msiOp"] ?? "").Split(',')[0], Request.Form["noRestart"], Request.Form["quiet"] }.Where(p => !string.IsNullOrEmpty(p)));
             string parameters = stepType == 3 ? string.Join(" ", new[] { Request.Form["forceParam"], Request.Form["childKillParam"] }.Where(p => !string.IsNullOrEmpty(p))) : Request.Form["parameters"];
             IDbDataParameter[] fields = {
                 DB.NewDBParameter("@name", Request.Form["stepName"] ?? ""), DB.NewDBParameter("@type", stepType), DB.NewDBParameter("@path", Request.Form["path"] ?? ""),
                 DB.NewDBParameter("@parameters", parameters ?? ""), DB.NewDBParameter("@msi", stepType == 1 || stepType == 5 ? msiParameters : ""), DB.NewDBParameter("@commandline", Request.Form["commandline"] ?? ""),
                 DB.NewDBParameter("@exitcodes", Request.Form["exitcodes"] ?? ""), DB.NewDBParameter("@onsuccess", int.Parse(Request.Form["onSuccess"] ?? "-1")),
-                DB.NewDBParameter("@onfailure", int.Parse(Request.Form["onFailure"] ?? "-3")), DB.NewDBParameter("@msiname", Request.Form["msiName"] ?? ""), DB.NewDBParameter("@id", int.Parse(Request.Form["packageID"])) };
+                DB.NewDBParameter("@onfailure", int.Parse(Request.Form["onFailure"] ?? "-3")), DB.NewDBParameter("@msiname", Request.Form["msiName"] ?? ""), DB.NewDBParameter("@id", packageID) };
             string stepID = (Request.Form["stepID"] ?? "").Split(',')[0];
             if (stepID == "")
                 DB.ExecuteNonQuery(@"INSERT INTO tsysPackageSteps (PackageID, StepNr, StepName, StepType, Path, Parameters, MSIParameters, Commandline, Exitcodes, OnSuccess, OnFailure, MSIName)
@@ -125,7 +127,7 @@ namespace LS.CF
             else
                 DB.ExecuteNonQuery(@"UPDATE tsysPackageSteps SET StepName = @name, StepType = @type, Path = @path, Parameters = @parameters, MSIParameters = @msi, Commandline = @commandline, Exitcodes = @exitcodes,
                     OnSuccess = @onsuccess, OnFailure = @onfailure, MSIName = @msiname WHERE PackageStepID = @step AND PackageID = @id", fields.Concat(new[] { DB.NewDBParameter("@step", int.Parse(stepID)) }).ToArray());
-            DB.ExecuteNonQuery("UPDATE tsysPackages SET ChangedBy = @user, Lastchanged = GETDATE() WHERE PackageID = @id", DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", int.Parse(Request.Form["packageID"])));
+            DB.ExecuteNonQuery("UPDATE tsysPackages SET ChangedBy = @user, Lastchanged = GETDATE() WHERE PackageID = @id", DB.NewDBParameter("@user", User.Current().UserName), DB.NewDBParameter("@id", packageID));
         }
 
         /// <summary>
