@@ -139,6 +139,22 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void DeploymentPaneAndDialogsCarryTheFieldsTheirSavesRead()
+        {
+            site.Sql("INSERT INTO tsysPackages (PackageName, Enabled, RunMode, Created) VALUES (N'S9 Pane', 1, -1, '2024-01-01')");
+            string id = site.Query("SELECT PackageID FROM tsysPackages WHERE PackageName = 'S9 Pane'");
+            Assert.Matches("<a class=\"btn\" id=\"newPackageBtn\" title=\"New Package\" href=\"/deployment/DeploymentActions.aspx\\?action=addPackage\">", site.Get(Deploy + "?action=loadPackages"));
+            string pane = site.Get(Deploy + "?action=getSteps&id=" + id);
+            Assert.Contains($"<a class=\"btn\" id=\"addStepBtn\" href=\"/deployment/DeploymentActions.aspx?action=addStep&id={id}\">", pane);
+            Assert.Contains($"editShutdownTime&id={id}', {{ secs: ", pane);
+            string step = site.Get(Deploy + $"?action=addStep&id={id}");
+            Assert.Matches("<select id=\"stepTypeSel\" name=\"stepType\">", step);
+            Assert.Matches("<div class=\"typeSection\" data-type=\"3\">(?:(?!typeSection).)*name=\"path\"(?:(?!typeSection).)*name=\"forceParam\"", step.Replace("\n", " "));
+            Assert.Contains("name=\"packageName\"", site.Get(Deploy + "?action=addPackage"));
+            Assert.Contains("action=\"/deployment/DeploymentActions.aspx?action=LoadImportPackage\"", site.Get(Deploy + "?action=LoadImportPackage"));
+        }
+
+        [Fact]
         public void DeploymentImportTakesAnExportedPackage()
         {
             site.Sql("INSERT INTO tsysPackages (PackageName, Enabled, RunMode) VALUES (N'S9 Export', 1, 2)");
