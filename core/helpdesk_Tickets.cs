@@ -8,7 +8,7 @@ using LS.WS.Exclude;
 /// The members of the code-behind of ~/helpdesk/Tickets.aspx (ASP.helpdesk_tickets_aspx, 016_ASP)
 /// that 016_ASP/src/Tickets.aspx.cs lacks: the filter tab's state (startfilter: the saved filter
 /// ?ff= or the master's selected filter tab, a new tab with ?newtab=1) and the first page of its
-/// tickets (firstrunret), one row per ticket in the columns RenderTicketList and Tickets.js read.
+/// tickets (firstrunret, narrowed by the portal's ?tst= and ?type=), one row per ticket in the columns RenderTicketList and Tickets.js read.
 /// </summary>
 public partial class helpdesk_Tickets : System.Web.SessionState.IRequiresSessionState
 {
@@ -49,10 +49,14 @@ public partial class helpdesk_Tickets : System.Web.SessionState.IRequiresSession
         }
         startfilter = filter.Rows[0];
         if (Request["newtab"] == "1") startfilter["title"] = "0";
-        customfilter.AddedRows.Add(new string[] { startfilter["filterid"].ToString(), startfilter["title"].ToString() });
+        customfilter.AddedRows.Add(new string[] { startfilter["filterid"].ToString(), startfilter["title"].ToString(), startfilter["search"].ToString() });
         firstrunret.Emsg = "0";
         if (startfilter["title"].ToString() == "0") return;
 
+        // The portal's links: ?tst=1 the closed tickets (state 1), ?tst=-1 the open ones, ?type= one ticket type.
+        int tst, type;
+        int.TryParse(Request["tst"], out tst);
+        int.TryParse(Request["type"], out type);
         try
         {
             string sort;
@@ -73,9 +77,11 @@ public partial class helpdesk_Tickets : System.Web.SessionState.IRequiresSession
                 "LEFT OUTER JOIN htblticketteam ON htblticketteam.ticketid = htblticket.ticketid " +
                 "LEFT OUTER JOIN htblteams ON htblteams.teamid = htblticketteam.teamid " +
                 "WHERE htblticket.spam = 0 AND (@p1 = 1 OR htblticket.fromuserid = @p2) AND (@p3 = '' OR htblticket.subject LIKE @p4) " +
+                "AND (@p5 = 0 OR (@p5 = 1 AND htblticket.ticketstateid = 1) OR (@p5 = -1 AND htblticket.ticketstateid <> 1)) AND (@p6 = 0 OR htblticket.tickettypeid = @p6) " +
                 "ORDER BY " + sort + (startfilter["order"].ToString().ToLower() == "asc" ? " ASC" : " DESC"),
                 LS.DB.NewDBParameter("@p1", user.IsAgent() ? 1 : 0), LS.DB.NewDBParameter("@p2", user.UserID),
-                LS.DB.NewDBParameter("@p3", startfilter["search"].ToString()), LS.DB.NewDBParameter("@p4", "%" + startfilter["search"] + "%"));
+                LS.DB.NewDBParameter("@p3", startfilter["search"].ToString()), LS.DB.NewDBParameter("@p4", "%" + startfilter["search"] + "%"),
+                LS.DB.NewDBParameter("@p5", tst), LS.DB.NewDBParameter("@p6", type));
 
             // One row per ticket (the first of its teams), then the requested page of them.
             List<DataRow> rows = new List<DataRow>();
