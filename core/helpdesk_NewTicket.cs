@@ -26,7 +26,7 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
 
     /// <summary>
     /// The form's post: the ticket (subject, type, priority, source, the user it is for, the agent
-    /// it is assigned to, the assets concerning), its description (note type 3), the type's team,
+    /// it is assigned to, the assets concerning), its description (note type 3) with the attached files, the type's team,
     /// subscribers, CC users and custom fields (cf&lt;fieldid&gt;, as getcustfields names them). Who may create tickets is
     /// checked as the new-ticket widget checks it.
     /// </summary>
@@ -54,7 +54,17 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
             DB.NewDBParameter("@p5", agentid > 0 ? (object)agentid : DBNull.Value), DB.NewDBParameter("@p6", assets.Length > 0 ? (object)int.Parse(assets[0]) : DBNull.Value), DB.NewDBParameter("@p7", sourceid),
             DB.NewDBParameter("@p8", user.IsAgent() && user.IsInRole(LS.Enums.Permission.cansetticketpersonal) && Request.Form["setpersonal"] != null),
             DB.NewDBParameter("@p9", user.IsAgent() && Request.Form["agentinit"] != null)));
-        DB.ExecuteNonQuery("INSERT INTO htblnotes (ticketid, note, notetype, date, userid) VALUES (@p1, @p2, 3, GETDATE(), @p3)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", Request.Form["tdescription"] ?? ""), DB.NewDBParameter("@p3", user.UserID));
+        int noteid = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO htblnotes (ticketid, note, notetype, date, userid) VALUES (@p1, @p2, 3, GETDATE(), @p3); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", Request.Form["tdescription"] ?? ""), DB.NewDBParameter("@p3", user.UserID)));
+        // The attached files (where the setup allows them) go to ~/helpdesk/files/<uid>, each one an attachment of the description.
+        for (int i = 0; i < Request.Files.Count && Convert.ToBoolean(hdSettings["allowattachments"]); i++)
+        {
+            if (Request.Files[i].ContentLength == 0) continue;
+            string uid = Guid.NewGuid().ToString();
+            System.IO.Directory.CreateDirectory(Server.MapPath("~/helpdesk/files/"));
+            Request.Files[i].SaveAs(System.IO.Path.Combine(Server.MapPath("~/helpdesk/files/"), uid));
+            int fileid = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO htblfiles (uid) VALUES (@p1); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", uid)));
+            DB.ExecuteNonQuery("INSERT INTO htblattachements (fileid, noteid, filename) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", fileid), DB.NewDBParameter("@p2", noteid), DB.NewDBParameter("@p3", System.IO.Path.GetFileName(Request.Files[i].FileName)));
+        }
         DB.ExecuteNonQuery("INSERT INTO htblticketteam (ticketid, teamid) SELECT TOP 1 @p1, teamid FROM htbltickettypeteams WHERE tickettypeid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", typeid));
         foreach (string assetid in assets)
             DB.ExecuteNonQuery("INSERT INTO htblticketasset (ticketid, assetid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", int.Parse(assetid)));
