@@ -26,7 +26,7 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
 
     /// <summary>
     /// The form's post: the ticket (subject, type, priority, source, the user it is for, the agent
-    /// it is assigned to, the assets concerning), its description (note type 3), the type's team,
+    /// it is assigned to, the assets concerning), its description (note type 3) with the attached files, the type's team,
     /// subscribers, CC users and custom fields (cf&lt;fieldid&gt;, as getcustfields names them). Who may create tickets is
     /// checked as the new-ticket widget checks it.
     /// </summary>
@@ -58,6 +58,16 @@ public class helpdesk_NewTicket : NoViewStatePage, System.Web.SessionState.IRequ
         // The new ticket reaches the agents' notification lists and filter tab counts (main.master).
         ((HelpdeskCache)Application["hdcache"]).AddNotification(ticketid, noteid, 1, Request.Form["subject"] ?? "", user);
         ((HelpdeskCache)Application["hdcache"]).RefreshFiltertabs();
+        // The attached files (where the setup allows them) go to ~/helpdesk/files/<uid>, each one an attachment of the description.
+        for (int i = 0; i < Request.Files.Count && Convert.ToBoolean(hdSettings["allowattachments"]); i++)
+        {
+            if (Request.Files[i].ContentLength == 0) continue;
+            string uid = Guid.NewGuid().ToString();
+            System.IO.Directory.CreateDirectory(Server.MapPath("~/helpdesk/files/"));
+            Request.Files[i].SaveAs(System.IO.Path.Combine(Server.MapPath("~/helpdesk/files/"), uid));
+            int fileid = Convert.ToInt32(DB.ExecuteScalar("INSERT INTO htblfiles (uid) VALUES (@p1); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", uid)));
+            DB.ExecuteNonQuery("INSERT INTO htblattachements (fileid, noteid, filename) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", fileid), DB.NewDBParameter("@p2", noteid), DB.NewDBParameter("@p3", System.IO.Path.GetFileName(Request.Files[i].FileName)));
+        }
         DB.ExecuteNonQuery("INSERT INTO htblticketteam (ticketid, teamid) SELECT TOP 1 @p1, teamid FROM htbltickettypeteams WHERE tickettypeid = @p2", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", typeid));
         foreach (string assetid in assets)
             DB.ExecuteNonQuery("INSERT INTO htblticketasset (ticketid, assetid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", ticketid), DB.NewDBParameter("@p2", int.Parse(assetid)));
