@@ -2237,11 +2237,23 @@ CREATE TABLE htblknowledgebasecategoriesLang (
     PRIMARY KEY (categoryid, [language])
 )
 GO
--- Each user's dashboard tabs and the layout template of each (usersettings.aspx?action=savetemplate).
+-- The layout template each user chose for a dashboard tab (usersettings.aspx?action=savetemplate):
+-- tabid is the main dashboard's page (tsysPages.PageID), 0 the helpdesk agents' dashboard.
 CREATE TABLE tblDashboardTabs (
-    tabid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     userid int NOT NULL,
-    tabname nvarchar(100) NOT NULL,
-    template int NOT NULL DEFAULT ((1))
+    tabid int NOT NULL,
+    template int NOT NULL DEFAULT ((1)),
+    PRIMARY KEY (userid, tabid)
+)
+GO
+-- The widgets (tsysWidgets) placed on a dashboard tab (WidgetHandler.ashx), by column and order; widgetid is
+-- the widget's TabControlID (its settings in tsysWidgetSettings). userid 0: a shared tab's (tsysPages.GlobalTabs).
+CREATE TABLE tblDashboardWidgets (
+    widgetid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    userid int NOT NULL,
+    tabid int NOT NULL,
+    controlid nvarchar(100) NOT NULL,
+    [column] int NOT NULL DEFAULT ((1)),
+    sortorder int NOT NULL DEFAULT ((0))
 )
 GO

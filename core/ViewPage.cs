@@ -9,7 +9,8 @@ using LS;
 /// Code-behind of ~/Default.aspx (ASP.default_aspx, 034_ASP), the dashboard: its tabs are the
 /// dashboard pages (tsysPages, shared by all users) that the master's dsTabs hands to the tab bar,
 /// ?tabID= picks the current one (the first, the Main page, by default); the widget panel lists
-/// the widgets (tsysWidgets) that can be dragged onto a tab.
+/// the widgets (tsysWidgets) that can be dragged onto a tab, and the layout template the user chose
+/// for the tab, whose columns the page script fills with the tab's widgets (LS.Dashboard).
 /// </summary>
 public class ViewPage : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
@@ -36,6 +37,10 @@ public class ViewPage : NoViewStatePage, System.Web.SessionState.IRequiresSessio
 
         listDiv.DataSource = DB.ExecuteDataset("SELECT ControlID, Icon, Controlname FROM tsysWidgets ORDER BY Controlname");
         listDiv.DataBind();
+        int layout = Dashboard.Template(tabID);
+        template.SelectedValue = layout.ToString();
+        Dashboard.AddColumns(mainWidgets, layout);
+        NumberOfWidgets = Dashboard.Widgets(tabID).Rows.Count;
         Loadertext = HttpUtility.JavaScriptStringEncode(Tr.Do("Loading..."), true);
     }
 }

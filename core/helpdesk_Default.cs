@@ -12,7 +12,8 @@ using LS.WS.Exclude;
 /// ~/helpdesk/helpdesk.master. A user gets the portal: the counts of his tickets (mytickets:
 /// AddedRows[0] = { in state 1, in the other states }, the lists the page links to with tst=1 and
 /// tst=-1), his tickets per type (clienttickettypes: tid, total) and the last added knowledge base
-/// articles of the categories he sees (lastkb). An agent gets the widget dashboard of tabID.
+/// articles of the categories he sees (lastkb). An agent gets the widget dashboard of tabID (0 by
+/// default), the widgets to add (tsysWidgets), its template's columns and widgets (LS.Dashboard).
 /// </summary>
 public class helpdesk_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
@@ -37,7 +38,16 @@ public class helpdesk_Default : NoViewStatePage, System.Web.SessionState.IRequir
         kbenabled = Convert.ToBoolean(hdSettings["kbenabled"]) && (!Convert.ToBoolean(hdSettings["kbagentonly"]) || user.IsAgent());
         int.TryParse(Request["tabID"], out tabID);
         Loadertext = LS.Tr.Do("Loading...");
-        if (user.IsAgent()) return;
+        if (user.IsAgent())
+        {
+            listDiv.DataSource = DB.ExecuteDataset("SELECT ControlID, Icon, Controlname FROM tsysWidgets ORDER BY Controlname");
+            listDiv.DataBind();
+            int layout = Dashboard.Template(tabID);
+            template.SelectedValue = layout.ToString();
+            Dashboard.AddColumns(mainWidgets, layout);
+            NumberOfWidgets = Dashboard.Widgets(tabID).Rows.Count;
+            return;
+        }
 
         IDbDataParameter p = DB.NewDBParameter("@p1", user.UserID);
         DataTable counts = DB.ExecuteDataset("SELECT COUNT(CASE WHEN ticketstateid = 1 THEN 1 END) AS closed, COUNT(CASE WHEN ticketstateid <> 1 THEN 1 END) AS opened FROM htblticket WHERE fromuserid = @p1", p);

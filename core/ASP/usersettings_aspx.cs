@@ -4,7 +4,7 @@ namespace ASP {
     
     
     /// <summary>
-    /// ~/usersettings.aspx: saves the layout template of one of the user's dashboard tabs
+    /// ~/usersettings.aspx: saves the layout template the user chose for a dashboard tab (tblDashboardTabs)
     /// (?action=savetemplate&amp;tabID=&amp;template=, posted by the dashboard); otherwise shows the
     /// settings that the code-behind reads.
     /// </summary>
@@ -16,8 +16,7 @@ namespace ASP {
         
         protected override void Render(HtmlTextWriter writer) {
             if (Request["action"] == "savetemplate") {
-                LS.DB.ExecuteNonQuery("UPDATE tblDashboardTabs SET template = @p1 WHERE tabid = @p2 AND userid = @p3",
-                    LS.DB.NewDBParameter("@p1", int.Parse(Request["template"])), LS.DB.NewDBParameter("@p2", int.Parse(Request["tabID"])), LS.DB.NewDBParameter("@p3", LS.User.Current().UserID));
+                LS.Dashboard.SaveTemplate(int.Parse(Request["tabID"]), int.Parse(Request["template"]));
                 return;
             }
             writer.Write("<table class=\"configtable\">\n<tr><td>");
