@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>
+    /// The dashboards' widgets (Default.aspx, 034, and the helpdesk agents' helpdesk/Default.aspx, 040): placed, listed,
+    /// moved and deleted through WidgetHandler.ashx as the pages' scripts post, and the layout template they keep.
+    /// </summary>
+    [Collection("site")]
+    public class DashboardWidgetsTests
+    {
+        private readonly Site site;
+
+        public DashboardWidgetsTests(Site site)
+        {
+            this.site = site;
+        }
+
+        private string Handler(params string[] nameValue)
+        {
+            var form = new Dictionary<string, string>();
+            for (int i = 0; i < nameValue.Length; i += 2) form[nameValue[i]] = nameValue[i + 1];
+            var response = site.Send(HttpMethod.Post, "WidgetHandler.ashx", Site.Admin, new FormUrlEncodedContent(form));
+            Assert.Equal(System.Net.HttpStatusCode.OK, response.StatusCode);
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        [Fact]
+        public void WidgetDroppedOnATabLoadsInItsColumnMovesAndIsDeletedWithItsSettings()
+        {
+            string added = Handler("MethodName", "AddWidget", "ControlID", "RSS", "column", "2", "tabID", "4");
+            string id = Regex.Match(added, "^\\[\"(\\d+)\",\"RSS Feed\",\"images/widget.png\",\"1\",\"/Widgets/RSS.aspx\\?TabControlID=\\d+\"\\]$").Groups[1].Value;
+            Assert.NotEqual("", id);
+            Assert.Contains("\"" + id + "\"", Handler("MethodName", "GetWidgets", "ID", "column2", "column", "2", "tabID", "4"));
+            Assert.Equal("[]", Handler("MethodName", "GetWidgets", "ID", "column1", "column", "1", "tabID", "4"));
+            Assert.Contains("var NumberOfWidgets = 1;", site.Get("Default.aspx?tabID=4"));
+
+            Handler("MethodName", "MoveWidget", "column", "1", "order", id, "tabID", "4");
+            Assert.Equal("1", site.Query("SELECT [column] FROM tblDashboardWidgets WHERE widgetid = " + id));
+            site.Get("Widgets/RSS.aspx?TabControlID=" + id);
+            site.Sql("INSERT INTO tsysWidgetSettings (userid, tabcontrolid, widgettype, name, value) VALUES (1, N'" + id + "', N'rss', N'count', N'3')");
+
+            Assert.Equal("true", Handler("MethodName", "DeleteWidget", "ID", id));
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblDashboardWidgets WHERE widgetid = " + id));
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tsysWidgetSettings WHERE tabcontrolid = '" + id + "'"));
+        }
+
+        [Fact]
+        public void UnknownWidgetIsNotPlaced()
+        {
+            Assert.Equal("", Handler("MethodName", "AddWidget", "ControlID", "NoSuchWidget", "column", "1", "tabID", "5"));
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblDashboardWidgets WHERE tabid = 5"));
+        }
+
+        [Fact]
+        public void ChosenTemplateIsPreselectedAndDrawsItsColumns()
+        {
+            var response = site.Send(HttpMethod.Post, "usersettings.aspx?action=savetemplate&tabID=6&template=4", Site.Admin, new StringContent(""));
+            Assert.Equal(System.Net.HttpStatusCode.OK, response.StatusCode);
+            string page = site.Get("Default.aspx?tabID=6");
+            Assert.Matches("value=\"4\" checked=\"checked\"", page);
+            Assert.Equal(4, Regex.Matches(page, "<div class=\"column\"").Count);
+            string script = Regex.Match(page, "(var NumberOfWidgets.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
+            Assert.Contains("$.post(\"WidgetHandler.ashx\"", script);
+            string file = System.IO.Path.Combine(site.DataDir, "dashboard.js");
+            System.IO.File.WriteAllText(file, script);
+            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+            string error = node.StandardError.ReadToEnd();
+            node.WaitForExit();
+            Assert.True(node.ExitCode == 0, error);
+        }
+
+        [Fact]
+        public void AgentDashboardListsTheWidgetsAndLoadsHisOwn()
+        {
+            Handler("MethodName", "AddWidget", "ControlID", "Gauge", "column", "1", "tabID", "0");
+            string page = site.Get("helpdesk/Default.aspx");
+            Assert.Contains("xml:lang=\"Gauge\" class=\"drag\"", page);
+            Assert.Matches("var NumberOfWidgets = [1-9]", page);
+            Assert.Contains("<div class=\"column\" id=\"column1\" xml:lang=\"1\"", page);
+            Assert.Contains("Gauge.aspx?TabControlID=", Handler("MethodName", "GetWidgets", "ID", "column1", "column", "1", "tabID", "0"));
+            Assert.Equal("1", site.Query("SELECT userid FROM tblDashboardWidgets WHERE tabid = 0 AND controlid = 'Gauge'"));
+        }
+    }
+}
