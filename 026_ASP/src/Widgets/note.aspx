@@ -24,7 +24,7 @@
 
     function SaveNote<%= TabControlID %>() {//TODO: ERROR handling !!!
         
-        var form = $("#note<%= TabControlID %>");
+        var form = $("#note<%= TabControlID %>").closest("form");
         $.ajax({
             type: form.attr('method'),
             url: form.attr('action'),

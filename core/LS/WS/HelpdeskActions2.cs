@@ -117,8 +117,10 @@ namespace LS.WS
                         DB.NewDBParameter("@p1", int.Parse(Request.Form["rid"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["eid"])), DB.NewDBParameter("@p3", user.AgentID));
                     break;
                 case "snoozeevent":
-                    DB.ExecuteNonQuery("UPDATE htblscheduleagents SET nextreminder = DATEADD(minute, @p1, GETDATE()) WHERE scheduleid = @p2 AND agentid = @p3",
-                        DB.NewDBParameter("@p1", int.Parse(Request.Form["min"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["eid"])), DB.NewDBParameter("@p3", user.AgentID));
+                    // min < 0 ("10 minutes before start") counts from the event's start, else from now.
+                    int min = int.Parse(Request.Form["min"]);
+                    DB.ExecuteNonQuery("UPDATE htblscheduleagents SET nextreminder = DATEADD(minute, @p1, " + (min < 0 ? "(SELECT date FROM htblschedule WHERE scheduleid = @p2)" : "GETDATE()") + ") WHERE scheduleid = @p2 AND agentid = @p3",
+                        DB.NewDBParameter("@p1", min), DB.NewDBParameter("@p2", int.Parse(Request.Form["eid"])), DB.NewDBParameter("@p3", user.AgentID));
                     break;
                 default:
                     return;

@@ -8,7 +8,7 @@ namespace LS
     public static partial class Widgets
     {
         /// <summary>
-        /// The unresolved-SLA widget: the tickets whose initial response (resolvecalc 0) or
+        /// The unresolved-SLA widget: the open tickets (state other than 1, closed) whose initial response (resolvecalc 0) or
         /// resolution (resolvecalc 1) is still due, with the time it is due (slatime) and now
         /// (datenow), soonest first. Settings "initial", "resolved" and "slawidgetheight" (widget
         /// type "1") are saved by the widget's form.
@@ -32,7 +32,7 @@ namespace LS
                 title = Tr.Do("Unresolved SLA tickets");
 
                 DataTable dt = DB.ExecuteDataset("SELECT ticketid, subject, resolvecalc, slainitial, slaresolved, slaname FROM htblticket " +
-                    "WHERE (resolvecalc = 0 AND @p1 = 1 AND slainitial IS NOT NULL) OR (resolvecalc = 1 AND @p2 = 1 AND slaresolved IS NOT NULL)",
+                    "WHERE ((resolvecalc = 0 AND @p1 = 1 AND slainitial IS NOT NULL) OR (resolvecalc = 1 AND @p2 = 1 AND slaresolved IS NOT NULL)) AND (ticketstateid IS NULL OR ticketstateid <> 1)",
                     DB.NewDBParameter("@p1", initial.Checked ? 1 : 0), DB.NewDBParameter("@p2", resolved.Checked ? 1 : 0));
                 tickets = new DataTable();
                 tickets.Columns.Add("ticketid", typeof(int));

@@ -32,11 +32,16 @@ namespace LS
                     DB.NewDBParameter("@p1", pageid ?? ""));
             }
 
-            /// <summary>The number of rows the report (a view named by HomepageQuery) lists; -1 when it can't be opened.</summary>
+            /// <summary>
+            /// The number of rows the report lists: a report saved in the report editor runs its SQL (tsysreports.Querytext),
+            /// another is a view named by HomepageQuery; -1 when it can't be opened.
+            /// </summary>
             public static int ReportTotal(string homepageQuery)
             {
                 try
                 {
+                    Report report = Report.Find(homepageQuery);
+                    if (report != null && !string.IsNullOrEmpty(report.SQLString)) return DB.ExecuteDataset(report.SQLString).Rows.Count;
                     return Convert.ToInt32(DB.ExecuteScalar("SELECT COUNT(*) FROM " + homepageQuery));
                 }
                 catch (Exception)
