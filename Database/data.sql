@@ -127,3 +127,13 @@ GO
 -- Asset group filters (005): the domain roles (as Windows reports them).
 INSERT INTO tsysDomainRoles (Domainrole, Domainrolename) VALUES (0, N'Standalone Workstation'), (1, N'Member Workstation'), (2, N'Standalone Server'), (3, N'Member Server'), (4, N'Backup Domain Controller'), (5, N'Primary Domain Controller')
 GO
+
+-- More widgets the dashboards offer (Default.aspx, helpdesk/Default.aspx): the note, the widget classes built
+-- with their markup (Widgets/<ControlID>.aspx) and the news widget (Widgets/News.aspx).
+INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
+    (N'note', N'Web Note', N'images/widget.png'), (N'Site', N'Website', N'images/widget.png'),
+    (N'OneReport', N'Report', N'images/widget.png'), (N'Tickets', N'Tickets', N'images/widget.png'),
+    (N'ScanStatus', N'Scan Status', N'images/widget.png'), (N'securityadvisory', N'Security Advisories', N'images/widget.png'),
+    (N'SmtpActivity', N'SMTP Activity', N'images/widget.png'), (N'KioskSoftwareUpdates', N'Kiosk Software Updates', N'images/widget.png'),
+    (N'HelpdeskReport', N'Helpdesk Report', N'images/widget.png'), (N'News', N'News', N'images/widget.png')
+GO

@@ -2257,3 +2257,11 @@ CREATE TABLE tblDashboardWidgets (
     sortorder int NOT NULL DEFAULT ((0))
 )
 GO
+-- The assets waiting for the scanning service (the scan status widget, Widgets/ScanStatus.aspx).
+CREATE TABLE tsysScanQueue (
+    QueueID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Scanserver nvarchar(150) NULL,
+    Target nvarchar(500) NOT NULL,
+    Queued datetime NOT NULL DEFAULT (getdate())
+)
+GO

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using Lansweeper;
+using LS;
 
 public partial class Widgets_KioskSoftwareUpdates : LS.BaseControl
 {

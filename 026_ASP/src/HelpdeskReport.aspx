@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="HelpdeskReport.aspx.cs" Inherits="Widgets_HelpdeskReport" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %><%
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Widgets_HelpdeskReport" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %><%
     Response.CacheControl = "no-cache";
     Response.AddHeader("Pragma", "no-cache");
     Response.Expires = -1;
@@ -59,7 +59,13 @@
 
          //search fields
         var search = new Object();
-        $("#fixedhead<%=TabControlID%><%=TabControlID%><%=TabControlID%> tr:first-child th').off("click");
+        $("#fixedhead<%=TabControlID%> .filtercol").each(function () {
+            if ($(this).val() != "") search[$(this).attr("name")] = $(this).val();
+        });
+        //sort: the header cell sorted on
+        var sort = "";
+        var sorted = $("#fixedhead<%=TabControlID%> tr:first-child th.sorting_asc, #fixedhead<%=TabControlID%> tr:first-child th.sorting_desc");
+        if (sorted.length > 0) sort = "&sort=" + encodeURIComponent(sorted.text()) + "&order=" + (sorted.hasClass("sorting_asc") ? "asc" : "desc");
 
 
         var url = "<%=LS.General.PathPrefix()%>ReportJson.aspx?hd=1&det=<%=HttpUtility.HtmlEncode(report.SelectedValue)%>&top=<%=HttpUtility.HtmlEncode(top)%>&HDReportWidget=true&page=1" + sort;
@@ -72,18 +78,20 @@
             }else {
                 
                 if(<%=HttpUtility.HtmlEncode(top)%> < data.Emsg) $('#WTitle<%=TabControlID%>', window.top.document).html("<%=title%> (<%=HttpUtility.HtmlEncode(top)%>/"+data.Emsg+")");
-                else $('#WTitle<%=TabControlID%>', window.top.document).html("<%=title%>" + "&nbsp" +<li class="history">
-							<a href="#" title=""></a>
-							
-						</li>);
+                else $('#WTitle<%=TabControlID%>', window.top.document).html("<%=title%>" + "&nbsp" + "(" + data.Emsg + ")");
 
                 $("#fixedhead<%=TabControlID%>").remove();
-                $("#reptablewrapper<%=TabControlID%>").before("<table id=\"fixedhead<%=TabControlID%>\" class=\"empty reporttable\"><tr>
-                    </tr>
-                    <tr>
-                    </tr>
-                    </table><%=LS.General.PathPrefix()%><%=TabControlID%>');
-            changeCulumnNames('fixedhead<%=TabControlID%>');
+                //the header (a sort cell and a filter field per column) above the rows
+                var head = "<thead><tr>", filters = "<tr>", rows = "";
+                $.each(data.Columns, function (i, column) {
+                    head += "<th>" + column + "</th>";
+                    filters += "<th><input type=\"text\" class=\"filtercol\" name=\"" + column + "\" value=\"" + (search[$("<div/>").html(column).text()] || "").replace(/"/g, "&quot;") + "\"/></th>";
+                });
+                $.each(data.AddedRows, function (i, cells) {
+                    rows += "<tr><td>" + cells.join("</td><td>") + "</td></tr>";
+                });
+                $("#reptablewrapper<%=TabControlID%>").before("<table id=\"fixedhead<%=TabControlID%>\" class=\"reporttable\">" + head + "<th></th></tr>" + filters + "<th></th></tr></thead></table>");
+                $("tbody", table).html(rows);
 
             //calc colmn width
              $("#fixedhead<%=TabControlID%> thead tr:first th:not(:last-child)").each(function(key, obj) {
@@ -91,7 +99,7 @@
                 var w = $("tbody tr:first td:nth-child(" + (key+1) + ")",table).width();
                 var minw = $("#fixedhead<%=TabControlID%> tr:nth-child(2) input:eq(" + key + ")").css("min-width");
                 var mw = parseInt(minw, 10)+1;
-                if(w < 1)  w = $("<div>" + LS.Tr.Do("No_data_available") + "</div>").css({
+                if(w < 1)  w = $("<div><%= LS.Tr.Do("No_data_available", true) %></div>").css({
                             position: "absolute",
                             top: "-9999px",
                             left: "-9999px",
@@ -126,19 +134,18 @@
         #fixedhead<%=TabControlID%>,#reptablehead {
             table-layout: fixed;
             cursor: pointer;                   
-            background: url(<%=LS.General.PathPrefix()%><%=TabControlID%> {
-            float: left;
-            border-left: none;         
-
-        
-           
         }
-        #reptable<%=TabControlID%><%=LS.General.PathPrefix()%>images/search.png") no-repeat right;
+        #reptable<%=TabControlID%> {
+            float: left;
+            border-left: none;
+        }
+        #fixedhead<%=TabControlID%> .filtercol {
+            background: url("<%=LS.General.PathPrefix()%>images/search.png") no-repeat right;
         }
         #reptitle {
-            
-            width: 100%;           
-            background-image: url("<%=LS.General.PathPrefix()%><%=TabControlID%><%=TabControlID%> tbody tr:nth-child(odd)
+            width: 100%;
+        }
+        #reptable<%=TabControlID%> tbody tr:nth-child(odd)
         {
             background-color: #F6F6F6;
         }

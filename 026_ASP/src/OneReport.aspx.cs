@@ -26,7 +26,7 @@ public class Controls_onereport : LS.BaseControl
     protected void Page_Load(object sender, EventArgs e)
     {
         // Access is checked before any report data is loaded.
-        LS.User.Current().CheckRoleRedirect(Enums.Permission.ViewWorkstations);
+        LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.ViewWorkstations);
 
         // All widget state is filled by the shared loader through ref; the public fields stay at
         // their defaults until this call returns.

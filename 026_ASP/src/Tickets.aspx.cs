@@ -19,9 +19,9 @@ public class Widgets_Tickets : LS.BaseControl
 
         // Either the ViewWorkstations permission or agent status is enough; only users with
         // neither are redirected.
-        if (!LS.User.Current().IsInRole(Enums.Permission.ViewWorkstations) && !LS.User.Current().IsAgent())
+        if (!LS.User.Current().IsInRole(LS.Enums.Permission.ViewWorkstations) && !LS.User.Current().IsAgent())
         {
-            Response.Redirect(General.PathPrefix() + "noaccess.aspx?failed=1&permissions=" + WebUser.GetPermissionDescription(Enums.Permission.ViewWorkstations) + "%20or%20Agent%20Permissions");
+            Response.Redirect(General.PathPrefix() + "noaccess.aspx?failed=1&permissions=" + WebUser.GetPermissionDescription(LS.Enums.Permission.ViewWorkstations) + "%20or%20Agent%20Permissions");
         }
 
         // Fields are passed by ref so the shared loader can set the title, type and ticket data

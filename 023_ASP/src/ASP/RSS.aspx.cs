@@ -1210,8 +1210,7 @@ __w.Write(" .widgetssavebutton\").trigger(\"click\");\n                \n       
                         true});
             #line default
             #line hidden
-__w.Write("() {\n\n       \n        $.ajaxSetup({ cache: false });\n\n      var gurl = \"htt" +
-                    "ps://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20xml%20where%20url" +
+__w.Write("() {\n\n       \n        $.ajaxSetup({ cache: false });\n\n      var gurl = \"" + LS.General.FeedQueryService() + "?q=select%20*%20from%20xml%20where%20url" +
                     "%3D\'");
             this.__PageInspector_EndRenderTracing(new object[] {
                         __w});

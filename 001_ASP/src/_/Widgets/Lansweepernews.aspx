@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="lansweepernews.aspx.cs" Inherits="Controls_lansweepernews" Debug="true" ResponseEncoding="utf-8" EnableEventValidation="false" EnableViewState="false" EnableSessionState="false" ValidateRequest="true"%>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Controls_lansweepernews" Debug="true" ResponseEncoding="utf-8" EnableEventValidation="false" EnableViewState="false" EnableSessionState="false" ValidateRequest="true"%>
 <%
     Response.CacheControl = "no-cache";
     Response.AddHeader("Pragma", "no-cache");
@@ -20,7 +20,7 @@
 </div>
 <script>
 
-        var gurl = "https://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20rss%20where%20url%3D'<%= HttpUtility.HtmlEncode(MyUrl) %>'%20limit%20<%= HttpUtility.HtmlEncode(MyCount) %>&format=json&env=store%3A%2F%2Fdatatables.org%2Falltableswithkeys";
+        var gurl = "<%= LS.General.FeedQueryService() %>?q=select%20*%20from%20rss%20where%20url%3D'<%= HttpUtility.HtmlEncode(MyUrl) %>'%20limit%20<%= HttpUtility.HtmlEncode(MyCount) %>&format=json&env=store%3A%2F%2Fdatatables.org%2Falltableswithkeys";
       $.getJSON(gurl, function(data) {
           var encodeHtml = function(value) {
               return String(value).replace(/&/g, '&amp;').replace(/</g, '&lt;').replace(/>/g, '&gt;').replace(/"/g, '&quot;').replace(/'/g, '&#39;');
