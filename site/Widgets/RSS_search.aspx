@@ -1,5 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Widgets_RSS_search" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %>
-<% if (!IsPostBack) { %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Widgets_RSS_search" ResponseEncoding="utf-8" EnableViewState="false" EnableEventValidation="false" %><% if (!IsPostBack) { %>
 <form id="rsssearch" runat="server">
 <table border="0" cellspacing="2" cellpadding="2">
     <% for (int i = 0; i < Feeds.Count; i++) { %>

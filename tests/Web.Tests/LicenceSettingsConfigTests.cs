@@ -44,14 +44,11 @@ namespace Web.Tests
         [Fact]
         public void SaveTemplateSetsTheTemplateOfTheUsersOwnTab()
         {
-            site.Sql(@"INSERT INTO tblDashboardTabs (userid, tabname, template) VALUES (1, N'q8 own tab', 1)
-                INSERT INTO tblDashboardTabs (userid, tabname, template) VALUES (999, N'q8 other tab', 1)");
-            string own = site.Query("SELECT tabid FROM tblDashboardTabs WHERE tabname = 'q8 own tab'");
-            string other = site.Query("SELECT tabid FROM tblDashboardTabs WHERE tabname = 'q8 other tab'");
-            Post("usersettings.aspx?action=savetemplate&tabID=" + own + "&template=6", new Dictionary<string, string>());
-            Post("usersettings.aspx?action=savetemplate&tabID=" + other + "&template=6", new Dictionary<string, string>());
-            Assert.Equal("6", site.Query("SELECT template FROM tblDashboardTabs WHERE tabid = " + own));
-            Assert.Equal("1", site.Query("SELECT template FROM tblDashboardTabs WHERE tabid = " + other));
+            // the template is kept per user and tab: another user's choice for the same tab stays
+            site.Sql("INSERT INTO tblDashboardTabs (userid, tabid, template) VALUES (999, 41, 1)");
+            Post("usersettings.aspx?action=savetemplate&tabID=41&template=6", new Dictionary<string, string>());
+            Assert.Equal("6", site.Query("SELECT template FROM tblDashboardTabs WHERE userid = 1 AND tabid = 41"));
+            Assert.Equal("1", site.Query("SELECT template FROM tblDashboardTabs WHERE userid = 999 AND tabid = 41"));
         }
 
         [Fact]
