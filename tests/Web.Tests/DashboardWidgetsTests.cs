@@ -28,6 +28,19 @@ namespace Web.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
+        /// <summary>The page's dashboard script (from its widget count on), checked to parse.</summary>
+        private string DashboardScriptParses(string page)
+        {
+            string script = Regex.Match(page, "(var NumberOfWidgets.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
+            string file = System.IO.Path.Combine(site.DataDir, System.Guid.NewGuid().ToString("N") + ".js");
+            System.IO.File.WriteAllText(file, script);
+            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+            string error = node.StandardError.ReadToEnd();
+            node.WaitForExit();
+            Assert.True(node.ExitCode == 0, error);
+            return script;
+        }
+
         [Fact]
         public void WidgetDroppedOnATabLoadsInItsColumnMovesAndIsDeletedWithItsSettings()
         {
@@ -63,14 +76,7 @@ namespace Web.Tests
             string page = site.Get("Default.aspx?tabID=6");
             Assert.Matches("value=\"4\" checked=\"checked\"", page);
             Assert.Equal(4, Regex.Matches(page, "<div class=\"column\"").Count);
-            string script = Regex.Match(page, "(var NumberOfWidgets.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
-            Assert.Contains("$.post(\"WidgetHandler.ashx\"", script);
-            string file = System.IO.Path.Combine(site.DataDir, "dashboard.js");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            Assert.True(node.ExitCode == 0, error);
+            Assert.Contains("$.post(\"WidgetHandler.ashx\"", DashboardScriptParses(page));
         }
 
         [Fact]
@@ -81,6 +87,7 @@ namespace Web.Tests
             Assert.Contains("xml:lang=\"Gauge\" class=\"drag\"", page);
             Assert.Matches("var NumberOfWidgets = [1-9]", page);
             Assert.Contains("<div class=\"column\" id=\"column1\" xml:lang=\"1\"", page);
+            Assert.Contains("WidgetHandler.ashx', { MethodName: 'AddWidget'", DashboardScriptParses(page));
             Assert.Contains("Gauge.aspx?TabControlID=", Handler("MethodName", "GetWidgets", "ID", "column1", "column", "1", "tabID", "0"));
             Assert.Equal("1", site.Query("SELECT userid FROM tblDashboardWidgets WHERE tabid = 0 AND controlid = 'Gauge'"));
         }
