@@ -160,3 +160,12 @@ GO
 -- Database options (022): the shrink-log option, off.
 INSERT INTO tblGlobals (config, ValueBool) VALUES (N'shrinklog', 0)
 GO
+-- More widgets the dashboards offer (Default.aspx, helpdesk/Default.aspx): the note, the widget classes built
+-- with their markup (Widgets/<ControlID>.aspx) and the news widget (Widgets/News.aspx).
+INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
+    (N'note', N'Web Note', N'images/widget.png'), (N'Site', N'Website', N'images/widget.png'),
+    (N'OneReport', N'Report', N'images/widget.png'), (N'Tickets', N'Tickets', N'images/widget.png'),
+    (N'ScanStatus', N'Scan Status', N'images/widget.png'), (N'securityadvisory', N'Security Advisories', N'images/widget.png'),
+    (N'SmtpActivity', N'SMTP Activity', N'images/widget.png'), (N'KioskSoftwareUpdates', N'Kiosk Software Updates', N'images/widget.png'),
+    (N'HelpdeskReport', N'Helpdesk Report', N'images/widget.png'), (N'News', N'News', N'images/widget.png')
+GO
