@@ -634,7 +634,7 @@ namespace ASP {
                 rowParms26[3] = 146;
                 rowParms26[4] = true;
                 this.__PageInspector_BeginRenderTracing(rowParms26);
-                __w.Write("configuration/HelpdeskLicenses/HelpdeskSetupActions.aspx?action=delete" +
+                __w.Write("configuration/HelpdeskSetup/HelpdeskSetupActions.aspx?action=delete" +
                         "apikey\" rel=\"deleteapikey\" class=\"table-action-deletelink\"><img alt=\"\" src=" +
                         "\"");
                 object[] rowParms27 = new object[1];
