@@ -1606,7 +1606,9 @@ CREATE TABLE htblautomaticclose (
     day2 bit NOT NULL DEFAULT ((0)),
     mail2 bit NOT NULL DEFAULT ((0)),
     time3 int NULL,
-    day3 bit NOT NULL DEFAULT ((0))
+    day3 bit NOT NULL DEFAULT ((0)),
+    message1 nvarchar(max) NULL,
+    message2 nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblemailtemplates (
@@ -2243,5 +2245,35 @@ CREATE TABLE tblDashboardTabs (
     userid int NOT NULL,
     tabname nvarchar(100) NOT NULL,
     template int NOT NULL DEFAULT ((1))
+)
+GO
+-- The e-mail page's translated items (hdconfig/HdConfigActions.aspx?type=emailtemplate, emailaccount, autoclosemessage).
+CREATE TABLE htblemailtemplatesLang (
+    templateid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    text nvarchar(max) NULL,
+    PRIMARY KEY (templateid, [language])
+)
+GO
+CREATE TABLE htblemailaccountsLang (
+    accountid int NOT NULL,
+    [language] int NOT NULL,
+    displayname nvarchar(250) NULL,
+    PRIMARY KEY (accountid, [language])
+)
+GO
+CREATE TABLE htblautomaticcloseLang (
+    autocloseid int NOT NULL,
+    [language] int NOT NULL,
+    message1 nvarchar(max) NULL,
+    message2 nvarchar(max) NULL,
+    PRIMARY KEY (autocloseid, [language])
+)
+GO
+-- The teams of an e-mail account (HelpdeskEmailActions.aspx editemailaccount, teams).
+CREATE TABLE htblemailaccountteams (
+    accountid int NOT NULL,
+    teamid int NOT NULL
 )
 GO

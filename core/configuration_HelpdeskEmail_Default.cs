@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using LS;
 using LS.Enums;
 
@@ -29,5 +30,23 @@ public partial class configuration_HelpdeskEmail_Default : NoViewStatePage, Syst
         DsRules = DB.ExecuteDataset("SELECT ruleid, name, description, enabled, stopdispatching FROM htblspecialrules ORDER BY sortorder, ruleid");
         DsAutomaticClose = DB.ExecuteDataset("SELECT * FROM htblautomaticclose ORDER BY autocloseid");
         DsTemplates = DB.ExecuteDataset("SELECT templateid, name, replytype, '' AS states, '' AS types, '' AS priorities, addnotehistory, enabled FROM htblemailtemplates ORDER BY name");
+        // The states, types and priorities columns: the names in each row's link tables.
+        foreach (DataRow row in DsAutomaticClose.Rows)
+        {
+            row["states"] = Names("SELECT htblticketstates.statename FROM htblautomaticcloseticketstates INNER JOIN htblticketstates ON htblticketstates.ticketstateid = htblautomaticcloseticketstates.ticketstateid WHERE autocloseid = @p1 ORDER BY htblticketstates.sortorder", row["autocloseid"]);
+            row["types"] = Names("SELECT htbltickettypes.typename FROM htblautomaticclosetickettypes INNER JOIN htbltickettypes ON htbltickettypes.tickettypeid = htblautomaticclosetickettypes.tickettypeid WHERE autocloseid = @p1 ORDER BY htbltickettypes.typename", row["autocloseid"]);
+        }
+        foreach (DataRow row in DsTemplates.Rows)
+        {
+            row["states"] = Names("SELECT htblticketstates.statename FROM htblemailtemplatesticketstates INNER JOIN htblticketstates ON htblticketstates.ticketstateid = htblemailtemplatesticketstates.ticketstateid WHERE templateid = @p1 ORDER BY htblticketstates.sortorder", row["templateid"]);
+            row["types"] = Names("SELECT htbltickettypes.typename FROM htblemailtemplatestickettypes INNER JOIN htbltickettypes ON htbltickettypes.tickettypeid = htblemailtemplatestickettypes.tickettypeid WHERE templateid = @p1 ORDER BY htbltickettypes.typename", row["templateid"]);
+            row["priorities"] = Names("SELECT htblpriorities.name FROM htblemailtemplatespriorities INNER JOIN htblpriorities ON htblpriorities.priority = htblemailtemplatespriorities.priority WHERE templateid = @p1 ORDER BY htblpriorities.sortorder", row["templateid"]);
+        }
+    }
+
+    /// <summary>The names a query of one row's links gives, comma-separated.</summary>
+    private static string Names(string sql, object id)
+    {
+        return string.Join(", ", DB.ExecuteDataset(sql, DB.NewDBParameter("@p1", id)).AsEnumerable().Select(x => Convert.ToString(x[0])));
     }
 }

@@ -41,6 +41,28 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
     {
         LS.User.Current().CheckRoleRedirect(Permission.Roles);
         if (Request.HttpMethod == "POST") Save(Request["action"]);
+        else if (Request["action"] == "getemailtemplateattachment") SendAttachment();
+    }
+
+    /// <summary>
+    /// An inline image of a template's text (src="cid:..." rewritten to this action): the file of
+    /// htblfiles (uid fileuid, kept in ~/helpdesk/files/) that the template (templateid) holds,
+    /// named by its content id; 404 when the template holds no such file.
+    /// </summary>
+    private void SendAttachment()
+    {
+        DataTable file = DB.ExecuteDataset("SELECT htblemailtemplatesattachements.contentid FROM htblfiles INNER JOIN htblemailtemplatesattachements ON htblemailtemplatesattachements.fileid = htblfiles.fileid WHERE htblfiles.uid = @p1 AND htblemailtemplatesattachements.templateid = @p2",
+            DB.NewDBParameter("@p1", Request["fileuid"] ?? ""), DB.NewDBParameter("@p2", int.Parse(Request["templateid"])));
+        string path = System.IO.Path.Combine(Server.MapPath("~/helpdesk/files/"), System.IO.Path.GetFileName(Request["fileuid"] ?? ""));
+        if (file.Rows.Count == 0 || !System.IO.File.Exists(path))
+        {
+            Response.StatusCode = 404;
+            Response.End();
+        }
+        Response.ContentType = System.Web.MimeMapping.GetMimeMapping(file.Rows[0]["contentid"].ToString());
+        Response.AddHeader("Content-Disposition", "inline; filename=\"" + file.Rows[0]["contentid"].ToString().Replace("\"", "") + "\"");
+        Response.WriteFile(path);
+        Response.End();
     }
 
     /// <summary>
@@ -70,8 +92,21 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
                     DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["address2"]), DB.NewDBParameter("@p3", Request["defaulte"] != null), DB.NewDBParameter("@p4", Request["noincomingmail"] != null),
                     DB.NewDBParameter("@p5", Request["nooutgoingmail"] != null), DB.NewDBParameter("@p6", int.Parse(Request["serverport2"])), DB.NewDBParameter("@p7", Request["inboxfolders2"]), DB.NewDBParameter("@p8", Request["archivefolder2"]),
                     DB.NewDBParameter("@p9", Request["ignoredfolder2"]), DB.NewDBParameter("@p10", Request["aliases"]), DB.NewDBParameter("@p11", int.Parse(Request["SMTPport2"])), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                // The servers, protocols, SSL and logins (a login's fields are disabled, so not posted, without authentication).
+                DB.ExecuteNonQuery("UPDATE htblemailaccounts SET protocol = @p1, incomingmailserver = @p2, sslincoming = @p3, authenticationincoming = @p4, usernameincoming = @p5, protocoloutgoing = @p6, SMTPserver = @p7, ssloutgoing = @p8, authenticationoutgoing = @p9, usernameoutgoing = @p10 WHERE accountid = @id",
+                    DB.NewDBParameter("@p1", int.Parse(Request["protocol"] ?? "2")), DB.NewDBParameter("@p2", Request["mailserver2"]), DB.NewDBParameter("@p3", int.Parse(Request["sslincoming"] ?? "0")), DB.NewDBParameter("@p4", Request["authentication"] != null),
+                    DB.NewDBParameter("@p5", Request["username"]), DB.NewDBParameter("@p6", int.Parse(Request["protocoloutgoing"] ?? "1")), DB.NewDBParameter("@p7", Request["SMTPserver2"]), DB.NewDBParameter("@p8", int.Parse(Request["ssloutgoing"] ?? "0")),
+                    DB.NewDBParameter("@p9", Request["authentication2"] != null), DB.NewDBParameter("@p10", Request["username2"]), DB.NewDBParameter("@id", int.Parse(Request["id"])));
                 if (Request["password"] != null && Request["password"] != "*****")
                     DB.ExecuteNonQuery("UPDATE htblemailaccounts SET passwordincoming = @p1 WHERE accountid = @id", DB.NewDBParameter("@p1", Request["password"]), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                if (Request["password2"] != null && Request["password2"] != "*****")
+                    DB.ExecuteNonQuery("UPDATE htblemailaccounts SET passwordoutgoing = @p1 WHERE accountid = @id", DB.NewDBParameter("@p1", Request["password2"]), DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                if (Request["teams"] != null)
+                {
+                    DB.ExecuteNonQuery("DELETE FROM htblemailaccountteams WHERE accountid = @id", DB.NewDBParameter("@id", int.Parse(Request["id"])));
+                    foreach (string team in Request["teams"].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                        DB.ExecuteNonQuery("INSERT INTO htblemailaccountteams (accountid, teamid) VALUES (@id, @p1)", DB.NewDBParameter("@id", int.Parse(Request["id"])), DB.NewDBParameter("@p1", int.Parse(team)));
+                }
                 break;
             case "changetemplatetext":
                 name = Request["name"];
@@ -96,21 +131,24 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
                     id = DB.ExecuteScalar("INSERT INTO htblspecialrules (name, sortorder) VALUES (@p1, (SELECT ISNULL(MAX(sortorder), 0) + 1 FROM htblspecialrules)); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name));
                 int ruleid = Convert.ToInt32(id);
                 DB.ExecuteNonQuery("UPDATE htblspecialrules SET name = @p1, description = @p2, stopdispatching = @p3 WHERE ruleid = @id", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["description"] ?? ""), DB.NewDBParameter("@p3", Request["stopdispatching"] != null), DB.NewDBParameter("@id", ruleid));
-                // The rule's conditions and actions (task actions, type 6, keep their rows).
-                DB.ExecuteNonQuery("DELETE FROM htblspecialrulesconditions WHERE ruleid = @id", DB.NewDBParameter("@id", ruleid));
-                DB.ExecuteNonQuery("DELETE FROM htblspecialrulesactions WHERE ruleid = @id", DB.NewDBParameter("@id", ruleid));
+                // The rule's conditions, actions and tasks (action type 6) with the tasks' agents and teams.
+                DB.ExecuteNonQuery("DELETE FROM htblspecialrulestaskagents WHERE ruletaskid IN (SELECT taskid FROM htblspecialrulestasks WHERE ruleid = @id)", DB.NewDBParameter("@id", ruleid));
+                DB.ExecuteNonQuery("DELETE FROM htblspecialrulestaskteams WHERE ruletaskid IN (SELECT taskid FROM htblspecialrulestasks WHERE ruleid = @id)", DB.NewDBParameter("@id", ruleid));
+                foreach (string table in new[] { "htblspecialrulesconditions", "htblspecialrulesactions", "htblspecialrulestasks" })
+                    DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE ruleid = @id", DB.NewDBParameter("@id", ruleid));
                 for (int i = 1; i <= int.Parse(Request["nrofconditions"] ?? "0"); i++)
                     if (Request["conditiontype" + i] != null)
                         DB.ExecuteNonQuery("INSERT INTO htblspecialrulesconditions (ruleid, type, condition, [text]) VALUES (@id, @p1, @p2, @p3)", DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", int.Parse(Request["conditiontype" + i])), DB.NewDBParameter("@p2", int.Parse(Request["conditioncondition" + i])), DB.NewDBParameter("@p3", Request["conditiontext" + i]));
                 for (int i = 1; i <= int.Parse(Request["nrofactions"] ?? "0"); i++)
-                    if (Request["actiontype" + i] != null && Request["actiontype" + i] != "6")
+                    if (Request["actiontype" + i] == "6") SaveTask(ruleid, i);
+                    else if (Request["actiontype" + i] != null)
                         DB.ExecuteNonQuery("INSERT INTO htblspecialrulesactions (ruleid, type, typeid) VALUES (@id, @p1, @p2)", DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", int.Parse(Request["actiontype" + i])), DB.NewDBParameter("@p2", Request["followuptype" + i] == "0" ? -99999 : int.Parse(Request["actionaction" + i] ?? Request["followupdays" + i])));
                 break;
             case "addautomaticclose":
-                id = DB.ExecuteScalar("INSERT INTO htblautomaticclose (time1, day1, mail1, time2, day2, mail2, time3, day3) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8); SELECT SCOPE_IDENTITY()",
+                id = DB.ExecuteScalar("INSERT INTO htblautomaticclose (time1, day1, mail1, time2, day2, mail2, time3, day3, message1, message2) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10); SELECT SCOPE_IDENTITY()",
                     DB.NewDBParameter("@p1", int.Parse(Request["time1a"])), DB.NewDBParameter("@p2", int.Parse(Request["time1b"])), DB.NewDBParameter("@p3", Request["mail1"] != null),
                     DB.NewDBParameter("@p4", int.Parse(Request["time2a"])), DB.NewDBParameter("@p5", int.Parse(Request["time2b"])), DB.NewDBParameter("@p6", Request["mail2"] != null),
-                    DB.NewDBParameter("@p7", int.Parse(Request["time3a"])), DB.NewDBParameter("@p8", int.Parse(Request["time3b"])));
+                    DB.NewDBParameter("@p7", int.Parse(Request["time3a"])), DB.NewDBParameter("@p8", int.Parse(Request["time3b"])), DB.NewDBParameter("@p9", Request["message1"]), DB.NewDBParameter("@p10", Request["message2"]));
                 SaveAutoClose(Convert.ToInt32(id));
                 break;
             case "alterautoclosetypes":
@@ -202,6 +240,23 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
                 break;
         }
         return key.Value;
+    }
+
+    /// <summary>
+    /// Action n of a rule that adds an event (type 6): the task's title, description, type, all day,
+    /// shown to the team, minutes required and delay, and its agents and teams (taskagentsN,
+    /// taskteamsN: comma lists of ids, an id followed by ":1" where the agent or team may edit).
+    /// </summary>
+    private void SaveTask(int ruleid, int n)
+    {
+        object taskid = DB.ExecuteScalar("INSERT INTO htblspecialrulestasks (ruleid, typeid, minutesdelay, minutesrequired, title, description, allday, showtoteam) VALUES (@id, @p1, @p2, @p3, @p4, @p5, @p6, @p7); SELECT SCOPE_IDENTITY()",
+            DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", int.Parse(Request["tasktypeselect" + n])), DB.NewDBParameter("@p2", int.Parse(Request["taskdelay" + n] ?? "60")),
+            DB.NewDBParameter("@p3", int.Parse(Request["taskrequired" + n] ?? "15")), DB.NewDBParameter("@p4", Request["tasktitle" + n] ?? ""), DB.NewDBParameter("@p5", Request["taskdescription" + n] ?? ""),
+            DB.NewDBParameter("@p6", Request["allday" + n] != null), DB.NewDBParameter("@p7", Request["showtoteam" + n] != null));
+        foreach (string agent in (Request["taskagents" + n] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO htblspecialrulestaskagents (ruletaskid, agentid, editAllowed) VALUES (@id, @p1, @p2)", DB.NewDBParameter("@id", Convert.ToInt32(taskid)), DB.NewDBParameter("@p1", int.Parse(agent.Split(':')[0])), DB.NewDBParameter("@p2", agent.EndsWith(":1")));
+        foreach (string team in (Request["taskteams" + n] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            DB.ExecuteNonQuery("INSERT INTO htblspecialrulestaskteams (ruletaskid, TeamID, editAllowed) VALUES (@id, @p1, @p2)", DB.NewDBParameter("@id", Convert.ToInt32(taskid)), DB.NewDBParameter("@p1", int.Parse(team.Split(':')[0])), DB.NewDBParameter("@p2", team.EndsWith(":1")));
     }
 
     /// <summary>Rewrites an automatic closing rule's ticket types and states from the comma lists showntypes and shownstates.</summary>

@@ -203,6 +203,11 @@ public partial class configuration_HelpdeskUsers_HelpdeskUsersActions
                 foreach (string member in Request.Form.GetValues("members") ?? new string[0])
                     DB.ExecuteNonQuery("INSERT INTO tsysWebRoleMembers (AuthID, Member) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", Request["id"]), DB.NewDBParameter("@p2", member));
                 break;
+            case "delteam":
+                // Ticket content's team list: the team goes with its agents' memberships and its ticket types.
+                foreach (string table in new[] { "htblagentteam", "htbltickettypeteams", "htblteams" })
+                    DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE teamid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
+                break;
         }
     }
 }

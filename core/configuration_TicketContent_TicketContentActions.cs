@@ -110,9 +110,51 @@ public partial class configuration_TicketContent_TicketContentActions : NoViewSt
                 DB.ExecuteNonQuery("DELETE FROM htblsource WHERE sourceid = @p1", DB.NewDBParameter("@p1", int.Parse(Request["sid"])));
                 id = Request["repl"];
                 break;
+            case "altertypecustomfields":
+                SaveTypeFields(int.Parse(Request["id"]), Request["fieldsJSON"]);
+                id = Request["id"];
+                break;
+            case "addfieldtovalue":
+                // The fields picked show when the value (id) is chosen in its own field.
+                foreach (string field in (Request["selectedfields"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    DB.ExecuteNonQuery("INSERT INTO htblcustomfieldvaluelinks (fieldid, fieldvalueid, parentfieldid) SELECT @p1, fieldvalueid, fieldid FROM htblcustomfieldvalues WHERE fieldvalueid = @p2", DB.NewDBParameter("@p1", int.Parse(field)), DB.NewDBParameter("@p2", int.Parse(Request["id"])));
+                id = Request["id"];
+                break;
+            case "delticketstate":
+            case "delpriority":
+            case "deltemplate":
+            case "delCat":
+                // The deletes of the page's rows: table and key of each; a category's templates go with it.
+                string[] item = action == "delticketstate" ? new[] { "htblticketstates", "ticketstateid" } : action == "delpriority" ? new[] { "htblpriorities", "priority" } : action == "deltemplate" ? new[] { "htbltemplates", "templateid" } : new[] { "htbltemplatecategories", "categoryid" };
+                id = int.Parse(Request["id"]);
+                if (action == "delCat") DB.ExecuteNonQuery("DELETE FROM htbltemplates WHERE categoryid = @p1", DB.NewDBParameter("@p1", id));
+                DB.ExecuteNonQuery("DELETE FROM " + item[0] + " WHERE " + item[1] + " = @p1", DB.NewDBParameter("@p1", id));
+                break;
             default:
                 return;
         }
         Response.Write(JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
+    }
+
+    /// <summary>
+    /// The custom fields of a ticket type as the dialog left them (fieldsJSON: the page's customFields
+    /// object): each selected field in its order with its flags, and the field value (parentvalueid)
+    /// of another field (parentid) on which it shows.
+    /// </summary>
+    private static void SaveTypeFields(int typeid, string fieldsJSON)
+    {
+        Dictionary<string, Newtonsoft.Json.Linq.JObject> fields = JsonConvert.DeserializeObject<Dictionary<string, Newtonsoft.Json.Linq.JObject>>(fieldsJSON ?? "{}");
+        DB.ExecuteNonQuery("DELETE FROM htblcustomfieldvaluelinks WHERE fieldid IN (SELECT tickettypecustomfieldid FROM htbltickettypecustomfield WHERE tickettypeid = @p1)", DB.NewDBParameter("@p1", typeid));
+        DB.ExecuteNonQuery("DELETE FROM htbltickettypecustomfield WHERE tickettypeid = @p1", DB.NewDBParameter("@p1", typeid));
+        foreach (Newtonsoft.Json.Linq.JObject field in fields.Values)
+        {
+            if (!(bool)field["selected"]) continue;
+            object typefieldid = DB.ExecuteScalar("INSERT INTO htbltickettypecustomfield (tickettypeid, fieldid, orderindex, requiredOnCreation, requiredOnClosing, agentOnly, collapsed, linked) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8); SELECT SCOPE_IDENTITY()",
+                DB.NewDBParameter("@p1", typeid), DB.NewDBParameter("@p2", (int)field["id"]), DB.NewDBParameter("@p3", (int)field["order"]), DB.NewDBParameter("@p4", (bool)field["required"]),
+                DB.NewDBParameter("@p5", (bool)field["requiredOnClosing"]), DB.NewDBParameter("@p6", (bool)field["agentsOnly"]), DB.NewDBParameter("@p7", (bool)field["collapsed"]), DB.NewDBParameter("@p8", (bool)field["linked"]));
+            if ((string)field["parentid"] != null && (string)field["parentvalueid"] != null)
+                DB.ExecuteNonQuery("INSERT INTO htblcustomfieldvaluelinks (fieldid, fieldvalueid, parentfieldid) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", Convert.ToInt32(typefieldid)),
+                    DB.NewDBParameter("@p2", int.Parse(((string)field["parentvalueid"]).Replace("fieldvalue_", ""))), DB.NewDBParameter("@p3", int.Parse(((string)field["parentid"]).Replace("custom_", ""))));
+        }
     }
 }

@@ -29,7 +29,10 @@ namespace LS.CF
             { "priority", new[] { "htblpriorities", "priority", "name" } },
             { "source", new[] { "htblsource", "sourceid", "name" } },
             { "customfield", new[] { "htblcustomfields", "fieldid", "name" } },
-            { "kbcategory", new[] { "htblknowledgebasecategories", "categoryid", "name" } }
+            { "kbcategory", new[] { "htblknowledgebasecategories", "categoryid", "name" } },
+            { "emailtemplate", new[] { "htblemailtemplates", "templateid", "name", "text" } },
+            { "emailaccount", new[] { "htblemailaccounts", "accountid", "displayname" } },
+            { "autoclosemessage", new[] { "htblautomaticclose", "autocloseid", "message1", "message2" } }
         };
 
         public static void Load(object sender, EventArgs e, ref Dictionary<int, string[]> langdata, ref List<string> cols)

@@ -9,7 +9,7 @@ namespace LS.CF
     /// pop-up that it saves: an agent left out of the ticket assignment (addagentexclusion, agentid) or a
     /// team, ticket type, state or priority (addexclusion, selectedtype 2-5, itemid), a zone with its
     /// working hours (addzone), a schedule type, the shown client relations (showthese), a deadline icon,
-    /// an SLA (addsla) and its targets (editslatargets, id), an API key's delete (deleteapikey, keyid,
+    /// an SLA (addsla) and its targets (editslatargets, id), the demo data's delete (deletedemodata), an API key's delete (deleteapikey, keyid,
     /// from ~/configuration/Api/HelpdeskApi.aspx) and the setup's own settings (savesetup), after which
     /// Application["hdsetup"] is read again. A save answers {AddedRows: [[id, name]]}; a GET shows the
     /// page's forms.
@@ -82,6 +82,11 @@ namespace LS.CF
                         DB.NewDBParameter("@p1", request.Form["selectunrelated"] != null), DB.NewDBParameter("@p2", request.Form["allowselectotheruser"] != null),
                         DB.NewDBParameter("@p3", request.Form["showpriority"] != null), DB.NewDBParameter("@p4", request.Form["shortcuts"] != null));
                     context.Application["hdsetup"] = DB.ExecuteDataset("SELECT * FROM htblhelpdesksetup");
+                    break;
+                case "deletedemodata":
+                    // The demo panel's delete: the helpdesk's tickets with their notes and the rows that hang on them.
+                    foreach (string table in new[] { "htblnotehistory", "htblnotes", "htblattachements", "htblticketteam", "htblticketasset", "htblticketsubscribers", "htblticketuserrelation", "htblticketcustomfield", "htblticket" })
+                        DB.ExecuteNonQuery("DELETE FROM " + table);
                     break;
                 default:
                     return;
