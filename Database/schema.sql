@@ -2277,3 +2277,16 @@ CREATE TABLE htblemailaccountteams (
     teamid int NOT NULL
 )
 GO
+-- E-mail alerts (018, Configuration/Emailalerts/Emailactions.aspx): the mail groups and the reports sent by e-mail.
+CREATE TABLE tsysmailgroups (
+    MailgroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Mailgroup nvarchar(250) NOT NULL,
+    Members nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysmailreports (
+    ReportalertID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Reportquery nvarchar(250) NOT NULL,
+    Reporttitle nvarchar(250) NULL
+)
+GO

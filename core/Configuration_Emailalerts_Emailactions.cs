@@ -37,7 +37,11 @@ public partial class Configuration_Emailalerts_Emailactions : LS.NoViewStatePage
     {
         base.OnLoad(e);
         LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.Configuration);
-        if (IsPostBack) return;
+        if (IsPostBack)
+        {
+            Save(Request["action"]);
+            return;
+        }
         switch (Request["action"])
         {
             case "addmailreport":
@@ -55,5 +59,39 @@ public partial class Configuration_Emailalerts_Emailactions : LS.NoViewStatePage
                 lstAlertDetails.DataBind();
                 break;
         }
+    }
+
+    /// <summary>
+    /// The popups' posts: a mail group (Mailgroup, Members), a report alert (Reportquery,
+    /// Reporttitle), an event alert's new filter (alertid; compare, Operator, Filter) and a filter's
+    /// delete (id). Answers {Emsg, AddedRows} with the row's id and name.
+    /// </summary>
+    private void Save(string action)
+    {
+        object id = null;
+        string name = "";
+        switch (action)
+        {
+            case "addmailgroup":
+                name = Request["Mailgroup"];
+                id = DB.ExecuteScalar("INSERT INTO tsysmailgroups (Mailgroup, Members) VALUES (@p1, @p2); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", name), DB.NewDBParameter("@p2", Request["Members"]));
+                break;
+            case "addmailreport":
+                name = Request["Reporttitle"];
+                id = DB.ExecuteScalar("INSERT INTO tsysmailreports (Reportquery, Reporttitle) VALUES (@p1, @p2); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", Request["Reportquery"]), DB.NewDBParameter("@p2", name));
+                break;
+            case "addneweventfilter":
+                name = Request["Filter"];
+                id = DB.ExecuteScalar("INSERT INTO tsysalertfilters (AlertID, Compare, Operator, Comparevalue) VALUES (@p1, @p2, @p3, @p4); SELECT SCOPE_IDENTITY()", DB.NewDBParameter("@p1", int.Parse(Request["alertid"])),
+                    DB.NewDBParameter("@p2", int.Parse(Request["compare"])), DB.NewDBParameter("@p3", int.Parse(Request["Operator"])), DB.NewDBParameter("@p4", name));
+                break;
+            case "delalertdetails":
+                id = int.Parse(Request["id"]);
+                DB.ExecuteNonQuery("DELETE FROM tsysalertfilters WHERE FilterID = @p1", DB.NewDBParameter("@p1", id));
+                break;
+            default:
+                return;
+        }
+        Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
     }
 }

@@ -4,6 +4,7 @@
     <title>Helpdesk Look | Configuration</title>
     <link rel="stylesheet" media="screen" type="text/css" href="<%= LS.General.PathPrefix() %>css/colorpicker/colorpicker.css" />
     <script type="text/javascript" src="<%= LS.General.PathPrefix() %>/lib/javascript/colorpicker/colorpicker.js"></script>
+    <%= GetLangString(0) %>
 </asp:Content>
 
 <asp:Content ID="Content2" ContentPlaceHolderID="MainContent" Runat="Server">
