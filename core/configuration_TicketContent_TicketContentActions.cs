@@ -130,11 +130,70 @@ public partial class configuration_TicketContent_TicketContentActions : NoViewSt
                 if (action == "delCat") DB.ExecuteNonQuery("DELETE FROM htbltemplates WHERE categoryid = @p1", DB.NewDBParameter("@p1", id));
                 DB.ExecuteNonQuery("DELETE FROM " + item[0] + " WHERE " + item[1] + " = @p1", DB.NewDBParameter("@p1", id));
                 break;
+            case "edit":
+                // An inline change of the Default page: the table's id, the cell's axis or the input's title (or data-type), the row's key.
+                string[] column;
+                if (!InlineColumns.TryGetValue(Request["table"] + "." + Request["column"], out column)) return;
+                id = int.Parse(Request["id"]);
+                string value = Request["value"] ?? "";
+                object typed = value == "true" ? (object)1 : value == "false" ? (object)0 : value;
+                if (column[1] == "teamid")
+                {
+                    DB.ExecuteNonQuery("DELETE FROM htbltickettypeteams WHERE tickettypeid = @p1", DB.NewDBParameter("@p1", id));
+                    if (value != "0") DB.ExecuteNonQuery("INSERT INTO htbltickettypeteams (tickettypeid, teamid) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", id), DB.NewDBParameter("@p2", int.Parse(value)));
+                }
+                else
+                {
+                    // A radio (the default state, the state for client replies) is on for one row only.
+                    if (Request["column"] == "statedefault" || Request["column"] == "clientreplies") DB.ExecuteNonQuery("UPDATE " + column[0] + " SET " + column[1] + " = 0");
+                    DB.ExecuteNonQuery("UPDATE " + column[0] + " SET " + column[1] + " = @p1 WHERE " + column[2] + " = @p2", DB.NewDBParameter("@p1", typed), DB.NewDBParameter("@p2", id));
+                }
+                name = "1";
+                break;
+            case "sort":
+                // The rows' new order (ids, comma-separated) of the states or the priorities.
+                string[] sorted = Request["table"] == "tblticketstates" ? new[] { "htblticketstates", "ticketstateid" } : new[] { "htblpriorities", "priority" };
+                string[] ids = (Request["ids"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int i = 0; i < ids.Length; i++)
+                    DB.ExecuteNonQuery("UPDATE " + sorted[0] + " SET sortorder = @p1 WHERE " + sorted[1] + " = @p2", DB.NewDBParameter("@p1", i + 1), DB.NewDBParameter("@p2", int.Parse(ids[i])));
+                name = "1";
+                break;
+            case "setdefault":
+                // The default ticket type, priority or source of a new ticket.
+                if (Array.IndexOf(new[] { "defaulttickettype", "defaultpriority", "defaultsourceid" }, Request["name"]) < 0) return;
+                DB.ExecuteNonQuery("UPDATE htblhelpdesksetup SET " + Request["name"] + " = @p1", DB.NewDBParameter("@p1", int.Parse(Request["value"])));
+                Application["hdsetup"] = DB.ExecuteDataset("SELECT * FROM htblhelpdesksetup");
+                id = Request["value"];
+                name = "1";
+                break;
             default:
                 return;
         }
         Response.Write(JsonConvert.SerializeObject(new { Emsg = "", AddedRows = new[] { new[] { Convert.ToString(id), name } } }));
     }
+
+    /// <summary>The Default page's editable cells: table id and column (axis, title or data-type) to table, column and key.</summary>
+    private static readonly Dictionary<string, string[]> InlineColumns = new Dictionary<string, string[]>
+    {
+        { "tblteams.teamname", new[] { "htblteams", "teamname", "teamid" } }, { "tblteams.teamcolor", new[] { "htblteams", "color", "teamid" } },
+        { "tbltickettypes.typename", new[] { "htbltickettypes", "typename", "tickettypeid" } }, { "tbltickettypes.defagent", new[] { "htbltickettypes", "agentid", "tickettypeid" } },
+        { "tbltickettypes.icon", new[] { "htbltickettypes", "icon", "tickettypeid" } }, { "tbltickettypes.defteam", new[] { "htbltickettypeteams", "teamid", "tickettypeid" } },
+        { "tbltickettypes.defnotetype", new[] { "htbltickettypes", "notetype", "tickettypeid" } }, { "tbltickettypes.initialdescription", new[] { "htbltickettypes", "initialdescription", "tickettypeid" } },
+        { "tbltickettypes.extraticketoptions", new[] { "htbltickettypes", "extraticketoptions", "tickettypeid" } }, { "tbltickettypes.addccusers", new[] { "htbltickettypes", "addccusers", "tickettypeid" } },
+        { "tbltickettypes.initialpriority", new[] { "htbltickettypes", "initialpriority", "tickettypeid" } }, { "tbltickettypes.ignoredefaultstate", new[] { "htbltickettypes", "ignoredefaultstate", "tickettypeid" } },
+        { "tbltickettypes.timeworked", new[] { "htbltickettypes", "timeworked", "tickettypeid" } }, { "tbltickettypes.enabled", new[] { "htbltickettypes", "enabled", "tickettypeid" } },
+        { "tbltickettypes.replacementid", new[] { "htbltickettypes", "replacementid", "tickettypeid" } },
+        { "tblticketstates.statename", new[] { "htblticketstates", "statename", "ticketstateid" } }, { "tblticketstates.description", new[] { "htblticketstates", "description", "ticketstateid" } },
+        { "tblticketstates.statecolor", new[] { "htblticketstates", "color", "ticketstateid" } }, { "tblticketstates.statedefault", new[] { "htblticketstates", "[default]", "ticketstateid" } },
+        { "tblticketstates.clientreplies", new[] { "htblticketstates", "clientreplies", "ticketstateid" } }, { "tblticketstates.statework", new[] { "htblticketstates", "trackaswork", "ticketstateid" } },
+        { "tblticketstates.replacementid", new[] { "htblticketstates", "replacementid", "ticketstateid" } },
+        { "tblpriorities.name", new[] { "htblpriorities", "name", "priority" } }, { "tblpriorities.prioritycolor", new[] { "htblpriorities", "color", "priority" } },
+        { "tblticketsources.name", new[] { "htblsource", "name", "sourceid" } }, { "tblticketsources.icon", new[] { "htblsource", "icon", "sourceid" } },
+        { "tblticketsources.description", new[] { "htblsource", "description", "sourceid" } },
+        { "tbltemplatecategories.name", new[] { "htbltemplatecategories", "name", "categoryid" } },
+        { "fields.name", new[] { "htblcustomfields", "name", "fieldid" } }, { "fields.labeltext", new[] { "htblcustomfields", "labeltext", "fieldid" } },
+        { "fields.type", new[] { "htblcustomfields", "type", "fieldid" } }
+    };
 
     /// <summary>
     /// The custom fields of a ticket type as the dialog left them (fieldsJSON: the page's customFields
