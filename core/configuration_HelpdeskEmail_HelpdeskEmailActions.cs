@@ -250,7 +250,7 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
     private void SaveTask(int ruleid, int n)
     {
         object taskid = DB.ExecuteScalar("INSERT INTO htblspecialrulestasks (ruleid, typeid, minutesdelay, minutesrequired, title, description, allday, showtoteam) VALUES (@id, @p1, @p2, @p3, @p4, @p5, @p6, @p7); SELECT SCOPE_IDENTITY()",
-            DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", int.Parse(Request["tasktypeselect" + n])), DB.NewDBParameter("@p2", int.Parse(Request["taskdelay" + n] ?? "60")),
+            DB.NewDBParameter("@id", ruleid), DB.NewDBParameter("@p1", string.IsNullOrEmpty(Request["tasktypeselect" + n]) ? (object)DBNull.Value : int.Parse(Request["tasktypeselect" + n])), DB.NewDBParameter("@p2", int.Parse(Request["taskdelay" + n] ?? "60")),
             DB.NewDBParameter("@p3", int.Parse(Request["taskrequired" + n] ?? "15")), DB.NewDBParameter("@p4", Request["tasktitle" + n] ?? ""), DB.NewDBParameter("@p5", Request["taskdescription" + n] ?? ""),
             DB.NewDBParameter("@p6", Request["allday" + n] != null), DB.NewDBParameter("@p7", Request["showtoteam" + n] != null));
         foreach (string agent in (Request["taskagents" + n] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
