@@ -1618,7 +1618,9 @@ CREATE TABLE htblautomaticclose (
     day2 bit NOT NULL DEFAULT ((0)),
     mail2 bit NOT NULL DEFAULT ((0)),
     time3 int NULL,
-    day3 bit NOT NULL DEFAULT ((0))
+    day3 bit NOT NULL DEFAULT ((0)),
+    message1 nvarchar(max) NULL,
+    message2 nvarchar(max) NULL
 )
 GO
 CREATE TABLE htblemailtemplates (
@@ -2372,5 +2374,48 @@ CREATE TABLE tblAssetPortNames (
     Port nvarchar(150) NOT NULL,
     Portname nvarchar(250) NULL,
     PRIMARY KEY (AssetID, Port)
+)
+GO
+-- The e-mail page's translated items (hdconfig/HdConfigActions.aspx?type=emailtemplate, emailaccount, autoclosemessage).
+CREATE TABLE htblemailtemplatesLang (
+    templateid int NOT NULL,
+    [language] int NOT NULL,
+    name nvarchar(150) NULL,
+    text nvarchar(max) NULL,
+    PRIMARY KEY (templateid, [language])
+)
+GO
+CREATE TABLE htblemailaccountsLang (
+    accountid int NOT NULL,
+    [language] int NOT NULL,
+    displayname nvarchar(250) NULL,
+    PRIMARY KEY (accountid, [language])
+)
+GO
+CREATE TABLE htblautomaticcloseLang (
+    autocloseid int NOT NULL,
+    [language] int NOT NULL,
+    message1 nvarchar(max) NULL,
+    message2 nvarchar(max) NULL,
+    PRIMARY KEY (autocloseid, [language])
+)
+GO
+-- The teams of an e-mail account (HelpdeskEmailActions.aspx editemailaccount, teams).
+CREATE TABLE htblemailaccountteams (
+    accountid int NOT NULL,
+    teamid int NOT NULL
+)
+GO
+-- E-mail alerts (018, Configuration/Emailalerts/Emailactions.aspx): the mail groups and the reports sent by e-mail.
+CREATE TABLE tsysmailgroups (
+    MailgroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Mailgroup nvarchar(250) NOT NULL,
+    Members nvarchar(max) NULL
+)
+GO
+CREATE TABLE tsysmailreports (
+    ReportalertID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Reportquery nvarchar(250) NOT NULL,
+    Reporttitle nvarchar(250) NULL
 )
 GO
