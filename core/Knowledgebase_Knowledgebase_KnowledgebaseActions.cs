@@ -10,6 +10,7 @@ using Newtonsoft.Json.Linq;
 /// access (kbteampermissions, answered with JSON), a new category, a new article and an edited
 /// article with their attachments (~/Knowledgebase/kbfiles/&lt;kbid&gt;_&lt;name&gt;); and the saves of
 /// the options page (044): the settings, a category's name, colour, user access and order, its delete.
+/// A change of a category or its teams makes each session read its categories again (global_asax).
 /// </summary>
 public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
 {
@@ -27,10 +28,12 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                 DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategoryteams WHERE categoryid = @p1", DB.NewDBParameter("@p1", Request["id"]));
                 foreach (JToken team in JArray.Parse(Request.Form["teams"] ?? "[]"))
                     DB.ExecuteNonQuery("INSERT INTO htblknowledgebasecategoryteams (categoryid, teamid, edit) VALUES (@p1, @p2, @p3)", DB.NewDBParameter("@p1", Request["id"]), DB.NewDBParameter("@p2", (int)team["id"]), DB.NewDBParameter("@p3", (bool)team["edit"]));
+                Application["kbcategorieschanged"] = new object();
                 Response.Write(new JObject(new JProperty("Error", false), new JProperty("Emsg", "")).ToString(Newtonsoft.Json.Formatting.None));
                 break;
             case "addkbcategory":
                 DB.ExecuteNonQuery("INSERT INTO htblknowledgebasecategories (name, color) VALUES (@p1, @p2)", DB.NewDBParameter("@p1", Request.Form["title"]), DB.NewDBParameter("@p2", Request.Form["color"]));
+                Application["kbcategorieschanged"] = new object();
                 break;
             case "savesettings":
                 // The knowledge base options (044): the helpdesk setup row's knowledge base fields.
@@ -49,6 +52,7 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                 string column = Request.Form["field"] == "name" ? "name" : Request.Form["field"] == "color" ? "color" : "useraccess";
                 DB.ExecuteNonQuery("UPDATE htblknowledgebasecategories SET " + column + " = @p1 WHERE categoryid = @p2",
                     DB.NewDBParameter("@p1", column == "useraccess" ? (object)(Request.Form["value"] == "true") : Request.Form["value"]), DB.NewDBParameter("@p2", int.Parse(Request.Form["id"])));
+                Application["kbcategorieschanged"] = new object();
                 Response.Write(new JObject(new JProperty("Error", false), new JProperty("Emsg", "")).ToString(Newtonsoft.Json.Formatting.None));
                 break;
             case "ordercategories":
@@ -64,6 +68,7 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                 DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategoryteams WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
                 DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategoriesLang WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
                 DB.ExecuteNonQuery("DELETE FROM htblknowledgebasecategories WHERE categoryid = @p1", DB.NewDBParameter("@p1", int.Parse(Request.Form["id"])));
+                Application["kbcategorieschanged"] = new object();
                 break;
             case "addkbarticle":
                 DB.ExecuteNonQuery("INSERT INTO htblknowledgebase (name, message, categoryid, added, altered, createdby, alteredby) VALUES (@p1, @p2, @p3, GETDATE(), GETDATE(), @p4, @p4)",

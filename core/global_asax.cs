@@ -20,17 +20,20 @@ public partial class global_asax
         // The signed-in users' sessions (ActiveAgents and the helpdesk's online marks read them).
         Application["runningSessions"] = new Dictionary<string, LS.WebUser>();
         Application["lock_runningSessions"] = new object();
+        Application["kbcategorieschanged"] = new object();
     }
 
     /// <summary>
-    /// Each request of a session: the knowledge base categories the user sees, kept in the session
+    /// A request of a session: the knowledge base categories the user sees, kept in the session
     /// (Session["kbcategories"]: an agent those of his teams or of no team, true where he may add
-    /// articles (no team, or one of his teams with the edit right); a user those open to users, false), read afresh so that a category added, changed or
-    /// deleted shows at once.
+    /// articles (no team, or one of his teams with the edit right); a user those open to users, false),
+    /// read when the session is new or the options changed a category or its teams since
+    /// (Application["kbcategorieschanged"], a new object at each change), so that the change shows at once.
     /// </summary>
     protected void Application_PostAcquireRequestState(object sender, EventArgs e)
     {
-        if (Context.Session == null) return;
+        if (Context.Session == null || Session["kbcategoriesread"] == Application["kbcategorieschanged"]) return;
+        Session["kbcategoriesread"] = Application["kbcategorieschanged"];
         LS.User user = LS.User.Current();
         bool manage = user.IsInRole(LS.Enums.Permission.ManageKnowledgebase);
         HashSet<int> teams = new HashSet<int>();

@@ -34,7 +34,7 @@ namespace Web.Tests
 
         private string Category(string name)
         {
-            site.Sql($"INSERT INTO htblknowledgebasecategories (name, color) VALUES (N'{name}', N'#ff0000')");
+            Post(KbOptions + "?action=addkbcategory", ("title", name), ("color", "#ff0000"));
             return site.Query($"SELECT categoryid FROM htblknowledgebasecategories WHERE name = '{name}'");
         }
 
