@@ -55,6 +55,21 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void KbPageOpensTheTicketsArticleDialogAndSavesIt()
+        {
+            string cat = Category("S9 Tickets");
+            site.Sql("INSERT INTO htblticket (subject, fromuserid) VALUES (N'S9 jammed', 1)");
+            string tick = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'S9 jammed'");
+            string page = site.Get("Knowledgebase/Default.aspx?tickart=" + tick);
+            // The dialog opens unless the page shows no categories (the overview's items its script counts).
+            Assert.Contains("<div class=\"kbCategoriesItem\"", page);
+            Assert.Contains($"if($('#kbcategories .kbCategoriesItem').length < 1) CustomAlert('There are no categories yet!', 'Error', 'error');", page);
+            Assert.Contains($"StandardDialog('/Knowledgebase/KnowledgebasePageActions.aspx?action=addknowledgebytick&tick={tick}'", page);
+            Post(Kb + "?action=addknowledgebytick&tick=" + tick, ("category", cat), ("title", "S9 jammed"), ("text", "Open it."), ("filestodelete", ""));
+            Assert.Equal(cat, site.Query("SELECT categoryid FROM htblknowledgebase WHERE name = 'S9 jammed'"));
+        }
+
+        [Fact]
         public void KbArticleFileIsServedAndTheArticleDeleted()
         {
             string cat = Category("S9 Print");

@@ -590,7 +590,7 @@ namespace ASP {
                 parameters[3] = 67;
                 parameters[4] = true;
                 __PageInspector_BeginRenderTracing(parameters);
-                __w.Write("\n            if($(\'#kbcategoriesleft tr\').length < 2) CustomAlert(\'");
+                __w.Write("\n            if($(\'#kbcategories .kbCategoriesItem\').length < 1) CustomAlert(\'");
                 parameters = new object[1];
                 parameters[0] = __w;
                 __PageInspector_EndRenderTracing(parameters);
