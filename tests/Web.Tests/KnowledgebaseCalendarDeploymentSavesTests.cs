@@ -41,6 +41,7 @@ namespace Web.Tests
         [Fact]
         public void KbArticleDialogsSaveTheArticle()
         {
+            // The session is open before the category is added: the dialog lists it at once.
             site.Get(Kb + "?action=kbmenuli");
             string cat = Category("S9 Mail");
             Assert.Contains($"value=\"{cat}\"", site.Get(Kb + "?action=addknowledge"));
