@@ -34,13 +34,14 @@ namespace Web.Tests
 
         private string Category(string name)
         {
-            site.Sql($"INSERT INTO htblknowledgebasecategories (name, color) VALUES (N'{name}', N'#ff0000')");
+            Post(KbOptions + "?action=addkbcategory", ("title", name), ("color", "#ff0000"));
             return site.Query($"SELECT categoryid FROM htblknowledgebasecategories WHERE name = '{name}'");
         }
 
         [Fact]
         public void KbArticleDialogsSaveTheArticle()
         {
+            // The session is open before the category is added: the dialog lists it at once.
             site.Get(Kb + "?action=kbmenuli");
             string cat = Category("S9 Mail");
             Assert.Contains($"value=\"{cat}\"", site.Get(Kb + "?action=addknowledge"));
@@ -52,6 +53,21 @@ namespace Web.Tests
             Post(Kb + "?action=editkblang&id=" + kb + "&type=kb", ("lang1", "S9 Quota"), ("lang1x", "One"), ("lang2", "S9 Kontingent"), ("lang2x", "Zwei"), ("id", kb), ("type", "kb"));
             Assert.Equal("S9 Quota|S9 Kontingent|Zwei", site.Query($"SELECT htblknowledgebase.name || '|' || l.name || '|' || l.message FROM htblknowledgebase JOIN htblknowledgebaseLang l ON l.kbid = htblknowledgebase.kbid WHERE l.[language] = 2 AND l.kbid = {kb}"));
             Assert.Contains("\"Error\":true", Post(Kb + "?action=addknowledge", ("category", "99999"), ("title", "S9 Lost"), ("text", "")));
+        }
+
+        [Fact]
+        public void KbPageOpensTheTicketsArticleDialogAndSavesIt()
+        {
+            string cat = Category("S9 Tickets");
+            site.Sql("INSERT INTO htblticket (subject, fromuserid) VALUES (N'S9 jammed', 1)");
+            string tick = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'S9 jammed'");
+            string page = site.Get("Knowledgebase/Default.aspx?tickart=" + tick);
+            // The dialog opens unless the page shows no categories (the overview's items its script counts).
+            Assert.Contains("<div class=\"kbCategoriesItem\"", page);
+            Assert.Contains($"if($('#kbcategories .kbCategoriesItem').length < 1) CustomAlert('There are no categories yet!', 'Error', 'error');", page);
+            Assert.Contains($"StandardDialog('/Knowledgebase/KnowledgebasePageActions.aspx?action=addknowledgebytick&tick={tick}'", page);
+            Post(Kb + "?action=addknowledgebytick&tick=" + tick, ("category", cat), ("title", "S9 jammed"), ("text", "Open it."), ("filestodelete", ""));
+            Assert.Equal(cat, site.Query("SELECT categoryid FROM htblknowledgebase WHERE name = 'S9 jammed'"));
         }
 
         [Fact]
