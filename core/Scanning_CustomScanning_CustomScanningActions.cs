@@ -6,8 +6,10 @@ using LS;
 /// ~/Scanning/CustomScanning/CustomScanningActions.aspx, where the custom scanning page's links
 /// (024_part Default.aspx) go: the add forms of a file scan (frmaddTsysfiles) and a registry scan
 /// (frmaddTsysregistry), which post back here under their link's rel (editTsysfiles,
-/// editTsysregistry) and return to the page, and files.tsv (exportfilesTSV), the enabled file scans
-/// for the push agent (VersionID and file, tab-separated).
+/// editTsysregistry) and return to the page; the lists' inline edit posts a row's fields with its id
+/// (VersionID, RegID) under the same actions and its delete link under its rel (delTsysfiles,
+/// delTsysregistry); and files.tsv (exportfilesTSV), the enabled file scans for the push agent
+/// (VersionID and file, tab-separated).
 /// </summary>
 public class Scanning_CustomScanning_CustomScanningActions : NoViewStatePage
 {
@@ -40,6 +42,12 @@ public class Scanning_CustomScanning_CustomScanningActions : NoViewStatePage
                     Response.Write(Tr.Do("Please enter a file to scan."));
                     return;
                 }
+                if (Request.Form["VersionID"] != null)
+                {
+                    DB.ExecuteNonQuery("UPDATE tsysFiles SET Searchfile = @p1, decodedname = @p1, Enabled = @p2 WHERE VersionID = @p3",
+                        DB.NewDBParameter("@p1", Request.Form["Searchfile"].Trim()), DB.NewDBParameter("@p2", Request.Form["Enabled"] != null), DB.NewDBParameter("@p3", Request.Form["VersionID"]));
+                    return;
+                }
                 DB.ExecuteNonQuery("INSERT INTO tsysFiles (Searchfile, decodedname, Enabled) VALUES (@p1, @p1, @p2)",
                     DB.NewDBParameter("@p1", Request.Form["Searchfile"].Trim()), DB.NewDBParameter("@p2", Request.Form["Enabled"] != null));
                 Response.Redirect("Default.aspx", false);
@@ -50,10 +58,23 @@ public class Scanning_CustomScanning_CustomScanningActions : NoViewStatePage
                     Response.Write(Tr.Do("Please enter a registry key to scan."));
                     return;
                 }
+                if (Request.Form["RegID"] != null)
+                {
+                    DB.ExecuteNonQuery("UPDATE tsysRegistry SET Rootkey = @p1, RegPath = @p2, Regvalue = @p3, Enabled = @p4 WHERE RegID = @p5",
+                        DB.NewDBParameter("@p1", Request.Form["Rootkey"]), DB.NewDBParameter("@p2", Request.Form["RegPath"].Trim()),
+                        DB.NewDBParameter("@p3", Request.Form["Regvalue"] ?? ""), DB.NewDBParameter("@p4", Request.Form["Enabled"] != null), DB.NewDBParameter("@p5", Request.Form["RegID"]));
+                    return;
+                }
                 DB.ExecuteNonQuery("INSERT INTO tsysRegistry (Rootkey, RegPath, Regvalue, Enabled) VALUES (@p1, @p2, @p3, @p4)",
                     DB.NewDBParameter("@p1", Request.Form["Rootkey"]), DB.NewDBParameter("@p2", Request.Form["RegPath"].Trim()),
                     DB.NewDBParameter("@p3", Request.Form["Regvalue"] ?? ""), DB.NewDBParameter("@p4", Request.Form["Enabled"] != null));
                 Response.Redirect("Default.aspx", false);
+                break;
+            case "delTsysfiles":
+                DB.ExecuteNonQuery("DELETE FROM tsysFiles WHERE VersionID = @p1", DB.NewDBParameter("@p1", Request.Form["VersionID"]));
+                break;
+            case "delTsysregistry":
+                DB.ExecuteNonQuery("DELETE FROM tsysRegistry WHERE RegID = @p1", DB.NewDBParameter("@p1", Request.Form["RegID"]));
                 break;
             case "exportfilesTSV":
                 Response.ContentType = "text/tab-separated-values";

@@ -7,6 +7,42 @@
         Response.AddHeader("Pragma", "no-cache");
         Response.Expires = -1;
     %>
+    <script type="text/javascript">
+        // The lists' inline edit and delete: a changed row posts its fields and its id (the dummy
+        // cell) under its list's add link rel, a delete link its rel with the id.
+        $(function () {
+            var url = '<%=LS.General.PathPrefix() %>Scanning/CustomScanning/CustomScanningActions.aspx?action=';
+            function id(tr) { var data = {}; data[tr.find('td.dummy').attr('axis')] = tr.find('td.dummy').text(); return data; }
+            function save(tr, undo) {
+                var data = id(tr);
+                tr.find('td[axis]:not(.dummy)').each(function () { data[$(this).attr('axis')] = $(this).text(); });
+                tr.find('select').each(function () { data[this.name] = $(this).val(); });
+                if (tr.find('input[title=Enabled]').is(':checked')) data.Enabled = 'on';
+                $.post(url + tr.closest('.scanblockcontent').find('a.AddForm').attr('rel'), data, function (answer) {
+                    if (answer) { CustomAlert(answer, 'Error', 'error'); undo(); }
+                });
+            }
+            $('.tableview').on('click', 'td[axis]:not(.dummy)', function () {
+                var td = $(this), old = td.text();
+                if (td.find('input').length) return;
+                var input = $('<input type="text" />').val(old).width(td.width());
+                td.empty().append(input);
+                input.focus().on('blur', function () {
+                    td.text(input.val());
+                    if (input.val() != old) save(td.closest('tr'), function () { td.text(old); });
+                });
+            });
+            $('.tableview').on('change', 'select, input[title=Enabled]', function () {
+                var el = $(this), checked = !this.checked;
+                save(el.closest('tr'), function () { if (el.is(':checkbox')) el.prop('checked', checked); else location.reload(); });
+            });
+            $('.tableview').on('click', 'a.table-action-deletelink', function (e) {
+                e.preventDefault();
+                var tr = $(this).closest('tr');
+                $.post(url + $(this).attr('rel'), id(tr), function () { tr.remove(); });
+            });
+        });
+    </script>
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="MainContent" Runat="Server">
 <div class="configbartop">File Scanning <a href="http://www.lansweeper.com/kb/19/report-based-on-file-information.html" class="onlinehelp" target="_blank"><img src="<%=LS.General.PathPrefix() %>images/linkext.png" width="15" height="10" style="padding-right:2px;"/>Online Help</a></div>     

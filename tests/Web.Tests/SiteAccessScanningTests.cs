@@ -154,6 +154,31 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void CustomScanRowsAreEditedInlineAndDeleted()
+        {
+            site.Sql(@"INSERT INTO tsysFiles (Searchfile, decodedname, Enabled) VALUES (N'ced-a.exe', N'ced-a.exe', 1)
+                INSERT INTO tsysRegistry (Rootkey, RegPath, Regvalue, Enabled) VALUES (N'HKEY_USERS', N'Software\CED', N'V', 0)");
+            string file = site.Query("SELECT VersionID FROM tsysFiles WHERE Searchfile = 'ced-a.exe'");
+            string reg = site.Query(@"SELECT RegID FROM tsysRegistry WHERE RegPath = 'Software\CED'");
+            Assert.Contains("a.table-action-deletelink", site.Get("Scanning/CustomScanning/Default.aspx"));   // the page's script
+            Assert.Equal("", Post(CustomActions + "?action=editTsysfiles", Site.Admin, ("VersionID", file), ("Searchfile", "ced-b.exe")).Content.ReadAsStringAsync().Result);
+            Assert.Equal("ced-b.exe|ced-b.exe|0", site.Query("SELECT Searchfile || '|' || decodedname || '|' || Enabled FROM tsysFiles WHERE VersionID = " + file));
+            Assert.Equal("Please enter a file to scan.", Post(CustomActions + "?action=editTsysfiles", Site.Admin, ("VersionID", file), ("Searchfile", "")).Content.ReadAsStringAsync().Result);
+            Post(CustomActions + "?action=editTsysregistry", Site.Admin, ("RegID", reg), ("Rootkey", "HKEY_CURRENT_USER"), ("RegPath", @"Software\CED"), ("Regvalue", "W"), ("Enabled", "on"));
+            Assert.Equal("HKEY_CURRENT_USER|W|1", site.Query("SELECT Rootkey || '|' || Regvalue || '|' || Enabled FROM tsysRegistry WHERE RegID = " + reg));
+            Post(CustomActions + "?action=delTsysfiles", Site.Admin, ("VersionID", file));
+            Post(CustomActions + "?action=delTsysregistry", Site.Admin, ("RegID", reg));
+            Assert.Equal("0|0", site.Query($"SELECT (SELECT COUNT(*) FROM tsysFiles WHERE VersionID = {file}) || '|' || (SELECT COUNT(*) FROM tsysRegistry WHERE RegID = {reg})"));
+        }
+
+        [Fact]
+        public void SiteMastersEditorScriptParses()
+        {
+            string page = site.Get("configuration/HelpdeskLook/Default.aspx");
+            AssertParses(site.Get(WebUtility.HtmlDecode(Regex.Match(page, "src=\"/([^\"]*cleditor/jquery[.]cleditor[.]min[.]js[.]aspx[^\"]*)\"").Groups[1].Value)));
+        }
+
+        [Fact]
         public void ScanServerPageShowsTheServerAndItsExclusionsAndTheTargetsListItsTargets()
         {
             site.Sql(@"INSERT INTO tsysASServers (Servername, Version) VALUES (N'SSP-SCAN', N'9.9.1')
