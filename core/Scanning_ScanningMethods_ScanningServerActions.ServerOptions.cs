@@ -61,7 +61,8 @@ public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewS
     /// <summary>
     /// Saves each option column of the server's tsysASServers row from the posted control of that
     /// name (the form posts a control's unique name, "...$ID"): a check box is on when posted, the
-    /// stars of the password box keep the stored password, UseFileEncryption holds for all servers.
+    /// stars of the password box keep the stored password, a column the form does not post (a
+    /// disabled proxy box, the server's Version) keeps its value, UseFileEncryption holds for all servers.
     /// </summary>
     private void SetServerSettings()
     {
@@ -83,9 +84,9 @@ public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewS
             object setting;
             if (column.ColumnName == "Servername" || column.ColumnName == "mailserver" || column.ColumnName == "UseFileEncryption") continue;
             else if (column.DataType == typeof(bool)) setting = value != null;
+            else if (value == null || column.ColumnName == "proxyPassword" && value == "********") continue;
             else if (column.DataType == typeof(int)) setting = int.Parse(value);
-            else if (column.ColumnName == "proxyPassword" && (value == null || value == "********")) continue;
-            else setting = value ?? "";
+            else setting = value;
             parameters.Add(LS.DB.NewDBParameter("@p" + parameters.Count, setting));
             sets.Add(column.ColumnName + " = @p" + (parameters.Count - 1));
         }

@@ -39,5 +39,8 @@ public class configuration_ServerOptions_Default : LS.NoViewStatePage
             text.Text = Convert.ToString(row[text.ID]);
         // A password box shows no text: the stars stand for a stored password (the script skips them).
         if (Convert.ToString(row["proxyPassword"]) != "") proxyPassword.Attributes["value"] = "********";
+        // The proxy's boxes (required by the form's check) are off while their option is off.
+        proxyName.Enabled = proxyPort.Enabled = ProxyTimeout.Enabled = enableProxy.Checked;
+        proxyLogin.Enabled = proxyPassword.Enabled = proxyDomain.Enabled = enableProxyAuth.Checked;
     }
 }

@@ -98,6 +98,15 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void ServerOptionsSaveWithTheProxyOffKeepsWhatTheFormDoesNotPost()
+        {
+            site.Sql("INSERT INTO tsysASServers (Servername, Version) VALUES (N'SOK-SCAN', N'7.1')");
+            Assert.Contains("name=\"ctl00$ctl00$MainContent$MainContent$proxyName\" disabled=\"disabled\"", site.Get("configuration/ServerOptions/Default.aspx?server=SOK-SCAN"));   // not required while off
+            Assert.Equal("Settings saved", Post(ServerActions + "?action=setserversettings&server=SOK-SCAN", Site.Admin, ("ctl00$ctl00$MainContent$MainContent$MAKEACTIVE", "on")).Content.ReadAsStringAsync().Result);
+            Assert.Equal("1|7.1|10", site.Query("SELECT MAKEACTIVE || '|' || Version || '|' || ConcurrentThreads FROM tsysASServers WHERE Servername = 'SOK-SCAN'"));
+        }
+
+        [Fact]
         public void ScanServerIsDeletedWithItsTargets()
         {
             site.Sql(@"INSERT INTO tsysASServers (Servername) VALUES (N'DEL-SCAN1'), (N'DEL-SCAN2')
