@@ -27,7 +27,7 @@ namespace Web.Tests
             return site.Send(HttpMethod.Post, path, user, new FormUrlEncodedContent(System.Array.ConvertAll(fields, f => new KeyValuePair<string, string>(f.name, f.value))));
         }
 
-        private static void AssertParses(string script)
+        internal static void AssertParses(string script)
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
             System.IO.File.WriteAllText(file, script);
