@@ -160,3 +160,10 @@ GO
 -- Database options (022): the shrink-log option, off.
 INSERT INTO tblGlobals (config, ValueBool) VALUES (N'shrinklog', 0)
 GO
+-- The built-in reports the domain widgets, the asset group page and the custom scanning page link:
+-- the computers of a domain, the assets where a scanned file or registry value was found.
+INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES
+    (N'Web50getdomain', N'Computers in a domain', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblAssets.Domain, tblAssets.IPAddress, tsysOS.OSname AS OS, tblAssets.Lastseen FROM tblAssets INNER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID LEFT OUTER JOIN tsysOS ON tsysOS.OScode = tblAssets.OScode WHERE tblAssets.Assettype = -1 AND tblAssetCustom.State = 1 AND tblAssets.Domain = @domain ORDER BY tblAssets.AssetName'),
+    (N'web50singlefilereport', N'Scanned file', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblFileVersions.FilePathfull, tblFileVersions.FileVersion, tblFileVersions.Filesize FROM tblFileVersions INNER JOIN tblAssets ON tblAssets.AssetID = tblFileVersions.AssetID WHERE tblFileVersions.FilePathfull = @name ORDER BY tblAssets.AssetName'),
+    (N'web50registrysinglekey', N'Scanned registry value', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblRegistry.Regkey, tblRegistry.Valuename, tblRegistry.Value FROM tblRegistry INNER JOIN tblAssets ON tblAssets.AssetID = tblRegistry.AssetID WHERE tblRegistry.Regkey = @regkey AND ISNULL(tblRegistry.Valuename, '''') = @vn ORDER BY tblAssets.AssetName')
+GO

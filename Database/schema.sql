@@ -2360,3 +2360,21 @@ CREATE TABLE tblAssetPortNames (
     PRIMARY KEY (AssetID, Port)
 )
 GO
+-- What a scan found for the custom scanning page's files and registry values (report.aspx?det=web50singlefilereport,
+-- web50registrysinglekey): each asset's file with its version and size, each registry value.
+CREATE TABLE tblFileVersions (
+    FileVersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    FilePathfull nvarchar(300) NOT NULL,
+    FileVersion nvarchar(100) NULL,
+    Filesize bigint NULL
+)
+GO
+CREATE TABLE tblRegistry (
+    RegistryID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Regkey nvarchar(450) NOT NULL,
+    Valuename nvarchar(200) NULL,
+    Value nvarchar(max) NULL
+)
+GO
