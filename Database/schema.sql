@@ -2283,7 +2283,8 @@ GO
 -- a key counts only once the licence service confirms it.
 CREATE TABLE tsysAgentLicenses (
     LicenseID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    Licensekey nvarchar(100) NOT NULL
+    Licensekey nvarchar(100) NOT NULL,
+    Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
 -- 025 scan server page (Scanning_ScanningMethods_ScanServer): a scan server's exclusions by IP

@@ -30,8 +30,10 @@ public partial class Configuration_Default
         agenttrial = license.AgentTrial;
         foreach (string column in new[] { "agentlicensestatus", "agentorderreference", "agentOrderedby", "agentlicensequantity", "agentvalidto", "agentvaliddays", "assigned", "licenseid" })
             agentlicenses.Columns.Add(column);
-        foreach (DataRow key in LS.DB.ExecuteDataset("SELECT LicenseID FROM tsysAgentLicenses ORDER BY LicenseID").Rows)
-            agentlicenses.Rows.Add("Invalid", "", "", 0, DBNull.Value, 0, "", key["LicenseID"]);
+        agentlicenses.Columns["agentvalidto"].DataType = typeof(DateTime);
+        //a key the licence service never confirmed is valid to the day it was entered
+        foreach (DataRow key in LS.DB.ExecuteDataset("SELECT LicenseID, Added FROM tsysAgentLicenses ORDER BY LicenseID").Rows)
+            agentlicenses.Rows.Add("Invalid", "", "", 0, key["Added"], (DateTime.Now - (DateTime)key["Added"]).Days, "", key["LicenseID"]);
         activeagents = Convert.ToInt32(LS.DB.ExecuteScalar("SELECT COUNT(*) FROM htblagents WHERE active = 1"));
 
         Dsservices = LS.DB.ExecuteDataset("SELECT Servername AS servername, Version AS version FROM tsysASServers ORDER BY Servername");

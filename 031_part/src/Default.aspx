@@ -292,7 +292,7 @@
                         <%=HttpUtility.HtmlEncode(((DateTime)row["agentvalidto"]).ToString(LS.User.Current().DateFormatTime, System.Globalization.CultureInfo.InvariantCulture).Substring(0, 11))%>
                         <%}}catch { }} %>
         </td>
-        <td><%if (row["agentvalidto"] != DBNull.Value){%>
+        <td>
             <span style="<%=((DateTime)row["agentvalidto"]).AddDays(-11) <= (DateTime.Now)? "font-weight:bold; color:#FF0000;" : ""%>">
                 <%if ((((DateTime)row["agentvalidto"]).AddDays(10) - DateTime.Now).Days <= 0)
                   {
@@ -304,7 +304,7 @@
                 <%=int.Parse(row["agentvaliddays"].ToString()) * -1 + 10%>
                 <%}%>
                                     
-            </span><%}%>
+            </span>
         </td>
         <td>
             <%if (row["agentlicensestatus"].ToString() == "Banned"){ %>
