@@ -24,7 +24,7 @@ namespace Web.Tests
         /// <summary>An active asset with one installed Windows program; returns the asset's id.</summary>
         private string Asset(string name, string software)
         {
-            site.Sql($@"INSERT INTO tblAssets (AssetName, Assettype, Scanserver) VALUES (N'{name}', -1, N'{name}-SRV')
+            site.Sql($@"INSERT INTO tblAssets (AssetName, Assettype, Scanserver, Domain) VALUES (N'{name}', -1, N'{name}-SRV', N'{name}-DOM')
                 INSERT INTO tblAssetCustom (AssetID, Manufacturer, State) SELECT AssetID, N'{name}-VENDOR', 1 FROM tblAssets WHERE AssetName = N'{name}'
                 INSERT INTO tblSoftwareUni (softwareName, SoftwarePublisher) VALUES (N'{software}', N'{software}-PUB')
                 INSERT INTO tblSoftware (AssetID, softID, softwareVersion) SELECT tblAssets.AssetID, tblSoftwareUni.SoftID, N'1.0' FROM tblAssets, tblSoftwareUni WHERE AssetName = N'{name}' AND softwareName = N'{software}'");
@@ -43,12 +43,16 @@ namespace Web.Tests
             Asset("i12rep-OTHER", "i12rep other soft");
             site.Sql($@"INSERT INTO tblAssetGroups (AssetGroup, Dynamic) VALUES (N'i12 static', 0), (N'i12 dynamic', 1)
                 INSERT INTO tblAssetGroupLink (AssetID, AssetGroupID) SELECT {id}, AssetGroupID FROM tblAssetGroups WHERE AssetGroup = N'i12 static'
-                INSERT INTO tsysAssetGroupFilters (AssetGroupID, Compare, Operator, Comparevalue) SELECT AssetGroupID, 11, 3, N'i12rep-P' FROM tblAssetGroups WHERE AssetGroup = N'i12 dynamic'");
+                INSERT INTO tsysAssetGroupFilters (AssetGroupID, Compare, Operator, Comparevalue) SELECT AssetGroupID, 11, 3, N'i12rep-P' FROM tblAssetGroups WHERE AssetGroup = N'i12 dynamic'
+                INSERT INTO tsysFiles (Searchfile, decodedname) VALUES (N'%SystemRoot%\i12.exe', N'c:\windows\i12.exe')
+                INSERT INTO tblFileVersions (AssetID, FilePathfull, FileVersion) VALUES ({id}, N'c:\windows\i12.exe', N'1.0')");
             string groups = site.Get("Widgets/GroupOverview.aspx");
             foreach (string link in new[] {
                 Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static"),
                 Href(groups, "report.aspx\\?&det=dynamicGroup[^\"]*i12\\+dynamic"),
                 Href(site.Get("Widgets/ScanserverAssetsOverview.aspx"), "report.aspx\\?det=web50serverassets[^\"]*i12rep-PC-SRV"),
+                Href(site.Get("Widgets/CompOUOverview.aspx"), "report.aspx\\?det=Web50getdomain[^\"]*i12rep-PC-DOM"),
+                Href(site.Get("Scanning/CustomScanning/Default.aspx"), "report.aspx\\?det=web50singlefilereport[^\"]*i12.exe"),
                 "report.aspx?det=Web50FindSoftwareFullVersion&@soft=i12rep+soft&@v=1.0",
                 "report.aspx?det=Web50findbyvendor&@vendor=i12rep-PC-VENDOR" })
             {
