@@ -320,8 +320,26 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
         "tblOperatingsystem.RegisteredUser", "tblOperatingsystem.Organization", "tblOperatingsystem.WindowsDirectory", "tblOperatingsystem.SerialNumber", "tsysOS.OSname",
         "tblAssets.OScode", "tblComputersystem.Partofdomain" };
 
-    /// <summary>The assets that match the filters s2..s52 (a part of the column's text), sorted on column sort (dir desc or asc).</summary>
+    /// <summary>The grid's rows (val[] as GridColumns tells).</summary>
     private object GridRows()
+    {
+        DataTable dt = Grid(Request);
+        System.Collections.Generic.List<string[]> rows = new System.Collections.Generic.List<string[]>();
+        foreach (DataRow r in dt.Rows)
+        {
+            string[] val = new string[66];
+            for (int i = 0; i < val.Length; i++) val[i] = "";
+            for (int i = 0; i < dt.Columns.Count - 3; i++) val[i] = HttpUtility.HtmlEncode(Text(r[i]));
+            val[53] = r["LocationID"].ToString();
+            val[57] = r["Assettype"].ToString();
+            val[65] = Text(r["PreventCleanup"]);
+            rows.Add(val);
+        }
+        return new { total = rows.Count, rows = rows };
+    }
+
+    /// <summary>The assets that match the filters s2..s52 (a part of the column's text), sorted on column sort (dir desc or asc); export.aspx keeps these of the grid's export.</summary>
+    public static DataTable Grid(HttpRequest Request)
     {
         System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>(GridColumns);
         for (int i = 1; i <= 20; i++) columns.Add("tblAssetCustom.Custom" + i);
@@ -343,18 +361,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
             + " LEFT JOIN tblComputersystem ON tblAssets.AssetID = tblComputersystem.AssetID LEFT JOIN tsysDomainRoles ON tblComputersystem.Domainrole = tsysDomainRoles.Domainrole"
             + " LEFT JOIN tsysOS ON tblAssets.OScode = tsysOS.OScode WHERE 1 = 1" + where
             + " ORDER BY " + columns[sort] + (Request["dir"] == "desc" ? " DESC" : ""), parameters.ToArray());
-        System.Collections.Generic.List<string[]> rows = new System.Collections.Generic.List<string[]>();
-        foreach (DataRow r in dt.Rows)
-        {
-            string[] val = new string[66];
-            for (int i = 0; i < val.Length; i++) val[i] = "";
-            for (int i = 0; i < columns.Count; i++) val[i] = HttpUtility.HtmlEncode(Text(r[i]));
-            val[53] = r["LocationID"].ToString();
-            val[57] = r["Assettype"].ToString();
-            val[65] = Text(r["PreventCleanup"]);
-            rows.Add(val);
-        }
-        return new { total = rows.Count, rows = rows };
+        return dt;
     }
 
     private static string Text(object value)

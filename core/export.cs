@@ -4,7 +4,8 @@ using System.Data;
 /// <summary>
 /// ~/export.aspx, the Export to Excel / CSV / XML links of the Software section, the asset grid and
 /// the Mac software tab: export=xls|csv|xml, det=&lt;report&gt; and the report's '@' query items send the
-/// report's rows as that file (the saved report as the report viewer finds and runs it).
+/// report's rows as that file (the saved report as the report viewer finds and runs it); the asset grid's
+/// filters s2..s52 keep the assets the grid lists.
 /// </summary>
 public class export : LS.NoViewStatePage
 {
@@ -17,6 +18,14 @@ public class export : LS.NoViewStatePage
         }
         LS.Report thisreport = LS.Report.Find("det=" + Request["det"]);
         DataTable dt = LS.General.SelectFromDB(thisreport == null ? "" : thisreport.SQLString);
+        if (Request["s2"] != null)
+        {
+            //the asset grid's export: only the assets under the grid's filters
+            DataTable shown = AssetActions.Grid(Request);
+            foreach (DataRow row in dt.Select())
+                if (shown.Select("AssetID = " + row["AssetID"]).Length == 0) row.Delete();
+            dt.AcceptChanges();
+        }
         LS.ExportTables.Export(Response, LS.General.UpdateSQLReport(dt, Request["det"], "", ""));
     }
 }

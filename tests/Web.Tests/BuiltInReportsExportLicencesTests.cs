@@ -69,6 +69,7 @@ namespace Web.Tests
         public void SoftwareSectionExportsTheReportAsCsvXmlAndExcel()
         {
             Asset("i12exp-PC", "i12exp soft");
+            Asset("i12exp-OTHER", "i12exp other soft");
             string page = site.Get("Software/report.aspx?det=web50windowssoftware");
             Assert.StartsWith("<!DOCTYPE html>", page.TrimStart());
             Assert.StartsWith("<!DOCTYPE html>", site.Get("Scanning/report.aspx?det=all").TrimStart());
@@ -77,6 +78,10 @@ namespace Web.Tests
             Assert.Contains("\"i12exp soft\",\"i12exp soft-PUB\",\"1\"", csv);
             Assert.Contains("<Software>i12exp soft</Software>", site.Get(Href(page, "export.aspx\\?export=xml")));
             Assert.Contains("<td>i12exp soft</td>", site.Get(Href(page, "export.aspx\\?export=xls")));
+            // the asset grid's Export adds its filters (filterQuery) to the link
+            string grid = site.Get(Href(site.Get("Assets.aspx"), "export.aspx\\?export=xml") + "&s2=i12exp-P&s3=");
+            Assert.Contains("<AssetName>i12exp-PC</AssetName>", grid);
+            Assert.DoesNotContain("i12exp-OTHER", grid);
             Assert.Equal("", site.Get("export.aspx?export=csv&det=i12nosuchreport"));
         }
 
