@@ -18,14 +18,8 @@ public class export : LS.NoViewStatePage
         }
         LS.Report thisreport = LS.Report.Find("det=" + Request["det"]);
         DataTable dt = LS.General.SelectFromDB(thisreport == null ? "" : thisreport.SQLString);
-        if (Request["s2"] != null)
-        {
-            //the asset grid's export: only the assets under the grid's filters
-            DataTable shown = AssetActions.Grid(Request);
-            foreach (DataRow row in dt.Select())
-                if (shown.Select("AssetID = " + row["AssetID"]).Length == 0) row.Delete();
-            dt.AcceptChanges();
-        }
+        //the asset grid's export: only the assets under the grid's filters
+        if (Request["s2"] != null) dt = LS.General.OnlyAssets(dt, AssetActions.Grid(Request));
         LS.ExportTables.Export(Response, LS.General.UpdateSQLReport(dt, Request["det"], "", ""));
     }
 }

@@ -213,6 +213,8 @@ public partial class reporttest : LS.NoViewStatePage
         if (GetType() != typeof(reporttest)) return;
         DataTable dt;
         dt = General.SelectFromDB(report);
+        //a dynamic group's report lists the assets its filters select
+        if (DynamicGroupID != "") dt = General.OnlyAssets(dt, LS.DynamicGroup.Querybuilder(DynamicGroupID));
         #region formatcolumns
         TableView(Reportname, dt);
         #endregion

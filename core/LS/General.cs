@@ -116,6 +116,15 @@ namespace LS
             return DB.ExecuteDataset(sql, parameters.ToArray());
         }
 
+        /// <summary>The report's rows of the assets (AssetID) listed in assets: a dynamic group's members, the asset grid's rows.</summary>
+        public static System.Data.DataTable OnlyAssets(System.Data.DataTable dt, System.Data.DataTable assets)
+        {
+            foreach (System.Data.DataRow row in dt.Select())
+                if (assets.Select("AssetID = " + row["AssetID"]).Length == 0) row.Delete();
+            dt.AcceptChanges();
+            return dt;
+        }
+
         /// <summary>The report's rows under the report's id, as the export names its file.</summary>
         public static System.Data.DataTable UpdateSQLReport(System.Data.DataTable dt, string reportid, string filter, string sort)
         {

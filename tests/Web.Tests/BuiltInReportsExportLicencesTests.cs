@@ -43,7 +43,7 @@ namespace Web.Tests
             Asset("i12rep-OTHER", "i12rep other soft");
             site.Sql($@"INSERT INTO tblAssetGroups (AssetGroup, Dynamic) VALUES (N'i12 static', 0), (N'i12 dynamic', 1)
                 INSERT INTO tblAssetGroupLink (AssetID, AssetGroupID) SELECT {id}, AssetGroupID FROM tblAssetGroups WHERE AssetGroup = N'i12 static'
-                INSERT INTO tsysAssetGroupFilters (AssetGroupID, Compare, Operator, Comparevalue) SELECT AssetGroupID, 11, 3, N'i12rep-P' FROM tblAssetGroups WHERE AssetGroup = N'i12 dynamic'
+                INSERT INTO tsysAssetGroupFilters (AssetGroupID, Compare, Operator, Comparevalue) SELECT AssetGroupID, 3, 1, N'i12rep soft' FROM tblAssetGroups WHERE AssetGroup = N'i12 dynamic'
                 INSERT INTO tsysFiles (Searchfile, decodedname) VALUES (N'%SystemRoot%\i12.exe', N'c:\windows\i12.exe')
                 INSERT INTO tblFileVersions (AssetID, FilePathfull, FileVersion) VALUES ({id}, N'c:\windows\i12.exe', N'1.0')");
             string groups = site.Get("Widgets/GroupOverview.aspx");
