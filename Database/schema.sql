@@ -2299,7 +2299,8 @@ GO
 -- a key counts only once the licence service confirms it.
 CREATE TABLE tsysAgentLicenses (
     LicenseID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    Licensekey nvarchar(100) NOT NULL
+    Licensekey nvarchar(100) NOT NULL,
+    Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
 -- 025 scan server page (Scanning_ScanningMethods_ScanServer): a scan server's exclusions by IP
@@ -2417,5 +2418,21 @@ CREATE TABLE tsysmailreports (
     ReportalertID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Reportquery nvarchar(250) NOT NULL,
     Reporttitle nvarchar(250) NULL
+-- What a scan found for the custom scanning page's files and registry values (report.aspx?det=web50singlefilereport,
+-- web50registrysinglekey): each asset's file with its version and size, each registry value.
+CREATE TABLE tblFileVersions (
+    FileVersionID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    FilePathfull nvarchar(300) NOT NULL,
+    FileVersion nvarchar(100) NULL,
+    Filesize bigint NULL
+)
+GO
+CREATE TABLE tblRegistry (
+    RegistryID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AssetID int NOT NULL,
+    Regkey nvarchar(450) NOT NULL,
+    Valuename nvarchar(200) NULL,
+    Value nvarchar(max) NULL
 )
 GO

@@ -24,7 +24,7 @@ namespace Web.Tests
         /// <summary>An active asset with one installed Windows program; returns the asset's id.</summary>
         private string Asset(string name, string software)
         {
-            site.Sql($@"INSERT INTO tblAssets (AssetName, Assettype, Scanserver) VALUES (N'{name}', -1, N'{name}-SRV')
+            site.Sql($@"INSERT INTO tblAssets (AssetName, Assettype, Scanserver, Domain) VALUES (N'{name}', -1, N'{name}-SRV', N'{name}-DOM')
                 INSERT INTO tblAssetCustom (AssetID, Manufacturer, State) SELECT AssetID, N'{name}-VENDOR', 1 FROM tblAssets WHERE AssetName = N'{name}'
                 INSERT INTO tblSoftwareUni (softwareName, SoftwarePublisher) VALUES (N'{software}', N'{software}-PUB')
                 INSERT INTO tblSoftware (AssetID, softID, softwareVersion) SELECT tblAssets.AssetID, tblSoftwareUni.SoftID, N'1.0' FROM tblAssets, tblSoftwareUni WHERE AssetName = N'{name}' AND softwareName = N'{software}'");
@@ -43,12 +43,16 @@ namespace Web.Tests
             Asset("i12rep-OTHER", "i12rep other soft");
             site.Sql($@"INSERT INTO tblAssetGroups (AssetGroup, Dynamic) VALUES (N'i12 static', 0), (N'i12 dynamic', 1)
                 INSERT INTO tblAssetGroupLink (AssetID, AssetGroupID) SELECT {id}, AssetGroupID FROM tblAssetGroups WHERE AssetGroup = N'i12 static'
-                INSERT INTO tsysAssetGroupFilters (AssetGroupID, Compare, Operator, Comparevalue) SELECT AssetGroupID, 11, 3, N'i12rep-P' FROM tblAssetGroups WHERE AssetGroup = N'i12 dynamic'");
+                INSERT INTO tsysAssetGroupFilters (AssetGroupID, Compare, Operator, Comparevalue) SELECT AssetGroupID, 3, 1, N'i12rep soft' FROM tblAssetGroups WHERE AssetGroup = N'i12 dynamic'
+                INSERT INTO tsysFiles (Searchfile, decodedname) VALUES (N'%SystemRoot%\i12.exe', N'c:\windows\i12.exe')
+                INSERT INTO tblFileVersions (AssetID, FilePathfull, FileVersion) VALUES ({id}, N'c:\windows\i12.exe', N'1.0')");
             string groups = site.Get("Widgets/GroupOverview.aspx");
             foreach (string link in new[] {
                 Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static"),
                 Href(groups, "report.aspx\\?&det=dynamicGroup[^\"]*i12\\+dynamic"),
                 Href(site.Get("Widgets/ScanserverAssetsOverview.aspx"), "report.aspx\\?det=web50serverassets[^\"]*i12rep-PC-SRV"),
+                Href(site.Get("Widgets/CompOUOverview.aspx"), "report.aspx\\?det=Web50getdomain[^\"]*i12rep-PC-DOM"),
+                Href(site.Get("Scanning/CustomScanning/Default.aspx"), "report.aspx\\?det=web50singlefilereport[^\"]*i12.exe"),
                 "report.aspx?det=Web50FindSoftwareFullVersion&@soft=i12rep+soft&@v=1.0",
                 "report.aspx?det=Web50findbyvendor&@vendor=i12rep-PC-VENDOR" })
             {
@@ -65,6 +69,7 @@ namespace Web.Tests
         public void SoftwareSectionExportsTheReportAsCsvXmlAndExcel()
         {
             Asset("i12exp-PC", "i12exp soft");
+            Asset("i12exp-OTHER", "i12exp other soft");
             string page = site.Get("Software/report.aspx?det=web50windowssoftware");
             Assert.StartsWith("<!DOCTYPE html>", page.TrimStart());
             Assert.StartsWith("<!DOCTYPE html>", site.Get("Scanning/report.aspx?det=all").TrimStart());
@@ -73,6 +78,10 @@ namespace Web.Tests
             Assert.Contains("\"i12exp soft\",\"i12exp soft-PUB\",\"1\"", csv);
             Assert.Contains("<Software>i12exp soft</Software>", site.Get(Href(page, "export.aspx\\?export=xml")));
             Assert.Contains("<td>i12exp soft</td>", site.Get(Href(page, "export.aspx\\?export=xls")));
+            // the asset grid's Export adds its filters (filterQuery) to the link
+            string grid = site.Get(Href(site.Get("Assets.aspx"), "export.aspx\\?export=xml") + "&s2=i12exp-P&s3=");
+            Assert.Contains("<AssetName>i12exp-PC</AssetName>", grid);
+            Assert.DoesNotContain("i12exp-OTHER", grid);
             Assert.Equal("", site.Get("export.aspx?export=csv&det=i12nosuchreport"));
         }
 
