@@ -2418,6 +2418,8 @@ CREATE TABLE tsysmailreports (
     ReportalertID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Reportquery nvarchar(250) NOT NULL,
     Reporttitle nvarchar(250) NULL
+)
+GO
 -- What a scan found for the custom scanning page's files and registry values (report.aspx?det=web50singlefilereport,
 -- web50registrysinglekey): each asset's file with its version and size, each registry value.
 CREATE TABLE tblFileVersions (
