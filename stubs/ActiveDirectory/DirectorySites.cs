@@ -6,7 +6,7 @@ namespace LS.WS.Exclude
 {
     public static class DirectorySites
     {
-        /// <summary>The subnets of the directory's sites: each a site name and a subnet (10.0.0.0/24).</summary>
+        /// <summary>The subnets of the directory's sites: each a site name and a subnet (127.0.0.0/24).</summary>
         public static System.Collections.Generic.List<string[]> Subnets(string servername)
         {
             System.Collections.Generic.List<string[]> subnets = new System.Collections.Generic.List<string[]>();

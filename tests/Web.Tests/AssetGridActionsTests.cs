@@ -151,9 +151,9 @@ namespace Web.Tests
             Assert.DoesNotContain($"id=\"Checkbox{other}\" class=\"removeCheckbox\"", page);
 
             string rows = Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=loadimportrangesAD&servername=dc", new Dictionary<string, string>());
-            Assert.Contains("value=\"Default-First-Site-Name|192.168.10.0/24\"", rows);
-            Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=importiplocationAD", new Dictionary<string, string> { ["tempSelectedOptions"] = "Default-First-Site-Name|192.168.10.0/24" });
-            Assert.Equal("192.168.10.255", site.Query("SELECT RealEnd FROM tsysIPLocations WHERE IPLocation = 'Default-First-Site-Name'"));
+            Assert.Contains("value=\"Default-First-Site-Name|127.0.0.0/24\"", rows);
+            Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=importiplocationAD", new Dictionary<string, string> { ["tempSelectedOptions"] = "Default-First-Site-Name|127.0.0.0/24" });
+            Assert.Equal("127.0.0.255", site.Query("SELECT RealEnd FROM tsysIPLocations WHERE IPLocation = 'Default-First-Site-Name'"));
         }
 
         [Fact]
