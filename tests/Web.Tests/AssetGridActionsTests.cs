@@ -60,6 +60,7 @@ namespace Web.Tests
         {
             string id = Asset("grd-report");
             site.Sql("INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N'grdrescan', N'Grid rescan', N'SELECT AssetID, AssetName FROM tblAssets WHERE AssetName = @name')");
+            Assert.Contains("$(\"#rescanrow, #wolrow\").toggle($.inArray(\"AssetID\", data.Columns)", site.Get("Software/report.aspx?det=grdrescan&@name=grd-report"));
             Assert.Contains("1 asset(s) queued for rescanning.", site.Get("rescan.aspx?det=grdrescan&@name=grd-report&full=1"));
             Assert.Equal("1", site.Query($"SELECT COUNT(*) FROM tsysAssetRescans WHERE AssetID = {id}"));
             Assert.Contains("0 asset(s) sent a Wake On Lan packet.", site.Get("rescan.aspx?det=grdrescan&@name=grd-report&full=1&wol=1"));
