@@ -62,10 +62,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.MassEditAssets);
                 if (Request.Form["groupid"] == null)
                 {
-                    Response.Write("<select name=\"groupid\" id=\"groupid\">");
-                    foreach (DataRow r in LS.DB.ExecuteDataset("SELECT AssetGroupID, AssetGroup FROM tblAssetGroups WHERE Dynamic = 0 ORDER BY AssetGroup").Rows)
-                        Response.Write("<option value=\"" + r["AssetGroupID"] + "\">" + HttpUtility.HtmlEncode(r["AssetGroup"]) + "</option>");
-                    Response.Write("</select>");
+                    SelectList("groupid", "SELECT AssetGroupID, AssetGroup FROM tblAssetGroups WHERE Dynamic = 0 ORDER BY AssetGroup");
                     break;
                 }
                 foreach (int id in Ids())
@@ -77,10 +74,8 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.MassEditAssets);
                 if (Request.Form["relationtype"] == null)
                 {
-                    Response.Write("<select name=\"relationtype\" id=\"relationtype\">");
-                    foreach (DataRow r in LS.DB.ExecuteDataset("SELECT RelationTypeID, Name FROM tsysAssetRelationTypes WHERE RelationTypeID <> 14 ORDER BY Name").Rows)
-                        Response.Write("<option value=\"" + r["RelationTypeID"] + "\">" + HttpUtility.HtmlEncode(r["Name"]) + "</option>");
-                    Response.Write("</select> <a href=\"#\" id=\"relselectasset\">" + LS.Tr.Do("Select asset") + "</a> | <a href=\"#\" id=\"relselectuser\">" + LS.Tr.Do("Select user") + "</a><div id=\"selectedForRelation\"></div>");
+                    SelectList("relationtype", "SELECT RelationTypeID, Name FROM tsysAssetRelationTypes WHERE RelationTypeID <> 14 ORDER BY Name");
+                    Response.Write(" <a href=\"#\" id=\"relselectasset\">" + LS.Tr.Do("Select asset") + "</a> | <a href=\"#\" id=\"relselectuser\">" + LS.Tr.Do("Select user") + "</a><div id=\"selectedForRelation\"></div>");
                     break;
                 }
                 foreach (int id in Ids())
@@ -287,6 +282,15 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
         LS.DB.ExecuteNonQuery("DELETE FROM tblAssetRelations WHERE ParentAssetID = @p1 OR ChildAssetID = @p1", LS.DB.NewDBParameter("@p1", assetid));
         LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = NULL WHERE LocationID = @p1", LS.DB.NewDBParameter("@p1", assetid));
         LS.DB.ExecuteNonQuery("DELETE FROM tblAssets WHERE AssetID = @p1", LS.DB.NewDBParameter("@p1", assetid));
+    }
+
+    /// <summary>A select named name of the rows of sql: each an option of its first column (value) and second (text).</summary>
+    private void SelectList(string name, string sql)
+    {
+        Response.Write("<select name=\"" + name + "\" id=\"" + name + "\">");
+        foreach (DataRow r in LS.DB.ExecuteDataset(sql).Rows)
+            Response.Write("<option value=\"" + r[0] + "\">" + HttpUtility.HtmlEncode(r[1]) + "</option>");
+        Response.Write("</select>");
     }
 
     /// <summary>The fields Mass Edit Assets may set (the grid's editable columns).</summary>
