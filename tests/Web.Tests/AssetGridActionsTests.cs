@@ -60,6 +60,7 @@ namespace Web.Tests
         {
             string id = Asset("grd-report");
             site.Sql("INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N'grdrescan', N'Grid rescan', N'SELECT AssetID, AssetName FROM tblAssets WHERE AssetName = @name')");
+            Assert.Contains("$(\"#rescanrow, #wolrow\").toggle($.inArray(\"AssetID\", data.Columns)", site.Get("Software/report.aspx?det=grdrescan&@name=grd-report"));
             Assert.Contains("1 asset(s) queued for rescanning.", site.Get("rescan.aspx?det=grdrescan&@name=grd-report&full=1"));
             Assert.Equal("1", site.Query($"SELECT COUNT(*) FROM tsysAssetRescans WHERE AssetID = {id}"));
             Assert.Contains("0 asset(s) sent a Wake On Lan packet.", site.Get("rescan.aspx?det=grdrescan&@name=grd-report&full=1&wol=1"));
@@ -151,9 +152,9 @@ namespace Web.Tests
             Assert.DoesNotContain($"id=\"Checkbox{other}\" class=\"removeCheckbox\"", page);
 
             string rows = Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=loadimportrangesAD&servername=dc", new Dictionary<string, string>());
-            Assert.Contains("value=\"Default-First-Site-Name|192.168.10.0/24\"", rows);
-            Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=importiplocationAD", new Dictionary<string, string> { ["tempSelectedOptions"] = "Default-First-Site-Name|192.168.10.0/24" });
-            Assert.Equal("192.168.10.255", site.Query("SELECT RealEnd FROM tsysIPLocations WHERE IPLocation = 'Default-First-Site-Name'"));
+            Assert.Contains("value=\"Default-First-Site-Name|127.0.0.0/24\"", rows);
+            Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=importiplocationAD", new Dictionary<string, string> { ["tempSelectedOptions"] = "Default-First-Site-Name|127.0.0.0/24" });
+            Assert.Equal("127.0.0.255", site.Query("SELECT RealEnd FROM tsysIPLocations WHERE IPLocation = 'Default-First-Site-Name'"));
         }
 
         [Fact]
