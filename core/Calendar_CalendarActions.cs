@@ -8,9 +8,9 @@ using Newtonsoft.Json.Linq;
 
 /// <summary>
 /// Code-behind of ~/Calendar/CalendarActions.aspx (ASP.calendar_calendaractions_aspx, 014_ASP): the
-/// event dialog's form, the action that makes the current agent the creator of an event, and the
+/// event dialog's form, the action that makes the current agent the creator of an event, the
 /// save of the dialog's form (a new event, a clone, or the agent's own event), answered with JSON
-/// {Error, Emsg} (Emsg: the event's id).
+/// {Error, Emsg} (Emsg: the event's id), and the delete of an event.
 /// </summary>
 public class Calendar_CalendarActions : LS.NoViewStatePage
 {
@@ -28,6 +28,16 @@ public class Calendar_CalendarActions : LS.NoViewStatePage
         if (Request.HttpMethod == "POST" && (Request["action"] == "scheduleinfo" || Request["action"] == "cloneevent"))
         {
             Response.Write(SaveEvent().ToString(Newtonsoft.Json.Formatting.None));
+            Response.End();
+        }
+        if (Request.HttpMethod == "POST" && Request["action"] == "deleteevent")
+        {
+            // The ticket page's remove link of an event (ticket.js): the event with its agents and repeat, when the agent may edit it.
+            int scheduleid = int.Parse(Request.Form["id"]);
+            if (!LS.Controllers.EventController.IsEventEditable(LS.Controllers.EventController.GetCachedEvent(scheduleid)))
+                Response.Write(Answer(true, Tr.Do("You can not edit this event")).ToString(Newtonsoft.Json.Formatting.None));
+            else
+                DB.ExecuteNonQuery("DELETE FROM htblscheduleagents WHERE scheduleid = @p1 DELETE FROM htblschedulerepeat WHERE scheduleid = @p1 DELETE FROM htblschedule WHERE scheduleid = @p1", DB.NewDBParameter("@p1", scheduleid));
             Response.End();
         }
     }

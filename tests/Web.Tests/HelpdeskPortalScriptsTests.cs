@@ -123,8 +123,19 @@ namespace Web.Tests
             string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'i7 Script ticket'");
             string script = site.Get("js/ticket.js.aspx?access=1&tid=" + ticket);
             Assert.Contains("action=savefrmticket&id=' + window.ticketid + '&closing=1'", script);
+            Assert.Contains("helpdesk/HelpdeskActions2.aspx?action=addtask&tid=' + window.ticketid", script);
             AssertParses(script);
             AssertParses(site.Get("js/ticket.js.aspx?access=0"));
+        }
+
+        [Fact]
+        public void TicketScriptRemovesAnEventTheAgentMayEdit()
+        {
+            site.Sql("INSERT INTO htblschedule (title, date, typeid, createdby) VALUES (N'r7 Mine', '2030-01-01 10:00', 1, 1), (N'r7 Theirs', '2030-01-01 10:00', 1, 999)");
+            foreach (string title in new[] { "r7 Mine", "r7 Theirs" })
+                site.Send(HttpMethod.Post, "Calendar/CalendarActions.aspx?action=deleteevent", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string>
+                    { ["id"] = site.Query($"SELECT scheduleid FROM htblschedule WHERE title = '{title}'") }));
+            Assert.Equal("r7 Theirs", site.Query("SELECT group_concat(title) FROM htblschedule WHERE title LIKE 'r7 %'"));
         }
 
         [Fact]
