@@ -19,18 +19,6 @@ namespace Web.Tests
             this.site = site;
         }
 
-        /// <summary>Fails with node's message when the script does not parse.</summary>
-        internal static void AssertParses(string script)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
-        }
-
         /// <summary>A user whose web role may sign in to the website, with a closed and an open ticket.</summary>
         private void PortalUser(string name)
         {
@@ -99,7 +87,7 @@ namespace Web.Tests
         {
             var response = site.Send(HttpMethod.Get, "js/jquery.MultiFile.js.aspx");
             Assert.Equal("text/javascript", response.Content.Headers.ContentType.MediaType);
-            AssertParses(response.Content.ReadAsStringAsync().Result);
+            Site.AssertParses(response.Content.ReadAsStringAsync().Result);
 
             var form = new MultipartFormDataContent
             {
@@ -124,8 +112,8 @@ namespace Web.Tests
             string script = site.Get("js/ticket.js.aspx?access=1&tid=" + ticket);
             Assert.Contains("action=savefrmticket&id=' + window.ticketid + '&closing=1'", script);
             Assert.Contains("helpdesk/HelpdeskActions2.aspx?action=addtask&tid=' + window.ticketid", script);
-            AssertParses(script);
-            AssertParses(site.Get("js/ticket.js.aspx?access=0"));
+            Site.AssertParses(script);
+            Site.AssertParses(site.Get("js/ticket.js.aspx?access=0"));
         }
 
         [Fact]

@@ -48,13 +48,8 @@ namespace Web.Tests
                 Assert.Contains("helpdesk/NewTicket.aspx?tid=-5", page);
                 Assert.Matches("helpdesk/Tickets.aspx\\?fid=\\d+'", page);   // the session's previous filter tab
                 string script = System.Text.RegularExpressions.Regex.Match(page, "<script type=\"text/javascript\">(\\s*function notificationsInit\\(\\)[\\s\\S]*?)</script>").Groups[1].Value;
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-                System.IO.File.WriteAllText(file, script);
-                var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-                string error = node.StandardError.ReadToEnd();
-                node.WaitForExit();
-                System.IO.File.Delete(file);
-                Assert.True(script.Contains("document.onkeydown") && node.ExitCode == 0, error);   // the shortcuts' script parses
+                Assert.Contains("document.onkeydown", script);
+                Site.AssertParses(script);   // the shortcuts' script parses
             }
             finally
             {

@@ -89,13 +89,7 @@ namespace Web.Tests
             {
                 string src = System.Net.WebUtility.HtmlDecode(Regex.Match(page, "src=\"([^\"]*js/" + Regex.Escape(name) + "[^\"]*)\"").Groups[1].Value);
                 Assert.NotEqual("", src);
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-                System.IO.File.WriteAllText(file, site.Get(src));
-                var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-                string error = node.StandardError.ReadToEnd();
-                node.WaitForExit();
-                System.IO.File.Delete(file);
-                Assert.True(node.ExitCode == 0, name + ": " + error);
+                Site.AssertParses(site.Get(src), name + ": ");
             }
             Assert.Contains("function displayFilter(", site.Get("js/Tickets.js.aspx?agent=1&aa=1&otheragentstates=1"));
         }
@@ -110,13 +104,7 @@ namespace Web.Tests
             string script = response.Content.ReadAsStringAsync().Result;
             foreach (string function in new[] { "StandardDialog(url, title, callback, okText, postdata", "Standardpopup(url, title, callback, width)", "CustomAlert(msg, title, type)", "CustomConfirmdialog(msg, callback)", "ShowLoading()", "getCookie(name)" })
                 Assert.Contains("function " + function, script);
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
+            Site.AssertParses(script);
         }
 
         [Fact]
@@ -130,13 +118,7 @@ namespace Web.Tests
             // The grid's script, which holds the deploy link's handler, must parse.
             string script = Regex.Match(raw, "<script type=\"text/javascript\">((?:(?!</script>).)*executeNow(?:(?!</script>).)*)</script>", RegexOptions.Singleline).Groups[1].Value;
             Assert.Contains("deployment/ScheduleActions.aspx?action=addConfig", script);
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
+            Site.AssertParses(script);
         }
 
         [Fact]

@@ -136,7 +136,7 @@ namespace Web.Tests
             string script = response.Content.ReadAsStringAsync().Result;
             Assert.Contains("\"italic,Italic,|\"", script);
             Assert.Contains("\"highlight,Text Highlight Color,hilitecolor,color|\"", script);
-            HelpdeskPortalScriptsTests.AssertParses(script);
+            Site.AssertParses(script);
         }
 
         [Fact]

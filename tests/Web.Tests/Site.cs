@@ -95,6 +95,18 @@ namespace Web.Tests
             return body;
         }
 
+        /// <summary>Fails with node's message when the script does not parse.</summary>
+        public static void AssertParses(string script, string name = "")
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".cjs");
+            File.WriteAllText(file, script);
+            var node = Process.Start(new ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+            string error = node.StandardError.ReadToEnd();
+            node.WaitForExit();
+            File.Delete(file);
+            Assert.True(node.ExitCode == 0, name + error);
+        }
+
         public void Dispose()
         {
             try { server.Kill(true); } catch (InvalidOperationException) { }

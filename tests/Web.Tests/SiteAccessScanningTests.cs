@@ -27,17 +27,6 @@ namespace Web.Tests
             return site.Send(HttpMethod.Post, path, user, new FormUrlEncodedContent(System.Array.ConvertAll(fields, f => new KeyValuePair<string, string>(f.name, f.value))));
         }
 
-        private static void AssertParses(string script)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
-        }
-
         [Fact]
         public void WebsiteAccessListLetsInOnlyTheAccountsOnIt()
         {
@@ -69,7 +58,7 @@ namespace Web.Tests
             string script = Regex.Match(page, "<script type=\"text/javascript\">(\\s*function notificationsInit\\(\\)[\\s\\S]*?)</script>").Groups[1].Value;
             Assert.Contains($"#{tid}: NT printer jams", script);
             Assert.Contains($"$('#filtertab{fid}').append('<span class=\"otherfilteramount\"> (1)</span>');", script);   // the agent's tab counts it
-            AssertParses(script);
+            Site.AssertParses(script);
         }
 
         [Fact]
@@ -88,7 +77,7 @@ namespace Web.Tests
         {
             site.Sql("INSERT INTO tsysASServers (Servername) VALUES (N'SOF-SCAN')");
             string page = site.Get("configuration/ServerOptions/Default.aspx?server=SOF-SCAN");
-            AssertParses(Regex.Match(page, "<script type=\"text/javascript\">(\\s*\\$\\(function \\(\\) \\{\\s*var server[\\s\\S]*?)</script>").Groups[1].Value);
+            Site.AssertParses(Regex.Match(page, "<script type=\"text/javascript\">(\\s*\\$\\(function \\(\\) \\{\\s*var server[\\s\\S]*?)</script>").Groups[1].Value);
             Assert.Contains("<input type=\"submit\" value=\"Save\"", page);
             string noty = Regex.Match(page, "src=\"([^\"]*js/jquery\\.noty\\.packaged\\.min\\.js)\"").Groups[1].Value;
             Assert.Contains("noty", site.Get(noty));
