@@ -7,7 +7,7 @@ using LS.WS.Exclude;
 /// <summary>
 /// The members of the code-behind of ~/helpdesk/Tickets.aspx (ASP.helpdesk_tickets_aspx, 016_ASP)
 /// that 016_ASP/src/Tickets.aspx.cs lacks: the filter tab's state (startfilter: the saved filter
-/// ?ff= or the master's selected filter tab, a new tab with ?newtab=1) and the first page of its
+/// ?ff= or the master's selected filter tab, a new tab with ?newtab=1, the state in the address) and the first page of its
 /// tickets (firstrunret, narrowed by the portal's ?tst= and ?type=), one row per ticket in the columns RenderTicketList and Tickets.js read.
 /// </summary>
 public partial class helpdesk_Tickets : System.Web.SessionState.IRequiresSessionState
@@ -49,6 +49,9 @@ public partial class helpdesk_Tickets : System.Web.SessionState.IRequiresSession
         }
         startfilter = filter.Rows[0];
         if (Request["newtab"] == "1") startfilter["title"] = "0";
+        // The list's state in the address (getTickets of a user who may not save it in the tab) comes before the tab's.
+        foreach (string column in new string[] { "page", "top", "sort", "order", "search" })
+            if (Request.QueryString[column] != null) startfilter[column] = Request.QueryString[column];
         customfilter.AddedRows.Add(new string[] { startfilter["filterid"].ToString(), startfilter["title"].ToString(), startfilter["search"].ToString() });
         firstrunret.Emsg = "0";
         if (startfilter["title"].ToString() == "0") return;

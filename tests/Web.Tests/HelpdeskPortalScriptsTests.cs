@@ -83,6 +83,21 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void TicketListOfAUserWithoutWebsiteAccessKeepsItsStateInTheAddress()
+        {
+            site.Sql(@"INSERT INTO htblusers (username, userdomain, name) VALUES (N'i7plain', N'CORP', N'i7 Plain')
+                INSERT INTO htblticket (subject, date, priority, ticketstateid, tickettypeid, fromuserid, sourceid) SELECT N'i7plain alpha', '2030-01-02 10:00', 1, 2, 1, userid, 1 FROM htblusers WHERE username = N'i7plain'
+                INSERT INTO htblticket (subject, date, priority, ticketstateid, tickettypeid, fromuserid, sourceid) SELECT N'i7plain beta', '2030-01-01 10:00', 1, 2, 1, userid, 1 FROM htblusers WHERE username = N'i7plain'");
+            string user = @"CORP\i7plain";
+            Assert.Contains("if (!window.websiteaccess) reload(", site.Get("js/Tickets.js.aspx?agent=0&otheragentstates=0", user));
+            var refused = site.Send(HttpMethod.Post, "helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid=0", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["page"] = "2" }));
+            Assert.Contains("permissions=Login", refused.Headers.Location.OriginalString);
+            string page = site.Get("helpdesk/Tickets.aspx?ff=0&page=2&top=1&sort=subject&order=asc&search=i7plain", user);
+            Assert.Contains("i7plain beta", page);
+            Assert.DoesNotContain("i7plain alpha", page);
+        }
+
+        [Fact]
         public void NewTicketKeepsTheAttachedFile()
         {
             var response = site.Send(HttpMethod.Get, "js/jquery.MultiFile.js.aspx");
