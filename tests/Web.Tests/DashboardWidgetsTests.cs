@@ -32,12 +32,7 @@ namespace Web.Tests
         private string DashboardScriptParses(string page)
         {
             string script = Regex.Match(page, "(var NumberOfWidgets.*?)</script>", RegexOptions.Singleline).Groups[1].Value;
-            string file = System.IO.Path.Combine(site.DataDir, System.Guid.NewGuid().ToString("N") + ".js");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            Assert.True(node.ExitCode == 0, error);
+            Site.AssertParses(script);
             return script;
         }
 

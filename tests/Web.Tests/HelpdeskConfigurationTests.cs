@@ -33,17 +33,6 @@ namespace Web.Tests
             return body;
         }
 
-        private static void Parses(string script)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
-        }
-
         [Fact]
         public void DemoPanelDeletesTheTickets()
         {
@@ -72,7 +61,7 @@ namespace Web.Tests
             string script = Regex.Match(page, "<script type=\"text/javascript\">\\s*\\$\\(function \\(\\) \\{\\s*var actions = .*?</script>", RegexOptions.Singleline).Value;
             foreach (string call in new[] { "action: 'edit'", "action: 'sort'", "action: 'setdefault'", "a.table-action-deletelink", "a.AddForm", "#fieldsHidden" })
                 Assert.Contains(call, script);
-            Parses(script.Substring(31, script.Length - 40));
+            Site.AssertParses(script.Substring(31, script.Length - 40));
             site.Sql("INSERT INTO htblpriorities (name, color, sortorder) VALUES (N'Cfg prio A', N'#000000', 8), (N'Cfg prio B', N'#000000', 9)");
             string a = site.Query("SELECT priority FROM htblpriorities WHERE name = 'Cfg prio A'"), b = site.Query("SELECT priority FROM htblpriorities WHERE name = 'Cfg prio B'");
             Assert.Contains("[\"" + a + "\",\"1\"]", Post(Content, ("action", "edit"), ("table", "tblpriorities"), ("column", "prioritycolor"), ("id", a), ("value", "#0050ef")));

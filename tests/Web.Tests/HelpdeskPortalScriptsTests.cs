@@ -19,18 +19,6 @@ namespace Web.Tests
             this.site = site;
         }
 
-        /// <summary>Fails with node's message when the script does not parse.</summary>
-        internal static void AssertParses(string script)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
-        }
-
         /// <summary>A user whose web role may sign in to the website, with a closed and an open ticket.</summary>
         private void PortalUser(string name)
         {
@@ -95,11 +83,26 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void TicketListOfAUserWithoutWebsiteAccessKeepsItsStateInTheAddress()
+        {
+            site.Sql(@"INSERT INTO htblusers (username, userdomain, name) VALUES (N'i7plain', N'CORP', N'i7 Plain')
+                INSERT INTO htblticket (subject, date, priority, ticketstateid, tickettypeid, fromuserid, sourceid) SELECT N'i7plain alpha', '2030-01-02 10:00', 1, 2, 1, userid, 1 FROM htblusers WHERE username = N'i7plain'
+                INSERT INTO htblticket (subject, date, priority, ticketstateid, tickettypeid, fromuserid, sourceid) SELECT N'i7plain beta', '2030-01-01 10:00', 1, 2, 1, userid, 1 FROM htblusers WHERE username = N'i7plain'");
+            string user = @"CORP\i7plain";
+            Assert.Contains("if (!window.websiteaccess) reload(", site.Get("js/Tickets.js.aspx?agent=0&otheragentstates=0", user));
+            var refused = site.Send(HttpMethod.Post, "helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid=0", user, new FormUrlEncodedContent(new Dictionary<string, string> { ["page"] = "2" }));
+            Assert.Contains("permissions=Login", refused.Headers.Location.OriginalString);
+            string page = site.Get("helpdesk/Tickets.aspx?ff=0&page=2&top=1&sort=subject&order=asc&search=i7plain", user);
+            Assert.Contains("i7plain beta", page);
+            Assert.DoesNotContain("i7plain alpha", page);
+        }
+
+        [Fact]
         public void NewTicketKeepsTheAttachedFile()
         {
             var response = site.Send(HttpMethod.Get, "js/jquery.MultiFile.js.aspx");
             Assert.Equal("text/javascript", response.Content.Headers.ContentType.MediaType);
-            AssertParses(response.Content.ReadAsStringAsync().Result);
+            Site.AssertParses(response.Content.ReadAsStringAsync().Result);
 
             var form = new MultipartFormDataContent
             {
@@ -123,8 +126,19 @@ namespace Web.Tests
             string ticket = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'i7 Script ticket'");
             string script = site.Get("js/ticket.js.aspx?access=1&tid=" + ticket);
             Assert.Contains("action=savefrmticket&id=' + window.ticketid + '&closing=1'", script);
-            AssertParses(script);
-            AssertParses(site.Get("js/ticket.js.aspx?access=0"));
+            Assert.Contains("helpdesk/HelpdeskActions2.aspx?action=addtask&tid=' + window.ticketid", script);
+            Site.AssertParses(script);
+            Site.AssertParses(site.Get("js/ticket.js.aspx?access=0"));
+        }
+
+        [Fact]
+        public void TicketScriptRemovesAnEventTheAgentMayEdit()
+        {
+            site.Sql("INSERT INTO htblschedule (title, date, typeid, createdby) VALUES (N'r7 Mine', '2030-01-01 10:00', 1, 1), (N'r7 Theirs', '2030-01-01 10:00', 1, 999)");
+            foreach (string title in new[] { "r7 Mine", "r7 Theirs" })
+                site.Send(HttpMethod.Post, "Calendar/CalendarActions.aspx?action=deleteevent", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string>
+                    { ["id"] = site.Query($"SELECT scheduleid FROM htblschedule WHERE title = '{title}'") }));
+            Assert.Equal("r7 Theirs", site.Query("SELECT group_concat(title) FROM htblschedule WHERE title LIKE 'r7 %'"));
         }
 
         [Fact]

@@ -49,7 +49,7 @@ namespace Web.Tests
                 Assert.Matches("helpdesk/Tickets.aspx\\?fid=\\d+'", page);   // the session's previous filter tab
                 string script = System.Text.RegularExpressions.Regex.Match(page, "<script type=\"text/javascript\">(\\s*function notificationsInit\\(\\)[\\s\\S]*?)</script>").Groups[1].Value;
                 Assert.Contains("document.onkeydown", script);
-                SiteAccessScanningTests.AssertParses(script);   // the shortcuts' script parses
+                Site.AssertParses(script);   // the shortcuts' script parses
             }
             finally
             {
