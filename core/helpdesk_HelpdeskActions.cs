@@ -356,7 +356,21 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                 DB.NewDBParameter("@p13", Request.Form["descriptionlock"] != null), DB.NewDBParameter("@p14", Request.Form["addresslock"] != null), DB.NewDBParameter("@p15", Request.Form["telephonelock"] != null),
                 DB.NewDBParameter("@p16", Request.Form["mobilelock"] != null), DB.NewDBParameter("@p17", Request.Form["faxlock"] != null), DB.NewDBParameter("@p18", Request.Form["companylock"] != null),
                 DB.NewDBParameter("@p19", Request.Form["departmentlock"] != null), DB.NewDBParameter("@p20", Request.Form["id"]));
-            if (Request.Form["delimg"] == "1") DB.ExecuteNonQuery("UPDATE htblusers SET img = NULL WHERE userid = @p1", DB.NewDBParameter("@p1", Request.Form["id"]));
+            // The picture is kept as ~/helpdesk/pictures/<userid>.jpg, where the form looks for it; picture: the new one the form's file field read in (a data URL).
+            string picture = Server.MapPath("~/helpdesk/pictures/") + Convert.ToInt32(Request.Form["id"]) + ".jpg";
+            if (Request.Form["delimg"] == "1")
+            {
+                System.IO.File.Delete(picture);
+                DB.ExecuteNonQuery("UPDATE htblusers SET img = NULL WHERE userid = @p1", DB.NewDBParameter("@p1", Request.Form["id"]));
+            }
+            else if ((Request.Form["picture"] ?? "").StartsWith("data:image/"))
+            {
+                System.IO.Directory.CreateDirectory(Server.MapPath("~/helpdesk/pictures/"));
+                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(Convert.FromBase64String(Request.Form["picture"].Substring(Request.Form["picture"].IndexOf(',') + 1))))
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(stream))
+                    img.Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
+                DB.ExecuteNonQuery("UPDATE htblusers SET img = @p1 WHERE userid = @p2", DB.NewDBParameter("@p1", Convert.ToInt32(Request.Form["id"]) + ".jpg"), DB.NewDBParameter("@p2", Request.Form["id"]));
+            }
             answer = "ok";
         }
         else if (action == "addfromoutside" && Request.Form["cctoadd"] != null)
