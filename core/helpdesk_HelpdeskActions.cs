@@ -716,6 +716,18 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             case "selectmergeable":
                 WriteMergeable(user);
                 break;
+            case "selectclientlist":
+                // The user picker's list (selectclient, addccclient, mergewithaduser, transferfromuser): a page of 25 users whose name, account or e-mail holds the filter.
+                if (!user.IsAgent()) break;
+                foreach (DataRow client in Page25(DB.ExecuteDataset("SELECT userid, name, email FROM htblusers WHERE userid > 0 AND (name LIKE @p1 OR username LIKE @p1 OR email LIKE @p1) ORDER BY name", DB.NewDBParameter("@p1", "%" + (Request.Form["filter"] ?? "") + "%"))))
+                    Response.Write("<dd data-id=\"" + client["userid"] + "\"><span>" + HttpUtility.HtmlEncode(client["name"]) + "</span> <span style=\"color: grey;\">" + HttpUtility.HtmlEncode(client["email"]) + "</span></dd>");
+                break;
+            case "selectassetlist":
+                // The new ticket's asset picker, all assets: a page of 25 assets whose name or domain holds the filter.
+                if (!user.IsAgent()) break;
+                foreach (DataRow asset in Page25(DB.ExecuteDataset("SELECT tblAssets.AssetID, tblAssets.AssetName, tblAssets.Domain, tsysAssetTypes.AssetTypeIcon10 FROM tblAssets LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype WHERE tblAssets.AssetName LIKE @p1 OR tblAssets.Domain LIKE @p1 ORDER BY tblAssets.AssetName", DB.NewDBParameter("@p1", "%" + (Request.Form["filter"] ?? "") + "%"))))
+                    Response.Write("<dd data-aid=\"" + asset["AssetID"] + "\"><img src=\"" + LS.General.PathPrefix() + "images/" + HttpUtility.HtmlAttributeEncode(asset["AssetTypeIcon10"].ToString()) + "\" alt=\"\" width=\"10\" height=\"10\"/>&nbsp;<span>" + HttpUtility.HtmlEncode(asset["AssetName"]) + "</span> <span style=\"color: grey;\">(" + HttpUtility.HtmlEncode(asset["Domain"]) + ")</span></dd>");
+                break;
             default:
                 return false;
         }
@@ -776,6 +788,14 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
     /// A page (page, 15 a page) of the tickets an agent may merge with the ticket tid: those he sees
     /// whose number or subject holds the filter, newest first, as the merge list's items.
     /// </summary>
+    /// <summary>The rows of a picker's page (page=, from 0) of 25.</summary>
+    private IEnumerable<DataRow> Page25(DataTable rows)
+    {
+        int page;
+        int.TryParse(Request["page"], out page);
+        return rows.Rows.Cast<DataRow>().Skip(page * 25).Take(25);
+    }
+
     private void WriteMergeable(LS.User user)
     {
         if (!user.IsAgent()) return;
