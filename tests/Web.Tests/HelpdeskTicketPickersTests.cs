@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>
+    /// What the ticket list, the new-ticket page and the ticket page act on in the helpdesk popups:
+    /// the list's actions menu, the user and asset pickers' lists, the agent pickers of the frame
+    /// script, and the ticket user's picture.
+    /// </summary>
+    [Collection("site")]
+    public class HelpdeskTicketPickersTests
+    {
+        private const string Url = "helpdesk/HelpdeskActions.aspx?action=";
+        private readonly Site site;
+
+        public HelpdeskTicketPickersTests(Site site)
+        {
+            this.site = site;
+        }
+
+        private string Post(string path, Dictionary<string, string> fields)
+        {
+            return site.Send(HttpMethod.Post, path, Site.Admin, new FormUrlEncodedContent(fields)).Content.ReadAsStringAsync().Result;
+        }
+
+        [Fact]
+        public void TicketListOffersTheActionsOnCheckedTickets()
+        {
+            site.Sql("INSERT INTO htblticket (subject, priority, ticketstateid, tickettypeid, fromuserid, agentid) VALUES (N'Menu ticket', 1, 1, 1, 1, 1)");
+            string page = site.Get("helpdesk/Tickets.aspx");
+            Assert.Contains("<ul class=\"ticketactions\"", page);
+            foreach (string item in new[] { "id=\"assigntickets\"", "id=\"unsubscribetickets\"", "class=\"followupedit\" data-length=\"7\"", "id=\"addcustomsla\"", "id=\"removesla\"", "id=\"printtickets\"", "id=\"deletetickets\"", "id=\"selectcustomfields\"" })
+                Assert.Contains(item, page);
+        }
+
+        [Fact]
+        public void AgentPickersFillTheAssignAndSubscriberFields()
+        {
+            string script = site.Get("js/helpdesk.master.js.aspx?customheader=0&agent=1&aa=1&lang=1");
+            Assert.Contains("$(document).on('click', '#frmAssignTicket #selectagent li'", script);
+            Assert.Contains("$(document).on('click', '#frmSelectSubscriber #selectsub dd'", script);
+            Assert.Contains("<div style=\"float: left; border-right: solid 1px #ccc; padding-right: 10px;\">\n        <p>", site.Get(Url + "assigntickets&tickets=1"));
+        }
+
+        [Fact]
+        public void UserPickerListsTheUsersOfItsSearch()
+        {
+            site.Sql("INSERT INTO htblusers (username, userdomain, name, email) VALUES (N'pickme', N'CORP', N'Pick <Me>', N'pickme@corp.test')");
+            string user = site.Query("SELECT userid FROM htblusers WHERE username = 'pickme'");
+            Assert.Contains("action=selectclientlist", site.Get(Url + "selectclient&single=1"));
+            string list = Post(Url + "selectclientlist&page=0", new Dictionary<string, string> { { "filter", "pickme@" } });
+            Assert.Equal($"<dd data-id=\"{user}\"><span>Pick &lt;Me&gt;</span> <span style=\"color: grey;\">pickme@corp.test</span></dd>", list);
+            Assert.Equal("", Post(Url + "selectclientlist&page=1", new Dictionary<string, string> { { "filter", "pickme@" } }));
+        }
+
+        [Fact]
+        public void AssetPickerListsTheAssetsOfItsSearch()
+        {
+            site.Sql("INSERT INTO tblAssets (AssetName, Assettype, Domain) VALUES (N'PICK-PC', -1, N'CORP')");
+            string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'PICK-PC'");
+            Assert.Contains("action=selectassetlist", site.Get(Url + "addassetnewticket&tid=0&cid=1&uc="));
+            Assert.Contains($"<dd data-aid=\"{asset}\">", Post(Url + "selectassetlist&page=0", new Dictionary<string, string> { { "filter", "PICK-P" } }));
+        }
+
+        [Fact]
+        public void TicketUserKeepsTheNewPictureUntilDeleted()
+        {
+            site.Sql(@"INSERT INTO htblusers (username, userdomain, name, email) VALUES (N'pictured', N'CORP', N'Pictured', N'pictured@corp.test')
+                INSERT INTO htblticket (subject, priority, ticketstateid, tickettypeid, fromuserid, agentid) SELECT N'Picture ticket', 1, 1, 1, userid, 1 FROM htblusers WHERE username = N'pictured'");
+            string user = site.Query("SELECT userid FROM htblusers WHERE username = 'pictured'");
+            string id = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Picture ticket'");
+            var fields = new Dictionary<string, string> { { "id", user }, { "tid", id }, { "displayname", "Pictured" }, { "email", "pictured@corp.test" }, { "delimg", "0" },
+                { "picture", "data:image/png;base64,iVBORw0KGgoAAAANSUhEUgAAAAgAAAAICAIAAABLbSncAAAAEklEQVR4nGP4z8CAFWEXHbQSACj/P8Fu7N9hAAAAAElFTkSuQmCC" } };
+            Assert.Equal("ok", Post(Url + "edittickclient&tid=" + id, fields));
+            Assert.Equal(user + ".jpg", site.Query($"SELECT img FROM htblusers WHERE userid = {user}"));
+            Assert.Contains("<tr id=\"imgInfo\" >", site.Get(Url + "edittickclient&tid=" + id));
+            fields["delimg"] = "1";
+            Assert.Equal("ok", Post(Url + "edittickclient&tid=" + id, fields));
+            Assert.Equal("", site.Query($"SELECT img FROM htblusers WHERE userid = {user}"));
+            Assert.Contains("<tr id=\"imgInfo\" style=\"display: none;\">", site.Get(Url + "edittickclient&tid=" + id));
+        }
+    }
+}
