@@ -146,7 +146,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             }
             answer = "ok";
         }
-        else if (action == "changetypes" && Request.Form["typeid"] != null && user.IsInRole(LS.Enums.Permission.EditTicketType))
+        else if (action == "changetypes" && !string.IsNullOrEmpty(Request.Form["typeid"]) && user.IsInRole(LS.Enums.Permission.EditTicketType))
         {
             foreach (int ticketid in Tickets())
             {
@@ -162,7 +162,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             }
             answer = "ok";
         }
-        else if (action == "changepriorities" && Request.Form["priority"] != null && user.IsInRole(LS.Enums.Permission.EditPriority))
+        else if (action == "changepriorities" && !string.IsNullOrEmpty(Request.Form["priority"]) && user.IsInRole(LS.Enums.Permission.EditPriority))
         {
             foreach (int ticketid in Tickets())
             {
@@ -171,7 +171,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             }
             answer = "ok";
         }
-        else if (action == "changeteams" && Request.Form["teamid"] != null && user.IsInRole(LS.Enums.Permission.ChangeTicketTeam))
+        else if (action == "changeteams" && !string.IsNullOrEmpty(Request.Form["teamid"]) && user.IsInRole(LS.Enums.Permission.ChangeTicketTeam))
         {
             foreach (int ticketid in Tickets())
             {
