@@ -36,12 +36,22 @@ namespace Web.Tests
         }
 
         [Fact]
-        public void AgentPickersFillTheAssignAndSubscriberFields()
+        public void PopupPickersFillTheFieldsTheSavesRead()
         {
             string script = site.Get("js/helpdesk.master.js.aspx?customheader=0&agent=1&aa=1&lang=1");
-            Assert.Contains("$(document).on('click', '#frmAssignTicket #selectagent li'", script);
-            Assert.Contains("$(document).on('click', '#frmSelectSubscriber #selectsub dd'", script);
+            foreach (string picker in new[] { "'#frmAssignTicket #selectagent li'", "'#frmSelectSubscriber #selectsub dd, #frmAddSubscription dd[data-aid]'", "'#frmchangetypes #ttype dd, #frmchangepriorities dd[data-tid], #frmChangeteams #selectteam li'",
+                "'#removeccclientfrm li[data-id]'", "'#addfromoutsidefrm :checkbox'", "'#selectknowledgefrm li[data-kbid]'" })
+                Assert.Contains("$(document).on('" + (picker.Contains(":checkbox") ? "change" : "click") + "', " + picker, script);
             Assert.Contains("<div style=\"float: left; border-right: solid 1px #ccc; padding-right: 10px;\">\n        <p>", site.Get(Url + "assigntickets&tickets=1"));
+        }
+
+        [Fact]
+        public void ChangeTypeWithNoTypeChosenSavesNothing()
+        {
+            site.Sql("INSERT INTO htblticket (subject, priority, ticketstateid, tickettypeid, fromuserid, agentid) VALUES (N'Untyped change', 1, 1, 1, 1, 1)");
+            string id = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Untyped change'");
+            Assert.Contains("id=\"frmchangetypes\"", Post(Url + "changetypes", new Dictionary<string, string> { { "tickets", id }, { "typeid", "" }, { "adjustteam", "on" } }));
+            Assert.Equal("1", site.Query($"SELECT tickettypeid FROM htblticket WHERE ticketid = {id}"));
         }
 
         [Fact]
