@@ -40,9 +40,24 @@ namespace Web.Tests
         {
             string script = site.Get("js/helpdesk.master.js.aspx?customheader=0&agent=1&aa=1&lang=1");
             foreach (string picker in new[] { "'#frmAssignTicket #selectagent li'", "'#frmSelectSubscriber #selectsub dd, #frmAddSubscription dd[data-aid]'", "'#frmchangetypes #ttype dd, #frmchangepriorities dd[data-tid], #frmChangeteams #selectteam li'",
-                "'#removeccclientfrm li[data-id]'", "'#addfromoutsidefrm :checkbox'", "'#selectknowledgefrm li[data-kbid]'" })
+                "'#removeccclientfrm li[data-id]'", "'#addfromoutsidefrm :checkbox'", "'#selectknowledgefrm li[data-kbid]'", "'#navigationtabs a'" })
                 Assert.Contains("$(document).on('" + (picker.Contains(":checkbox") ? "change" : "click") + "', " + picker, script);
             Assert.Contains("<div style=\"float: left; border-right: solid 1px #ccc; padding-right: 10px;\">\n        <p>", site.Get(Url + "assigntickets&tickets=1"));
+        }
+
+        [Fact]
+        public void TeamAgentPickerOffersItsTeamAndAllAgents()
+        {
+            site.Sql(@"INSERT INTO tsysroles (name) VALUES (N'Team agents')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT (SELECT roleid FROM tsysroles WHERE name = N'Team agents'), permissionID FROM tsysRolePermissions WHERE roleid = 1 AND permissionID NOT IN (28, 66)
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'teamagent', N'CORP', N'Team Agent', roleid FROM tsysroles WHERE name = N'Team agents'
+                INSERT INTO htblagents (userid) SELECT userid FROM htblusers WHERE username = N'teamagent'
+                INSERT INTO htblteams (teamname) VALUES (N'Picker team')
+                INSERT INTO htblagentteam (agentid, teamid) SELECT agentid, (SELECT teamid FROM htblteams WHERE teamname = N'Picker team') FROM htblagents INNER JOIN htblusers ON htblusers.userid = htblagents.userid WHERE username = N'teamagent'");
+            string assign = site.Get(Url + "assigntickets&tickets=1", @"CORP\teamagent");
+            Assert.Contains("<div id=\"agentslist\">\n        <ul id=\"selectagent\">", assign);
+            Assert.Contains("<div id=\"agentslist2\" style=\"display: none;\">", assign);
+            Assert.Contains("<div id=\"agentslist\">\n    <dl id=\"selectsub\">", site.Get(Url + "selectsubscriber", @"CORP\teamagent"));
         }
 
         [Fact]
