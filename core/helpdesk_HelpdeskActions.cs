@@ -146,7 +146,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             }
             answer = "ok";
         }
-        else if (action == "changetypes" && Request.Form["typeid"] != null && user.IsInRole(LS.Enums.Permission.EditTicketType))
+        else if (action == "changetypes" && !string.IsNullOrEmpty(Request.Form["typeid"]) && user.IsInRole(LS.Enums.Permission.EditTicketType))
         {
             foreach (int ticketid in Tickets())
             {
@@ -162,7 +162,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             }
             answer = "ok";
         }
-        else if (action == "changepriorities" && Request.Form["priority"] != null && user.IsInRole(LS.Enums.Permission.EditPriority))
+        else if (action == "changepriorities" && !string.IsNullOrEmpty(Request.Form["priority"]) && user.IsInRole(LS.Enums.Permission.EditPriority))
         {
             foreach (int ticketid in Tickets())
             {
@@ -171,7 +171,7 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             }
             answer = "ok";
         }
-        else if (action == "changeteams" && Request.Form["teamid"] != null && user.IsInRole(LS.Enums.Permission.ChangeTicketTeam))
+        else if (action == "changeteams" && !string.IsNullOrEmpty(Request.Form["teamid"]) && user.IsInRole(LS.Enums.Permission.ChangeTicketTeam))
         {
             foreach (int ticketid in Tickets())
             {
@@ -356,7 +356,21 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
                 DB.NewDBParameter("@p13", Request.Form["descriptionlock"] != null), DB.NewDBParameter("@p14", Request.Form["addresslock"] != null), DB.NewDBParameter("@p15", Request.Form["telephonelock"] != null),
                 DB.NewDBParameter("@p16", Request.Form["mobilelock"] != null), DB.NewDBParameter("@p17", Request.Form["faxlock"] != null), DB.NewDBParameter("@p18", Request.Form["companylock"] != null),
                 DB.NewDBParameter("@p19", Request.Form["departmentlock"] != null), DB.NewDBParameter("@p20", Request.Form["id"]));
-            if (Request.Form["delimg"] == "1") DB.ExecuteNonQuery("UPDATE htblusers SET img = NULL WHERE userid = @p1", DB.NewDBParameter("@p1", Request.Form["id"]));
+            // The picture is kept as ~/helpdesk/pictures/<userid>.jpg, where the form looks for it; picture: the new one the form's file field read in (a data URL).
+            string picture = Server.MapPath("~/helpdesk/pictures/") + Convert.ToInt32(Request.Form["id"]) + ".jpg";
+            if (Request.Form["delimg"] == "1")
+            {
+                System.IO.File.Delete(picture);
+                DB.ExecuteNonQuery("UPDATE htblusers SET img = NULL WHERE userid = @p1", DB.NewDBParameter("@p1", Request.Form["id"]));
+            }
+            else if ((Request.Form["picture"] ?? "").StartsWith("data:image/"))
+            {
+                System.IO.Directory.CreateDirectory(Server.MapPath("~/helpdesk/pictures/"));
+                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(Convert.FromBase64String(Request.Form["picture"].Substring(Request.Form["picture"].IndexOf(',') + 1))))
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(stream))
+                    img.Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
+                DB.ExecuteNonQuery("UPDATE htblusers SET img = @p1 WHERE userid = @p2", DB.NewDBParameter("@p1", Convert.ToInt32(Request.Form["id"]) + ".jpg"), DB.NewDBParameter("@p2", Request.Form["id"]));
+            }
             answer = "ok";
         }
         else if (action == "addfromoutside" && Request.Form["cctoadd"] != null)
@@ -702,6 +716,18 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             case "selectmergeable":
                 WriteMergeable(user);
                 break;
+            case "selectclientlist":
+                // The user picker's list (selectclient, addccclient, mergewithaduser, transferfromuser): a page of 25 users whose name, account or e-mail holds the filter.
+                if (!user.IsAgent()) break;
+                foreach (DataRow client in Page25(DB.ExecuteDataset("SELECT userid, name, email FROM htblusers WHERE userid > 0 AND (name LIKE @p1 OR username LIKE @p1 OR email LIKE @p1) ORDER BY name", DB.NewDBParameter("@p1", "%" + (Request.Form["filter"] ?? "") + "%"))))
+                    Response.Write("<dd data-id=\"" + client["userid"] + "\"><span>" + HttpUtility.HtmlEncode(client["name"]) + "</span> <span style=\"color: grey;\">" + HttpUtility.HtmlEncode(client["email"]) + "</span></dd>");
+                break;
+            case "selectassetlist":
+                // The new ticket's asset picker, all assets: a page of 25 assets whose name or domain holds the filter.
+                if (!user.IsAgent()) break;
+                foreach (DataRow asset in Page25(DB.ExecuteDataset("SELECT tblAssets.AssetID, tblAssets.AssetName, tblAssets.Domain, tsysAssetTypes.AssetTypeIcon10 FROM tblAssets LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype WHERE tblAssets.AssetName LIKE @p1 OR tblAssets.Domain LIKE @p1 ORDER BY tblAssets.AssetName", DB.NewDBParameter("@p1", "%" + (Request.Form["filter"] ?? "") + "%"))))
+                    Response.Write("<dd data-aid=\"" + asset["AssetID"] + "\"><img src=\"" + LS.General.PathPrefix() + "images/" + HttpUtility.HtmlAttributeEncode(asset["AssetTypeIcon10"].ToString()) + "\" alt=\"\" width=\"10\" height=\"10\"/>&nbsp;<span>" + HttpUtility.HtmlEncode(asset["AssetName"]) + "</span> <span style=\"color: grey;\">(" + HttpUtility.HtmlEncode(asset["Domain"]) + ")</span></dd>");
+                break;
             default:
                 return false;
         }
@@ -762,6 +788,14 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
     /// A page (page, 15 a page) of the tickets an agent may merge with the ticket tid: those he sees
     /// whose number or subject holds the filter, newest first, as the merge list's items.
     /// </summary>
+    /// <summary>The rows of a picker's page (page=, from 0) of 25.</summary>
+    private IEnumerable<DataRow> Page25(DataTable rows)
+    {
+        int page;
+        int.TryParse(Request["page"], out page);
+        return rows.Rows.Cast<DataRow>().Skip(page * 25).Take(25);
+    }
+
     private void WriteMergeable(LS.User user)
     {
         if (!user.IsAgent()) return;
