@@ -35,12 +35,7 @@ public class ViewPage : NoViewStatePage, System.Web.SessionState.IRequiresSessio
         foreach (DataRow r in dsTabs.Rows)
             if ((int)r["tabid"] == tabID) isGlobal = (bool)r["GlobalTabs"];
 
-        listDiv.DataSource = DB.ExecuteDataset("SELECT ControlID, Icon, Controlname FROM tsysWidgets ORDER BY Controlname");
-        listDiv.DataBind();
-        int layout = Dashboard.Template(tabID);
-        template.SelectedValue = layout.ToString();
-        Dashboard.AddColumns(mainWidgets, layout);
-        NumberOfWidgets = Dashboard.Widgets(tabID).Rows.Count;
+        NumberOfWidgets = Dashboard.Show(tabID, listDiv, template, mainWidgets);
         Loadertext = HttpUtility.JavaScriptStringEncode(Tr.Do("Loading..."), true);
     }
 }

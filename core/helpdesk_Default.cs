@@ -40,12 +40,7 @@ public class helpdesk_Default : NoViewStatePage, System.Web.SessionState.IRequir
         Loadertext = LS.Tr.Do("Loading...");
         if (user.IsAgent())
         {
-            listDiv.DataSource = DB.ExecuteDataset("SELECT ControlID, Icon, Controlname FROM tsysWidgets ORDER BY Controlname");
-            listDiv.DataBind();
-            int layout = Dashboard.Template(tabID);
-            template.SelectedValue = layout.ToString();
-            Dashboard.AddColumns(mainWidgets, layout);
-            NumberOfWidgets = Dashboard.Widgets(tabID).Rows.Count;
+            NumberOfWidgets = Dashboard.Show(tabID, listDiv, template, mainWidgets);
             return;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Web;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 
 namespace LS
 {
@@ -45,6 +46,20 @@ namespace LS
         {
             return DB.ExecuteDataset("SELECT w.widgetid, w.controlid, w.[column], s.Controlname, s.Icon FROM tblDashboardWidgets w INNER JOIN tsysWidgets s ON s.ControlID = w.controlid WHERE w.tabid = @p1 AND w.userid = @p2 ORDER BY w.[column], w.sortorder, w.widgetid",
                 DB.NewDBParameter("@p1", tabID), DB.NewDBParameter("@p2", Owner(tabID)));
+        }
+
+        /// <summary>
+        /// A dashboard page's widget list (the widgets to add, tsysWidgets), the template the user chose for the tab
+        /// preselected and its columns; answers the number of widgets on the tab.
+        /// </summary>
+        public static int Show(int tabID, DataList listDiv, RadioButtonList template, Control mainWidgets)
+        {
+            listDiv.DataSource = DB.ExecuteDataset("SELECT ControlID, Icon, Controlname FROM tsysWidgets ORDER BY Controlname");
+            listDiv.DataBind();
+            int layout = Template(tabID);
+            template.SelectedValue = layout.ToString();
+            AddColumns(mainWidgets, layout);
+            return Widgets(tabID).Rows.Count;
         }
 
         /// <summary>The template's columns (class column, id columnN, xml:lang N) that the page script fills with the widgets.</summary>
