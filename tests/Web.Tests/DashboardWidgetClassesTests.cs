@@ -153,9 +153,16 @@ namespace Web.Tests
         }
 
         [Fact]
-        public void NoteAutosavePostsItsFormAndUnresolvedLeavesClosedTickets()
+        public void NoteAutosavePostsItsFormOnceItsTextareaExpands()
         {
+            // the page's script expands the textarea with the plug-in the dashboard loads before it binds the autosave
+            Assert.Contains("TextAreaExpander = function", site.Get("js/jquery.textarea-expander.js"));
             Assert.Contains("var form = $(\"#notenq1\").closest(\"form\");", site.Get("Widgets/note.aspx?TabControlID=nq1"));
+        }
+
+        [Fact]
+        public void UnresolvedLeavesClosedTicketsOut()
+        {
             site.Sql("INSERT INTO htblticket (subject, ticketstateid, slainitial) VALUES (N'unq open', 2, '2001-01-01'), (N'unq closed', 1, '2001-01-01')");
             string page = site.Get("Widgets/Unresolved.aspx?TabControlID=unq");
             Assert.Contains("unq open", page);

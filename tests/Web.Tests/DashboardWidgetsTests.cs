@@ -21,9 +21,14 @@ namespace Web.Tests
 
         private string Handler(params string[] nameValue)
         {
+            return HandlerAs(Site.Admin, nameValue);
+        }
+
+        private string HandlerAs(string user, params string[] nameValue)
+        {
             var form = new Dictionary<string, string>();
             for (int i = 0; i < nameValue.Length; i += 2) form[nameValue[i]] = nameValue[i + 1];
-            var response = site.Send(HttpMethod.Post, "WidgetHandler.ashx", Site.Admin, new FormUrlEncodedContent(form));
+            var response = site.Send(HttpMethod.Post, "WidgetHandler.ashx", user, new FormUrlEncodedContent(form));
             Assert.Equal(System.Net.HttpStatusCode.OK, response.StatusCode);
             return response.Content.ReadAsStringAsync().Result;
         }
@@ -76,7 +81,32 @@ namespace Web.Tests
             string page = site.Get("Default.aspx?tabID=6");
             Assert.Matches("value=\"4\" checked=\"checked\"", page);
             Assert.Equal(4, Regex.Matches(page, "<div class=\"column\"").Count);
-            Assert.Contains("$.post(\"WidgetHandler.ashx\"", DashboardScriptParses(page));
+            string script = DashboardScriptParses(page);
+            Assert.Contains("$.post(\"WidgetHandler.ashx\"", script);
+            // a widget's form sits in the master's form, whose submit event goes no further than it: the columns hear its save
+            Assert.Contains("$(\".column\").on(\"submit\", \".dragbox form\"", script);
+        }
+
+        [Fact]
+        public void SharedTabWidgetsAreLeftToUsersWhoMayEditThem()
+        {
+            site.Sql(@"INSERT INTO tsysroles (name) VALUES (N'Dwq agents')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT roleid, 59 FROM tsysroles WHERE name = N'Dwq agents'
+                INSERT INTO htblusers (username, userdomain, name, email, roleid) SELECT N'dwqagent', N'LOCAL', N'Dwq Agent', N'dwq@localhost', roleid FROM tsysroles WHERE name = N'Dwq agents'
+                INSERT INTO htblagents (userid, active) SELECT userid, 1 FROM htblusers WHERE username = N'dwqagent'
+                INSERT INTO tsysPages (Pagename, GlobalTabs) VALUES (N'Dwq own', 0)");
+            string agent = @"LOCAL\dwqagent", own = site.Query("SELECT PageID FROM tsysPages WHERE Pagename = 'Dwq own'");
+            string shared = Regex.Match(Handler("MethodName", "AddWidget", "ControlID", "note", "column", "1", "tabID", "3"), "^\\[\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal("", HandlerAs(agent, "MethodName", "AddWidget", "ControlID", "note", "column", "1", "tabID", "3"));
+            HandlerAs(agent, "MethodName", "MoveWidget", "column", "2", "order", shared, "tabID", "3");
+            HandlerAs(agent, "MethodName", "DeleteWidget", "ID", shared, "tabID", "3");
+            Assert.Equal("1", site.Query("SELECT [column] FROM tblDashboardWidgets WHERE widgetid = " + shared));
+            Assert.Contains("\"" + shared + "\"", HandlerAs(agent, "MethodName", "GetWidgets", "ID", "column1", "column", "1", "tabID", "3"));
+
+            string mine = Regex.Match(HandlerAs(agent, "MethodName", "AddWidget", "ControlID", "note", "column", "1", "tabID", own), "^\\[\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal("[]", Handler("MethodName", "GetWidgets", "ID", "column1", "column", "1", "tabID", own));
+            Assert.Equal("true", HandlerAs(agent, "MethodName", "DeleteWidget", "ID", mine, "tabID", own));
+            Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblDashboardWidgets WHERE widgetid = " + mine));
         }
 
         [Fact]
