@@ -33,17 +33,6 @@ namespace Web.Tests
             return body;
         }
 
-        private static void Parses(string script)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".cjs");
-            System.IO.File.WriteAllText(file, script);
-            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
-            string error = node.StandardError.ReadToEnd();
-            node.WaitForExit();
-            System.IO.File.Delete(file);
-            Assert.True(node.ExitCode == 0, error);
-        }
-
         [Fact]
         public void DemoPanelDeletesTheTickets()
         {
@@ -72,7 +61,7 @@ namespace Web.Tests
             string script = Regex.Match(page, "<script type=\"text/javascript\">\\s*\\$\\(function \\(\\) \\{\\s*var actions = .*?</script>", RegexOptions.Singleline).Value;
             foreach (string call in new[] { "action: 'edit'", "action: 'sort'", "action: 'setdefault'", "a.table-action-deletelink", "a.AddForm", "#fieldsHidden" })
                 Assert.Contains(call, script);
-            Parses(script.Substring(31, script.Length - 40));
+            HelpdeskPortalScriptsTests.AssertParses(script.Substring(31, script.Length - 40));
             site.Sql("INSERT INTO htblpriorities (name, color, sortorder) VALUES (N'Cfg prio A', N'#000000', 8), (N'Cfg prio B', N'#000000', 9)");
             string a = site.Query("SELECT priority FROM htblpriorities WHERE name = 'Cfg prio A'"), b = site.Query("SELECT priority FROM htblpriorities WHERE name = 'Cfg prio B'");
             Assert.Contains("[\"" + a + "\",\"1\"]", Post(Content, ("action", "edit"), ("table", "tblpriorities"), ("column", "prioritycolor"), ("id", a), ("value", "#0050ef")));
@@ -151,6 +140,8 @@ namespace Web.Tests
             Assert.Contains(">Cfg last</textarea>", site.Get("hdconfig/HdConfigActions.aspx?type=autoclosemessage&id=" + rule));
             Post("hdconfig/HdConfigActions.aspx?type=emailaccount&id=" + account, ("lang1", "Cfg helpdesk"));
             Assert.Equal("Cfg helpdesk", site.Query("SELECT displayname FROM htblemailaccounts WHERE accountid = " + account));
+            // The e-mail page's translation dialog takes the form's answer (not JSON) and closes.
+            Assert.Contains("'Translations', reload, 'html');", site.Get("configuration/HelpdeskEmail/Default.aspx"));
         }
 
         [Fact]
@@ -193,6 +184,10 @@ namespace Web.Tests
                 ("protocoloutgoing", "1"), ("SMTPserver2", "smtp.example.com"), ("SMTPport2", "587"), ("ssloutgoing", "2"), ("authentication2", "on"), ("username2", "outuser"), ("password2", "outpw"), ("teams", "1,2"));
             Assert.Equal("1|pop.example.com|1|1|inuser||smtp.example.com|2|1|outuser|outpw", site.Query("SELECT protocol || '|' || incomingmailserver || '|' || sslincoming || '|' || authenticationincoming || '|' || usernameincoming || '|' || IFNULL(passwordincoming, '') || '|' || SMTPserver || '|' || ssloutgoing || '|' || authenticationoutgoing || '|' || usernameoutgoing || '|' || passwordoutgoing FROM htblemailaccounts WHERE accountid = " + id));
             Assert.Equal("2", site.Query("SELECT COUNT(*) FROM htblemailaccountteams WHERE accountid = " + id));
+            // The dialog's login fields turn on with their authentication box; its required check skips disabled fields.
+            string page = site.Get("configuration/HelpdeskEmail/Default.aspx");
+            Assert.Contains("$('#username' + n + ', #password' + n).prop('disabled', !this.checked);", page);
+            Assert.Contains("panel.find('.required:enabled')", page);
         }
 
         [Fact]
