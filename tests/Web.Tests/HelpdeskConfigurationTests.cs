@@ -228,6 +228,8 @@ namespace Web.Tests
         {
             Post(Email + "?action=addautomaticclose", ("time1a", "52"), ("time1b", "1"), ("message1", "Cfg reminder"), ("time2a", "7"), ("time2b", "1"), ("message2", "Cfg closing"), ("time3a", "1"), ("time3b", "1"));
             Assert.Equal("Cfg reminder|Cfg closing", site.Query("SELECT message1 || '|' || message2 FROM htblautomaticclose WHERE time1 = 52"));
+            // The dialog's messages are written once their mail is ticked.
+            Assert.Contains("$('#message' + n).toggle(this.checked);", site.Get("configuration/HelpdeskEmail/Default.aspx"));
         }
 
         [Fact]
