@@ -140,6 +140,8 @@ namespace Web.Tests
             Assert.Contains(">Cfg last</textarea>", site.Get("hdconfig/HdConfigActions.aspx?type=autoclosemessage&id=" + rule));
             Post("hdconfig/HdConfigActions.aspx?type=emailaccount&id=" + account, ("lang1", "Cfg helpdesk"));
             Assert.Equal("Cfg helpdesk", site.Query("SELECT displayname FROM htblemailaccounts WHERE accountid = " + account));
+            // The e-mail page's translation dialog takes the form's answer (not JSON) and closes.
+            Assert.Contains("'Translations', reload, 'html');", site.Get("configuration/HelpdeskEmail/Default.aspx"));
         }
 
         [Fact]
@@ -182,6 +184,10 @@ namespace Web.Tests
                 ("protocoloutgoing", "1"), ("SMTPserver2", "smtp.example.com"), ("SMTPport2", "587"), ("ssloutgoing", "2"), ("authentication2", "on"), ("username2", "outuser"), ("password2", "outpw"), ("teams", "1,2"));
             Assert.Equal("1|pop.example.com|1|1|inuser||smtp.example.com|2|1|outuser|outpw", site.Query("SELECT protocol || '|' || incomingmailserver || '|' || sslincoming || '|' || authenticationincoming || '|' || usernameincoming || '|' || IFNULL(passwordincoming, '') || '|' || SMTPserver || '|' || ssloutgoing || '|' || authenticationoutgoing || '|' || usernameoutgoing || '|' || passwordoutgoing FROM htblemailaccounts WHERE accountid = " + id));
             Assert.Equal("2", site.Query("SELECT COUNT(*) FROM htblemailaccountteams WHERE accountid = " + id));
+            // The dialog's login fields turn on with their authentication box; its required check skips disabled fields.
+            string page = site.Get("configuration/HelpdeskEmail/Default.aspx");
+            Assert.Contains("$('#username' + n + ', #password' + n).prop('disabled', !this.checked);", page);
+            Assert.Contains("panel.find('.required:enabled')", page);
         }
 
         [Fact]
@@ -222,6 +228,8 @@ namespace Web.Tests
         {
             Post(Email + "?action=addautomaticclose", ("time1a", "52"), ("time1b", "1"), ("message1", "Cfg reminder"), ("time2a", "7"), ("time2b", "1"), ("message2", "Cfg closing"), ("time3a", "1"), ("time3b", "1"));
             Assert.Equal("Cfg reminder|Cfg closing", site.Query("SELECT message1 || '|' || message2 FROM htblautomaticclose WHERE time1 = 52"));
+            // The dialog's messages are written once their mail is ticked.
+            Assert.Contains("$('#message' + n).toggle(this.checked);", site.Get("configuration/HelpdeskEmail/Default.aspx"));
         }
 
         [Fact]

@@ -87,6 +87,15 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void ServerOptionsSaveWithTheProxyOffKeepsWhatTheFormDoesNotPost()
+        {
+            site.Sql("INSERT INTO tsysASServers (Servername, Version) VALUES (N'SOK-SCAN', N'7.1')");
+            Assert.Contains("name=\"ctl00$ctl00$MainContent$MainContent$proxyName\" disabled=\"disabled\"", site.Get("configuration/ServerOptions/Default.aspx?server=SOK-SCAN"));   // not required while off
+            Assert.Equal("Settings saved", Post(ServerActions + "?action=setserversettings&server=SOK-SCAN", Site.Admin, ("ctl00$ctl00$MainContent$MainContent$MAKEACTIVE", "on")).Content.ReadAsStringAsync().Result);
+            Assert.Equal("1|7.1|10", site.Query("SELECT MAKEACTIVE || '|' || Version || '|' || ConcurrentThreads FROM tsysASServers WHERE Servername = 'SOK-SCAN'"));
+        }
+
+        [Fact]
         public void ScanServerIsDeletedWithItsTargets()
         {
             site.Sql(@"INSERT INTO tsysASServers (Servername) VALUES (N'DEL-SCAN1'), (N'DEL-SCAN2')
@@ -140,6 +149,24 @@ namespace Web.Tests
             var export = site.Send(HttpMethod.Get, CustomActions + "?action=exportfilesTSV");
             Assert.Contains("files.tsv", export.Content.Headers.ContentDisposition.ToString());
             Assert.Matches(@"\d+\t%windir%\\cs-test\.exe", export.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
+        public void CustomScanRowsAreEditedInlineAndDeleted()
+        {
+            site.Sql(@"INSERT INTO tsysFiles (Searchfile, decodedname, Enabled) VALUES (N'ced-a.exe', N'ced-a.exe', 1)
+                INSERT INTO tsysRegistry (Rootkey, RegPath, Regvalue, Enabled) VALUES (N'HKEY_USERS', N'Software\CED', N'V', 0)");
+            string file = site.Query("SELECT VersionID FROM tsysFiles WHERE Searchfile = 'ced-a.exe'");
+            string reg = site.Query(@"SELECT RegID FROM tsysRegistry WHERE RegPath = 'Software\CED'");
+            Assert.Contains("a.table-action-deletelink", site.Get("Scanning/CustomScanning/Default.aspx"));   // the page's script
+            Assert.Equal("", Post(CustomActions + "?action=editTsysfiles", Site.Admin, ("VersionID", file), ("Searchfile", "ced-b.exe")).Content.ReadAsStringAsync().Result);
+            Assert.Equal("ced-b.exe|ced-b.exe|0", site.Query("SELECT Searchfile || '|' || decodedname || '|' || Enabled FROM tsysFiles WHERE VersionID = " + file));
+            Assert.Equal("Please enter a file to scan.", Post(CustomActions + "?action=editTsysfiles", Site.Admin, ("VersionID", file), ("Searchfile", "")).Content.ReadAsStringAsync().Result);
+            Post(CustomActions + "?action=editTsysregistry", Site.Admin, ("RegID", reg), ("Rootkey", "HKEY_CURRENT_USER"), ("RegPath", @"Software\CED"), ("Regvalue", "W"), ("Enabled", "on"));
+            Assert.Equal("HKEY_CURRENT_USER|W|1", site.Query("SELECT Rootkey || '|' || Regvalue || '|' || Enabled FROM tsysRegistry WHERE RegID = " + reg));
+            Post(CustomActions + "?action=delTsysfiles", Site.Admin, ("VersionID", file));
+            Post(CustomActions + "?action=delTsysregistry", Site.Admin, ("RegID", reg));
+            Assert.Equal("0|0", site.Query($"SELECT (SELECT COUNT(*) FROM tsysFiles WHERE VersionID = {file}) || '|' || (SELECT COUNT(*) FROM tsysRegistry WHERE RegID = {reg})"));
         }
 
         [Fact]
