@@ -11,7 +11,7 @@ using System.Web;
 /// its menu's actions on the checked assets (ids): rescans, wol, remove, addtogroup, addrelation
 /// (with selectuser), assetfieldschange, masseditinfo, qrcodesingle, qrcodes; asset.master's
 /// removeDisconnected and asset.aspx's editportname. A location is an asset of type 66; an asset placed
-/// on it has LocationID set and a relation of type 14 holding its pin (posX, posY).
+/// on it has a relation of type 14 holding its pin (posX, posY). tblAssets.LocationID is the asset's IP location.
 /// </summary>
 public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
@@ -206,8 +206,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.AssetWriter);
                 if (Request.Form["locationid"] == null) { LocationForm(assetid); break; }
                 RemoveLocation(assetid);
-                LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = @p1 WHERE AssetID = @p2 AND AssetID <> @p1", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["locationid"])), LS.DB.NewDBParameter("@p2", int.Parse(assetid)));
-                LS.DB.ExecuteNonQuery("INSERT INTO tblAssetRelations (ParentAssetID, ChildAssetID, Type, posX, posY) SELECT LocationID, AssetID, 14, 0, 0 FROM tblAssets WHERE AssetID = @p1 AND LocationID IS NOT NULL", LS.DB.NewDBParameter("@p1", int.Parse(assetid)));
+                LS.DB.ExecuteNonQuery("INSERT INTO tblAssetRelations (ParentAssetID, ChildAssetID, Type, posX, posY) SELECT @p1, AssetID, 14, 0, 0 FROM tblAssets WHERE AssetID = @p2 AND AssetID <> @p1", LS.DB.NewDBParameter("@p1", int.Parse(Request.Form["locationid"])), LS.DB.NewDBParameter("@p2", int.Parse(assetid)));
                 break;
             case "removelocation":
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.AssetWriter);
@@ -215,7 +214,6 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 break;
             case "deletemap":
                 LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.M4DeleteMapAssets);
-                LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = NULL WHERE LocationID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(assetid)));
                 LS.DB.ExecuteNonQuery("DELETE FROM tblAssetRelations WHERE Type = 14 AND ParentAssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(assetid)));
                 LS.DB.ExecuteNonQuery("DELETE FROM tblAssets WHERE AssetID = @p1 AND Assettype = 66", LS.DB.NewDBParameter("@p1", int.Parse(assetid)));
                 if (File.Exists(Server.MapPath("~/assetpictures/") + int.Parse(assetid) + ".jpg")) File.Delete(Server.MapPath("~/assetpictures/") + int.Parse(assetid) + ".jpg");
@@ -242,14 +240,12 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
                 }
                 foreach (string rel in (Request.Form["deleted"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = NULL WHERE LocationID = @p2 AND AssetID IN (SELECT ChildAssetID FROM tblAssetRelations WHERE RelationID = @p1)", LS.DB.NewDBParameter("@p1", int.Parse(rel)), LS.DB.NewDBParameter("@p2", int.Parse(assetid)));
                     LS.DB.ExecuteNonQuery("DELETE FROM tblAssetRelations WHERE RelationID = @p1 AND ParentAssetID = @p2 AND Type = 14", LS.DB.NewDBParameter("@p1", int.Parse(rel)), LS.DB.NewDBParameter("@p2", int.Parse(assetid)));
                 }
                 foreach (string child in (Request.Form["added"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     if (int.Parse(child) == int.Parse(assetid)) continue;
                     RemoveLocation(child);
-                    LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = @p1 WHERE AssetID = @p2", LS.DB.NewDBParameter("@p1", int.Parse(assetid)), LS.DB.NewDBParameter("@p2", int.Parse(child)));
                     LS.DB.ExecuteNonQuery("INSERT INTO tblAssetRelations (ParentAssetID, ChildAssetID, Type, posX, posY) VALUES (@p1, @p2, 14, 0, 0)", LS.DB.NewDBParameter("@p1", int.Parse(assetid)), LS.DB.NewDBParameter("@p2", int.Parse(child)));
                 }
                 break;
@@ -280,7 +276,6 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
         foreach (string table in new[] { "tblAssetCustom", "tblAssetGroupLink", "tblAssetDocs", "tblAssetUserRelations", "tblAssetComments" })
             LS.DB.ExecuteNonQuery("DELETE FROM " + table + " WHERE AssetID = @p1", LS.DB.NewDBParameter("@p1", assetid));
         LS.DB.ExecuteNonQuery("DELETE FROM tblAssetRelations WHERE ParentAssetID = @p1 OR ChildAssetID = @p1", LS.DB.NewDBParameter("@p1", assetid));
-        LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = NULL WHERE LocationID = @p1", LS.DB.NewDBParameter("@p1", assetid));
         LS.DB.ExecuteNonQuery("DELETE FROM tblAssets WHERE AssetID = @p1", LS.DB.NewDBParameter("@p1", assetid));
     }
 
@@ -334,7 +329,7 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
             string[] val = new string[66];
             for (int i = 0; i < val.Length; i++) val[i] = "";
             for (int i = 0; i < dt.Columns.Count - 3; i++) val[i] = HttpUtility.HtmlEncode(Text(r[i]));
-            val[53] = r["LocationID"].ToString();
+            val[53] = r["MapLocationID"].ToString();
             val[57] = r["Assettype"].ToString();
             val[65] = Text(r["PreventCleanup"]);
             rows.Add(val);
@@ -358,10 +353,11 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
         }
         int sort;
         if (!int.TryParse(Request["sort"], out sort) || sort < 2 || sort >= columns.Count) sort = 2;
-        DataTable dt = LS.DB.ExecuteDataset("SELECT " + string.Join(", ", columns) + ", tblAssets.LocationID, tblAssets.Assettype, tblAssetCustom.PreventCleanup FROM tblAssets"
+        DataTable dt = LS.DB.ExecuteDataset("SELECT " + string.Join(", ", columns) + ", location.AssetID AS MapLocationID, tblAssets.Assettype, tblAssetCustom.PreventCleanup FROM tblAssets"
             + " LEFT JOIN tsysAssetTypes ON tblAssets.Assettype = tsysAssetTypes.AssetType LEFT JOIN tblAssetCustom ON tblAssets.AssetID = tblAssetCustom.AssetID"
             + " LEFT JOIN tblState ON tblAssetCustom.State = tblState.State LEFT JOIN tblOperatingsystem ON tblAssets.AssetID = tblOperatingsystem.AssetID"
-            + " LEFT JOIN tblAssets location ON tblAssets.LocationID = location.AssetID LEFT JOIN tsysIPLocations ON tblAssets.IPAssetGroupID = tsysIPLocations.LocationID"
+            + " LEFT JOIN tblAssetRelations maprelation ON maprelation.ChildAssetID = tblAssets.AssetID AND maprelation.Type = 14 LEFT JOIN tblAssets location ON maprelation.ParentAssetID = location.AssetID"
+            + " LEFT JOIN tsysIPLocations ON tblAssets.LocationID = tsysIPLocations.LocationID"
             + " LEFT JOIN tblComputersystem ON tblAssets.AssetID = tblComputersystem.AssetID LEFT JOIN tsysDomainRoles ON tblComputersystem.Domainrole = tsysDomainRoles.Domainrole"
             + " LEFT JOIN tsysOS ON tblAssets.OScode = tsysOS.OScode WHERE 1 = 1" + where
             + " ORDER BY " + columns[sort] + (Request["dir"] == "desc" ? " DESC" : ""), parameters.ToArray());
@@ -428,7 +424,6 @@ public class AssetActions : LS.NoViewStatePage, System.Web.SessionState.IRequire
     private static void RemoveLocation(string assetid)
     {
         LS.DB.ExecuteNonQuery("DELETE FROM tblAssetRelations WHERE Type = 14 AND ChildAssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(assetid)));
-        LS.DB.ExecuteNonQuery("UPDATE tblAssets SET LocationID = NULL WHERE AssetID = @p1", LS.DB.NewDBParameter("@p1", int.Parse(assetid)));
     }
 
     private void TopLocation(string url)

@@ -26,7 +26,7 @@ public class assetmaster : LS.MasterPage
     protected void Page_Init(object sender, EventArgs e)
     {
         DsAsset = LS.DB.ExecuteDataset("SELECT tblAssets.AssetID, tblAssets.Assettype, tblAssets.AssetName, tsysAssetTypes.AssetTypeIcon16 FROM tblAssets LEFT JOIN tsysAssetTypes ON tblAssets.Assettype = tsysAssetTypes.AssetType WHERE tblAssets.AssetID = @assetid", true, LS.DB.NewDBParameter("@assetid", Request["AssetID"]));
-        location = LS.DB.ExecuteDataset("SELECT loc.AssetID, loc.AssetName FROM tblAssets INNER JOIN tblAssets loc ON tblAssets.LocationID = loc.AssetID WHERE tblAssets.AssetID = @assetid", true, LS.DB.NewDBParameter("@assetid", Request["AssetID"]));
+        location = LS.DB.ExecuteDataset("SELECT loc.AssetID, loc.AssetName FROM tblAssetRelations INNER JOIN tblAssets loc ON tblAssetRelations.ParentAssetID = loc.AssetID WHERE tblAssetRelations.Type = 14 AND tblAssetRelations.ChildAssetID = @assetid", true, LS.DB.NewDBParameter("@assetid", Request["AssetID"]));
         if (DsAsset.Rows.Count > 0) assetimage = DsAsset.Rows[0]["AssetTypeIcon16"].ToString();
         Currentpage = Page.GetType().FullName.ToLowerInvariant();
         Editing = Currentpage == "asp.editasset_aspx";

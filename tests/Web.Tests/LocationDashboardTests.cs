@@ -19,8 +19,8 @@ namespace Web.Tests
         private (string, string, string) Placed(string name)
         {
             site.Sql($@"INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'{name} floor', 66)
-                INSERT INTO tblAssets (AssetName, Assettype, Username, Userdomain, LocationID) SELECT N'{name} pc', -1, N'{name}user', N'CORP', AssetID FROM tblAssets WHERE AssetName = N'{name} floor'
-                INSERT INTO tblAssetRelations (ParentAssetID, ChildAssetID, Type, posX, posY) SELECT LocationID, AssetID, 14, 120, 80 FROM tblAssets WHERE AssetName = N'{name} pc'");
+                INSERT INTO tblAssets (AssetName, Assettype, Username, Userdomain) VALUES (N'{name} pc', -1, N'{name}user', N'CORP')
+                INSERT INTO tblAssetRelations (ParentAssetID, ChildAssetID, Type, posX, posY) SELECT f.AssetID, p.AssetID, 14, 120, 80 FROM tblAssets f, tblAssets p WHERE f.AssetName = N'{name} floor' AND p.AssetName = N'{name} pc'");
             return (site.Query($"SELECT AssetID FROM tblAssets WHERE AssetName = '{name} floor'"), site.Query($"SELECT AssetID FROM tblAssets WHERE AssetName = '{name} pc'"),
                 site.Query($"SELECT RelationID FROM tblAssetRelations WHERE ChildAssetID = (SELECT AssetID FROM tblAssets WHERE AssetName = '{name} pc')"));
         }
@@ -54,11 +54,9 @@ namespace Web.Tests
             string added = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'LOCSAVE new'");
             Post("AssetActions.aspx?action=savemap2&assetid=" + loc, new Dictionary<string, string> { ["pins"] = rel + ";200;150", ["added"] = added });
             Assert.Equal("200|150", site.Query("SELECT posX || '|' || posY FROM tblAssetRelations WHERE RelationID = " + rel));
-            Assert.Equal(loc, site.Query("SELECT LocationID FROM tblAssets WHERE AssetID = " + added));
             Assert.Equal("1", site.Query($"SELECT COUNT(*) FROM tblAssetRelations WHERE Type = 14 AND ParentAssetID = {loc} AND ChildAssetID = {added}"));
             Post("AssetActions.aspx?action=savemap2&assetid=" + loc, new Dictionary<string, string> { ["deleted"] = rel });
             Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblAssetRelations WHERE RelationID = " + rel));
-            Assert.Equal("", site.Query("SELECT LocationID FROM tblAssets WHERE AssetID = " + pc));
         }
 
         [Fact]
@@ -69,10 +67,8 @@ namespace Web.Tests
             string other = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'LOCMOVE other floor'");
             Assert.Contains("<option value=\"" + other + "\">LOCMOVE other floor</option>", site.Get("AssetActions.aspx?action=addtolocation&assetid=" + pc));
             Post("AssetActions.aspx?action=addtolocation&assetid=" + pc, new Dictionary<string, string> { ["locationid"] = other });
-            Assert.Equal(other, site.Query("SELECT LocationID FROM tblAssets WHERE AssetID = " + pc));
             Assert.Equal(other, site.Query("SELECT ParentAssetID FROM tblAssetRelations WHERE Type = 14 AND ChildAssetID = " + pc));
             Post("AssetActions.aspx?action=removelocation&assetid=" + pc, new Dictionary<string, string>());
-            Assert.Equal("", site.Query("SELECT LocationID FROM tblAssets WHERE AssetID = " + pc));
             Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblAssetRelations WHERE Type = 14 AND ChildAssetID = " + pc));
         }
 
@@ -82,7 +78,6 @@ namespace Web.Tests
             var (loc, pc, rel) = Placed("LOCDEL");
             Post("AssetActions.aspx?action=deletemap&assetid=" + loc, new Dictionary<string, string>());
             Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblAssets WHERE AssetID = " + loc));
-            Assert.Equal("", site.Query("SELECT LocationID FROM tblAssets WHERE AssetID = " + pc));
             Assert.Equal("0", site.Query("SELECT COUNT(*) FROM tblAssetRelations WHERE RelationID = " + rel));
         }
 
