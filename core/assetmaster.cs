@@ -13,7 +13,7 @@ public class assetmaster : LS.MasterPage
 
     /// <summary>The asset: Assetid, assettype, AssetName, AssetTypeIcon16.</summary>
     public DataTable DsAsset;
-    /// <summary>The location the asset is in: AssetID, AssetName (no row when it has none).</summary>
+    /// <summary>The location the asset is in, a location (type 66) being its own: AssetID, AssetName (no row when it has none).</summary>
     public DataTable location;
     /// <summary>A location's placed assets (asset.aspx fills it): posX, posY, RelationID, AssetID, AssetName, Icon, userdomain, username, Displayname, relations.</summary>
     public DataTable coordinates = new DataTable();
@@ -26,7 +26,7 @@ public class assetmaster : LS.MasterPage
     protected void Page_Init(object sender, EventArgs e)
     {
         DsAsset = LS.DB.ExecuteDataset("SELECT tblAssets.AssetID, tblAssets.Assettype, tblAssets.AssetName, tsysAssetTypes.AssetTypeIcon16 FROM tblAssets LEFT JOIN tsysAssetTypes ON tblAssets.Assettype = tsysAssetTypes.AssetType WHERE tblAssets.AssetID = @assetid", true, LS.DB.NewDBParameter("@assetid", Request["AssetID"]));
-        location = LS.DB.ExecuteDataset("SELECT loc.AssetID, loc.AssetName FROM tblAssets INNER JOIN tblAssets loc ON tblAssets.LocationID = loc.AssetID WHERE tblAssets.AssetID = @assetid", true, LS.DB.NewDBParameter("@assetid", Request["AssetID"]));
+        location = LS.DB.ExecuteDataset("SELECT loc.AssetID, loc.AssetName FROM tblAssets INNER JOIN tblAssets loc ON loc.AssetID = CASE WHEN tblAssets.Assettype = 66 THEN tblAssets.AssetID ELSE tblAssets.LocationID END WHERE tblAssets.AssetID = @assetid", true, LS.DB.NewDBParameter("@assetid", Request["AssetID"]));
         if (DsAsset.Rows.Count > 0) assetimage = DsAsset.Rows[0]["AssetTypeIcon16"].ToString();
         Currentpage = Page.GetType().FullName.ToLowerInvariant();
         Editing = Currentpage == "asp.editasset_aspx";

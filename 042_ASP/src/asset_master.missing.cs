@@ -119,7 +119,8 @@ namespace ASP {
                 new string[] { "editasset.aspx", "Edit asset" },
                 new string[] { "reportdet.aspx", "Hardware summary" }
             };
-            foreach (string[] item in menu) {
+            // A new asset (editasset.aspx?new=1) has no pages yet.
+            if (DsAsset.Rows.Count > 0) foreach (string[] item in menu) {
                 @__w.Write("          <li");
                 if (Currentpage == "asp." + item[0].Replace(".", "_").ToLowerInvariant()) @__w.Write(" class=\"selected\"");
                 @__w.Write("><a href=\"");

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Web;
 
 namespace LS
@@ -16,7 +18,10 @@ namespace LS
         public void ProcessRequest(HttpContext context)
         {
             context.Response.ContentType = "text/javascript";
-            context.Response.WriteFile(context.Request.PhysicalPath);
+            // The file by its name in any letter case, as IIS finds it (editreport.aspx loads js/Ralvorix.js.aspx).
+            string path = context.Request.PhysicalPath;
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(path))) if (string.Equals(file, path, StringComparison.OrdinalIgnoreCase)) path = file;
+            context.Response.WriteFile(path);
         }
     }
 }
