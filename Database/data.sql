@@ -176,3 +176,10 @@ INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES
     (N'web50singlefilereport', N'Scanned file', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblFileVersions.FilePathfull, tblFileVersions.FileVersion, tblFileVersions.Filesize FROM tblFileVersions INNER JOIN tblAssets ON tblAssets.AssetID = tblFileVersions.AssetID WHERE tblFileVersions.FilePathfull = @name ORDER BY tblAssets.AssetName'),
     (N'web50registrysinglekey', N'Scanned registry value', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblRegistry.Regkey, tblRegistry.Valuename, tblRegistry.Value FROM tblRegistry INNER JOIN tblAssets ON tblAssets.AssetID = tblRegistry.AssetID WHERE tblRegistry.Regkey = @regkey AND ISNULL(tblRegistry.Valuename, '''') = @vn ORDER BY tblAssets.AssetName')
 GO
+-- The chart widgets the dashboards load jqPlot for (Default.aspx, helpdesk/Default.aspx) and the alert-report
+-- widget, each served at Widgets/<ControlID>.aspx.
+INSERT INTO tsysWidgets (ControlID, Controlname, Icon) VALUES
+    (N'AgentTracker', N'Agent Tracker', N'images/widget.png'), (N'TimeChart', N'Time Chart', N'images/widget.png'),
+    (N'Chart', N'Chart', N'images/widget.png'), (N'eventsummary', N'Event Summary', N'images/widget.png'),
+    (N'DashBoard', N'Alert Report', N'images/widget.png')
+GO
