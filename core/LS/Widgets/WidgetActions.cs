@@ -21,7 +21,6 @@ namespace LS
                 List<object> rows = new List<object>();
                 foreach (DataRow r in Reports(context.Request["page"]).Rows)
                     rows.Add(new { Reportname = r["Homepagetitle"].ToString(), Total = ReportTotal(r["HomepageQuery"].ToString()) });
-                context.Response.ContentType = "application/json";
                 context.Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new { AddedRows = rows }));
             }
 
