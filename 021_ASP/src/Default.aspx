@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContent" runat="Server">
     <title>Helpdesk Look | Configuration</title>
     <link rel="stylesheet" media="screen" type="text/css" href="<%= LS.General.PathPrefix() %>css/colorpicker/colorpicker.css" />
-    <script type="text/javascript" src="<%= LS.General.PathPrefix() %>/lib/javascript/colorpicker/colorpicker.js"></script>
+    <script type="text/javascript" src="<%= LS.General.PathPrefix() %>lib/javascript/colorpicker/colorpicker.js"></script>
     <%= GetLangString(0) %>
 </asp:Content>
 
