@@ -953,13 +953,12 @@ __w.Write("</a> \n                                                ");
                                                         else
                                                         {
                                                             // The userid is looked up by name and domain with
-                                                            // parameters, not by string concatenation. ToString
-                                                            // throws if no row matches and ExecuteScalar returns
-                                                            // null.
+                                                            // parameters, not by string concatenation; a user who
+                                                            // has no htblusers row yet gets an empty id.
                                                             var usernameParam = LS.DB.NewDBParameter("@p1", LS.User.Current().UserName);
                                                             var domainParam = LS.DB.NewDBParameter("@p2", LS.User.Current().UserDomain);
                                                             var sql = "SELECT userid FROM htblusers WHERE username = @p1 AND userdomain = @p2";
-                                                            string userid = LS.DB.ExecuteScalar(sql, new System.Data.IDbDataParameter[] { usernameParam, domainParam }).ToString();
+                                                            string userid = Convert.ToString(LS.DB.ExecuteScalar(sql, new System.Data.IDbDataParameter[] { usernameParam, domainParam }));
             
             __PageInspector_EndRenderTracing(__w);
             

@@ -592,9 +592,8 @@ namespace ASP
                                 // a single-quoted JavaScript string. For example, DOM\jan becomes
                                 // DOM\\jan in the source, which displays as DOM\jan.
                                 displayname = (agentclient == null ? LS.User.Current().Displayname : agentclient.Name).Replace("\\", "\\\\");
-                                // The non-admin branch reads agentclient.ClientID without a null
-                                // check. It relies on a cached client existing for every non-admin
-                                // user.
+                                // The non-admin branch's client id falls back to the user's own id too
+                                // (a user who has no htblusers row yet has no cached client).
                                 if(LS.User.Current().IsInRole(LS.Enums.Permission.SupportAdmin))
                                 {
                                     __PageInspector_EndRenderTracing(new object[] {__w});
@@ -649,7 +648,7 @@ namespace ASP
                                     __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 20258, 110, true});__w.Write("\n            $('#selectclient').prev().find('tbody').append('<tr><td><span class=\"popup clientname\" rel=\"hdu||");
                                     __PageInspector_EndRenderTracing(new object[] {__w});
                                     
-                                    __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 20368, 23, false});__w.Write(System.Web.HttpUtility.HtmlEncode(agentclient.ClientID));
+                                    __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 20368, 23, false});__w.Write(System.Web.HttpUtility.HtmlEncode(agentclient == null ? LS.User.Current().UserID : agentclient.ClientID));
                                     __PageInspector_EndRenderTracing(new object[] {__w});
                                     
                                     __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 20391, 11, true});__w.Write("\" href=\"#\">");
@@ -911,10 +910,9 @@ namespace ASP
                                     __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 32262, 49, true});__w.Write("');\n        $('#agentselectdiv').hide();\n        ");
                                     __PageInspector_EndRenderTracing(new object[] {__w});
                                     
-                                    // This lookup has no null fallback, unlike the one for
-                                    // #selectclient2. Both branches below dereference curclient
-                                    // and its Name.
-                                    __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 32311, 171, false});curclient = LS.Controllers.ClientController.GetCachedClient(LS.User.Current().UserID);
+                                    // A user who has no htblusers row yet has no cached client: the user
+                                    // object stands in, as it does for #selectclient2.
+                                    __PageInspector_BeginRenderTracing(new object[] {__w, "/helpdesk/NewTicket.aspx", 32311, 171, false});curclient = LS.Controllers.ClientController.GetCachedClient(LS.User.Current().UserID) ?? new LS.Models.Client { ClientID = LS.User.Current().UserID, Name = LS.User.Current().Displayname, Username = LS.User.Current().UserName, Userdomain = LS.User.Current().UserDomain };
                                     if(LS.User.Current().IsInRole(LS.Enums.Permission.SupportAdmin))
                                     {
                                         __PageInspector_EndRenderTracing(new object[] {__w});
