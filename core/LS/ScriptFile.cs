@@ -20,7 +20,8 @@ namespace LS
             context.Response.ContentType = "text/javascript";
             // The file by its name in any letter case, as IIS finds it (editreport.aspx loads js/Ralvorix.js.aspx).
             string path = context.Request.PhysicalPath;
-            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(path))) if (string.Equals(file, path, StringComparison.OrdinalIgnoreCase)) path = file;
+            if (!File.Exists(path))
+                foreach (string file in Directory.GetFiles(Path.GetDirectoryName(path))) if (string.Equals(file, path, StringComparison.OrdinalIgnoreCase)) path = file;
             context.Response.WriteFile(path);
         }
     }
