@@ -14,6 +14,8 @@ public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewS
 {
     protected void Page_PreInit(object sender, EventArgs e)
     {
+        if (Request["action"] == "setserversettings" || Request["action"] == "scanwarranty" || Request["action"] == "delserver")
+            LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.ScanningMethods);
         if (Request["action"] == "setserversettings") SetServerSettings();
         else if (Request["action"] == "scanwarranty")
         {

@@ -24,6 +24,7 @@ public class configuration_ServerOptions_Default : LS.NoViewStatePage
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.ScanningMethods);
         Servers = LS.DB.ExecuteDataset("SELECT Servername FROM tsysASServers ORDER BY Servername");
         Scanserver = Request["server"] ?? (Servers.Rows.Count > 0 ? Servers.Rows[0]["Servername"].ToString() : "");
         DataTable settings = LS.DB.ExecuteDataset("SELECT * FROM tsysASServers WHERE Servername = @p1", LS.DB.NewDBParameter("@p1", Scanserver));

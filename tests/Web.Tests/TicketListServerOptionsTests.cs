@@ -118,6 +118,21 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void ServerOptionsAndItsActionsRefuseAUserWithoutScanningMethods()
+        {
+            site.Sql(@"INSERT INTO tsysASServers (Servername) VALUES (N'SO-DENY')
+                INSERT INTO tsysroles (name) VALUES (N'SO no scanning')
+                INSERT INTO tsysRolePermissions (roleid, permissionID) SELECT (SELECT roleid FROM tsysroles WHERE name = N'SO no scanning'), permissionID FROM tsysRolePermissions WHERE roleid = 1 AND permissionID <> 85
+                INSERT INTO htblusers (username, userdomain, name, roleid) SELECT N'sonoscan', N'CORP', N'SO NoScan', roleid FROM tsysroles WHERE name = N'SO no scanning'");
+            foreach (string user in new[] { @"CORP\sonoscan", @"CORP\so-unknown" })   // a role without the right, no htblusers row
+                foreach (string path in new[] { "configuration/ServerOptions/Default.aspx?server=SO-DENY", "Scanning/ScanningMethods/ScanningServerActions.aspx?action=setserversettings&server=SO-DENY",
+                    "Scanning/ScanningMethods/ScanningServerActions.aspx?action=scanwarranty&comp=SODENY", "Scanning/ScanningMethods/ScanningServerActions.aspx?action=delserver&server=SO-DENY" })
+                    Assert.Contains("noaccess.aspx?failed=1&permissions=ScanningMethods", site.Send(HttpMethod.Post, path, user,
+                        new FormUrlEncodedContent(new Dictionary<string, string> { { Field + "MAKEACTIVE", "on" }, { Field + "ConcurrentThreads", "77" } })).Headers.Location.ToString());
+            Assert.Equal("0|10|0", site.Query("SELECT (SELECT MAKEACTIVE || '|' || ConcurrentThreads FROM tsysASServers WHERE Servername = 'SO-DENY') || '|' || (SELECT COUNT(*) FROM tsysWarrantyScanQueue WHERE AssetKind = 'SODENY')"));
+        }
+
+        [Fact]
         public void SettingsOfAServerThatDoesNotExistAreNotSaved()
         {
             var response = site.Send(HttpMethod.Post, "Scanning/ScanningMethods/ScanningServerActions.aspx?action=setserversettings&server=SO-NONE",
