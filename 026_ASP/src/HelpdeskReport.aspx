@@ -2,7 +2,7 @@
     Response.CacheControl = "no-cache";
     Response.AddHeader("Pragma", "no-cache");
     Response.Expires = -1;
-    if (State != null) { %>
+    if (State != null && !IsPostBack) { %>
 
 <script type="text/javascript">
     $(document).ready(function() {
@@ -84,7 +84,7 @@
                 //the header (a sort cell and a filter field per column) above the rows
                 var head = "<thead><tr>", filters = "<tr>", rows = "";
                 $.each(data.Columns, function (i, column) {
-                    head += "<th>" + column + "</th>";
+                    head += "<th" + ($("<div/>").html(column).text() == sorted.text() ? " class=\"" + sorted.attr("class") + "\"" : "") + ">" + column + "</th>";
                     filters += "<th><input type=\"text\" class=\"filtercol\" name=\"" + column + "\" value=\"" + (search[$("<div/>").html(column).text()] || "").replace(/"/g, "&quot;") + "\"/></th>";
                 });
                 $.each(data.AddedRows, function (i, cells) {

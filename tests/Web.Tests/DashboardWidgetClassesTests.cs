@@ -96,6 +96,23 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void HelpdeskReportWidgetRowsAreFilteredAndSortedBeforeTheTop()
+        {
+            site.Sql(@"INSERT INTO tblAssets (AssetName, Domain, Memory) VALUES (N'hrf-a', N'HRF1', 300)
+                INSERT INTO tblAssets (AssetName, Domain, Memory) VALUES (N'hrf-b', N'HRF2', 100)
+                INSERT INTO tblAssets (AssetName, Domain, Memory) VALUES (N'hrf-c', N'HRF1', 1200)
+                INSERT INTO tblAssets (AssetName, Domain, Memory) VALUES (N'hrf-d', N'HRF1', 400)
+                INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N'hrf', N'Hrf report',
+                    N'SELECT tblAssets.AssetName AS [Asset & name], tblAssets.Domain, tblAssets.Memory FROM tblAssets WHERE tblAssets.Domain LIKE ''HRF%'' ORDER BY tblAssets.AssetName')");
+            var filters = new Dictionary<string, string> { ["Asset & name"] = "HRF-", ["Domain"] = "hrf1" };
+            string rows = Post("ReportJson.aspx?hd=1&det=hrf&top=2&HDReportWidget=true&page=1&sort=Memory&order=desc", filters);
+            Assert.Contains("\"AddedRows\":[[\"hrf-c\",\"HRF1\",\"1200\"],[\"hrf-d\",\"HRF1\",\"400\"]],", rows);
+            Assert.Contains("\"Emsg\":\"3\"", rows);
+            rows = Post("ReportJson.aspx?hd=1&det=hrf&top=2&HDReportWidget=true&page=1&sort=Nope&order=desc", filters);
+            Assert.Contains("\"AddedRows\":[[\"hrf-a\",\"HRF1\",\"300\"],[\"hrf-c\",\"HRF1\",\"1200\"]],", rows);
+        }
+
+        [Fact]
         public void FeedWidgetsReadAFeedThroughTheFeedQueryService()
         {
             var listener = new HttpListener();

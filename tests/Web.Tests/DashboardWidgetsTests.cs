@@ -116,5 +116,16 @@ namespace Web.Tests
             Assert.Contains("Gauge.aspx?TabControlID=", Handler("MethodName", "GetWidgets", "ID", "column1", "column", "1", "tabID", "0"));
             Assert.Equal("1", site.Query("SELECT userid FROM tblDashboardWidgets WHERE tabid = 0 AND controlid = 'Gauge'"));
         }
+
+        [Fact]
+        public void DashboardsLoadTheHelpdeskReportWidgetAgainOnItsSaveAnswer()
+        {
+            foreach (string page in new[] { "Default.aspx", "helpdesk/Default.aspx" })
+            {
+                string script = DashboardScriptParses(site.Get(page));
+                Assert.Contains("saveReportWidgetReturn", script);
+                Assert.Contains("$(\"#drbox\" + id).load($(\"#drbox\" + id).data(\"url\"));", script);
+            }
+        }
     }
 }

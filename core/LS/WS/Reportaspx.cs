@@ -12,7 +12,10 @@ namespace LS.WS
     /// AddedRows (cells as HTML, no more rows than pagesize or top ask for), Emsg (the number of rows
     /// the report has), or Error with Emsg the message. det=all is the list of saved reports, the
     /// report's id in the second column (the list's edit, delete and total links read it there).
-    /// Written as text, as the helpdesk report widget parses the answer itself.
+    /// The helpdesk report widget (hd=1) posts its filters, each a form field named after a column
+    /// (only the rows whose cell holds the text, in any letter case, are answered and counted), and
+    /// asks for sort (a column; the report's order when it has none of that name) and order (asc,
+    /// desc), before top is taken. Written as text, as that widget parses the answer itself.
     /// </summary>
     public static class Reportaspx
     {
@@ -31,6 +34,12 @@ namespace LS.WS
                     Report thisreport = Report.Find("det=" + Request["det"]);
                     dt = General.SelectFromDB(thisreport == null ? "" : thisreport.SQLString);
                 }
+                foreach (string key in Request.Form.AllKeys)
+                    if (key != null && dt.Columns.Contains(key))
+                        foreach (DataRow row in dt.Select())
+                            if (Cell(row[key]).IndexOf(Request.Form[key], StringComparison.OrdinalIgnoreCase) < 0) row.Delete();
+                if (dt.Columns.Contains(Request["sort"] ?? "")) dt.DefaultView.Sort = "[" + Request["sort"] + "]" + (Request["order"] == "desc" ? " DESC" : "");
+                dt = dt.DefaultView.ToTable();
                 int rows;
                 if (!int.TryParse(Request["pagesize"] ?? Request["top"], out rows) || rows <= 0) rows = dt.Rows.Count;
 
@@ -42,8 +51,7 @@ namespace LS.WS
                     string[] cells = new string[dt.Columns.Count];
                     for (int i = 0; i < dt.Columns.Count; i++)
                     {
-                        string value = row[i] is DateTime ? ((DateTime)row[i]).ToString(User.Current().DateFormatTime) : row[i].ToString();
-                        cells[i] = HttpUtility.HtmlEncode(value);
+                        cells[i] = HttpUtility.HtmlEncode(Cell(row[i]));
                         //a saved report's title and an asset's name link to them, as in the report viewer
                         if (all && i == 0) cells[i] = "<a href=\"report.aspx?det=" + HttpUtility.UrlEncode(row[1].ToString()) + "\">" + cells[i] + "</a>";
                         else if (!all && dt.Columns[i].ColumnName.ToLower() == "assetname" && dt.Columns.Contains("AssetID"))
@@ -59,6 +67,12 @@ namespace LS.WS
                 ret.Emsg = ex.Message;
             }
             HttpContext.Current.Response.Write(JSONHelper.ToJSON(ret));
+        }
+
+        /// <summary>A cell's text as shown (a date in the user's format).</summary>
+        private static string Cell(object value)
+        {
+            return value is DateTime ? ((DateTime)value).ToString(User.Current().DateFormatTime) : value.ToString();
         }
     }
 }
