@@ -80,7 +80,7 @@ namespace ASP {
             }
             @__w.Write("</td></tr>\n    </table>\n    <div class=\"configbar\">");
             @__w.Write(LS.Tr.Do("Asset relations"));
-            @__w.Write("</div>\n    <table id=\"assetUserRelations\" class=\"sortable\" border=\"0\" cellpadding=\"2\" cellspacing=\"0\">\n        <thead><tr><th></th><th>");
+            @__w.Write("</div>\n    <table id=\"assetUserRelations\" border=\"0\" cellpadding=\"2\" cellspacing=\"0\">\n        <thead><tr><th></th><th>");
             @__w.Write(LS.Tr.Do("Asset"));
             @__w.Write("</th><th>");
             @__w.Write(LS.Tr.Do("Relation"));

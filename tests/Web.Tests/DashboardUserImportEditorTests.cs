@@ -63,6 +63,20 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void UserPageLoadsTheTableSortScript()
+        {
+            // The script's tag is closed, its init (date pattern) runs before the page's makeSortable, and no
+            // class "sortable" makes its own init bind the headers a second time (two sorts per click).
+            string page = site.Get("user.aspx?username=nobody&userdomain=R2DOM");
+            Assert.Matches("<script src=\"/js/sorttable.js\\?[^\"<]*\" type=\"text/javascript\"></script>", page);
+            Assert.Matches(@"sorttable\.init\(\);.*sorttable\.makeSortable\(\$\(""#assetUserRelations""\)\[0\]\)", page);
+            Assert.DoesNotContain("class=\"sortable\"", page);
+            string script = site.Get("js/sorttable.js");
+            Site.AssertParses(script, "js/sorttable.js");
+            Assert.Contains("makeSortable: function(table)", script);
+        }
+
+        [Fact]
         public void SaveUserAndDeleteUser()
         {
             site.Sql(@"INSERT INTO tblADusers (Userdomain, Username, Displayname) VALUES (N'R2DOM', N'usave', N'Old Name')
