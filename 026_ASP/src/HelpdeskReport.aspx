@@ -80,17 +80,21 @@
                 if(<%=HttpUtility.HtmlEncode(top)%> < data.Emsg) $('#WTitle<%=TabControlID%>', window.top.document).html("<%=title%> (<%=HttpUtility.HtmlEncode(top)%>/"+data.Emsg+")");
                 else $('#WTitle<%=TabControlID%>', window.top.document).html("<%=title%>" + "&nbsp" + "(" + data.Emsg + ")");
 
+                //the header is drawn again: its filter fields keep what was typed in them meanwhile, the one typed in keeps the focus
+                var typing = $("#fixedhead<%=TabControlID%> .filtercol").index(document.activeElement), typed = {};
+                $("#fixedhead<%=TabControlID%> .filtercol").each(function () { typed[this.name] = this.value; });
                 $("#fixedhead<%=TabControlID%>").remove();
                 //the header (a sort cell and a filter field per column) above the rows
                 var head = "<thead><tr>", filters = "<tr>", rows = "";
                 $.each(data.Columns, function (i, column) {
                     head += "<th" + ($("<div/>").html(column).text() == sorted.text() ? " class=\"" + sorted.attr("class") + "\"" : "") + ">" + column + "</th>";
-                    filters += "<th><input type=\"text\" class=\"filtercol\" name=\"" + column + "\" value=\"" + (search[$("<div/>").html(column).text()] || "").replace(/"/g, "&quot;") + "\"/></th>";
+                    filters += "<th><input type=\"text\" class=\"filtercol\" name=\"" + column + "\" value=\"" + (typed[$("<div/>").html(column).text()] || "").replace(/"/g, "&quot;") + "\"/></th>";
                 });
                 $.each(data.AddedRows, function (i, cells) {
                     rows += "<tr><td>" + cells.join("</td><td>") + "</td></tr>";
                 });
                 $("#reptablewrapper<%=TabControlID%>").before("<table id=\"fixedhead<%=TabControlID%>\" class=\"reporttable\">" + head + "<th></th></tr>" + filters + "<th></th></tr></thead></table>");
+                if (typing >= 0) $("#fixedhead<%=TabControlID%> .filtercol").eq(typing).focus().each(function () { this.selectionStart = this.selectionEnd = this.value.length; });
                 $("tbody", table).html(rows);
 
             //calc colmn width

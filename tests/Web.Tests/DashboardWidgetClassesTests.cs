@@ -88,10 +88,12 @@ namespace Web.Tests
         public void HelpdeskReportWidgetSavesItsReportAndAsksForItsRows()
         {
             site.Sql("INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES (N'hrq', N'Hrq report', N'SELECT AssetID FROM tblAssets')");
-            Post("Widgets/HelpdeskReport.aspx?TabControlID=hr1", new Dictionary<string, string> { ["report"] = "hrq", ["txtheight"] = "200", ["txtTop"] = "5" });
+            string saved = Post("Widgets/HelpdeskReport.aspx?TabControlID=hr1", new Dictionary<string, string> { ["report"] = "hrq", ["txtheight"] = "200", ["txtTop"] = "5" });
+            Assert.DoesNotContain("Getreporthr1", saved);   // the save's answer (frmwidget, no jQuery there) runs only the dashboard's reload
             Assert.Equal("hrq", site.Query("SELECT value FROM tsysWidgetSettings WHERE tabcontrolid = 'hr1' AND name = 'WidgetHelpdesk_hr1_report'"));
             string page = site.Get("Widgets/HelpdeskReport.aspx?TabControlID=hr1");
             Assert.Contains("ReportJson.aspx?hd=1&det=hrq&top=5&", page);
+            Assert.Contains("\" class=\\\"\" + sorted.attr(\"class\")", page);   // the sorted header keeps its class: a second click sorts descending
             Assert.Contains("<option selected=\"selected\" value=\"hrq\">Hrq report</option>", page);
         }
 
