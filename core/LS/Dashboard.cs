@@ -37,8 +37,7 @@ namespace LS
         {
             IDbDataParameter[] p = { DB.NewDBParameter("@p1", template), DB.NewDBParameter("@p2", tabID), DB.NewDBParameter("@p3", User.Current().UserID) };
             if (DB.ExecuteNonQuery("UPDATE tblDashboardTabs SET template = @p1 WHERE tabid = @p2 AND userid = @p3", p) == 0)
-                DB.ExecuteNonQuery("INSERT INTO tblDashboardTabs (userid, tabid, template) VALUES (@p3, @p2, @p1)",
-                    DB.NewDBParameter("@p1", template), DB.NewDBParameter("@p2", tabID), DB.NewDBParameter("@p3", User.Current().UserID));
+                DB.ExecuteNonQuery("INSERT INTO tblDashboardTabs (userid, tabid, template) VALUES (@p3, @p2, @p1)", p);
         }
 
         /// <summary>The widgets on the tab, by column and order, with their name and icon (tsysWidgets).</summary>
