@@ -32,6 +32,10 @@ public class helpdesk_PrintPreview : LS.NoViewStatePage, System.Web.SessionState
     {
         int tid;
         int.TryParse(Request["tid"], out tid);
+        hdSettings = ((DataTable)Application["hdsetup"]).Rows[0];
+        hdheader = LS.DB.ExecuteDataset("SELECT customheader, showname, font, name FROM htblhelpdesklook");
+        string logodir = Server.MapPath("~/helpdesk/logo");
+        if (Directory.Exists(logodir) && Directory.GetFiles(logodir).Length > 0) hdlogo = Path.GetFileName(Directory.GetFiles(logodir)[0]);
         LoadTicket(tid);
     }
 
@@ -54,11 +58,6 @@ public class helpdesk_PrintPreview : LS.NoViewStatePage, System.Web.SessionState
 
     private void LoadTicket(int tid)
     {
-        hdSettings = ((DataTable)Application["hdsetup"]).Rows[0];
-        hdheader = LS.DB.ExecuteDataset("SELECT customheader, showname, font, name FROM htblhelpdesklook");
-        string logodir = Server.MapPath("~/helpdesk/logo");
-        if (Directory.Exists(logodir) && Directory.GetFiles(logodir).Length > 0) hdlogo = Path.GetFileName(Directory.GetFiles(logodir)[0]);
-
         ticketdetails = LS.DB.ExecuteDataset(@"SELECT htblticket.ticketid, htblticket.subject, htblticket.date, htblticket.agentinitiated, htblticket.ticketstateid, htblticket.tickettypeid, htblticket.agentid,
                 fromuser.userid AS fromuserid, fromuser.username AS fromusername, fromuser.email AS fromemail, htblsource.icon AS sourceicon, htblsource.name AS sourcename,
                 agentuser.name AS agentname, agentuser.email AS agentemail, htblticketteam.teamid, htblteams.color AS teamcolor, htblnotes.note AS description
