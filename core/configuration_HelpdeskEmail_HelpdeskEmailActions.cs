@@ -53,15 +53,8 @@ public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
     {
         DataTable file = DB.ExecuteDataset("SELECT htblemailtemplatesattachements.contentid FROM htblfiles INNER JOIN htblemailtemplatesattachements ON htblemailtemplatesattachements.fileid = htblfiles.fileid WHERE htblfiles.uid = @p1 AND htblemailtemplatesattachements.templateid = @p2",
             DB.NewDBParameter("@p1", Request["fileuid"] ?? ""), DB.NewDBParameter("@p2", int.Parse(Request["templateid"])));
-        string path = System.IO.Path.Combine(Server.MapPath("~/helpdesk/files/"), System.IO.Path.GetFileName(Request["fileuid"] ?? ""));
-        if (file.Rows.Count == 0 || !System.IO.File.Exists(path))
-        {
-            Response.StatusCode = 404;
-            Response.End();
-        }
-        Response.ContentType = System.Web.MimeMapping.GetMimeMapping(file.Rows[0]["contentid"].ToString());
-        Response.AddHeader("Content-Disposition", "inline; filename=\"" + file.Rows[0]["contentid"].ToString().Replace("\"", "") + "\"");
-        Response.WriteFile(path);
+        if (file.Rows.Count > 0) helpdesk_HelpdeskActions.SendFile(Context, Request["fileuid"] ?? "", file.Rows[0]["contentid"].ToString());
+        else Response.StatusCode = 404;
         Response.End();
     }
 

@@ -660,12 +660,12 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
             case "getattachement":
                 DataTable attachment = DB.ExecuteDataset("SELECT htblattachements.filename, htblnotes.ticketid FROM htblfiles INNER JOIN htblattachements ON htblattachements.fileid = htblfiles.fileid INNER JOIN htblnotes ON htblnotes.noteid = htblattachements.noteid WHERE htblfiles.uid = @p1 AND htblattachements.noteid = @p2",
                     DB.NewDBParameter("@p1", Request["fileuid"] ?? ""), DB.NewDBParameter("@p2", Request["nid"]));
-                if (attachment.Rows.Count > 0 && LS.Controllers.TicketController.HasTicketAccess(Convert.ToInt32(attachment.Rows[0]["ticketid"]))) SendFile(Request["fileuid"], attachment.Rows[0]["filename"].ToString());
+                if (attachment.Rows.Count > 0 && LS.Controllers.TicketController.HasTicketAccess(Convert.ToInt32(attachment.Rows[0]["ticketid"]))) SendFile(Context, Request["fileuid"], attachment.Rows[0]["filename"].ToString());
                 else Response.StatusCode = 404;
                 break;
             case "getfooterattachement":
                 DataTable footerfile = DB.ExecuteDataset("SELECT htblfooterattachements.contentid FROM htblfiles INNER JOIN htblfooterattachements ON htblfooterattachements.fileid = htblfiles.fileid WHERE htblfiles.uid = @p1", DB.NewDBParameter("@p1", Request["fileuid"] ?? ""));
-                if (footerfile.Rows.Count > 0) SendFile(Request["fileuid"], footerfile.Rows[0]["contentid"].ToString());
+                if (footerfile.Rows.Count > 0) SendFile(Context, Request["fileuid"], footerfile.Rows[0]["contentid"].ToString());
                 else Response.StatusCode = 404;
                 break;
             case "exporttickets":
@@ -735,18 +735,21 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
         return true;
     }
 
-    /// <summary>A file of htblfiles (by its uid, kept in ~/helpdesk/files/) under its own name; 404 when it is not there.</summary>
-    private void SendFile(string uid, string filename)
+    /// <summary>
+    /// A file of htblfiles (by its uid, kept in ~/helpdesk/files/) under its own name; 404 when it is not there.
+    /// The e-mail templates' inline images (HelpdeskEmailActions.aspx) are sent with it too.
+    /// </summary>
+    internal static void SendFile(HttpContext context, string uid, string filename)
     {
-        string file = System.IO.Path.Combine(Server.MapPath("~/helpdesk/files/"), System.IO.Path.GetFileName(uid));
+        string file = System.IO.Path.Combine(context.Server.MapPath("~/helpdesk/files/"), System.IO.Path.GetFileName(uid));
         if (!System.IO.File.Exists(file))
         {
-            Response.StatusCode = 404;
+            context.Response.StatusCode = 404;
             return;
         }
-        Response.ContentType = System.Web.MimeMapping.GetMimeMapping(filename);
-        Response.AddHeader("Content-Disposition", "inline; filename=\"" + filename.Replace("\"", "") + "\"");
-        Response.WriteFile(file);
+        context.Response.ContentType = System.Web.MimeMapping.GetMimeMapping(filename);
+        context.Response.AddHeader("Content-Disposition", "inline; filename=\"" + filename.Replace("\"", "") + "\"");
+        context.Response.WriteFile(file);
     }
 
     /// <summary>A CSV cell: quoted, its quotes doubled.</summary>
@@ -784,10 +787,6 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
         }
     }
 
-    /// <summary>
-    /// A page (page, 15 a page) of the tickets an agent may merge with the ticket tid: those he sees
-    /// whose number or subject holds the filter, newest first, as the merge list's items.
-    /// </summary>
     /// <summary>The rows of a picker's page (page=, from 0) of 25.</summary>
     private IEnumerable<DataRow> Page25(DataTable rows)
     {
@@ -796,6 +795,10 @@ public partial class helpdesk_HelpdeskActions : LS.NoViewStatePage, System.Web.S
         return rows.Rows.Cast<DataRow>().Skip(page * 25).Take(25);
     }
 
+    /// <summary>
+    /// A page (page, 15 a page) of the tickets an agent may merge with the ticket tid: those he sees
+    /// whose number or subject holds the filter, newest first, as the merge list's items.
+    /// </summary>
     private void WriteMergeable(LS.User user)
     {
         if (!user.IsAgent()) return;
