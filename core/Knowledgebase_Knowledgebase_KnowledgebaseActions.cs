@@ -73,7 +73,7 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
             case "addkbarticle":
                 DB.ExecuteNonQuery("INSERT INTO htblknowledgebase (name, message, categoryid, added, altered, createdby, alteredby) VALUES (@p1, @p2, @p3, GETDATE(), GETDATE(), @p4, @p4)",
                     DB.NewDBParameter("@p1", Request.Form["name"]), DB.NewDBParameter("@p2", Request.Form["kbtext"]), DB.NewDBParameter("@p3", Request.Form["catid"]), DB.NewDBParameter("@p4", LS.User.Current().UserID));
-                SaveFiles(Convert.ToInt32(DB.ExecuteScalar("SELECT MAX(kbid) FROM htblknowledgebase")));
+                SaveFiles(Request, Convert.ToInt32(DB.ExecuteScalar("SELECT MAX(kbid) FROM htblknowledgebase")));
                 break;
             case "editkbarticle":
                 int kbid = int.Parse(Request["id"]);
@@ -82,15 +82,16 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                     DB.NewDBParameter("@p4", LS.User.Current().UserID), DB.NewDBParameter("@p5", kbid));
                 foreach (string file in (Request.Form["filestodelete"] ?? "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
                     if (Path.GetFileName(file) == file && file.StartsWith(kbid + "_")) File.Delete(Path.Combine(Server.MapPath("~/Knowledgebase/kbfiles/"), file));
-                SaveFiles(kbid);
+                SaveFiles(Request, kbid);
                 break;
         }
         Response.End();
     }
 
-    private void SaveFiles(int kbid)
+    /// <summary>The posted files as the article's attachments (KnowledgebasePageActions.aspx's dialogs save theirs with it too).</summary>
+    internal static void SaveFiles(System.Web.HttpRequest Request, int kbid)
     {
-        string folder = Server.MapPath("~/Knowledgebase/kbfiles/");
+        string folder = Request.MapPath("~/Knowledgebase/kbfiles/");
         for (int i = 0; i < Request.Files.Count; i++)
         {
             if (Request.Files[i].ContentLength == 0) continue;

@@ -47,7 +47,7 @@ public partial class Knowledgebase_KnowledgebasePageActions
                     DB.NewDBParameter("@p1", Request.Form["title"] ?? ""), DB.NewDBParameter("@p2", Request.Form["text"] ?? ""), DB.NewDBParameter("@p3", Request.Form["category"]), DB.NewDBParameter("@p4", LS.User.Current().UserID));
                 kbid = Convert.ToInt32(DB.ExecuteScalar("SELECT MAX(kbid) FROM htblknowledgebase"));
                 if (Request["action"] == "addknowledgebytick") CopyTicketFiles(kbid);
-                SaveFiles(kbid);
+                Knowledgebase_Knowledgebase_KnowledgebaseActions.SaveFiles(Request, kbid);
                 Answer(false, kbid.ToString());
                 return;
             case "editkbarticle":
@@ -58,7 +58,7 @@ public partial class Knowledgebase_KnowledgebasePageActions
                     DB.NewDBParameter("@p4", LS.User.Current().UserID), DB.NewDBParameter("@p5", kbid));
                 foreach (string file in (Request.Form["filestodelete"] ?? "").Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
                     if (Path.GetFileName(file) == file && file.StartsWith(kbid + "_") && File.Exists(Path.Combine(KbFilesFolder, file))) File.Delete(Path.Combine(KbFilesFolder, file));
-                SaveFiles(kbid);
+                Knowledgebase_Knowledgebase_KnowledgebaseActions.SaveFiles(Request, kbid);
                 Answer(false, kbid.ToString());
                 return;
             case "editkblang":
@@ -106,16 +106,6 @@ public partial class Knowledgebase_KnowledgebasePageActions
     {
         Response.Write(Newtonsoft.Json.JsonConvert.SerializeObject(new { Error = error, Emsg = message }));
         Response.End();
-    }
-
-    private void SaveFiles(int kbid)
-    {
-        for (int i = 0; i < Request.Files.Count; i++)
-        {
-            if (Request.Files[i].ContentLength == 0) continue;
-            Directory.CreateDirectory(KbFilesFolder);
-            Request.Files[i].SaveAs(Path.Combine(KbFilesFolder, kbid + "_" + Path.GetFileName(Request.Files[i].FileName)));
-        }
     }
 
     /// <summary>The ticket's attachments (helpdesk/files/&lt;uid&gt;) that the form did not drop (filestodelete, |||-joined file ids).</summary>
