@@ -29,8 +29,8 @@ namespace LS.CF
                 + " AND ISNULL(Scantarget, '') + ISNULL(Domainname, '') + ISNULL(Workgroup, '') + ISNULL(IpStart, '') + ISNULL(IpEnd, '') LIKE @target AND ISNULL(Description, '') LIKE @description";
             List<IDbDataParameter> parameters = new List<IDbDataParameter> { DB.NewDBParameter("@server", Scanserver), DB.NewDBParameter("@enabled", enabled), DB.NewDBParameter("@type", type),
                 DB.NewDBParameter("@target", "%" + target + "%"), DB.NewDBParameter("@description", "%" + description + "%") };
-            selected = Convert.ToInt32(DB.ExecuteScalar("SELECT COUNT(*) FROM tsysScanTargets WHERE " + where, parameters.ToArray()));
             DataTable all = DB.ExecuteDataset("SELECT * FROM tsysScanTargets WHERE " + where + " ORDER BY Type, ScheduleID", parameters.ToArray());
+            selected = all.Rows.Count;
             Targets = all.Clone();
             for (int i = (page - 1) * amount; i < all.Rows.Count && i < page * amount; i++) Targets.ImportRow(all.Rows[i]);
         }
