@@ -18,19 +18,7 @@ namespace LS
                 dt.WriteXml(response.Output, XmlWriteMode.IgnoreSchema);
             }
             else if (format == "xls")
-            {
-                response.ContentType = "application/vnd.ms-excel";
-                response.Write("<table>\n<tr>");
-                foreach (DataColumn column in dt.Columns) response.Write("<th>" + HttpUtility.HtmlEncode(column.ColumnName) + "</th>");
-                response.Write("</tr>");
-                foreach (DataRow row in dt.Rows)
-                {
-                    response.Write("\n<tr>");
-                    foreach (object value in row.ItemArray) response.Write("<td>" + HttpUtility.HtmlEncode(value.ToString()) + "</td>");
-                    response.Write("</tr>");
-                }
-                response.Write("\n</table>\n");
-            }
+                Excel(response, dt, value => value.ToString());
             else
             {
                 response.ContentType = "text/csv";
@@ -42,6 +30,22 @@ namespace LS
                 }
             }
             response.End();
+        }
+
+        /// <summary>The rows as an Excel table (an HTML table that Excel opens): the column names, then a row each, its cells as text gives them.</summary>
+        public static void Excel(HttpResponse response, DataTable dt, System.Func<object, string> text)
+        {
+            response.ContentType = "application/vnd.ms-excel";
+            response.Write("<table>\n<tr>");
+            foreach (DataColumn column in dt.Columns) response.Write("<th>" + HttpUtility.HtmlEncode(column.ColumnName) + "</th>");
+            response.Write("</tr>");
+            foreach (DataRow row in dt.Rows)
+            {
+                response.Write("\n<tr>");
+                foreach (object value in row.ItemArray) response.Write("<td>" + HttpUtility.HtmlEncode(text(value)) + "</td>");
+                response.Write("</tr>");
+            }
+            response.Write("\n</table>\n");
         }
 
         private static string Csv(string value)

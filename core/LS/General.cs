@@ -155,18 +155,8 @@ namespace LS
             System.Data.DataTable dt = DB.ExecuteObject(type == "oslicenses" ? "web50oslicenses" : type == "sql" ? "web50sqllicenses" : "web50softwarelicenses", true, new System.Data.IDbDataParameter[0]);
             HttpResponse response = context.Response;
             response.Clear();
-            response.ContentType = "application/vnd.ms-excel";
             response.AddHeader("Content-Disposition", "attachment; filename=" + type + "licenses.xls");
-            response.Write("<table>\n<tr>");
-            foreach (System.Data.DataColumn column in dt.Columns) response.Write("<th>" + HttpUtility.HtmlEncode(column.ColumnName) + "</th>");
-            response.Write("</tr>");
-            foreach (System.Data.DataRow row in dt.Rows)
-            {
-                response.Write("\n<tr>");
-                foreach (object value in row.ItemArray) response.Write("<td>" + HttpUtility.HtmlEncode(MakeTextok(value)) + "</td>");
-                response.Write("</tr>");
-            }
-            response.Write("\n</table>\n");
+            ExportTables.Excel(response, dt, MakeTextok);
             response.End();
         }
 
