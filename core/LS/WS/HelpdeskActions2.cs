@@ -42,13 +42,11 @@ namespace LS.WS
                         // The ticket list's state (getTickets) kept in the filter tab fid; the user's default tab has no row yet and gets one.
                         filterid = int.Parse(Request["fid"]);
                         title = Tr.Do("My tickets");
-                        if (DB.ExecuteNonQuery("UPDATE htblcustomticketfilters SET page = @p1, [top] = @p2, sort = @p3, [order] = @p4, search = @p5 WHERE filterid = @p6 AND userid = @p7",
-                                DB.NewDBParameter("@p1", int.Parse(Request.Form["page"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["top"])), DB.NewDBParameter("@p3", Request.Form["sort"]),
-                                DB.NewDBParameter("@p4", Request.Form["order"]), DB.NewDBParameter("@p5", Request.Form["search"] ?? ""), DB.NewDBParameter("@p6", filterid), DB.NewDBParameter("@p7", user.UserID)) == 0)
+                        IDbDataParameter[] state = { DB.NewDBParameter("@p1", int.Parse(Request.Form["page"])), DB.NewDBParameter("@p2", int.Parse(Request.Form["top"])), DB.NewDBParameter("@p3", Request.Form["sort"]),
+                            DB.NewDBParameter("@p4", Request.Form["order"]), DB.NewDBParameter("@p5", Request.Form["search"] ?? ""), DB.NewDBParameter("@p6", filterid), DB.NewDBParameter("@p7", user.UserID), DB.NewDBParameter("@p8", title) };
+                        if (DB.ExecuteNonQuery("UPDATE htblcustomticketfilters SET page = @p1, [top] = @p2, sort = @p3, [order] = @p4, search = @p5 WHERE filterid = @p6 AND userid = @p7", state) == 0)
                         {
-                            DB.ExecuteNonQuery("INSERT INTO htblcustomticketfilters (title, userid, page, [top], sort, [order], search) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7)",
-                                DB.NewDBParameter("@p1", title), DB.NewDBParameter("@p2", user.UserID), DB.NewDBParameter("@p3", int.Parse(Request.Form["page"])), DB.NewDBParameter("@p4", int.Parse(Request.Form["top"])),
-                                DB.NewDBParameter("@p5", Request.Form["sort"]), DB.NewDBParameter("@p6", Request.Form["order"]), DB.NewDBParameter("@p7", Request.Form["search"] ?? ""));
+                            DB.ExecuteNonQuery("INSERT INTO htblcustomticketfilters (title, userid, page, [top], sort, [order], search) VALUES (@p8, @p7, @p1, @p2, @p3, @p4, @p5)", state);
                             filterid = Convert.ToInt32(DB.ExecuteScalar("SELECT MAX(filterid) FROM htblcustomticketfilters WHERE userid = @p1", DB.NewDBParameter("@p1", user.UserID)));
                         }
                     }
