@@ -26,11 +26,6 @@ namespace Web.Tests
             return site.Query($"SELECT AssetID FROM tblAssets WHERE AssetName = '{name}'");
         }
 
-        private string Post(string path, Dictionary<string, string> form)
-        {
-            return site.Send(HttpMethod.Post, path, content: new FormUrlEncodedContent(form)).Content.ReadAsStringAsync().Result;
-        }
-
         [Fact]
         public void GridLoadsTheRowsUnderItsFilters()
         {
@@ -73,21 +68,21 @@ namespace Web.Tests
             site.Sql("INSERT INTO tblAssetGroups (AssetGroup, Dynamic) VALUES (N'grd static', 0)");
             string group = site.Query("SELECT AssetGroupID FROM tblAssetGroups WHERE AssetGroup = 'grd static'");
             Assert.Contains($"<option value=\"{group}\">grd static</option>", site.Get("AssetActions.aspx?action=addtogroup"));
-            Post("AssetActions.aspx?action=addtogroup", new Dictionary<string, string> { ["groupid"] = group, ["ids"] = a + "," + b });
+            site.Post("AssetActions.aspx?action=addtogroup", new Dictionary<string, string> { ["groupid"] = group, ["ids"] = a + "," + b });
             Assert.Equal("2", site.Query($"SELECT COUNT(*) FROM tblAssetGroupLink WHERE AssetGroupID = {group}"));
 
-            Post("AssetActions.aspx?action=addrelation", new Dictionary<string, string> { ["relationtype"] = "12", ["relasset"] = b, ["ids"] = a });
+            site.Post("AssetActions.aspx?action=addrelation", new Dictionary<string, string> { ["relationtype"] = "12", ["relasset"] = b, ["ids"] = a });
             Assert.Equal(b, site.Query($"SELECT ChildAssetID FROM tblAssetRelations WHERE ParentAssetID = {a} AND Type = 12"));
             site.Sql("INSERT INTO tblADusers (Userdomain, Username, Displayname) VALUES (N'GRD', N'grduser', N'Grid User')");
-            Assert.Equal("[\"grduser\",\"GRD\",\"Grid User\"]", Post("AssetActions.aspx?action=selectuser&append=1", new Dictionary<string, string> { ["selected"] = @"GRD\grduser" }));
-            Post("AssetActions.aspx?action=addrelation", new Dictionary<string, string> { ["relationtype"] = "12", ["reluser"] = "grduser", ["reluserdomain"] = "GRD", ["ids"] = a });
+            Assert.Equal("[\"grduser\",\"GRD\",\"Grid User\"]", site.Post("AssetActions.aspx?action=selectuser&append=1", new Dictionary<string, string> { ["selected"] = @"GRD\grduser" }));
+            site.Post("AssetActions.aspx?action=addrelation", new Dictionary<string, string> { ["relationtype"] = "12", ["reluser"] = "grduser", ["reluserdomain"] = "GRD", ["ids"] = a });
             Assert.Equal("grduser", site.Query($"SELECT Username FROM tblAssetUserRelations WHERE AssetID = {a}"));
 
-            Post("AssetActions.aspx?action=assetfieldschange", new Dictionary<string, string> { ["field"] = "Custom5", ["value"] = "grd cost", ["ids"] = a + "," + b });
+            site.Post("AssetActions.aspx?action=assetfieldschange", new Dictionary<string, string> { ["field"] = "Custom5", ["value"] = "grd cost", ["ids"] = a + "," + b });
             Assert.Equal("2", site.Query("SELECT COUNT(*) FROM tblAssetCustom WHERE Custom5 = 'grd cost'"));
-            Assert.Equal("Unknown field.", Post("AssetActions.aspx?action=assetfieldschange", new Dictionary<string, string> { ["field"] = "AssetID", ["value"] = "1", ["ids"] = a }));
+            Assert.Equal("Unknown field.", site.Post("AssetActions.aspx?action=assetfieldschange", new Dictionary<string, string> { ["field"] = "AssetID", ["value"] = "1", ["ids"] = a }));
 
-            Post("AssetActions.aspx?action=remove", new Dictionary<string, string> { ["ids"] = gone });
+            site.Post("AssetActions.aspx?action=remove", new Dictionary<string, string> { ["ids"] = gone });
             Assert.Equal("0", site.Query($"SELECT COUNT(*) FROM tblAssets WHERE AssetID = {gone}"));
         }
 
@@ -97,7 +92,7 @@ namespace Web.Tests
             site.Sql("UPDATE htblusers SET masseditinfo = 1 WHERE username = N'admin'");
             Assert.Contains("AssetActions.aspx?action=masseditinfo', \"Mass edit info\"", site.Get("Assets.aspx?edit=1"));
             Assert.Contains("name=\"dontshow\"", site.Get("AssetActions.aspx?action=masseditinfo"));
-            Post("AssetActions.aspx?action=masseditinfo", new Dictionary<string, string> { ["dontshow"] = "1" });
+            site.Post("AssetActions.aspx?action=masseditinfo", new Dictionary<string, string> { ["dontshow"] = "1" });
             Assert.DoesNotContain("action=masseditinfo'", site.Get("Assets.aspx?edit=1"));
         }
 
@@ -118,12 +113,12 @@ namespace Web.Tests
         {
             string id = Asset("grd-port");
             site.Sql($"INSERT INTO tblAssetRelations (ParentAssetID, ChildAssetID, Type) VALUES ({id}, 987654, 12)");
-            Post($"AssetActions.aspx?action=removeDisconnected&assetid={id}", new Dictionary<string, string>());
+            site.Post($"AssetActions.aspx?action=removeDisconnected&assetid={id}", new Dictionary<string, string>());
             Assert.Equal("0", site.Query($"SELECT COUNT(*) FROM tblAssetRelations WHERE ParentAssetID = {id}"));
 
             string head = site.Get($"asset.aspx?AssetID={id}");
             Assert.Matches($"<script type=\"text/javascript\">[^<]*StandardDialog\\('/AssetActions.aspx\\?action=editportname&assetid={id}&port=", head);
-            Post($"AssetActions.aspx?action=editportname&assetid={id}&port=Gi0%2F1", new Dictionary<string, string> { ["portname"] = "Uplink" });
+            site.Post($"AssetActions.aspx?action=editportname&assetid={id}&port=Gi0%2F1", new Dictionary<string, string> { ["portname"] = "Uplink" });
             Assert.Contains("value=\"Uplink\"", site.Get($"AssetActions.aspx?action=editportname&assetid={id}&port=Gi0%2F1"));
         }
 
@@ -132,12 +127,12 @@ namespace Web.Tests
         {
             string id = Asset("grd-pin");
             Assert.Contains("AssetActions.aspx?action=imgupload&assetid=' + assetid", site.Get($"Map.aspx?new=1&aid={id}"));
-            Assert.Contains("Please enter a name", Post("Map.aspx?new=1", new Dictionary<string, string> { ["name"] = " ", ["description"] = "" }));
-            string map = Post("Map.aspx?new=1", new Dictionary<string, string> { ["name"] = "grd floor", ["description"] = "grd first" });
+            Assert.Contains("Please enter a name", site.Post("Map.aspx?new=1", new Dictionary<string, string> { ["name"] = " ", ["description"] = "" }));
+            string map = site.Post("Map.aspx?new=1", new Dictionary<string, string> { ["name"] = "grd floor", ["description"] = "grd first" });
             Assert.Equal("grd first", site.Query($"SELECT Description FROM tblAssets WHERE AssetID = {map} AND Assettype = 66"));
-            Post($"AssetActions.aspx?action=savemap2&assetid={map}", new Dictionary<string, string> { ["added"] = id });
+            site.Post($"AssetActions.aspx?action=savemap2&assetid={map}", new Dictionary<string, string> { ["added"] = id });
             Assert.Contains("title=\"grd-pin\"", site.Get($"Map.aspx?AssetID={map}"));
-            Post($"AssetActions.aspx?action=deletemap&assetid={map}", new Dictionary<string, string>());
+            site.Post($"AssetActions.aspx?action=deletemap&assetid={map}", new Dictionary<string, string>());
             Assert.Equal("0", site.Query($"SELECT COUNT(*) FROM tblAssets WHERE AssetID = {map}"));
         }
 
@@ -151,18 +146,18 @@ namespace Web.Tests
             Assert.Contains($"id=\"Checkbox{lab}\" class=\"removeCheckbox\"", page);
             Assert.DoesNotContain($"id=\"Checkbox{other}\" class=\"removeCheckbox\"", page);
 
-            string rows = Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=loadimportrangesAD&servername=dc", new Dictionary<string, string>());
+            string rows = site.Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=loadimportrangesAD&servername=dc", new Dictionary<string, string>());
             Assert.Contains("value=\"Default-First-Site-Name|127.0.0.0/24\"", rows);
-            Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=importiplocationAD", new Dictionary<string, string> { ["tempSelectedOptions"] = "Default-First-Site-Name|127.0.0.0/24" });
+            site.Post("configuration/AssetGroups/AssetgroupsActions.aspx?action=importiplocationAD", new Dictionary<string, string> { ["tempSelectedOptions"] = "Default-First-Site-Name|127.0.0.0/24" });
             Assert.Equal("127.0.0.255", site.Query("SELECT RealEnd FROM tsysIPLocations WHERE IPLocation = 'Default-First-Site-Name'"));
         }
 
         [Fact]
         public void StatesAndCustomFieldNamesSetInConfigurationReachTheAssets()
         {
-            Post("configuration/AssetPages/AssetpagesActions.aspx?action=edit&table=tblcustomfields&column=Displayname&key=Custom7", new Dictionary<string, string> { ["val"] = "grd warranty" });
+            site.Post("configuration/AssetPages/AssetpagesActions.aspx?action=edit&table=tblcustomfields&column=Displayname&key=Custom7", new Dictionary<string, string> { ["val"] = "grd warranty" });
             Assert.Contains("data-customname=\"grd warranty\"", site.Get("Assets.aspx"));
-            Post("configuration/AssetPages/AssetpagesActions.aspx?action=addassetstate", new Dictionary<string, string> { ["statename"] = "grd lent" });
+            site.Post("configuration/AssetPages/AssetpagesActions.aspx?action=addassetstate", new Dictionary<string, string> { ["statename"] = "grd lent" });
             Assert.Contains(">grd lent<", site.Get("editasset.aspx?new=1"));
         }
 

@@ -111,8 +111,7 @@ namespace Web.Tests
             string actions = "configuration/HelpdeskLicensesActions.aspx?action=";
             Assert.Contains("href=\"/" + actions + "addagentlicense\"", site.Get("configuration/Default.aspx"));
             Assert.Contains("name=\"licensekey\"", site.Get(actions + "addagentlicense"));
-            var empty = site.Send(HttpMethod.Post, actions + "addagentlicense", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["licensekey"] = " " }));
-            Assert.Contains("Please enter a license key.", empty.Content.ReadAsStringAsync().Result);
+            Assert.Contains("Please enter a license key.", site.Post(actions + "addagentlicense", new Dictionary<string, string> { ["licensekey"] = " " }));
             var added = site.Send(HttpMethod.Post, actions + "addagentlicense", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["licensekey"] = "I12-AGENT-KEY" }));
             Assert.Equal(HttpStatusCode.Found, added.StatusCode);
             string id = site.Query("SELECT LicenseID FROM tsysAgentLicenses WHERE Licensekey = 'I12-AGENT-KEY'");
@@ -124,7 +123,7 @@ namespace Web.Tests
             Assert.Equal("", site.Query("SELECT value FROM tblGlobals WHERE config = 'licensekey'"));
 
             Assert.Contains("value=\"I12-AGENT-KEY\"", site.Get(actions + "editagentlicense&id=" + id));
-            site.Send(HttpMethod.Post, actions + "editagentlicense&id=" + id, Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["licensekey"] = "I12-EDITED" }));
+            site.Post(actions + "editagentlicense&id=" + id, new Dictionary<string, string> { ["licensekey"] = "I12-EDITED" });
             Assert.Equal("I12-EDITED", site.Query($"SELECT Licensekey FROM tsysAgentLicenses WHERE LicenseID = {id}"));
             Assert.Equal(HttpStatusCode.Found, site.Send(HttpMethod.Get, actions + "deletekey&id=" + id).StatusCode);
             Assert.Equal("0", site.Query($"SELECT COUNT(*) FROM tsysAgentLicenses WHERE LicenseID = {id}"));

@@ -66,10 +66,10 @@ namespace Web.Tests
             Assert.Contains("action=addcustomfilter&fid=", site.Get("js/Tickets.js.aspx?agent=0&otheragentstates=0", user));
 
             // getTickets' post: the default tab has no row yet and gets one.
-            var response = site.Send(HttpMethod.Post, "helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid=0", user, new FormUrlEncodedContent(new Dictionary<string, string>
-                { ["page"] = "1", ["top"] = "10", ["sort"] = "subject", ["order"] = "asc", ["search"] = "open" }));
+            string answer = site.Post("helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid=0", new Dictionary<string, string>
+                { ["page"] = "1", ["top"] = "10", ["sort"] = "subject", ["order"] = "asc", ["search"] = "open" }, user);
             string fid = site.Query("SELECT filterid FROM htblcustomticketfilters WHERE userid = (SELECT userid FROM htblusers WHERE username = 'i7list')");
-            Assert.Contains("\"AddedRows\":[[\"" + fid + "\"", response.Content.ReadAsStringAsync().Result);
+            Assert.Contains("\"AddedRows\":[[\"" + fid + "\"", answer);
             Assert.Equal("1|10|subject|asc|open", site.Query($"SELECT page || '|' || [top] || '|' || sort || '|' || [order] || '|' || search FROM htblcustomticketfilters WHERE filterid = {fid}"));
             page = site.Get("helpdesk/Tickets.aspx?ff=" + fid, user);
             Assert.Contains("i7list open one", page);
@@ -77,8 +77,8 @@ namespace Web.Tests
             Assert.Contains("$('#sortlist li#Lisubject').addClass('active');", page);
 
             // The next page of the same tab updates its row.
-            site.Send(HttpMethod.Post, $"helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid={fid}", user, new FormUrlEncodedContent(new Dictionary<string, string>
-                { ["page"] = "2", ["top"] = "10", ["sort"] = "date", ["order"] = "desc", ["search"] = "" }));
+            site.Post($"helpdesk/HelpdeskActions2.aspx?action=addcustomfilter&fid={fid}", new Dictionary<string, string>
+                { ["page"] = "2", ["top"] = "10", ["sort"] = "date", ["order"] = "desc", ["search"] = "" }, user);
             Assert.Equal("2|date", site.Query($"SELECT page || '|' || sort FROM htblcustomticketfilters WHERE filterid = {fid}"));
         }
 
@@ -136,8 +136,8 @@ namespace Web.Tests
         {
             site.Sql("INSERT INTO htblschedule (title, date, typeid, createdby) VALUES (N'r7 Mine', '2030-01-01 10:00', 1, 1), (N'r7 Theirs', '2030-01-01 10:00', 1, 999)");
             foreach (string title in new[] { "r7 Mine", "r7 Theirs" })
-                site.Send(HttpMethod.Post, "Calendar/CalendarActions.aspx?action=deleteevent", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string>
-                    { ["id"] = site.Query($"SELECT scheduleid FROM htblschedule WHERE title = '{title}'") }));
+                site.Post("Calendar/CalendarActions.aspx?action=deleteevent", new Dictionary<string, string>
+                    { ["id"] = site.Query($"SELECT scheduleid FROM htblschedule WHERE title = '{title}'") });
             Assert.Equal("r7 Theirs", site.Query("SELECT group_concat(title) FROM htblschedule WHERE title LIKE 'r7 %'"));
         }
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Net.Http;
 using Xunit;
 
 namespace Web.Tests
@@ -38,18 +37,13 @@ namespace Web.Tests
             return site.Query($"SELECT agentid FROM htblagents WHERE userid = {userid}");
         }
 
-        private string Post(string path, Dictionary<string, string> fields)
-        {
-            return site.Send(HttpMethod.Post, path, Site.Admin, new FormUrlEncodedContent(fields)).Content.ReadAsStringAsync().Result;
-        }
-
         [Fact]
         public void AssignKeepsThePreviousAgentSubscribed()
         {
             string id = Ticket("Reassigned ticket");
             string agent = User("assignee", true);
             Assert.Contains("name=\"subscr2\"", site.Get(Url + "assigntickets&id=" + id));
-            Assert.Equal("ok", Post(Url + "assigntickets&id=" + id, new Dictionary<string, string> { { "agentid", agent }, { "subscr", "0" }, { "subscr2", "3" } }));
+            Assert.Equal("ok", site.Post(Url + "assigntickets&id=" + id, new Dictionary<string, string> { { "agentid", agent }, { "subscr", "0" }, { "subscr2", "3" } }));
             Assert.Equal(agent + "|3", site.Query($"SELECT (SELECT agentid FROM htblticket WHERE ticketid = {id}) || '|' || type FROM htblticketsubscribers WHERE ticketid = {id} AND agentid = 1"));
         }
 
@@ -58,15 +52,15 @@ namespace Web.Tests
         {
             string agent = User("picked", true);
             string userid = site.Query($"SELECT userid FROM htblagents WHERE agentid = {agent}");
-            Assert.Equal($"{{\"AddedRows\":[[\"{agent}\",\"picked name\",\"CORP\\\\picked\",\"picked@corp.test\",\"{userid}\"]],\"Error\":false}}", Post(Url + "assignnewticket", new Dictionary<string, string> { { "agentid", agent } }));
-            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", Post(Url + "assignnewticket", new Dictionary<string, string> { { "agentid", "999999" } }));
+            Assert.Equal($"{{\"AddedRows\":[[\"{agent}\",\"picked name\",\"CORP\\\\picked\",\"picked@corp.test\",\"{userid}\"]],\"Error\":false}}", site.Post(Url + "assignnewticket", new Dictionary<string, string> { { "agentid", agent } }));
+            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", site.Post(Url + "assignnewticket", new Dictionary<string, string> { { "agentid", "999999" } }));
         }
 
         [Fact]
         public void NewTicketSubscriberPickerAnswersTheAgentsAndType()
         {
             string agent = User("subpicked", true);
-            Assert.Contains($"[\"{agent}\",\"subpicked name\",\"CORP\\\\subpicked\",\"subpicked@corp.test\",\"2\"]", Post(Url + "selectsubscriber", new Dictionary<string, string> { { "agentid", "1," + agent }, { "subscr", "2" } }));
+            Assert.Contains($"[\"{agent}\",\"subpicked name\",\"CORP\\\\subpicked\",\"subpicked@corp.test\",\"2\"]", site.Post(Url + "selectsubscriber", new Dictionary<string, string> { { "agentid", "1," + agent }, { "subscr", "2" } }));
         }
 
         [Fact]
@@ -74,7 +68,7 @@ namespace Web.Tests
         {
             string user = User("newticketuser");
             Assert.Equal($"{{\"AddedRows\":[[\"{user}\",\"newticketuser name\",\"CORP\\\\newticketuser\",\"newticketuser@corp.test\"]],\"Error\":false}}",
-                Post(Url + "selectclient&single=1", new Dictionary<string, string> { { "clientid", user }, { "adclientid", "" }, { "ticketid", "" } }));
+                site.Post(Url + "selectclient&single=1", new Dictionary<string, string> { { "clientid", user }, { "adclientid", "" }, { "ticketid", "" } }));
         }
 
         [Fact]
@@ -83,7 +77,7 @@ namespace Web.Tests
             site.Sql("INSERT INTO tblAssets (AssetName, Assettype, Domain) VALUES (N'NT-ASSET', -1, N'CORP')");
             string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'NT-ASSET'");
             string icon = site.Query("SELECT AssetTypeIcon10 FROM tsysAssetTypes WHERE AssetType = -1");
-            Assert.Equal($"{{\"AddedRows\":[[\"{asset}\",\"NT-ASSET\",\"{icon}\",\"CORP\"]],\"Error\":false}}", Post(Url + "addassetnewticket&tid=0&cid=1&uc=", new Dictionary<string, string> { { "agentid", asset } }));
+            Assert.Equal($"{{\"AddedRows\":[[\"{asset}\",\"NT-ASSET\",\"{icon}\",\"CORP\"]],\"Error\":false}}", site.Post(Url + "addassetnewticket&tid=0&cid=1&uc=", new Dictionary<string, string> { { "agentid", asset } }));
         }
 
         [Fact]
@@ -97,7 +91,7 @@ namespace Web.Tests
                 INSERT INTO htblslatickettypes (slaid, tickettypeid) SELECT (SELECT slaid FROM htblsla WHERE name = N'Retype SLA'), tickettypeid FROM htbltickettypes WHERE typename = N'Retype type'");
             string type = site.Query("SELECT tickettypeid FROM htbltickettypes WHERE typename = 'Retype type'");
             Assert.Contains("name=\"recalculatesla\"", site.Get(Url + "changetypes&tid=" + id));
-            Assert.Equal("ok", Post(Url + "changetypes&tid=" + id, new Dictionary<string, string> { { "typeid", type }, { "adjustteam", "on" }, { "recalculatesla", "on" } }));
+            Assert.Equal("ok", site.Post(Url + "changetypes&tid=" + id, new Dictionary<string, string> { { "typeid", type }, { "adjustteam", "on" }, { "recalculatesla", "on" } }));
             Assert.Equal("Retype team", site.Query($"SELECT teamname FROM htblticketteam INNER JOIN htblteams ON htblteams.teamid = htblticketteam.teamid WHERE ticketid = {id}"));
             Assert.Equal("Retype SLA|1|10", site.Query($"SELECT slaname || '|' || CAST(ROUND((julianday(slainitial) - julianday(date)) * 24) AS int) || '|' || CAST(ROUND((julianday(slaresolved) - julianday(date)) * 24) AS int) FROM htblticket WHERE ticketid = {id}"));
         }
@@ -109,7 +103,7 @@ namespace Web.Tests
             site.Sql($@"UPDATE htblticket SET slaname = N'Old SLA', priority = 2 WHERE ticketid = {id}
                 INSERT INTO htblsla (name, initialminutes, resolveminutes) VALUES (N'Priority 9 SLA', 30, 120)
                 INSERT INTO htblslapriorities (slaid, priority) SELECT slaid, 9 FROM htblsla WHERE name = N'Priority 9 SLA'");
-            Assert.Equal("ok", Post(Url + "changepriorities&tid=" + id, new Dictionary<string, string> { { "priority", "9" }, { "recalculatesla", "on" }, { "nowdate", "on" } }));
+            Assert.Equal("ok", site.Post(Url + "changepriorities&tid=" + id, new Dictionary<string, string> { { "priority", "9" }, { "recalculatesla", "on" }, { "nowdate", "on" } }));
             Assert.Equal("Priority 9 SLA|1", site.Query($"SELECT slaname || '|' || (slainitial > date) FROM htblticket WHERE ticketid = {id}"));
         }
 
@@ -118,8 +112,8 @@ namespace Web.Tests
         {
             site.Sql("INSERT INTO htblknowledgebase (name, message) VALUES (N'Reset <a> printer', N'Turn it off')");
             string kb = site.Query("SELECT kbid FROM htblknowledgebase WHERE name = 'Reset <a> printer'");
-            Assert.Equal($"<a href=\"/Knowledgebase/Default.aspx?kbid={kb}\">Reset &lt;a&gt; printer</a>", Post(Url + "selectknowledge&new=1", new Dictionary<string, string> { { "kbid", kb } }));
-            Assert.Equal("", Post(Url + "selectknowledge&new=1", new Dictionary<string, string> { { "kbid", "999999" } }));
+            Assert.Equal($"<a href=\"/Knowledgebase/Default.aspx?kbid={kb}\">Reset &lt;a&gt; printer</a>", site.Post(Url + "selectknowledge&new=1", new Dictionary<string, string> { { "kbid", kb } }));
+            Assert.Equal("", site.Post(Url + "selectknowledge&new=1", new Dictionary<string, string> { { "kbid", "999999" } }));
         }
 
         [Fact]
@@ -128,7 +122,7 @@ namespace Web.Tests
             string id = Ticket("Edited note ticket");
             site.Sql($"INSERT INTO htblnotes (ticketid, note, notetype, userid) VALUES ({id}, N'First reply', 1, 1)");
             string note = site.Query($"SELECT noteid FROM htblnotes WHERE ticketid = {id} AND notetype = 1");
-            Assert.Equal("ok", Post(Url + "editnote&id=" + note, new Dictionary<string, string> { { "id", note }, { "text", "Better reply" } }));
+            Assert.Equal("ok", site.Post(Url + "editnote&id=" + note, new Dictionary<string, string> { { "id", note }, { "text", "Better reply" } }));
             Assert.Equal("1", site.Query($"SELECT edited FROM htblnotes WHERE noteid = {note}"));
             Assert.Contains("class=\"editnotehistory\"", site.Get("helpdesk/TicketNotes.aspx?tid=" + id));
         }
@@ -139,7 +133,7 @@ namespace Web.Tests
             string id = Ticket("Worked ticket");
             site.Sql($"INSERT INTO htblnotes (ticketid, note, notetype, userid) VALUES ({id}, N'Worked on it', 1, 1)");
             string note = site.Query($"SELECT noteid FROM htblnotes WHERE ticketid = {id} AND notetype = 1");
-            Assert.Equal("ok", Post(Url + $"settimeworked&id={id}&nid={note}", new Dictionary<string, string> { { "remove", "remove2" }, { "days", "0" }, { "hours", "1" }, { "minutes", "0" } }));
+            Assert.Equal("ok", site.Post(Url + $"settimeworked&id={id}&nid={note}", new Dictionary<string, string> { { "remove", "remove2" }, { "days", "0" }, { "hours", "1" }, { "minutes", "0" } }));
             Assert.Equal("60|1|1", site.Query($"SELECT timeworked || '|' || timeworkeduserid || '|' || (timeworkeddate IS NOT NULL) FROM htblnotes WHERE noteid = {note}"));
             Assert.Contains("Administrator&nbsp;-&nbsp;", site.Get("helpdesk/TicketNotes.aspx?tid=" + id));
         }
@@ -148,8 +142,8 @@ namespace Web.Tests
         public void EditDescriptionKeepsTheOldSubject()
         {
             string id = Ticket("Old subject");
-            Assert.Equal("ok", Post(Url + "editdescription&id=" + id, new Dictionary<string, string> { { "id", id }, { "subject", "New subject" }, { "text", "Same text" } }));
-            Assert.Equal("ok", Post(Url + "editdescription&id=" + id, new Dictionary<string, string> { { "id", id }, { "subject", "New subject" }, { "text", "Other text" } }));
+            Assert.Equal("ok", site.Post(Url + "editdescription&id=" + id, new Dictionary<string, string> { { "id", id }, { "subject", "New subject" }, { "text", "Same text" } }));
+            Assert.Equal("ok", site.Post(Url + "editdescription&id=" + id, new Dictionary<string, string> { { "id", id }, { "subject", "New subject" }, { "text", "Other text" } }));
             Assert.Equal("Old subject|1", site.Query($"SELECT subject || '|' || COUNT(*) FROM htbloldticketsubjects WHERE ticketid = {id}"));
             Assert.Contains("Old subject", site.Get(Url + "editsubjecthistory&id=" + id));
         }
@@ -161,7 +155,7 @@ namespace Web.Tests
             string id = Ticket("Ticket user ticket");
             site.Sql($"UPDATE htblticket SET fromuserid = {user} WHERE ticketid = {id}");
             Assert.Contains("name=\"companylock\"", site.Get(Url + "edittickclient&tid=" + id));
-            Assert.Equal("ok", Post(Url + "edittickclient&tid=" + id, new Dictionary<string, string> { { "id", user }, { "tid", id }, { "displayname", "Ticket User" }, { "email", "tu@corp.test" }, { "company", "Acme" }, { "companylock", "on" }, { "delimg", "0" } }));
+            Assert.Equal("ok", site.Post(Url + "edittickclient&tid=" + id, new Dictionary<string, string> { { "id", user }, { "tid", id }, { "displayname", "Ticket User" }, { "email", "tu@corp.test" }, { "company", "Acme" }, { "companylock", "on" }, { "delimg", "0" } }));
             Assert.Equal("Ticket User|tu@corp.test|Acme|1|0", site.Query($"SELECT name || '|' || email || '|' || company || '|' || companyLock || '|' || nameLock FROM htblusers WHERE userid = {user}"));
         }
 
@@ -172,7 +166,7 @@ namespace Web.Tests
             string id = Ticket("Outside ticket");
             site.Sql($"INSERT INTO htblnotes (ticketid, note, notetype, userid) VALUES ({id}, N'Me too', 1, {user})");
             Assert.Contains("outsideuser" + user, site.Get(Url + "addfromoutside&id=" + id));
-            Assert.Equal("ok", Post(Url + "addfromoutside&id=" + id, new Dictionary<string, string> { { "cctoadd", user } }));
+            Assert.Equal("ok", site.Post(Url + "addfromoutside&id=" + id, new Dictionary<string, string> { { "cctoadd", user } }));
             Assert.Equal(user, site.Query($"SELECT userid FROM htblticketuserrelation WHERE ticketid = {id}"));
         }
 
@@ -181,7 +175,7 @@ namespace Web.Tests
         {
             string user = User("newowner");
             string id = Ticket("Change owner ticket");
-            Assert.Contains($"\"{user}\",\"newowner name\"", Post(Url + $"selectclient&tid={id}&single=1", new Dictionary<string, string> { { "clientid", user }, { "adclientid", "" }, { "ticketid", id } }));
+            Assert.Contains($"\"{user}\",\"newowner name\"", site.Post(Url + $"selectclient&tid={id}&single=1", new Dictionary<string, string> { { "clientid", user }, { "adclientid", "" }, { "ticketid", id } }));
             Assert.Equal(user, site.Query($"SELECT fromuserid FROM htblticket WHERE ticketid = {id}"));
         }
 
@@ -191,10 +185,10 @@ namespace Web.Tests
             string mailuser = User("mailonly"), aduser = User("aduser");
             string id = Ticket("Mail user ticket");
             site.Sql($"UPDATE htblticket SET fromuserid = {mailuser} WHERE ticketid = {id}");
-            Assert.Equal("ok", Post(Url + "mergewithaduser&id=" + mailuser, new Dictionary<string, string> { { "clientid", aduser }, { "adclientid", "" }, { "ticketid", "" } }));
+            Assert.Equal("ok", site.Post(Url + "mergewithaduser&id=" + mailuser, new Dictionary<string, string> { { "clientid", aduser }, { "adclientid", "" }, { "ticketid", "" } }));
             Assert.Equal(aduser + "|0", site.Query($"SELECT fromuserid || '|' || (SELECT COUNT(*) FROM htblusers WHERE userid = {mailuser}) FROM htblticket WHERE ticketid = {id}"));
             string other = User("receiver");
-            Assert.Equal("ok", Post(Url + "transferfromuser&id=" + other, new Dictionary<string, string> { { "clientid", aduser } }));
+            Assert.Equal("ok", site.Post(Url + "transferfromuser&id=" + other, new Dictionary<string, string> { { "clientid", aduser } }));
             Assert.Equal(other, site.Query($"SELECT fromuserid FROM htblticket WHERE ticketid = {id}"));
         }
 
@@ -202,7 +196,7 @@ namespace Web.Tests
         public void AddClientSavesTheNewUser()
         {
             Assert.Contains("id=\"addclientfrm\"", site.Get(Url + "addclient"));
-            string answer = Post(Url + "addclient", new Dictionary<string, string> { { "name", "Walk In" }, { "email", "walkin@corp.test" }, { "company", "Acme" }, { "telephone", "123" } });
+            string answer = site.Post(Url + "addclient", new Dictionary<string, string> { { "name", "Walk In" }, { "email", "walkin@corp.test" }, { "company", "Acme" }, { "telephone", "123" } });
             string user = site.Query("SELECT userid FROM htblusers WHERE name = 'Walk In'");
             Assert.Equal($"{{\"AddedRows\":[[\"{user}\",\"Walk In\",\"walkin@corp.test\",\"walkin@corp.test\"]],\"Error\":false}}", answer);
             Assert.Equal("Acme|123", site.Query($"SELECT company || '|' || telephone FROM htblusers WHERE userid = {user}"));
@@ -212,9 +206,9 @@ namespace Web.Tests
         public void ListCustomSlaAnswersJsonAndRemoves()
         {
             string one = Ticket("List SLA one"), two = Ticket("List SLA two");
-            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", Post(Url + "customsla", new Dictionary<string, string> { { "tickets", one + "," + two }, { "slaname", "List SLA" }, { "hours", "0" }, { "sladay1", "0" }, { "slahour1", "1" }, { "slaminute1", "0" }, { "sladay2", "1" }, { "slahour2", "0" }, { "slaminute2", "0" } }));
+            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", site.Post(Url + "customsla", new Dictionary<string, string> { { "tickets", one + "," + two }, { "slaname", "List SLA" }, { "hours", "0" }, { "sladay1", "0" }, { "slahour1", "1" }, { "slaminute1", "0" }, { "sladay2", "1" }, { "slahour2", "0" }, { "slaminute2", "0" } }));
             Assert.Equal("2", site.Query($"SELECT COUNT(*) FROM htblticket WHERE slaname = 'List SLA' AND ticketid IN ({one}, {two})"));
-            Post(Url + "customsla", new Dictionary<string, string> { { "tickets", one + "," + two }, { "remove", "1" } });
+            site.Post(Url + "customsla", new Dictionary<string, string> { { "tickets", one + "," + two }, { "remove", "1" } });
             Assert.Equal("0", site.Query($"SELECT COUNT(*) FROM htblticket WHERE (slaname IS NOT NULL OR slainitial IS NOT NULL) AND ticketid IN ({one}, {two})"));
         }
 
@@ -224,7 +218,7 @@ namespace Web.Tests
             string id = Ticket("Unsubscribe ticket");
             string agent = User("stays", true);
             site.Sql($"INSERT INTO htblticketsubscribers (ticketid, agentid, type) VALUES ({id}, 1, 1) INSERT INTO htblticketsubscribers (ticketid, agentid, type) VALUES ({id}, {agent}, 1)");
-            Assert.Equal("ok", Post(Url + "addmultiplesubscription&id=0&type=0", new Dictionary<string, string> { { "tickets", id }, { "remove", "1" } }));
+            Assert.Equal("ok", site.Post(Url + "addmultiplesubscription&id=0&type=0", new Dictionary<string, string> { { "tickets", id }, { "remove", "1" } }));
             Assert.Equal(agent, site.Query($"SELECT group_concat(agentid) FROM htblticketsubscribers WHERE ticketid = {id}"));
         }
 
@@ -232,9 +226,9 @@ namespace Web.Tests
         public void ListFollowUpLengthFlagsAndUnflags()
         {
             string id = Ticket("List follow-up ticket");
-            Assert.Equal("ok", Post(Url + "addmulticustomfollowup", new Dictionary<string, string> { { "tickets", id }, { "length", "7" } }));
+            Assert.Equal("ok", site.Post(Url + "addmulticustomfollowup", new Dictionary<string, string> { { "tickets", id }, { "length", "7" } }));
             Assert.Equal("1|7", site.Query($"SELECT flagged || '|' || CAST(julianday(date(flaggeddate)) - julianday(date('now', 'localtime')) AS int) FROM htblticket WHERE ticketid = {id}"));
-            Assert.Equal("ok", Post(Url + "addcustomfollowup&id=" + id, new Dictionary<string, string> { { "length", "-3" } }));
+            Assert.Equal("ok", site.Post(Url + "addcustomfollowup&id=" + id, new Dictionary<string, string> { { "length", "-3" } }));
             Assert.Equal("0", site.Query($"SELECT flagged FROM htblticket WHERE ticketid = {id}"));
             Assert.Contains("{ length: -3 }", site.Get("js/Tickets.js.aspx?agent=1&aa=1&otheragentstates=1"));
         }
@@ -244,14 +238,14 @@ namespace Web.Tests
         {
             string form = site.Get(Url + "selectcustomfields&current=");
             Assert.Contains("setCurrentFields", form);
-            Assert.Equal("4|9", Post(Url + "selectcustomfields&current=4", new Dictionary<string, string> { { "current", "4||9|" } }));
+            Assert.Equal("4|9", site.Post(Url + "selectcustomfields&current=4", new Dictionary<string, string> { { "current", "4||9|" } }));
         }
 
         [Fact]
         public void ListDeleteRemovesTheTicketsAndNotes()
         {
             string id = Ticket("Deleted ticket");
-            site.Send(HttpMethod.Post, Url + "deletetickets", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { { "tickets", id } }));
+            site.Post(Url + "deletetickets", new Dictionary<string, string> { { "tickets", id } });
             Assert.Equal("0|0", site.Query($"SELECT (SELECT COUNT(*) FROM htblticket WHERE ticketid = {id}) || '|' || (SELECT COUNT(*) FROM htblnotes WHERE ticketid = {id})"));
         }
 
@@ -277,8 +271,8 @@ namespace Web.Tests
         [Fact]
         public void HelpdeskActions2AnswersTheEmailRequestAndInactiveNotice()
         {
-            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", Post("helpdesk/HelpdeskActions2.aspx?action=asksubmitemail", new Dictionary<string, string> { { "email", "taken@corp.test" } }));
-            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", Post("helpdesk/HelpdeskActions2.aspx?action=inactiveagenterror", new Dictionary<string, string>()));
+            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", site.Post("helpdesk/HelpdeskActions2.aspx?action=asksubmitemail", new Dictionary<string, string> { { "email", "taken@corp.test" } }));
+            Assert.Equal("{\"AddedRows\":[],\"Error\":false}", site.Post("helpdesk/HelpdeskActions2.aspx?action=inactiveagenterror", new Dictionary<string, string>()));
         }
     }
 }

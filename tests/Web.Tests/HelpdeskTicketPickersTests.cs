@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Net.Http;
 using Xunit;
 
 namespace Web.Tests
@@ -18,11 +17,6 @@ namespace Web.Tests
         public HelpdeskTicketPickersTests(Site site)
         {
             this.site = site;
-        }
-
-        private string Post(string path, Dictionary<string, string> fields)
-        {
-            return site.Send(HttpMethod.Post, path, Site.Admin, new FormUrlEncodedContent(fields)).Content.ReadAsStringAsync().Result;
         }
 
         [Fact]
@@ -65,7 +59,7 @@ namespace Web.Tests
         {
             site.Sql("INSERT INTO htblticket (subject, priority, ticketstateid, tickettypeid, fromuserid, agentid) VALUES (N'Untyped change', 1, 1, 1, 1, 1)");
             string id = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Untyped change'");
-            Assert.Contains("id=\"frmchangetypes\"", Post(Url + "changetypes", new Dictionary<string, string> { { "tickets", id }, { "typeid", "" }, { "adjustteam", "on" } }));
+            Assert.Contains("id=\"frmchangetypes\"", site.Post(Url + "changetypes", new Dictionary<string, string> { { "tickets", id }, { "typeid", "" }, { "adjustteam", "on" } }));
             Assert.Equal("1", site.Query($"SELECT tickettypeid FROM htblticket WHERE ticketid = {id}"));
         }
 
@@ -75,9 +69,9 @@ namespace Web.Tests
             site.Sql("INSERT INTO htblusers (username, userdomain, name, email) VALUES (N'pickme', N'CORP', N'Pick <Me>', N'pickme@corp.test')");
             string user = site.Query("SELECT userid FROM htblusers WHERE username = 'pickme'");
             Assert.Contains("action=selectclientlist", site.Get(Url + "selectclient&single=1"));
-            string list = Post(Url + "selectclientlist&page=0", new Dictionary<string, string> { { "filter", "pickme@" } });
+            string list = site.Post(Url + "selectclientlist&page=0", new Dictionary<string, string> { { "filter", "pickme@" } });
             Assert.Equal($"<dd data-id=\"{user}\"><span>Pick &lt;Me&gt;</span> <span style=\"color: grey;\">pickme@corp.test</span></dd>", list);
-            Assert.Equal("", Post(Url + "selectclientlist&page=1", new Dictionary<string, string> { { "filter", "pickme@" } }));
+            Assert.Equal("", site.Post(Url + "selectclientlist&page=1", new Dictionary<string, string> { { "filter", "pickme@" } }));
         }
 
         [Fact]
@@ -86,7 +80,7 @@ namespace Web.Tests
             site.Sql("INSERT INTO tblAssets (AssetName, Assettype, Domain) VALUES (N'PICK-PC', -1, N'CORP')");
             string asset = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'PICK-PC'");
             Assert.Contains("action=selectassetlist", site.Get(Url + "addassetnewticket&tid=0&cid=1&uc="));
-            Assert.Contains($"<dd data-aid=\"{asset}\">", Post(Url + "selectassetlist&page=0", new Dictionary<string, string> { { "filter", "PICK-P" } }));
+            Assert.Contains($"<dd data-aid=\"{asset}\">", site.Post(Url + "selectassetlist&page=0", new Dictionary<string, string> { { "filter", "PICK-P" } }));
         }
 
         [Fact]
@@ -98,11 +92,11 @@ namespace Web.Tests
             string id = site.Query("SELECT ticketid FROM htblticket WHERE subject = 'Picture ticket'");
             var fields = new Dictionary<string, string> { { "id", user }, { "tid", id }, { "displayname", "Pictured" }, { "email", "pictured@corp.test" }, { "delimg", "0" },
                 { "picture", "data:image/png;base64,iVBORw0KGgoAAAANSUhEUgAAAAgAAAAICAIAAABLbSncAAAAEklEQVR4nGP4z8CAFWEXHbQSACj/P8Fu7N9hAAAAAElFTkSuQmCC" } };
-            Assert.Equal("ok", Post(Url + "edittickclient&tid=" + id, fields));
+            Assert.Equal("ok", site.Post(Url + "edittickclient&tid=" + id, fields));
             Assert.Equal(user + ".jpg", site.Query($"SELECT img FROM htblusers WHERE userid = {user}"));
             Assert.Contains("<tr id=\"imgInfo\" >", site.Get(Url + "edittickclient&tid=" + id));
             fields["delimg"] = "1";
-            Assert.Equal("ok", Post(Url + "edittickclient&tid=" + id, fields));
+            Assert.Equal("ok", site.Post(Url + "edittickclient&tid=" + id, fields));
             Assert.Equal("", site.Query($"SELECT img FROM htblusers WHERE userid = {user}"));
             Assert.Contains("<tr id=\"imgInfo\" style=\"display: none;\">", site.Get(Url + "edittickclient&tid=" + id));
         }

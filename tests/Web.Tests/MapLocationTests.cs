@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Net.Http;
 using Xunit;
 
 namespace Web.Tests
@@ -26,9 +25,9 @@ namespace Web.Tests
             string pc = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'MLOC pc'");
             string floor = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'MLOC floor'");
             string floor2 = site.Query("SELECT AssetID FROM tblAssets WHERE AssetName = 'MLOC floor 2'");
-            site.Send(HttpMethod.Post, "AssetActions.aspx?action=savemap2&assetid=" + floor, Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["added"] = pc }));
+            site.Post("AssetActions.aspx?action=savemap2&assetid=" + floor, new Dictionary<string, string> { ["added"] = pc });
             Assert.Contains("MLOC floor</td>", site.Get("location.aspx?AssetID=" + pc));
-            site.Send(HttpMethod.Post, "AssetActions.aspx?action=addtolocation&assetid=" + pc, Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["locationid"] = floor2 }));
+            site.Post("AssetActions.aspx?action=addtolocation&assetid=" + pc, new Dictionary<string, string> { ["locationid"] = floor2 });
             Assert.Equal(floor2, site.Query("SELECT ParentAssetID FROM tblAssetRelations WHERE Type = 14 AND ChildAssetID = " + pc));
             Assert.Equal(ip, site.Query("SELECT LocationID FROM tblAssets WHERE AssetID = " + pc));
             Assert.Matches("MLOC site</a>\\s*</td>\\s*<td align=\"right\" width=\"50\" >1 </td>", site.Get("Widgets/IPLocations.aspx"));

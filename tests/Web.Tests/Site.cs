@@ -95,6 +95,12 @@ namespace Web.Tests
             return body;
         }
 
+        /// <summary>POSTs a form as the page's script does and returns the answer's text, whatever its status.</summary>
+        public string Post(string path, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> form, string user = Admin)
+        {
+            return Send(HttpMethod.Post, path, user, new FormUrlEncodedContent(form)).Content.ReadAsStringAsync().Result;
+        }
+
         /// <summary>Fails with node's message when the script does not parse.</summary>
         public static void AssertParses(string script, string name = "")
         {
