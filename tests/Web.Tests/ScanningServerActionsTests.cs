@@ -101,13 +101,13 @@ namespace Web.Tests
             Assert.Contains("name=\"id\" value=\"0\"", add);
         }
 
-        private HttpResponseMessage Upload(string csv)
+        private HttpResponseMessage Upload(string csv, string query = "")
         {
             var form = new MultipartFormDataContent();
             form.Add(new StringContent(""), "__VIEWSTATE");
             form.Add(new StringContent("Upload"), "btnOK");
             form.Add(new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(csv)), "FileText", "ranges.csv");
-            return site.Send(HttpMethod.Post, Page + "?action=addscanningtext", content: form);
+            return site.Send(HttpMethod.Post, Page + "?action=addscanningtext" + query, content: form);
         }
 
         [Fact]
@@ -116,6 +116,17 @@ namespace Web.Tests
             Assert.EndsWith("ScanningIPRange.aspx", Upload("pc1,10.0.0.1\npc2,10.0.0.2\n").Headers.Location.ToString());
             Assert.Contains("error=Data+cannot+be+duplicated", Upload("pc1,10.0.0.1\npc1,10.0.0.1\n").Headers.Location.ToString());
             Assert.Contains("error=Please+provide+values", Upload("pc1,\n").Headers.Location.ToString());
+        }
+
+        [Fact]
+        public void UploadedCsvIsStoredAsScanTargets()
+        {
+            site.Sql("INSERT INTO tsysASServers (Servername) VALUES (N'CSV-SCAN')");
+            Assert.EndsWith("ScanningIPRange.aspx", Upload("csvpc1,10.7.0.1\ncsvpc2,10.7.0.2\n", "&Servername=CSV-SCAN").Headers.Location.ToString());
+            Assert.Equal("2|10.7.0.1|csvpc1", site.Query("SELECT COUNT(*) OVER () || '|' || IpStart || '|' || Description FROM tsysScanTargets WHERE Scanserver = 'CSV-SCAN' AND Type = 3 ORDER BY IpStart"));
+            Assert.Contains("error=IP+Address+duplicating", Upload("csvpc3,10.7.0.3\ncsvpc4,10.7.0.3\n", "&Servername=CSV-SCAN").Headers.Location.ToString());
+            Assert.Contains("error=Please+note+host+name", Upload("csv.pc5,10.7.0.5\n", "&Servername=CSV-SCAN").Headers.Location.ToString());
+            Assert.Equal("2", site.Query("SELECT COUNT(*) FROM tsysScanTargets WHERE Scanserver = 'CSV-SCAN'"));
         }
 
         [Fact]

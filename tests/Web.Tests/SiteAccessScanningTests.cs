@@ -116,26 +116,6 @@ namespace Web.Tests
             Assert.Equal("Please enter a valid IP range", Post(ServerActions, Site.Admin, ("action", "getscantime"), ("ipstart", "10.0.0.9"), ("ipend", "10.0.0.1"), ("timeout", "2"), ("servername", "TIME-SCAN")).Content.ReadAsStringAsync().Result);
         }
 
-        private HttpResponseMessage Upload(string csv)
-        {
-            var form = new MultipartFormDataContent();
-            form.Add(new StringContent(""), "__VIEWSTATE");
-            form.Add(new StringContent("Upload"), "btnOK");
-            form.Add(new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(csv)), "FileText", "ranges.csv");
-            return site.Send(HttpMethod.Post, ServerActions + "?action=addscanningtext&Servername=CSV-SCAN", content: form);
-        }
-
-        [Fact]
-        public void UploadedCsvIsStoredAsScanTargets()
-        {
-            site.Sql("INSERT INTO tsysASServers (Servername) VALUES (N'CSV-SCAN')");
-            Assert.EndsWith("ScanningIPRange.aspx", Upload("csvpc1,10.7.0.1\ncsvpc2,10.7.0.2\n").Headers.Location.ToString());
-            Assert.Equal("2|10.7.0.1|csvpc1", site.Query("SELECT COUNT(*) OVER () || '|' || IpStart || '|' || Description FROM tsysScanTargets WHERE Scanserver = 'CSV-SCAN' AND Type = 3 ORDER BY IpStart"));
-            Assert.Contains("error=IP+Address+duplicating", Upload("csvpc3,10.7.0.3\ncsvpc4,10.7.0.3\n").Headers.Location.ToString());
-            Assert.Contains("error=Please+note+host+name", Upload("csv.pc5,10.7.0.5\n").Headers.Location.ToString());
-            Assert.Equal("2", site.Query("SELECT COUNT(*) FROM tsysScanTargets WHERE Scanserver = 'CSV-SCAN'"));
-        }
-
         [Fact]
         public void CustomScanningAddsFileAndRegistryScansAndExportsFilesTsv()
         {
