@@ -47,8 +47,9 @@ namespace Web.Tests
                 INSERT INTO tsysFiles (Searchfile, decodedname) VALUES (N'%SystemRoot%\i12.exe', N'c:\windows\i12.exe')
                 INSERT INTO tblFileVersions (AssetID, FilePathfull, FileVersion) VALUES ({id}, N'c:\windows\i12.exe', N'1.0')");
             string groups = site.Get("Widgets/GroupOverview.aspx");
+            string staticGroup = Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static");
             foreach (string link in new[] {
-                Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static"),
+                staticGroup,
                 Href(groups, "report.aspx\\?&det=dynamicGroup[^\"]*i12\\+dynamic"),
                 Href(site.Get("Widgets/ScanserverAssetsOverview.aspx"), "report.aspx\\?det=web50serverassets[^\"]*i12rep-PC-SRV"),
                 Href(site.Get("Widgets/CompOUOverview.aspx"), "report.aspx\\?det=Web50getdomain[^\"]*i12rep-PC-DOM"),
@@ -60,7 +61,7 @@ namespace Web.Tests
                 Assert.True(report.Contains(">i12rep-PC<"), link + "\n" + report);
                 Assert.DoesNotContain("i12rep-OTHER", report);
             }
-            Assert.Contains("<h1 id=\"reporttitle\" data-report=\"StaticGroup\">i12 static</h1>", site.Get(Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static")));
+            Assert.Contains("<h1 id=\"reporttitle\" data-report=\"StaticGroup\">i12 static</h1>", site.Get(staticGroup));
             string windows = site.Get("ReportJson.aspx?det=web50windowssoftware");
             Assert.Contains("[\"i12rep soft\",\"i12rep soft-PUB\",\"1\"]", windows);
         }
