@@ -47,8 +47,9 @@ namespace Web.Tests
                 INSERT INTO tsysFiles (Searchfile, decodedname) VALUES (N'%SystemRoot%\i12.exe', N'c:\windows\i12.exe')
                 INSERT INTO tblFileVersions (AssetID, FilePathfull, FileVersion) VALUES ({id}, N'c:\windows\i12.exe', N'1.0')");
             string groups = site.Get("Widgets/GroupOverview.aspx");
+            string staticGroup = Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static");
             foreach (string link in new[] {
-                Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static"),
+                staticGroup,
                 Href(groups, "report.aspx\\?&det=dynamicGroup[^\"]*i12\\+dynamic"),
                 Href(site.Get("Widgets/ScanserverAssetsOverview.aspx"), "report.aspx\\?det=web50serverassets[^\"]*i12rep-PC-SRV"),
                 Href(site.Get("Widgets/CompOUOverview.aspx"), "report.aspx\\?det=Web50getdomain[^\"]*i12rep-PC-DOM"),
@@ -60,7 +61,7 @@ namespace Web.Tests
                 Assert.True(report.Contains(">i12rep-PC<"), link + "\n" + report);
                 Assert.DoesNotContain("i12rep-OTHER", report);
             }
-            Assert.Contains("<h1 id=\"reporttitle\" data-report=\"StaticGroup\">i12 static</h1>", site.Get(Href(groups, "report.aspx\\?det=web50getassetgroups[^\"]*i12\\+static")));
+            Assert.Contains("<h1 id=\"reporttitle\" data-report=\"StaticGroup\">i12 static</h1>", site.Get(staticGroup));
             string windows = site.Get("ReportJson.aspx?det=web50windowssoftware");
             Assert.Contains("[\"i12rep soft\",\"i12rep soft-PUB\",\"1\"]", windows);
         }
@@ -111,8 +112,7 @@ namespace Web.Tests
             string actions = "configuration/HelpdeskLicensesActions.aspx?action=";
             Assert.Contains("href=\"/" + actions + "addagentlicense\"", site.Get("configuration/Default.aspx"));
             Assert.Contains("name=\"licensekey\"", site.Get(actions + "addagentlicense"));
-            var empty = site.Send(HttpMethod.Post, actions + "addagentlicense", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["licensekey"] = " " }));
-            Assert.Contains("Please enter a license key.", empty.Content.ReadAsStringAsync().Result);
+            Assert.Contains("Please enter a license key.", site.Post(actions + "addagentlicense", new Dictionary<string, string> { ["licensekey"] = " " }));
             var added = site.Send(HttpMethod.Post, actions + "addagentlicense", Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["licensekey"] = "I12-AGENT-KEY" }));
             Assert.Equal(HttpStatusCode.Found, added.StatusCode);
             string id = site.Query("SELECT LicenseID FROM tsysAgentLicenses WHERE Licensekey = 'I12-AGENT-KEY'");
@@ -124,7 +124,7 @@ namespace Web.Tests
             Assert.Equal("", site.Query("SELECT value FROM tblGlobals WHERE config = 'licensekey'"));
 
             Assert.Contains("value=\"I12-AGENT-KEY\"", site.Get(actions + "editagentlicense&id=" + id));
-            site.Send(HttpMethod.Post, actions + "editagentlicense&id=" + id, Site.Admin, new FormUrlEncodedContent(new Dictionary<string, string> { ["licensekey"] = "I12-EDITED" }));
+            site.Post(actions + "editagentlicense&id=" + id, new Dictionary<string, string> { ["licensekey"] = "I12-EDITED" });
             Assert.Equal("I12-EDITED", site.Query($"SELECT Licensekey FROM tsysAgentLicenses WHERE LicenseID = {id}"));
             Assert.Equal(HttpStatusCode.Found, site.Send(HttpMethod.Get, actions + "deletekey&id=" + id).StatusCode);
             Assert.Equal("0", site.Query($"SELECT COUNT(*) FROM tsysAgentLicenses WHERE LicenseID = {id}"));
