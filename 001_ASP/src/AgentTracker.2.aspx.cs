@@ -348,7 +348,7 @@ public partial class Widgets_AgentTracker : LS.BaseControl
         string query = "SELECT CASE WHEN COUNT(*) <= 0 THEN '[\"\"]' ELSE '[\"' + ";
         // Each tick label drops the first seven characters of the stored value; values of 14
         // characters or more also get the first six characters appended after a space.
-        query += "STUFF((SELECT '\",\"' + SUBSTRING(CONVERT (nvarchar(max), value), 8, (LEN(CONVERT (nvarchar(max), value)) - 8)) + ";
+        query += "STUFF((SELECT '\",\"' + SUBSTRING(CONVERT (nvarchar(max), value), 8, (LEN(CONVERT (nvarchar(max), value)) - 7)) + ";
         query += "CASE WHEN LEN(CONVERT (nvarchar(max), value)) < 14 THEN '' ELSE ' ' END + ";
         query += "CASE WHEN LEN(CONVERT (nvarchar(max), value)) < 14 THEN '' ELSE ";
         query += "SUBSTRING(CONVERT (nvarchar(max), value), 0, 7) END + '\"' FROM htblkeyvaluestore ";
