@@ -44,7 +44,7 @@ namespace ASP
             // Zones are listed in the order GetSystemTimeZones returns them, with no extra sorting
             // here.
             zones = global::System.TimeZoneInfo.GetSystemTimeZones();
-            // Only specific cultures are requested because the RegionInfo(int) constructor used
+            // Only specific cultures are requested because the RegionInfo constructor used
             // below rejects neutral cultures. Widening this filter would make region lookups throw
             // during render.
             cultures = global::System.Globalization.CultureInfo.GetCultures(global::System.Globalization.CultureTypes.SpecificCultures);
@@ -58,7 +58,7 @@ namespace ASP
                     // neighbour pair is swapped, so after pass i the i+1 largest names sit at the
                     // end. For example, names [B, C, A] become [B, A, C] after one pass and [A, B,
                     // C] after the next.
-                    if ((new global::System.Globalization.RegionInfo(cultures[j].LCID).NativeName.CompareTo(new global::System.Globalization.RegionInfo(cultures[(j + 1)].LCID).NativeName) > 0)) {
+                    if ((new global::System.Globalization.RegionInfo(cultures[j].Name).NativeName.CompareTo(new global::System.Globalization.RegionInfo(cultures[(j + 1)].Name).NativeName) > 0)) {
                         temp = cultures[(j + 1)];
                         cultures[(j + 1)] = cultures[j];
                         cultures[j] = temp;
@@ -202,7 +202,7 @@ namespace ASP
                         false});
                 // The label starts with the region's native name and then the language part. A new
                 // RegionInfo is built per option, just as in the sort.
-                __w.Write(global::System.Web.HttpUtility.HtmlEncode(new System.Globalization.RegionInfo(culture.LCID).NativeName));
+                __w.Write(global::System.Web.HttpUtility.HtmlEncode(new System.Globalization.RegionInfo(culture.Name).NativeName));
                 __PageInspector_EndRenderTracing(new object[] {
                             __w});
                 __PageInspector_BeginRenderTracing(new object[] {
