@@ -800,7 +800,7 @@ namespace ASP
             if (isEdit && DateTime.TryParse(HttpUtility.JavaScriptStringEncode(CurrentFilter["Comparevalue"].ToString()), out date))
             {
                 writer.Write("\n                      $('.datepicker').datepicker('setDate', new Date(\"");
-                writer.Write(date.ToString().Split(' ')[0]);
+                writer.Write(date.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture));
                 writer.Write("\"));\n                      ");
             }
             writer.Write("\n                  }\n                  if(custom.type == \"9\") {\n                      $(\".timepicker\").LSTimePicker();\n                  }\n                  $(\".numeric\").numeric();\n              }); \n          }\n      }\n  </script>\n<div>\n    ");
