@@ -29,16 +29,16 @@ public partial class configuration_Asset_Groups_Default : System.Web.UI.Page
             " ORDER BY ipAssetGroup";
         Assetgroups = LS.General.GetDataTable(strSQLQuery);
 
-        // The WHERE keeps groups with no type filter (B.assettype null) and, for filtered groups,
-        // counts only assets whose type matches the filter. Groups with no filter rows get a null
-        // type name and a count of 0.
+        // The join counts all assets for groups with no type filter (B.assettype null) and, for
+        // filtered groups, counts only assets whose type matches the filter. Groups with no filter
+        // rows get a null type name and a count of 0.
         strSQLQuery = "SELECT DISTINCT A.ipAssetGroupID AS AssetGroupID, A.ipAssetGroup AS AssetGroup, " +
             "C.assettypename, COUNT(DISTINCT tblAssets.assetid) AS NumberOfAssets FROM " +
             "tblIPAssetGroups A LEFT OUTER JOIN " +
             "tblIPAssetGroupFilters B ON A.ipAssetGroupID = B.ipAssetGroupID LEFT OUTER JOIN " +
             "tblAssetTypes C ON B.assettype = C.assettype LEFT OUTER JOIN " +
-            "tblAssets ON B.ipAssetGroupID = tblAssets.ipAssetGroupID WHERE " +
-            "(B.assettype IS NULL) OR (tblAssets.assettype = B.assettype) " +
+            "tblAssets ON B.ipAssetGroupID = tblAssets.ipAssetGroupID AND " +
+            "((B.assettype IS NULL) OR (tblAssets.assettype = B.assettype)) " +
             "GROUP BY A.ipAssetGroupID, A.ipAssetGroup, C.assettypename " +
             "ORDER BY AssetGroup, assettypename";
         Assetstandardgroups = LS.General.GetDataTable(strSQLQuery);
