@@ -108,10 +108,10 @@ namespace ASP
               ((int)(1409)),
               ((int)(45)),
               false});
-      // Each translated label is written raw between single quotes in the emitted JavaScript. A
-      // translation that contains a quote, a backslash or a line break ends the string early and
-      // breaks the whole script.
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Now")));
+      // Each translated label is JavaScript-encoded and written between single quotes in the
+      // emitted JavaScript, so quotes, backslashes and line breaks in a translation stay inside
+      // the string.
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Now"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -132,7 +132,7 @@ namespace ASP
               ((int)(1472)),
               ((int)(46)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Done")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Done"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -152,7 +152,7 @@ namespace ASP
               false});
       // The AM and PM names are each a two-element array, a full form followed by a short form.
       // The full form is fully upper-cased, while the short form only has its first letter raised.
-      @__w.Write(LS.Strings.UCase(LS.Tr.Do("AM")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCase(LS.Tr.Do("AM"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -170,7 +170,7 @@ namespace ASP
               ((int)(1578)),
               ((int)(43)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("A")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("A"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -188,7 +188,7 @@ namespace ASP
               ((int)(1639)),
               ((int)(39)),
               false});
-      @__w.Write(LS.Strings.UCase(LS.Tr.Do("PM")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCase(LS.Tr.Do("PM"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -206,7 +206,7 @@ namespace ASP
               ((int)(1682)),
               ((int)(43)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("P")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("P"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -228,7 +228,7 @@ namespace ASP
               false});
       // Multi-word labels such as "Choose Time" and "Time Zone" go through CamelCase, while
       // single-word labels only have their first letter raised.
-      @__w.Write(LS.Strings.CamelCase(LS.Tr.Do("Choose Time")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.CamelCase(LS.Tr.Do("Choose Time"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -246,7 +246,7 @@ namespace ASP
               ((int)(1860)),
               ((int)(46)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Time")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Time"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -264,7 +264,7 @@ namespace ASP
               ((int)(1923)),
               ((int)(46)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Hour")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Hour"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -282,7 +282,7 @@ namespace ASP
               ((int)(1988)),
               ((int)(48)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Minute")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Minute"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -300,7 +300,7 @@ namespace ASP
               ((int)(2055)),
               ((int)(48)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Second")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Second"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -318,7 +318,7 @@ namespace ASP
               ((int)(2124)),
               ((int)(53)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Millisecond")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Millisecond"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -336,7 +336,7 @@ namespace ASP
               ((int)(2198)),
               ((int)(53)),
               false});
-      @__w.Write(LS.Strings.UCaseFirst(LS.Tr.Do("Microsecond")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.UCaseFirst(LS.Tr.Do("Microsecond"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
@@ -354,7 +354,7 @@ namespace ASP
               ((int)(2272)),
               ((int)(50)),
               false});
-      @__w.Write(LS.Strings.CamelCase(LS.Tr.Do("Time Zone")));
+      @__w.Write(HttpUtility.JavaScriptStringEncode(LS.Strings.CamelCase(LS.Tr.Do("Time Zone"))));
       this.@__PageInspector_EndRenderTracing(new object[] {
               @__w});
       this.@__PageInspector_BeginRenderTracing(new object[] {
