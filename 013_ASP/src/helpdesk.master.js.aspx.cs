@@ -83,10 +83,11 @@ namespace ASP {
         /// checks all read the same agent query value.
         /// </summary>
         private void __Render__control1(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
-            // Expires is in minutes, so 10080 is 7 × 24 × 60, one week. Browsers may reuse this
-            // output for that long even though it depends on the query string and on the current
-            // user's language and date format.
+            // Expires is in minutes, so 10080 is 7 × 24 × 60, one week. The output depends on the
+            // query string and on the current user's language and date format, so the response is
+            // also marked no-cache and browsers fetch it again on each use.
             object[] __tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 165, 30, false};__PageInspector_BeginRenderTracing(__tracingParameters);Response.Expires = 10080;
+            Response.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
 
             
         __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 271, 232, true};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write("\n\nvar customFieldTypes = {Textbox : 0, Textarea : 1, Date : 2, Checkbox : 3, Combobox : 4, Radiobuttons : 5, Hyperlink : 6, Currency : 7, Numeric : 8, Time : 9, ColorCombobox : 10, DateTime : 11, MultiSelect : 12};\nvar webaccess = '");
