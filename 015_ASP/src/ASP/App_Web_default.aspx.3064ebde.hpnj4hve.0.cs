@@ -2026,7 +2026,7 @@ namespace ASP {
                     __w.Write("\" class=\"kblink\">");
                     __PageInspector_EndRenderTracing(new object[] { __w });
                     __PageInspector_BeginRenderTracing(new object[] { __w, "/Knowledgebase/Default.aspx", 23660, 111, false });
-                    __w.Write(((article.HighlightName == "") || (article.HighlightName == "......")) ? article.Name : article.HighlightName);
+                    __w.Write(((article.HighlightName == "") || (article.HighlightName == "......")) ? System.Web.HttpUtility.HtmlEncode(article.Name) : article.HighlightName);
                     __PageInspector_EndRenderTracing(new object[] { __w });
                     __PageInspector_BeginRenderTracing(new object[] { __w, "/Knowledgebase/Default.aspx", 23771, 40, true });
                     __w.Write("</a>\n                                <p>");
