@@ -525,7 +525,7 @@ namespace ASP {
         
         __PageInspector_BeginRenderTracing(__w, "/helpdesk/Tickets.aspx", 5197, 98, false);
         
-        __w.Write(System.Web.HttpUtility.HtmlEncode(startfilter["title"].ToString() == "0" ? LS.Tr.Do("New tab") : startfilter["title"].ToString()));
+        __w.Write(System.Web.HttpUtility.HtmlEncode(startfilter["title"].ToString() == "0" ? LS.Tr.Do("New tab") : startfilter["title"].ToString()).Replace("*/", "* /"));
         
         
         __PageInspector_EndRenderTracing(__w);
@@ -571,7 +571,7 @@ namespace ASP {
             
             __PageInspector_BeginRenderTracing(__w, "/helpdesk/Tickets.aspx", 5676, 71, false);
 
-            __w.Write(customfilter.GetJson().Replace("\\", "\\\\").Replace("'", "\\'"));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(customfilter.GetJson()));
             
             
             __PageInspector_EndRenderTracing(__w);
