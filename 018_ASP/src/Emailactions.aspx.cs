@@ -160,16 +160,9 @@ namespace ASP
             PlaceHolder itemPlaceholder = new PlaceHolder();
             itemPlaceholder.ID = "Itemplaceholder";
             container.Controls.Add(itemPlaceholder);
-            LiteralControl templateRow = new LiteralControl();
-            templateRow.DataBinding += AlertDetailsLayout_DataBinding;
             // Added after the placeholder so the blank template row and the table close follow all
             // data rows.
-            container.Controls.Add(templateRow);
-        }
-
-        private void AlertDetailsLayout_DataBinding(object sender, EventArgs e)
-        {
-            ((LiteralControl)sender).Text = AlertDetailsLayoutRowStart + HttpUtility.HtmlEncode(EvalString("Comparevalue")) + AlertDetailsLayoutRowEnd;
+            container.Controls.Add(new LiteralControl(AlertDetailsLayoutRowStart + AlertDetailsLayoutRowEnd));
         }
 
         private void BuildAlertDetailsItem(Control container)
