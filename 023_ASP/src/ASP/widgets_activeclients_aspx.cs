@@ -165,7 +165,7 @@ namespace ASP {
                     765,
                     60,
                     true});
-            __w.Write("\").on(\"keyup\", function () {\n                $(\"#agentsearch");
+            __w.Write("\").each(function () {\n                $(\"#agentsearch");
  __PageInspector_EndRenderTracing(new object[] {
                     @__w});
  __PageInspector_BeginRenderTracing(new object[] {
