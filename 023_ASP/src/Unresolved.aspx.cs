@@ -10,8 +10,8 @@ public partial class Widgets_Unresolved : LS.BaseControl
         {
             DataTable _Params = LoadParameters("1");
 
-            initial.Checked = sv(_Params, "initial", "true") == "true";
-            resolved.Checked = sv(_Params, "resolved", "false") == "true";
+            initial.Checked = string.Equals(sv(_Params, "initial", "true"), "true", StringComparison.OrdinalIgnoreCase);
+            resolved.Checked = string.Equals(sv(_Params, "resolved", "false"), "true", StringComparison.OrdinalIgnoreCase);
             slawidgetheight.Value = NormalizeHeight(sv(_Params, "slawidgetheight", "380"));
         }
     }
