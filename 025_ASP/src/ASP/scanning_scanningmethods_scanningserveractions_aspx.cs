@@ -51,7 +51,7 @@ namespace ASP {
             __w.Write("images/");
             // The icon name is joined to the images/ path prefix, so this column must hold a bare
             // file name relative to that folder.
-            __w.Write(dr["AssetTypeIcon16"]);
+            __w.Write(HttpUtility.HtmlEncode(dr["AssetTypeIcon16"]));
             __w.Write("\"/>&nbsp;");
             __w.Write(HttpUtility.HtmlEncode(dr["AssetTypename"]));
             __w.Write("</label></td>\n                <td><input type=\"hidden\" id=\"excludedTypes\" name=\"excludedTypes\" value=\"\"></td>\n            </tr>\n            ");
