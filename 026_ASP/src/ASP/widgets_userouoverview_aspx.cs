@@ -702,7 +702,7 @@ namespace ASP {
                     foreach (System.Data.DataRow dr in t.Rows) {
                         // Only values starting with a DC, CN or OU component (in any case) are
                         // parsed as paths. Other rows add nothing to the tree.
-                        y = dr["myOU"].ToString().Substring(0, 2).ToLower();
+                        y = ((dr["myOU"].ToString().Length >= 2) ? dr["myOU"].ToString().Substring(0, 2).ToLower() : "");
                         if ((((y == "dc") 
                                     || (y == "cn")) 
                                     || (y == "ou"))) {
