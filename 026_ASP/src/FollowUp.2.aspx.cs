@@ -86,7 +86,7 @@ public partial class Widgets_FollowUp : LS.BaseControl
                 break;
             case "18":
                 snowDat.Query = snowDat.Query.Replace(" fld ", " fld+round(hour(timeleft)/24, 0) ");
-                snowDat.Query = snowDat.Query.Replace(" and assignedto = '8' ", " assignedto = '8' and hour(timeleft) < 12 ");
+                snowDat.Query = snowDat.Query.Replace(" and assignedto ='8' ", " and assignedto ='8' and hour(timeleft) < 12 ");
                 break;
             case "10":
                 snowDat.Query = snowDat.Query.Replace(" fld ", " fld+(hour(timeleft)/24) ");
