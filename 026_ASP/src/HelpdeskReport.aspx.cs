@@ -53,6 +53,7 @@ public partial class Widgets_HelpdeskReport : LS.BaseControl
                       if (!Int32.TryParse(txtheight.Text.Trim(), out tmp)|| tmp > 9999) txtheight.Text = "300";
                       
                       
+                      State.User.SaveSetting("WidgetHelpdesk_" + TabControlID + "_top", txtTop.Text);
                       State.User.SaveSetting("WidgetHelpdesk_" + TabControlID + "_Height", txtheight.Text);
                       State.User.SaveSetting("WidgetHelpdesk_" + TabControlID + "_report", report.SelectedValue);
 

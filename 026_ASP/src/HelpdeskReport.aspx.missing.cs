@@ -30,12 +30,10 @@ public partial class Widgets_HelpdeskReport
         txtTop.Text = Request.Form[txtTop.UniqueID] ?? "";
     }
 
-    /// <summary>The rows shown (top, 0: all) are kept with the other settings; the title is the report's.</summary>
+    /// <summary>The rows shown (top, 0: all) are read back with the other settings; the title is the report's.</summary>
     protected override void OnLoadComplete(EventArgs e)
     {
         base.OnLoadComplete(e);
-        int number;
-        if (IsPostBack) State.User.SaveSetting("WidgetHelpdesk_" + TabControlID + "_top", int.TryParse(txtTop.Text.Trim(), out number) && number >= 0 && number <= 5000 ? number.ToString() : "0");
         top = MySetting("top", "0");
         txtTop.Text = top.ToString();
         height = MySetting("Height", "300");
