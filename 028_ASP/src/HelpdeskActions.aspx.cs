@@ -343,7 +343,7 @@ false});
                 // from the cache yields null, and the status icon is then skipped.
                 var curagent = agents.ContainsKey(int.Parse(row["agentid"].ToString())) ? agents[int.Parse(row["agentid"].ToString())] : null;
                 // The online flag controls which status icon and tooltip are written for this row.
-                var online = sessions.Values.Any(z => z.AgentID == curagent.AgentID);
+                var online = curagent != null && sessions.Values.Any(z => z.AgentID == curagent.AgentID);
 
 
 __PageInspector_EndRenderTracing(new object[] {
@@ -741,7 +741,7 @@ false});
                 foreach (DataRow row in dt2.Rows)
                 {
                     var curagent = agents.ContainsKey(int.Parse(row["agentid"].ToString())) ? agents[int.Parse(row["agentid"].ToString())] : null;
-                    var online = sessions.Values.Any(z => z.AgentID == curagent.AgentID);
+                    var online = curagent != null && sessions.Values.Any(z => z.AgentID == curagent.AgentID);
 
 
 __PageInspector_EndRenderTracing(new object[] {
