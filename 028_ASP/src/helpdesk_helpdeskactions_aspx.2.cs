@@ -304,7 +304,7 @@ namespace ASP {
                     __PageInspector_EndRenderTracing(new object[] { __w });
                     __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 85252, 42, false });
                     // Preselects the ticket's current team.
-                    if (dt.TeamID == Convert.ToInt32(thistick["teamid"])) {
+                    if (dt.TeamID.ToString() == thistick["teamid"].ToString()) {
                         __PageInspector_EndRenderTracing(new object[] { __w });
                         __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 85294, 53, true });
                         __w.Write(" selected=\"selected\"\n                                ");
