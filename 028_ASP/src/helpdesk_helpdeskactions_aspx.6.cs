@@ -153,8 +153,8 @@ namespace ASP {
             this.__PageInspector_EndRenderTracing(new object[] { __w});
             this.__PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 148365, 36, false});
             
-                 // The SLA name is written as it is, with no HTML encoding applied here.
-                 __w.Write(Users.Rows[0]["slaname"]);
+                 // The SLA name is HTML-encoded before it is written.
+                 __w.Write(HttpUtility.HtmlEncode(Users.Rows[0]["slaname"].ToString()));
             
             this.__PageInspector_EndRenderTracing(new object[] { __w});
             this.__PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 148401, 89, true});
