@@ -59,7 +59,7 @@ namespace ASP
                 __w.Write(System.Web.HttpUtility.HtmlEncode(LS.Tr.Do("All agents")));
                 __w.Write("</a>\n            </div>\n            <div style=\"float: left;\">\n                <img src=\"");
                 __w.Write(LS.General.PathPrefix());
-                __w.Write("images/navbuttonright.png\" height=\"20\" /></a></div></div>\n        <div id=\"agentslist\" style=\"background-color: #eeeeee; width: 100%; height:  248px; top: 18px; left: 0px; position: absolute; font-size: 12px; overflow-y: scroll;overflow-x:hidden;border-bottom: 1px solid #cccccc; z-index: 999; \">\n   ");
+                __w.Write("images/navbuttonright.png\" height=\"20\" /></a></div></div>\n        <div id=\"agentslist\" style=\"background-color: #eeeeee; width: 100%; height:  248px; top: 18px; left: 0px; position: absolute; font-size: 12px; overflow-y: scroll;overflow-x:hidden;border-bottom: 1px solid #cccccc; z-index: 999; \">\n        <dl>\n   ");
                 // One entry per teammate, carrying data-aid with the agent id for the client
                 // script that reads the checked boxes.
                 foreach (System.Data.DataRow dr in teamAgents.Rows)
