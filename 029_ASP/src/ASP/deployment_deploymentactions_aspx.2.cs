@@ -435,7 +435,7 @@ namespace ASP {
                     __w.Write("\",  \n                                \"");
                     // A Registry condition with no SpecificationTwo is given the text "(Default)"
                     // so it matches the label shown in the table below.
-                    __w.Write(HttpUtility.JavaScriptStringEncode((string)dr["ConditionType"] == "Registry" && dr["SpecificationTwo"] == DBNull.Value ? "(Default)" : (string)dr["SpecificationTwo"]));
+                    __w.Write(HttpUtility.JavaScriptStringEncode((string)dr["ConditionType"] == "Registry" && dr["SpecificationTwo"] == DBNull.Value ? "(Default)" : dr["SpecificationTwo"].ToString()));
                     __w.Write("\",\n                                 ");
                     __w.Write(HttpUtility.HtmlEncode(dr["ConditionNameID"]));
                     __w.Write(", \n                                \"");
