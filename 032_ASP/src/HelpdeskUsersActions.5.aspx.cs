@@ -741,8 +741,8 @@ __w.Write("images/unknown16.png\" width=\"16\" height=\"16\" rel=\"1");
  		__PageInspector_EndRenderTracing(new object[] {__w} );
  		__PageInspector_BeginRenderTracing(new object[] {__w, "/configuration/HelpdeskUsers/HelpdeskUsersActions.aspx", 124408, 29, false} );
 // The value follows a literal "1" already written into the rel attribute, so rel always starts
-// with that character. This value is written as stored, with no encoding step.
-__w.Write(row["Info"].ToString());
+// with that character. This value is HTML-encoded, so the browser reads back the stored text.
+__w.Write(HttpUtility.HtmlEncode(row["Info"].ToString()));
  		__PageInspector_EndRenderTracing(new object[] {__w} );
  		__PageInspector_BeginRenderTracing(new object[] {__w, "/configuration/HelpdeskUsers/HelpdeskUsersActions.aspx", 124437, 43, true} );
 __w.Write("\"/></td>\n              </tr>\n              ");
