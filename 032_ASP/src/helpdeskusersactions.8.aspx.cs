@@ -157,9 +157,14 @@ public partial class configuration_HelpdeskUsers_HelpdeskUsersActions : LS.NoVie
                         while ((line = sr.ReadLine()) != null)
                         {
                             // Each line must hold at least three comma-separated fields
-                            // (submitter, asset, site); a line with fewer throws when the missing
-                            // field is read.
+                            // (submitter, asset, site); a line with fewer is skipped but still
+                            // counted.
                             string[] arrline = line.Split(',');
+                            if (arrline.Length < 3)
+                            {
+                                i += 1;
+                                continue;
+                            }
                             writeOutput("<tr>");
                             writeOutput("<td>" + Server.HtmlEncode(arrline[0]) + "</td> \n");
                             writeOutput("<td>" + Server.HtmlEncode(arrline[1]) + "</td> \n");
