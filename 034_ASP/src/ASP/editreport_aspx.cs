@@ -714,9 +714,9 @@ namespace ASP {
             parameters2[3] = 17;
             parameters2[4] = false;
             this.__PageInspector_BeginRenderTracing(parameters2);
-            // The title is HTML-encoded and placed inside a double-quoted JavaScript string.
-            // Encoding turns the quote and the angle brackets into entities.
-            @__w.Write(System.Web.HttpUtility.HtmlEncode(reporttitle));
+            // The title is JavaScript-string-encoded and placed inside a double-quoted JavaScript string.
+            // Encoding escapes quotes, backslashes, line breaks and the angle brackets.
+            @__w.Write(System.Web.HttpUtility.JavaScriptStringEncode(reporttitle));
             object[] parameters3 = new object[1];
             parameters3[0] = @__w;
             this.__PageInspector_EndRenderTracing(parameters3);
@@ -957,7 +957,7 @@ namespace ASP {
         });
         
         function setChecksum() {
-            var chksm = $('#reporttitle').val();
+            var chksm = $('#reporttitle').val() || '';
             var chksm2 = '';
 	        for(var j = 0; j < chksm.length; j++) {
 		        chksm2 += chksm.charCodeAt(j);
@@ -1294,8 +1294,9 @@ namespace ASP {
             parameters11[4] = false;
             this.__PageInspector_BeginRenderTracing(parameters11);
             // Save As, Default SQL, the title input and the documentation link are rendered only
-            // when showTitle is set. Without them, #reporttitle is missing, so the title checks in
-            // SaveReport and ExecReportReport see an empty value.
+            // when showTitle is set. Without them, #reporttitle is missing and its value is
+            // undefined: setChecksum counts it as empty, and the title checks in SaveReport and
+            // ExecReportReport let it through.
             if (this.showTitle) {
                 object[] parameters12 = new object[1];
                 parameters12[0] = @__w;
