@@ -774,7 +774,7 @@ namespace ASP
                                 // per server. For example, 4 servers with 12 units in use show "4
                                 // x 3". The division is integer division, so 4 servers with 10
                                 // units show "4 x 2".
-                                __w.Write(HttpUtility.HtmlEncode(((j != 5) 
+                                __w.Write(HttpUtility.HtmlEncode((((j != 5) || (servers_used == 0)) 
                                                     ? used.ToString() 
                                                     : ((servers_used.ToString() + " x ") 
                                                     + Convert.ToInt32((used / servers_used)).ToString()))));
