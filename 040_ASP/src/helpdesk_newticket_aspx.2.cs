@@ -93,7 +93,7 @@ __w.Write("\" data-content=\"<img width='16' height='16' align='absbottom' src='
             __PageInspector_BeginRenderTracing(__w, "/helpdesk/NewTicket.aspx", 37359, 55, false );
 
 // The icon path is built from the application root plus the type's icon file name.
-__w.Write(this.ResolveUrl("~/") + "helpdesk/icons/" + t.Icon);
+__w.Write(this.ResolveUrl("~/") + "helpdesk/icons/" + System.Web.HttpUtility.HtmlEncode(System.Web.HttpUtility.HtmlEncode(t.Icon)));
             
             __PageInspector_EndRenderTracing(__w);
             
