@@ -53,9 +53,9 @@ namespace ASP {
             __w.Write("\n<title>");
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Map.aspx", 451, 103, false });
-            // The title shows the asset name only when AssetID is non-empty and "new" is not "1".
-            // In that case assetdata must have a row, or Rows[0] throws.
-            if (Request["AssetID"] != null && Request["AssetID"].ToString() != "" && Request["new"]!= "1") { 
+            // The title shows the asset name only when AssetID is non-empty, "new" is not "1" and
+            // assetdata has a row.
+            if (Request["AssetID"] != null && Request["AssetID"].ToString() != "" && Request["new"]!= "1" && assetdata.Rows.Count > 0) { 
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Map.aspx", 554, 65, false });
             __w.Write(Server.HtmlEncode(assetdata.Rows[0]["Assetname"].ToString()));
@@ -497,9 +497,10 @@ namespace ASP {
             // as if it had just been placed. The id goes into the query as parameter @p1 rather
             // than into the SQL text.
             if(Request["aid"] != null && Request["aid"] != "") {
-                // dt.Rows[0] is read below without a row-count check, so an aid that matches no
-                // asset makes rendering throw.
+                // dt.Rows[0] is read below only when the query returned a row, so an aid that
+                // matches no asset adds nothing.
                 var dt = LS.DB.ExecuteDataset("SELECT tsysAssetTypes.AssetTypeIcon16, tblAssets.AssetID, tblAssets.AssetName\n                            FROM tblAssets INNER JOIN tsysAssetTypes ON tblAssets.Assettype = tsysAssetTypes.AssetType\n                            WHERE tblAssets.AssetID=@p1", true, new System.Data.IDbDataParameter[] { LS.DB.NewDBParameter("@p1",  Request["aid"]) });
+                if (dt.Rows.Count > 0) {
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Map.aspx", 24649, 819, true });
             WriteUTF8ResourceString(@__w,110757,819,true); 
@@ -574,7 +575,7 @@ namespace ASP {
             __w.Write("\');\n            "); 
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Map.aspx", 26715, 7, false });
-            } 
+            } } 
             __PageInspector_EndRenderTracing(new object[] { @__w });
             __PageInspector_BeginRenderTracing(new object[] { @__w, "/Map.aspx", 26722, 3998, true });
             WriteUTF8ResourceString(@__w,111910,3998,true); 
