@@ -75,7 +75,7 @@ namespace ASP {
                         __w.Write("\"\n                                data-content=\"<img align='absbottom' width='16' height='16' src='");
                         __PageInspector_EndRenderTracing(new object[] { __w });
                         __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 80636, 52, false });
-                        __w.Write(base.ResolveUrl("~/helpdesk/icons/") + tt.Icon);
+                        __w.Write(base.ResolveUrl("~/helpdesk/icons/") + System.Web.HttpUtility.HtmlEncode(System.Web.HttpUtility.HtmlEncode(tt.Icon)));
                         __PageInspector_EndRenderTracing(new object[] { __w });
                         __PageInspector_BeginRenderTracing(new object[] { __w, "/helpdesk/HelpdeskActions.aspx", 80688, 3, true });
                         __w.Write("'> ");
