@@ -147,7 +147,7 @@ namespace ASP {
                 __w.Write("\n                <option data-content=\"<img align='absbottom' src='");
                 __w.Write(LS.General.PathPrefix());
                 __w.Write("helpdesk/icons/");
-                __w.Write(type.Icon);
+                __w.Write(System.Web.HttpUtility.HtmlEncode(System.Web.HttpUtility.HtmlEncode(type.Icon)));
                 __w.Write("'>  ");
                 // data-content is HTML that the select picker renders. The name is encoded twice:
                 // once is undone when the attribute is parsed, and the second keeps it as text
