@@ -122,6 +122,14 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void TicketEditFormOfATicketWithNoTeam()
+        {
+            string id = Ticket("No team ticket");
+            site.Sql($"DELETE FROM htblticketteam WHERE ticketid = {id}");
+            Assert.Contains("<select id=\"team\" name=\"team\"", site.Get(Url + "savefrmticket&id=" + id));
+        }
+
+        [Fact]
         public void SlaFormsSetNameAndDeadlines()
         {
             string id = Ticket("Sla form ticket");
