@@ -106,6 +106,20 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void StepWithAFileConditionOpensForEditing()
+        {
+            site.Sql(@"INSERT INTO tsysPackageConditionNames (ConditionNameID, ConditionTypeID, ConditionName) VALUES (201, 2, N'File exists')
+                INSERT INTO tsysPackages (PackageName, Enabled, RunMode) VALUES (N'DEP-Cond', 1, 2)
+                INSERT INTO tsysPackageSteps (PackageID, StepNr, StepName, StepType, Commandline)
+                    SELECT PackageID, 1, N'DEP-Check', 2, N'echo' FROM tsysPackages WHERE PackageName = N'DEP-Cond'
+                INSERT INTO tsysPackageStepConditions (PackageStepID, ConditionTypeID, ConditionNameID, SpecificationOne)
+                    SELECT PackageStepID, 2, 201, N'C:\app\run.exe' FROM tsysPackageSteps WHERE StepName = N'DEP-Check'");
+            string id = site.Query("SELECT PackageID FROM tsysPackages WHERE PackageName = 'DEP-Cond'");
+            string step = site.Query("SELECT PackageStepID FROM tsysPackageSteps WHERE StepName = 'DEP-Check'");
+            Assert.Contains("axis=\"condition\">File exists</td>", site.Get($"deployment/DeploymentActions.aspx?action=editStep&id={id}&stepId={step}"));
+        }
+
+        [Fact]
         public void DeploymentNeedsInstallSoftware()
         {
             NoAccessUser();
