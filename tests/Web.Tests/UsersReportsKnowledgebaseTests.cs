@@ -98,6 +98,21 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void ClientDataListSkipsShortLines()
+        {
+            string file = System.IO.Path.Combine(Site.Root, "out/site/Custom/helpdesk/clientdata.csv");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+            System.IO.File.WriteAllText(file, "jdoe,PC-01,Main\n\nbkim,PC-03,Branch\n");
+            try
+            {
+                string list = site.Get(Users + "?op=editclientdata");
+                Assert.Contains("DeleteData(0,'jdoe'", list);
+                Assert.Contains("DeleteData(2,'bkim'", list);
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
         public void CopyingFromAnAgentCopiesItsTeams()
         {
             string from = User("copyfrom"), to = User("copyto");
