@@ -167,6 +167,13 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void SqlSubscriptionWithoutServersIsListed()
+        {
+            site.Sql("INSERT INTO tblSqlLicenses (LicenseName, LicenseType, PricePerServer, PricePerTerm) VALUES (N'Lic SQL subscription', 5, 0, 10)");
+            Assert.Contains("Lic SQL subscription", site.Get("Software/licenses/licensecalcSQL.aspx"));
+        }
+
+        [Fact]
         public void LicenceFormsSaveDetailsOrdersAndDocuments()
         {
             string id = Licence("Lic Form Suite");
