@@ -153,6 +153,7 @@ namespace Web.Tests
             Assert.Contains("action=addneweventfilter&alertid=77", details);
             Assert.Contains("<option value=\"3\" selected=\"selected\">Eventtype</option>", details);
             Assert.Contains("<td>Audit Failure</td>", details);
+            Assert.Contains("<tr class=\"dummy\">", details);   // the blank row for a new filter follows the filters
             Assert.Contains("name=\"Filter\"", site.Get(page + "addFilter"));
             Assert.Contains("data-reportquery=\"web50alertrep\"", site.Get(page + "addtimeschedules&reportquery=web50alertrep"));
         }
