@@ -71,6 +71,13 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void UserOUTreeTakesAOneLetterOU()
+        {
+            site.Sql("INSERT INTO tblADusers (Userdomain, Username, Name, OU) VALUES (N'SHORTOU', N'ou.short', N'Short', N'X')");
+            Assert.Contains("@domain=SHORTOU", site.Get("Widgets/UserOUOverview.aspx?TabControlID=t5"));
+        }
+
+        [Fact]
         public void NewsIsSanitized()
         {
             site.Sql("INSERT INTO htblnews (enabled, type, text) VALUES (1, 2, N'<b>Widget news</b><script>alert(1)</script>'), (0, 2, N'Hidden widget news')");
