@@ -239,9 +239,8 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 17402, 61, false);
 
-    // These two texts are written without the second argument that most other translations pass.
-    // Together they form one sentence joined by ". ".
-    __w.Write(LS.Tr.Do("The file is too big to upload to the webserver"));
+    // These two texts form one sentence joined by ". ".
+    __w.Write(LS.Tr.Do("The file is too big to upload to the webserver", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -253,7 +252,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 17465, 36, false);
 
-    __w.Write(LS.Tr.Do("Maximum file size is"));
+    __w.Write(LS.Tr.Do("Maximum file size is", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -882,7 +881,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 59662, 23, false);
 
-    __w.Write(LS.Tr.Do("tickets"));
+    __w.Write(LS.Tr.Do("tickets", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -894,7 +893,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 59800, 21, false);
 
-    __w.Write(LS.Tr.Do("First"));
+    __w.Write(LS.Tr.Do("First", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -906,7 +905,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 59936, 20, false);
 
-    __w.Write(LS.Tr.Do("Last"));
+    __w.Write(LS.Tr.Do("Last", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -918,7 +917,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 60156, 20, false);
 
-    __w.Write(LS.Tr.Do("Info"));
+    __w.Write(LS.Tr.Do("Info", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -1653,7 +1652,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 86812, 74, false);
 
-    __w.Write(LS.Tr.Do("The ticket is being edited, do you want to continue anyway"));
+    __w.Write(LS.Tr.Do("The ticket is being edited, do you want to continue anyway", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -2979,7 +2978,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 132237, 33, false);
 
-    __w.Write(LS.Tr.Do("Remove CC user(s)"));
+    __w.Write(LS.Tr.Do("Remove CC user(s)", true));
 
     __PageInspector_EndRenderTracing(__w);
 
@@ -3126,7 +3125,7 @@ namespace ASP {
 
     __PageInspector_BeginRenderTracing(__w, "/js/ticket.js.aspx", 136937, 47, false);
 
-    __w.Write(LS.Tr.Do("Edit ticket subject/description"));
+    __w.Write(LS.Tr.Do("Edit ticket subject/description", true));
 
     __PageInspector_EndRenderTracing(__w);
 
