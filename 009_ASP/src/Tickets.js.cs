@@ -120,7 +120,7 @@ namespace ASP
             if (Request["agent"] == "1")
             {
                 WriteUTF8ResourceString(__w, 130780, 294, true);
-                __w.Write(LS.Tr.Do("Priority"));
+                __w.Write(LS.Tr.Do("Priority", true));
                 WriteUTF8ResourceString(__w, 131074, 962, true);
                 __w.Write(LS.Tr.Do("Ticket state", true));
                 __w.Write("\" class=\"ticketstate\" style=\"' + val[13] + '\">' + val[12] + '<\\/span><span class=\"ticknr\">#' + val[0] +'<\\/span><a href=\"");
@@ -245,7 +245,7 @@ namespace ASP
             __w.Write("helpdesk/HelpdeskActions.aspx?action=assigntickets', '");
             __w.Write(LS.Tr.Do("Assign", true));
             __w.Write(" ' + teller + ' ");
-            __w.Write(LS.Tr.Do("ticket(s)"));
+            __w.Write(LS.Tr.Do("ticket(s)", true));
             WriteUTF8ResourceString(__w, 141214, 592, true);
             __w.Write(HttpUtility.HtmlEncode(LS.Tr.Do("Assign", true)));
             __w.Write("', tmprow);\n            }\n            else if ($(this).attr('id') == 'mergetickets') {\n                if (teller == 1) CustomAlert('");
@@ -349,7 +349,7 @@ namespace ASP
             __w.Write("helpdesk/HelpdeskActions.aspx?action=assigntickets&me=1', '");
             __w.Write(LS.Tr.Do("Assign", true));
             __w.Write(" ' + teller + ' ");
-            __w.Write(LS.Tr.Do("ticket(s)"));
+            __w.Write(LS.Tr.Do("ticket(s)", true));
             __w.Write(" ");
             __w.Write(LS.Tr.Do("to me", true));
             WriteUTF8ResourceString(__w, 157350, 592, true);
@@ -559,7 +559,7 @@ namespace ASP
             WriteUTF8ResourceString(__w, 206676, 2233, true);
             __w.Write(LS.General.PathPrefix());
             WriteUTF8ResourceString(__w, 208909, 856, true);
-            __w.Write(LS.Tr.Do("Nothing to display."));
+            __w.Write(LS.Tr.Do("Nothing to display.", true));
             WriteUTF8ResourceString(__w, 209765, 2438, true);
             __w.Write(LS.General.PathPrefix());
             WriteUTF8ResourceString(__w, 212203, 705, true);
@@ -585,7 +585,7 @@ namespace ASP
             WriteUTF8ResourceString(__w, 213722, 1420, true);
             __w.Write(LS.General.PathPrefix());
             WriteUTF8ResourceString(__w, 215142, 2231, true);
-            __w.Write(LS.Tr.Do("Nothing to display."));
+            __w.Write(LS.Tr.Do("Nothing to display.", true));
             WriteUTF8ResourceString(__w, 217373, 1886, true);
             __w.Write(LS.Tr.Do("Are you sure you want to delete this filter",true));
             __w.Write("?', function(data) {\n        if (data) {\n            $.post('");
