@@ -111,7 +111,7 @@ namespace ASP {
             
         __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 812, 166, true};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write("',function(data){\n            data = JSON.parse(data);\n            if (data.AddedRows[0][0] == '-1') {\n                var test;\n                CustomConfirmdialog('");
             
-        __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 978, 67, false};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write(LS.Tr.Do("This email-address is already found in the database"));
+        __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 978, 67, false};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write(LS.Tr.Do("This email-address is already found in the database", true));
 
             
         // This joins two translated sentences into one dialog message; the question mark is
@@ -141,7 +141,7 @@ namespace ASP {
         // literal text means the offsets move.
         __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 1484, 339, true};__PageInspector_BeginRenderTracing(__tracingParameters);this.WriteUTF8ResourceString(__w, 51434, 339, true);
             
-        __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 1823, 106, false};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write(LS.Tr.Do("This email-address is already assigned to another user! Please enter another email-address"));
+        __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 1823, 106, false};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write(LS.Tr.Do("This email-address is already assigned to another user! Please enter another email-address", true));
 
             
         __PageInspector_EndRenderTracing(new object[] {__w});__tracingParameters = new object[] {__w, @"/js/helpdesk.master.js.aspx", 1929, 5, true};__PageInspector_BeginRenderTracing(__tracingParameters);__w.Write("!', '");
