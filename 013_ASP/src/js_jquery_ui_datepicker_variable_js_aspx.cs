@@ -476,7 +476,7 @@ namespace ASP {
             
             #line 1413 ".\js\jquery.ui.datepicker-variable.js.aspx"
             // The short name for October.
-            @__w.Write(LS.Tr.Do("Oct"));
+            @__w.Write(LS.Tr.Do("Oct", true));
             
             #line default
             #line hidden
