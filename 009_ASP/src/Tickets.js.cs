@@ -89,6 +89,9 @@ namespace ASP
     public partial class js_tickets_js_aspx : LS.NoViewStatePage, System.Web.SessionState.IReadOnlySessionState, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         private void __Render__control1(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
             Response.Expires = 10080;
+            // The script holds the user's date format, which its URL does not carry, so browsers
+            // must fetch it again on each use.
+            Response.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
 
             WriteUTF8ResourceString(__w, 124526, 1501, true);
             __w.Write(LS.General.PathPrefix());
