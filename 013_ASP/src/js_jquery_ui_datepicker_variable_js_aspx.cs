@@ -170,12 +170,12 @@ namespace ASP {
             __PageInspector_BeginRenderTracing(@__w, "/js/jquery.ui.datepicker-variable.js.aspx", 193, 30, false);
             
             #line 200 ".\js\jquery.ui.datepicker-variable.js.aspx"
- // Expires is in minutes, so 10080 means 7 days × 24 hours × 60 minutes, which is the one-week
- // browser cache for this script. It must run before any body text is flushed, because headers
- // cannot change once output has started. A cached copy keeps the language and date format of the
- // user who first fetched it until it expires, so a user who changes either may see the old values
- // for up to a week.
+ // Expires is in minutes, so 10080 means 7 days × 24 hours × 60 minutes. It must run before any
+ // body text is flushed, because headers cannot change once output has started. The script holds
+ // the user's language and date format, which its URL does not carry, so the response is also
+ // marked no-cache and browsers fetch it again on each use.
  Response.Expires = 10080;
+ Response.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
             
             #line default
             #line hidden
