@@ -52,6 +52,13 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void MapOfAnAssetIdThatMatchesNoAsset()
+        {
+            Assert.Contains("Missing asset ID.", site.Get("Map.aspx?AssetID=999999"));
+            Assert.Contains("id=\"name\"", site.Get("Map.aspx?new=1&aid=999999"));
+        }
+
+        [Fact]
         public void AssetListHeadersAndMassEditLists()
         {
             site.Sql("UPDATE tsysCustomNames SET Displayname = N'Cost centre' WHERE Customname = N'Custom3'");
