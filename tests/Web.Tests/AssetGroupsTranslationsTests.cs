@@ -44,6 +44,14 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void AssetGroupWithATypeFilterButNoSuchAssetsIsListedWithNone()
+        {
+            site.Sql(@"INSERT INTO tblIPAssetGroups (ipAssetGroup) VALUES (N'r6t empty office')
+                INSERT INTO tblIPAssetGroupFilters (ipAssetGroupID, assettype) SELECT ipAssetGroupID, -1 FROM tblIPAssetGroups WHERE ipAssetGroup = N'r6t empty office'");
+            Assert.Contains("<tr><td>r6t empty office</td><td>Windows</td><td>0</td></tr>", site.Get("configuration/Assetgroups/Default.aspx"));
+        }
+
+        [Fact]
         public void GroupCurrentListsTheGroupsAssetsTheMissingAndTheFreeOnes()
         {
             site.Sql(@"INSERT INTO tblAssets (AssetName, Assettype) VALUES (N'r6t-linked', -1)
