@@ -8,8 +8,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The widget classes brought into the build (001, 026) with their markup, the feed widgets and their feed-query
-    /// stand-in (023, 001), the feed search dialog, and the widget mends (alert report, tasks snooze, note, unresolved).
+    /// The widget classes (001, 026) with their markup, the feed widgets and their feed-query stand-in (023, 001),
+    /// the feed search dialog, and the alert report, tasks snooze, note and unresolved widgets.
     /// </summary>
     [Collection("site")]
     public class DashboardWidgetClassesTests

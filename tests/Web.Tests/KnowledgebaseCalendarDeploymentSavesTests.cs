@@ -5,7 +5,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The saves of issue 9: the knowledge base's article dialogs (015) and options (043, 044), the
+    /// The saves of the knowledge base's article dialogs (015) and options (043, 044), the
     /// calendar's event dialog (014), the deployment packages and steps (029) and a weekly schedule.
     /// </summary>
     [Collection("site")]

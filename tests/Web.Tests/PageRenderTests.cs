@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>Pages whose markup was broken by missing or wrong views slices: their forms and tables render whole.</summary>
+    /// <summary>Pages whose markup comes from several views slices: their forms and tables render whole.</summary>
     [Collection("site")]
     public class PageRenderTests
     {

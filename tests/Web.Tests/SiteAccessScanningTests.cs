@@ -8,7 +8,7 @@ namespace Web.Tests
 {
     /// <summary>
     /// Website access list, the site master's notifications, database options, server options, the
-    /// scanning actions, custom scanning and the scan server and targets pages (issue 13).
+    /// scanning actions, custom scanning and the scan server and targets pages.
     /// </summary>
     [Collection("site")]
     public class SiteAccessScanningTests
