@@ -20,12 +20,12 @@ namespace ASP
             // tree.
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Renderfrmaddpermission));
             // Slot 1 stays null; only the control and slots 2 to 4 go to the trace call.
-            object[] __ctrlldsi = new object[5];
-            __ctrlldsi[0] = @__ctrl;
-            __ctrlldsi[2] = 29503;
-            __ctrlldsi[3] = 156;
-            __ctrlldsi[4] = false;
-            this.__PageInspector_SetTraceData(__ctrlldsi);
+            object[] __pageinspectorTemporaryVarForLine29503Column156 = new object[5];
+            __pageinspectorTemporaryVarForLine29503Column156[0] = @__ctrl;
+            __pageinspectorTemporaryVarForLine29503Column156[2] = 29503;
+            __pageinspectorTemporaryVarForLine29503Column156[3] = 156;
+            __pageinspectorTemporaryVarForLine29503Column156[4] = false;
+            this.__PageInspector_SetTraceData(__pageinspectorTemporaryVarForLine29503Column156);
             return @__ctrl;
         }
     }

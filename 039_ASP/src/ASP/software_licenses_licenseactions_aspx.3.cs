@@ -40,13 +40,13 @@ namespace ASP {
             
             
             #line 1854 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.LiteralControl __ctrlxxx11 = __BuildControl__control5();
+            System.Web.UI.LiteralControl __ctrl1 = __BuildControl__control5();
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // Children are added in markup order, and that is also the order in which they render.
-            @__parser.AddParsedSubObject(__ctrlxxx11);
+            @__parser.AddParsedSubObject(__ctrl1);
             object[] __pageinspectorTemporaryVarForLine96965Column98 = new object[5];
             __pageinspectorTemporaryVarForLine96965Column98[0] = @__ctrl;
             __pageinspectorTemporaryVarForLine96965Column98[2] = 96965;
@@ -68,70 +68,70 @@ namespace ASP {
             
             
             #line 3 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrldcns1 = __BuildControlfrmlicense();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl1 = __BuildControlfrmlicense();
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The forms are appended one after another, so reordering these calls changes their
             // order in the control tree.
-            @__parser.AddParsedSubObject(__ctrldcns1);
+            @__parser.AddParsedSubObject(__ctrl1);
             
             #line 49 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlwqsa1 = __BuildControlForm1();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl2 = __BuildControlForm1();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlwqsa1);
+            @__parser.AddParsedSubObject(__ctrl2);
             
             #line 231 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlczmc1 = __BuildControlForm2();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl3 = __BuildControlForm2();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlczmc1);
+            @__parser.AddParsedSubObject(__ctrl3);
             
             #line 433 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlqqfd1 = __BuildControlForm3();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4 = __BuildControlForm3();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlqqfd1);
+            @__parser.AddParsedSubObject(__ctrl4);
             
             #line 845 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlvrso1 = __BuildControlForm4();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl5 = __BuildControlForm4();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlvrso1);
+            @__parser.AddParsedSubObject(__ctrl5);
             
             #line 1072 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlimqk1 = __BuildControlfrmos();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl6 = __BuildControlfrmos();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlimqk1);
+            @__parser.AddParsedSubObject(__ctrl6);
             
             #line 1375 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlldbk1 = __BuildControlForm5();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl7 = __BuildControlForm5();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlldbk1);
+            @__parser.AddParsedSubObject(__ctrl7);
             
             #line 1832 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrliqhl1 = __BuildControlForm6();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl8 = __BuildControlForm6();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrliqhl1);
+            @__parser.AddParsedSubObject(__ctrl8);
             
             #line 1847 "C:\inetpub\wwwroot\software\LicenseActions.aspx"
-            System.Web.UI.HtmlControls.HtmlForm __ctrlvcyx1 = __BuildControlForm7();
+            System.Web.UI.HtmlControls.HtmlForm __ctrl9 = __BuildControlForm7();
             
             #line default
             #line hidden
-            @__parser.AddParsedSubObject(__ctrlvcyx1);
+            @__parser.AddParsedSubObject(__ctrl9);
             // Once this delegate is set, child rendering goes through __Render__control1 instead
             // of the default loop over the children.
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
