@@ -78,677 +78,445 @@ namespace ASP {
             // the virtual path of the source file, an offset, a length and a flag. The flag is
             // true for literal text and false for expressions. Keep the offsets and lengths in
             // step with the write they bracket, or tracing will point at the wrong span.
-            object[] o = new object[5] { @__w, "/js/Client.master.js.aspx", 165, 30, false};
-            this.__PageInspector_BeginRenderTracing(o);
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 165, 30, false});
                   // Response.Expires is in minutes, so 10080 lets browsers cache the script for 7
                   // days (7 × 24 × 60). Because the output depends on the current user and on the
                   // query string, a cached copy can be served after the user's role or settings
                   // change.
                   Response.Expires = 10080; 
-            object[] p = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(p);
-            object[] q = new object[5] { @__w, "/js/Client.master.js.aspx", 224, 259, true};
-            this.__PageInspector_BeginRenderTracing(q);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 224, 259, true});
             // WriteUTF8ResourceString copies 259 bytes starting at offset 272886 of the shared
             // string resource. Every offset and length in these calls must match the resource read
             // in the constructor, or the output will be cut off or mixed up.
             this.WriteUTF8ResourceString(@__w, 272886, 259, true);
-            object[] r = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(r);
-            object[] s = new object[5] { @__w, "/js/Client.master.js.aspx", 483, 25, false};
-            this.__PageInspector_BeginRenderTracing(s);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 483, 25, false});
             // PathPrefix is written wherever the script builds a URL. This lets the script work
             // when the application runs under a virtual directory. The result must end in a form
             // that can be followed directly by paths such as "images/..." or "helpdesk/...".
             @__w.Write(LS.General.PathPrefix());
-            object[] t = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(t);
-            object[] u = new object[5] { @__w, "/js/Client.master.js.aspx", 508, 716, true};
-            this.__PageInspector_BeginRenderTracing(u);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 508, 716, true});
             this.WriteUTF8ResourceString(@__w, 273145, 716, true);
-            object[] v = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(v);
-            object[] w = new object[5] { @__w, "/js/Client.master.js.aspx", 1224, 46, false};
-            this.__PageInspector_BeginRenderTracing(w);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 1224, 46, false});
             // The value written here is a pixel offset spliced into the script text, so it must
             // stay a bare number. When the request carries customheader=1 the arrow offset drops
             // from 10 to 0. For example, with a userwidth of 100 the script gets 100 + ... - (0)
             // in that case and 100 + ... - (10) otherwise.
             @__w.Write(Request["customheader"] == "1" ? 0 : 10);
-            object[] x = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(x);
-            object[] y = new object[5] { @__w, "/js/Client.master.js.aspx", 1270, 97, true};
-            this.__PageInspector_BeginRenderTracing(y);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 1270, 97, true});
             // This literal closes the expression opened before the previous number and opens the
             // next one. The parentheses and quotes in these pieces only balance when read together
             // with the neighbouring writes, so changes to one fragment need matching changes to
             // the others.
             @__w.Write(") + \'px\'});\n    $(\'#unassignedticketsdiv .rightmenuitemarrow\').css({\'right\' : userwidt" +
                     "h + 199 - (");
-            object[] z = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(z);
-            object[] aa = new object[5] { @__w, "/js/Client.master.js.aspx", 1367, 46, false};
-            this.__PageInspector_BeginRenderTracing(aa);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 1367, 46, false});
             // This is the same customheader switch as the notifications arrow, but the gap here is
             // 20 instead of 10. It is written between the literal text "userwidth + 199 - (" and
             // ") + 'px'", so it must stay an integer or the emitted script will not parse.
             @__w.Write(Request["customheader"] == "1" ? 0 : 20);
-            object[] ab = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ab);
-            object[] ac = new object[5] { @__w, "/js/Client.master.js.aspx", 1413, 106, true};
-            this.__PageInspector_BeginRenderTracing(ac);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 1413, 106, true});
             // This ends the unassigned-tickets arrow rule and opens the email-server-errors arrow
             // expression. The expression stays open until the quote and parenthesis in the next
             // fragment close it.
             @__w.Write(") + \'px\'});\n    $(\'#emailservererrorsdiv .rightmenuitemarrow\').css({\'right\' : use" +
                     "rwidth + 232 + parseInt(\'");
-            object[] ae = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ae);
-            object[] af = new object[5] { @__w, "/js/Client.master.js.aspx", 1519, 46, false};
-            this.__PageInspector_BeginRenderTracing(af);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 1519, 46, false});
             // The direction is the reverse of the two offsets above: customheader=1 adds 14 and
             // any other value adds 0. The number is written inside parseInt('...'), so the script
             // receives a quoted integer string such as '14' or '0'.
             @__w.Write(Request["customheader"] == "1" ? 14 : 0);
-            object[] ag = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ag);
-            object[] ah = new object[5] { @__w, "/js/Client.master.js.aspx", 1565, 767, true};
-            this.__PageInspector_BeginRenderTracing(ah);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 1565, 767, true});
             this.WriteUTF8ResourceString(@__w, 273861, 767, true);
-            object[] ai = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ai);
-            object[] aj = new object[5] { @__w, "/js/Client.master.js.aspx", 2332, 39, false};
-            this.__PageInspector_BeginRenderTracing(aj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 2332, 39, false});
             // Only agents get the polling script for notifications, unassigned tickets and
             // calendar reminders. The open brace pairs with the else further down, and the else
             // emits just a session heartbeat request. The branch runs on the server while the page
             // renders, so each user receives only one of the two scripts.
             if (LS.User.Current().IsAgent()) { 
-            object[] ak = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ak);
-            object[] al = new object[5] { @__w, "/js/Client.master.js.aspx", 2371, 28, true};
-            this.__PageInspector_BeginRenderTracing(al);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 2371, 28, true});
             // Agents receive a $.getJSON call. The URL is built from the path prefix and the
             // literal resource that follows.
             @__w.Write("\n                $.getJSON(\'");
-            object[] am = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(am);
-            object[] an = new object[5] { @__w, "/js/Client.master.js.aspx", 2399, 25, false};
-            this.__PageInspector_BeginRenderTracing(an);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 2399, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] ao = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ao);
-            object[] ap = new object[5] { @__w, "/js/Client.master.js.aspx", 2424, 272, true};
-            this.__PageInspector_BeginRenderTracing(ap);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 2424, 272, true});
             this.WriteUTF8ResourceString(@__w, 274628, 272, true);
-            object[] aq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(aq);
-            object[] ar = new object[5] { @__w, "/js/Client.master.js.aspx", 2696, 31, false};
-            this.__PageInspector_BeginRenderTracing(ar);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 2696, 31, false});
             // The user ID is HTML-encoded before it is placed inside the script text. A value
             // containing characters such as & or < therefore reaches the script in its encoded
             // form and not as raw characters.
             @__w.Write(System.Web.HttpUtility.HtmlEncode(LS.User.Current().UserID));
-            object[] @as = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(@as);
-            object[] at = new object[5] { @__w, "/js/Client.master.js.aspx", 2727, 1082, true};
-            this.__PageInspector_BeginRenderTracing(at);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 2727, 1082, true});
             this.WriteUTF8ResourceString(@__w, 274900, 1082, true);
-            object[] au = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(au);
-            object[] av = new object[5] { @__w, "/js/Client.master.js.aspx", 3809, 25, false};
-            this.__PageInspector_BeginRenderTracing(av);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 3809, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] aw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(aw);
-            object[] ax = new object[5] { @__w, "/js/Client.master.js.aspx", 3834, 152, true};
-            this.__PageInspector_BeginRenderTracing(ax);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 3834, 152, true});
             // The bell image switches to its _grey variant when the notification's IsNew flag is
             // false. The image starts with visibility hidden, so the emitted script has to reveal
             // it.
             @__w.Write("images/bell\' + (this.IsNew ? \'\' : \'_grey\') + \'.png\" align=\"top\" style=\"margin: 1px 7px 7px; visibility: hidden;\"\\/><br\\/><img title=\"cle" +
                     "ar\" alt=\"\" src=\"");
-            object[] ay = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ay);
-            object[] az = new object[5] { @__w, "/js/Client.master.js.aspx", 3986, 25, false};
-            this.__PageInspector_BeginRenderTracing(az);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 3986, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] ba = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ba);
-            object[] bb = new object[5] { @__w, "/js/Client.master.js.aspx", 4011, 212, true};
-            this.__PageInspector_BeginRenderTracing(bb);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4011, 212, true});
             @__w.Write("images/tick.png\" class=\"notificationcheck btn\" align=\"top\" style=\"margin: 1px 7px 7px;\"\\/><\\/td><\\/tr>\');\n" +
                     "                        text = \'<td width=\"100%\"><a class=\"stoppropagation\" style=\"display: block;\" href=\"");
-            object[] bc = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bc);
-            object[] bd = new object[5] { @__w, "/js/Client.master.js.aspx", 4223, 25, false};
-            this.__PageInspector_BeginRenderTracing(bd);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4223, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] be = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(be);
-            object[] bf = new object[5] { @__w, "/js/Client.master.js.aspx", 4248, 414, true};
-            this.__PageInspector_BeginRenderTracing(bf);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4248, 414, true});
             this.WriteUTF8ResourceString(@__w, 275982, 414, true);
-            object[] bg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bg);
-            object[] bh = new object[5] { @__w, "/js/Client.master.js.aspx", 4662, 23, false};
-            this.__PageInspector_BeginRenderTracing(bh);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4662, 23, false});
             // Tr.Do returns the localized word, which is inserted directly into a JavaScript
             // string literal. A translation that contains a quote character would change how the
             // surrounding script parses.
             @__w.Write(LS.Tr.Do("by", true));
-            object[] bi = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bi);
-            object[] bj = new object[5] { @__w, "/js/Client.master.js.aspx", 4685, 122, true};
-            this.__PageInspector_BeginRenderTracing(bj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4685, 122, true});
             @__w.Write(" <b>\' + $(\'<div/>\').text(this.Name).html() + \'<\\/b>\') + \'<\\/div><div style=\"font-size: 11px;\">@\' + (lastda" +
                     "te == \'\' ? $.dateFormat.date(this.Date, \"");
-            object[] bk = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bk);
-            object[] bl = new object[5] { @__w, "/js/Client.master.js.aspx", 4807, 37, false};
-            this.__PageInspector_BeginRenderTracing(bl);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4807, 37, false});
             // This is the user's own date-time format, written into a double-quoted script string
             // and passed to $.dateFormat.date. The unassigned-tickets list below reuses the same
             // property, so both lists show dates in the same format.
             @__w.Write(LS.User.Current().DateFormatTime);
-            object[] bm = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bm);
-            object[] bn = new object[5] { @__w, "/js/Client.master.js.aspx", 4844, 635, true};
-            this.__PageInspector_BeginRenderTracing(bn);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 4844, 635, true});
             this.WriteUTF8ResourceString(@__w, 276396, 635, true);
-            object[] bo = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bo);
-            object[] bp = new object[5] { @__w, "/js/Client.master.js.aspx", 5479, 38, false};
-            this.__PageInspector_BeginRenderTracing(bp);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 5479, 38, false});
             // This is the localized text shown when the notifications list comes back empty. The
             // literal that follows closes the table cell and row it sits in.
             @__w.Write(LS.Tr.Do("No notifications", true));
-            object[] bq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bq);
-            object[] br = new object[5] { @__w, "/js/Client.master.js.aspx", 5517, 98, true};
-            this.__PageInspector_BeginRenderTracing(br);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 5517, 98, true});
             @__w.Write(".<\\/td><\\/tr>\');\n                    }\n                    $(\'#notificatio" +
                     "ns a img\').attr(\'src\', \'");
-            object[] bs = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bs);
-            object[] bt = new object[5] { @__w, "/js/Client.master.js.aspx", 5615, 25, false};
-            this.__PageInspector_BeginRenderTracing(bt);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 5615, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] bu = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bu);
-            object[] bv = new object[5] { @__w, "/js/Client.master.js.aspx", 5640, 459, true};
-            this.__PageInspector_BeginRenderTracing(bv);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 5640, 459, true});
             this.WriteUTF8ResourceString(@__w, 277031, 459, true);
-            object[] bw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(bw);
-            object[] bx = new object[5] { @__w, "/js/Client.master.js.aspx", 6099, 25, false};
-            this.__PageInspector_BeginRenderTracing(bx);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6099, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] by = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(by);
-            object[] bz = new object[5] { @__w, "/js/Client.master.js.aspx", 6124, 169, true};
-            this.__PageInspector_BeginRenderTracing(bz);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6124, 169, true});
             @__w.Write("images/star.png\" alt=\"New\" width=\"16\" height=\"16\"\\/><\\/td>\';\n              " +
                     "          table += \'<td width=\"100%\"><a class=\"stoppropagation\" style=\"display: blo" +
                     "ck;\" href=\"");
-            object[] ca = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ca);
-            object[] cb = new object[5] { @__w, "/js/Client.master.js.aspx", 6293, 25, false};
-            this.__PageInspector_BeginRenderTracing(cb);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6293, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] cc = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cc);
-            object[] cd = new object[5] { @__w, "/js/Client.master.js.aspx", 6318, 253, true};
-            this.__PageInspector_BeginRenderTracing(cd);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6318, 253, true});
             // Ticket subjects and type names are passed through $('<div/>').text(...).html() in
             // the emitted script, so they are shown as text and not as markup.
             @__w.Write("helpdesk/Ticket.aspx?tid=\' + this.TicketID + \'\"><b style=\"width: 100%;\">#\' + this.Ti" +
                     "cketID + \': \' + $(\'<div/>\').text(this.Subject).html() + \'<\\/b>\';\n                        table += \'<div s" +
                     "tyle=\"margin-top: 5px; color:\' + this.TypeColor + \';\"><img align=\"absbottom\" alt=\"" +
                     "\" src=\"");
-            object[] ce = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ce);
-            object[] cf = new object[5] { @__w, "/js/Client.master.js.aspx", 6571, 25, false};
-            this.__PageInspector_BeginRenderTracing(cf);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6571, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] cg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cg);
-            object[] ch = new object[5] { @__w, "/js/Client.master.js.aspx", 6596, 237, true};
-            this.__PageInspector_BeginRenderTracing(ch);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6596, 237, true});
             @__w.Write("helpdesk/icons/\' + this.Icon + \'\" width=\"16\" height=\"16\"\\/>&nbsp;\' + $(\'<div/>" +
                     "\').text(this.TypeName).html() + \'<\\/div>\';\n                        table += \'<d" +
                     "iv style=\"font-size: 11px; margin-top: 5px;\">@\' + $.dateFormat.date(this.Date, \"");
-            object[] ci = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ci);
-            object[] cj = new object[5] { @__w, "/js/Client.master.js.aspx", 6833, 37, false};
-            this.__PageInspector_BeginRenderTracing(cj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6833, 37, false});
             @__w.Write(LS.User.Current().DateFormatTime);
-            object[] ck = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ck);
-            object[] cl = new object[5] { @__w, "/js/Client.master.js.aspx", 6870, 749, true};
-            this.__PageInspector_BeginRenderTracing(cl);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 6870, 749, true});
             this.WriteUTF8ResourceString(@__w, 277490, 749, true);
-            object[] cm = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cm);
-            object[] cn = new object[5] { @__w, "/js/Client.master.js.aspx", 7619, 34, false};
-            this.__PageInspector_BeginRenderTracing(cn);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 7619, 34, false});
             // This is the empty-state message for the unassigned tickets list, handled the same
             // way as the empty notifications list.
             @__w.Write(LS.Tr.Do("No new tickets", true));
-            object[] co = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(co);
-            object[] cp = new object[5] { @__w, "/js/Client.master.js.aspx", 7653, 195, true};
-            this.__PageInspector_BeginRenderTracing(cp);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 7653, 195, true});
             @__w.Write(".<\\/td><\\/tr>\';\n                    }\n                    $(\'#unassignedticke" +
                     "tsdiv\').append(table + \'<\\/tbody><\\/table><\\/div>\');\n                    $(\'#u" +
                     "nassignedtickets > a img\').attr(\'src\', \'");
-            object[] cq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cq);
-            object[] cr = new object[5] { @__w, "/js/Client.master.js.aspx", 7848, 25, false};
-            this.__PageInspector_BeginRenderTracing(cr);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 7848, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] cs = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cs);
-            object[] ct = new object[5] { @__w, "/js/Client.master.js.aspx", 7873, 486, true};
-            this.__PageInspector_BeginRenderTracing(ct);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 7873, 486, true});
             this.WriteUTF8ResourceString(@__w, 278239, 486, true);
-            object[] cu = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cu);
-            object[] cv = new object[5] { @__w, "/js/Client.master.js.aspx", 8359, 25, false};
-            this.__PageInspector_BeginRenderTracing(cv);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 8359, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] cw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cw);
-            object[] cx = new object[5] { @__w, "/js/Client.master.js.aspx", 8384, 522, true};
-            this.__PageInspector_BeginRenderTracing(cx);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 8384, 522, true});
             this.WriteUTF8ResourceString(@__w, 278725, 522, true);
-            object[] cy = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(cy);
-            object[] cz = new object[5] { @__w, "/js/Client.master.js.aspx", 8906, 25, false};
-            this.__PageInspector_BeginRenderTracing(cz);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 8906, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] da = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(da);
-            object[] db = new object[5] { @__w, "/js/Client.master.js.aspx", 8931, 412, true};
-            this.__PageInspector_BeginRenderTracing(db);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 8931, 412, true});
             this.WriteUTF8ResourceString(@__w, 279247, 412, true);
-            object[] dc = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dc);
-            object[] dd = new object[5] { @__w, "/js/Client.master.js.aspx", 9343, 25, false};
-            this.__PageInspector_BeginRenderTracing(dd);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 9343, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] de = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(de);
-            object[] df = new object[5] { @__w, "/js/Client.master.js.aspx", 9368, 437, true};
-            this.__PageInspector_BeginRenderTracing(df);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 9368, 437, true});
             this.WriteUTF8ResourceString(@__w, 279659, 437, true);
-            object[] dg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dg);
-            object[] dh = new object[5] { @__w, "/js/Client.master.js.aspx", 9805, 25, false};
-            this.__PageInspector_BeginRenderTracing(dh);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 9805, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] di = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(di);
-            object[] dj = new object[5] { @__w, "/js/Client.master.js.aspx", 9830, 325, true};
-            this.__PageInspector_BeginRenderTracing(dj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 9830, 325, true});
             this.WriteUTF8ResourceString(@__w, 280096, 325, true);
-            object[] dk = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dk);
-            object[] dl = new object[5] { @__w, "/js/Client.master.js.aspx", 10155, 25, false};
-            this.__PageInspector_BeginRenderTracing(dl);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 10155, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] dm = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dm);
-            object[] dn = new object[5] { @__w, "/js/Client.master.js.aspx", 10180, 314, true};
-            this.__PageInspector_BeginRenderTracing(dn);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 10180, 314, true});
             this.WriteUTF8ResourceString(@__w, 280421, 314, true);
-            object[] @do = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(@do);
-            object[] dp = new object[5] { @__w, "/js/Client.master.js.aspx", 10494, 25, false};
-            this.__PageInspector_BeginRenderTracing(dp);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 10494, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] dq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dq);
-            object[] dr = new object[5] { @__w, "/js/Client.master.js.aspx", 10519, 501, true};
-            this.__PageInspector_BeginRenderTracing(dr);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 10519, 501, true});
             this.WriteUTF8ResourceString(@__w, 280735, 501, true);
-            object[] ds = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ds);
-            object[] dt = new object[5] { @__w, "/js/Client.master.js.aspx", 11020, 25, false};
-            this.__PageInspector_BeginRenderTracing(dt);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 11020, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] du = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(du);
-            object[] dv = new object[5] { @__w, "/js/Client.master.js.aspx", 11045, 1793, true};
-            this.__PageInspector_BeginRenderTracing(dv);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 11045, 1793, true});
             this.WriteUTF8ResourceString(@__w, 281236, 1793, true);
-            object[] dw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dw);
-            object[] dx = new object[5] { @__w, "/js/Client.master.js.aspx", 12838, 37, false};
-            this.__PageInspector_BeginRenderTracing(dx);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 12838, 37, false});
             // The Moment.js format used when the next reminder is not on the same day. The literal
             // that follows switches to the short time format for the other case. Both values are
             // written inside single quotes in the script.
             @__w.Write(LS.User.Current().JMomentFormat);
-            object[] dy = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(dy);
-            object[] dz = new object[5] { @__w, "/js/Client.master.js.aspx", 12875, 89, true};
-            this.__PageInspector_BeginRenderTracing(dz);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 12875, 89, true});
             @__w.Write("\';\n                            }else {\n                                nextD" +
                     "ateFormat = \'");
-            object[] ea = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ea);
-            object[] eb = new object[5] { @__w, "/js/Client.master.js.aspx", 12964, 46, false};
-            this.__PageInspector_BeginRenderTracing(eb);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 12964, 46, false});
             // The short Moment.js time format, applied by the emitted script in the else case of
             // its date check.
             @__w.Write(LS.User.Current().JMomentShortTimeFormat);
-            object[] ec = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ec);
-            object[] ed = new object[5] { @__w, "/js/Client.master.js.aspx", 13010, 619, true};
-            this.__PageInspector_BeginRenderTracing(ed);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 13010, 619, true});
             this.WriteUTF8ResourceString(@__w, 283029, 619, true);
-            object[] ee = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ee);
-            object[] ef = new object[5] { @__w, "/js/Client.master.js.aspx", 13629, 25, false};
-            this.__PageInspector_BeginRenderTracing(ef);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 13629, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] eg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(eg);
-            object[] eh = new object[5] { @__w, "/js/Client.master.js.aspx", 13654, 683, true};
-            this.__PageInspector_BeginRenderTracing(eh);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 13654, 683, true});
             this.WriteUTF8ResourceString(@__w, 283648, 683, true);
-            object[] ei = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ei);
-            object[] ej = new object[5] { @__w, "/js/Client.master.js.aspx", 14337, 25, false};
-            this.__PageInspector_BeginRenderTracing(ej);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 14337, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] ek = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ek);
-            object[] el = new object[5] { @__w, "/js/Client.master.js.aspx", 14362, 716, true};
-            this.__PageInspector_BeginRenderTracing(el);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 14362, 716, true});
             this.WriteUTF8ResourceString(@__w, 284331, 716, true);
-            object[] em = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(em);
-            object[] en = new object[5] { @__w, "/js/Client.master.js.aspx", 15078, 28, false};
-            this.__PageInspector_BeginRenderTracing(en);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 15078, 28, false});
             // The localized "all day" label is written twice, once here and once again below. Both
             // copies must be changed together.
             @__w.Write(LS.Tr.Do("all day", true));
-            object[] eo = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(eo);
-            object[] ep = new object[5] { @__w, "/js/Client.master.js.aspx", 15106, 400, true};
-            this.__PageInspector_BeginRenderTracing(ep);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 15106, 400, true});
             this.WriteUTF8ResourceString(@__w, 285047, 400, true);
-            object[] eq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(eq);
-            object[] er = new object[5] { @__w, "/js/Client.master.js.aspx", 15506, 23, false};
-            this.__PageInspector_BeginRenderTracing(er);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 15506, 23, false});
             @__w.Write(LS.Tr.Do("by", true));
-            object[] es = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(es);
-            object[] et = new object[5] { @__w, "/js/Client.master.js.aspx", 15529, 209, true};
-            this.__PageInspector_BeginRenderTracing(et);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 15529, 209, true});
             @__w.Write(" \' + $(\'<div/>\').text(data.EventReminders[j].User.Name).html() + \'</b>.\';\n                           " +
                     "     event += \'<b style=\"color: #334499; font-weight: normal; font-size: 11px;\">@\' +" +
                     " new moment(data.EventReminders[j].Date).format(\"");
-            object[] eu = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(eu);
-            object[] ev = new object[5] { @__w, "/js/Client.master.js.aspx", 15738, 45, false};
-            this.__PageInspector_BeginRenderTracing(ev);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 15738, 45, false});
             // This also uses the short time format. Reminder times in the list are therefore
             // formatted the same way as the same-day case above.
             @__w.Write(LS.User.Current().JMomentShortTimeFormat);
-            object[] ew = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ew);
-            object[] ex = new object[5] { @__w, "/js/Client.master.js.aspx", 15783, 693, true};
-            this.__PageInspector_BeginRenderTracing(ex);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 15783, 693, true});
             this.WriteUTF8ResourceString(@__w, 285447, 693, true);
-            object[] ey = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ey);
-            object[] ez = new object[5] { @__w, "/js/Client.master.js.aspx", 16476, 25, false};
-            this.__PageInspector_BeginRenderTracing(ez);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 16476, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] fa = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fa);
-            object[] fb = new object[5] { @__w, "/js/Client.master.js.aspx", 16501, 519, true};
-            this.__PageInspector_BeginRenderTracing(fb);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 16501, 519, true});
             this.WriteUTF8ResourceString(@__w, 286140, 519, true);
-            object[] fc = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fc);
-            object[] fd = new object[5] { @__w, "/js/Client.master.js.aspx", 17020, 28, false};
-            this.__PageInspector_BeginRenderTracing(fd);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 17020, 28, false});
             @__w.Write(LS.Tr.Do("all day", true));
-            object[] fe = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fe);
-            object[] ff = new object[5] { @__w, "/js/Client.master.js.aspx", 17048, 984, true};
-            this.__PageInspector_BeginRenderTracing(ff);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 17048, 984, true});
             this.WriteUTF8ResourceString(@__w, 286659, 984, true);
-            object[] fg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fg);
-            object[] fh = new object[5] { @__w, "/js/Client.master.js.aspx", 18032, 27, false};
-            this.__PageInspector_BeginRenderTracing(fh);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 18032, 27, false});
             // The localized Snooze and Dismiss labels are placed between resource blocks that open
             // and close their button markup.
             @__w.Write(LS.Tr.Do("Snooze", true));
-            object[] fi = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fi);
-            object[] fj = new object[5] { @__w, "/js/Client.master.js.aspx", 18059, 268, true};
-            this.__PageInspector_BeginRenderTracing(fj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 18059, 268, true});
             this.WriteUTF8ResourceString(@__w, 287643, 268, true);
-            object[] fk = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fk);
-            object[] fl = new object[5] { @__w, "/js/Client.master.js.aspx", 18327, 28, false};
-            this.__PageInspector_BeginRenderTracing(fl);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 18327, 28, false});
             @__w.Write(LS.Tr.Do("Dismiss", true));
-            object[] fm = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fm);
-            object[] fn = new object[5] { @__w, "/js/Client.master.js.aspx", 18355, 1379, true};
-            this.__PageInspector_BeginRenderTracing(fn);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 18355, 1379, true});
             this.WriteUTF8ResourceString(@__w, 287911, 1379, true);
-            object[] fo = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fo);
-            object[] fp = new object[5] { @__w, "/js/Client.master.js.aspx", 19734, 26, false};
-            this.__PageInspector_BeginRenderTracing(fp);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19734, 26, false});
               } 
             else { 
-            object[] fq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fq);
-            object[] fr = new object[5] { @__w, "/js/Client.master.js.aspx", 19760, 24, true};
-            this.__PageInspector_BeginRenderTracing(fr);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19760, 24, true});
             @__w.Write("\n                $.get(\'");
-            object[] fs = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fs);
-            object[] ft = new object[5] { @__w, "/js/Client.master.js.aspx", 19784, 25, false};
-            this.__PageInspector_BeginRenderTracing(ft);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19784, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] fu = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fu);
-            object[] fv = new object[5] { @__w, "/js/Client.master.js.aspx", 19809, 47, true};
-            this.__PageInspector_BeginRenderTracing(fv);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19809, 47, true});
             // This request is the only script a non-agent gets from this branch. Its result is not
             // used.
             @__w.Write("helpdesk/SessionHeartbeat.ashx\'); \n            ");
-            object[] fw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fw);
-            object[] fx = new object[5] { @__w, "/js/Client.master.js.aspx", 19856, 7, false};
-            this.__PageInspector_BeginRenderTracing(fx);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19856, 7, false});
             } 
-            object[] fy = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(fy);
-            object[] fz = new object[5] { @__w, "/js/Client.master.js.aspx", 19863, 31, true};
-            this.__PageInspector_BeginRenderTracing(fz);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19863, 31, true});
             // This closes a client-side if in the emitted script. Its else sends a GET to the path
             // built from the prefix and the resource that follows.
             @__w.Write("\n        }\n        else $.get(\'");
-            object[] ga = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ga);
-            object[] gb = new object[5] { @__w, "/js/Client.master.js.aspx", 19894, 25, false};
-            this.__PageInspector_BeginRenderTracing(gb);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19894, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] gc = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gc);
-            object[] gd = new object[5] { @__w, "/js/Client.master.js.aspx", 19919, 416, true};
-            this.__PageInspector_BeginRenderTracing(gd);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 19919, 416, true});
             this.WriteUTF8ResourceString(@__w, 289290, 416, true);
-            object[] ge = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ge);
-            object[] gf = new object[5] { @__w, "/js/Client.master.js.aspx", 20335, 25, false};
-            this.__PageInspector_BeginRenderTracing(gf);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 20335, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] gg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gg);
-            object[] gh = new object[5] { @__w, "/js/Client.master.js.aspx", 20360, 647, true};
-            this.__PageInspector_BeginRenderTracing(gh);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 20360, 647, true});
             this.WriteUTF8ResourceString(@__w, 289706, 647, true);
-            object[] gi = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gi);
-            object[] gj = new object[5] { @__w, "/js/Client.master.js.aspx", 21007, 25, false};
-            this.__PageInspector_BeginRenderTracing(gj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 21007, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] gk = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gk);
-            object[] gl = new object[5] { @__w, "/js/Client.master.js.aspx", 21032, 1348, true};
-            this.__PageInspector_BeginRenderTracing(gl);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 21032, 1348, true});
             this.WriteUTF8ResourceString(@__w, 290353, 1348, true);
-            object[] gm = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gm);
-            object[] gn = new object[5] { @__w, "/js/Client.master.js.aspx", 23192, 992, true};
-            this.__PageInspector_BeginRenderTracing(gn);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 23192, 992, true});
             this.WriteUTF8ResourceString(@__w, 291701, 992, true);
-            object[] go = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(go);
-            object[] gp = new object[5] { @__w, "/js/Client.master.js.aspx", 24184, 25, false};
-            this.__PageInspector_BeginRenderTracing(gp);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 24184, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] gq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gq);
-            object[] gr = new object[5] { @__w, "/js/Client.master.js.aspx", 24209, 534, true};
-            this.__PageInspector_BeginRenderTracing(gr);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 24209, 534, true});
             this.WriteUTF8ResourceString(@__w, 292693, 534, true);
-            object[] gs = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gs);
-            object[] gt = new object[5] { @__w, "/js/Client.master.js.aspx", 24743, 25, false};
-            this.__PageInspector_BeginRenderTracing(gt);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 24743, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] gu = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gu);
-            object[] gv = new object[5] { @__w, "/js/Client.master.js.aspx", 24768, 344, true};
-            this.__PageInspector_BeginRenderTracing(gv);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 24768, 344, true});
             this.WriteUTF8ResourceString(@__w, 293227, 344, true);
-            object[] gw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gw);
-            object[] gx = new object[5] { @__w, "/js/Client.master.js.aspx", 25561, 311, true};
-            this.__PageInspector_BeginRenderTracing(gx);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 25561, 311, true});
             this.WriteUTF8ResourceString(@__w, 293571, 311, true);
-            object[] gy = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(gy);
-            object[] gz = new object[5] { @__w, "/js/Client.master.js.aspx", 25872, 25, false};
-            this.__PageInspector_BeginRenderTracing(gz);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 25872, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] ha = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ha);
-            object[] hb = new object[5] { @__w, "/js/Client.master.js.aspx", 25897, 388, true};
-            this.__PageInspector_BeginRenderTracing(hb);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 25897, 388, true});
             this.WriteUTF8ResourceString(@__w, 293882, 388, true);
-            object[] hc = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hc);
-            object[] hd = new object[5] { @__w, "/js/Client.master.js.aspx", 26285, 25, false};
-            this.__PageInspector_BeginRenderTracing(hd);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 26285, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] he = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(he);
-            object[] hf = new object[5] { @__w, "/js/Client.master.js.aspx", 26310, 841, true};
-            this.__PageInspector_BeginRenderTracing(hf);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 26310, 841, true});
             this.WriteUTF8ResourceString(@__w, 294270, 841, true);
-            object[] hg = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hg);
-            object[] hh = new object[5] { @__w, "/js/Client.master.js.aspx", 27151, 25, false};
-            this.__PageInspector_BeginRenderTracing(hh);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 27151, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] hi = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hi);
-            object[] hj = new object[5] { @__w, "/js/Client.master.js.aspx", 27176, 53, true};
-            this.__PageInspector_BeginRenderTracing(hj);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 27176, 53, true});
             // The jump-to-ticket action posts to this URL with a localized prompt. The callback
             // parses the reply as JSON and navigates away only when Error is falsy.
             @__w.Write("helpdesk/HelpdeskActions.aspx?action=jumptoticket\', \'");
-            object[] hk = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hk);
-            object[] hl = new object[5] { @__w, "/js/Client.master.js.aspx", 27229, 36, false};
-            this.__PageInspector_BeginRenderTracing(hl);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 27229, 36, false});
             @__w.Write(LS.Tr.Do("Go to ticket nr", true));
-            object[] hm = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hm);
-            object[] hn = new object[5] { @__w, "/js/Client.master.js.aspx", 27265, 114, true};
-            this.__PageInspector_BeginRenderTracing(hn);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 27265, 114, true});
             @__w.Write("\', function (data) {\n        var dat = JSON.parse(data);\n        if (!dat" +
                     ".Error) {\n            window.location = \'");
-            object[] ho = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ho);
-            object[] hp = new object[5] { @__w, "/js/Client.master.js.aspx", 27379, 25, false};
-            this.__PageInspector_BeginRenderTracing(hp);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 27379, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] hq = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hq);
-            object[] hr = new object[5] { @__w, "/js/Client.master.js.aspx", 27404, 868, true};
-            this.__PageInspector_BeginRenderTracing(hr);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 27404, 868, true});
             this.WriteUTF8ResourceString(@__w, 295111, 868, true);
-            object[] hs = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hs);
-            object[] ht = new object[5] { @__w, "/js/Client.master.js.aspx", 28272, 25, false};
-            this.__PageInspector_BeginRenderTracing(ht);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 28272, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] hu = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hu);
-            object[] hv = new object[5] { @__w, "/js/Client.master.js.aspx", 28297, 370, true};
-            this.__PageInspector_BeginRenderTracing(hv);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 28297, 370, true});
             this.WriteUTF8ResourceString(@__w, 295979, 370, true);
-            object[] hw = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hw);
-            object[] hx = new object[5] { @__w, "/js/Client.master.js.aspx", 28667, 38, false};
-            this.__PageInspector_BeginRenderTracing(hx);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 28667, 38, false});
             @__w.Write(LS.Tr.Do("No notifications", true));
-            object[] hy = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(hy);
-            object[] hz = new object[5] { @__w, "/js/Client.master.js.aspx", 28705, 68, true};
-            this.__PageInspector_BeginRenderTracing(hz);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 28705, 68, true});
             @__w.Write(".<\\/td><\\/tr>\');\n            $(\'#notifications a img\').attr(\'src\', \'");
-            object[] ia = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ia);
-            object[] ib = new object[5] { @__w, "/js/Client.master.js.aspx", 28773, 25, false};
-            this.__PageInspector_BeginRenderTracing(ib);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 28773, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] ic = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ic);
-            object[] id = new object[5] { @__w, "/js/Client.master.js.aspx", 28798, 753, true};
-            this.__PageInspector_BeginRenderTracing(id);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 28798, 753, true});
             this.WriteUTF8ResourceString(@__w, 296349, 753, true);
-            object[] ie = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ie);
-            object[] ig = new object[5] { @__w, "/js/Client.master.js.aspx", 29551, 25, false};
-            this.__PageInspector_BeginRenderTracing(ig);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 29551, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] ih = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ih);
-            object[] ii = new object[5] { @__w, "/js/Client.master.js.aspx", 29576, 357, true};
-            this.__PageInspector_BeginRenderTracing(ii);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 29576, 357, true});
             this.WriteUTF8ResourceString(@__w, 297102, 357, true);
-            object[] ij = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(ij);
-            object[] ik = new object[5] { @__w, "/js/Client.master.js.aspx", 29933, 25, false};
-            this.__PageInspector_BeginRenderTracing(ik);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 29933, 25, false});
             @__w.Write(LS.General.PathPrefix());
-            object[] il = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(il);
-            object[] im = new object[5] { @__w, "/js/Client.master.js.aspx", 29958, 94, true};
-            this.__PageInspector_BeginRenderTracing(im);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
+            this.__PageInspector_BeginRenderTracing(new object[5] { @__w, "/js/Client.master.js.aspx", 29958, 94, true});
             // After reporting the inactive-agent error, the emitted script removes the parent
             // element of the clicked item.
             @__w.Write("helpdesk/HelpdeskActions2.aspx?action=inactiveagenterror\');\n    $(this).parent" +
                     "().remove();\n});");
-            object[] @in = new object[1] { @__w};
-            this.__PageInspector_EndRenderTracing(@in);
+            this.__PageInspector_EndRenderTracing(new object[1] { @__w});
         }
         
         /// <summary>
