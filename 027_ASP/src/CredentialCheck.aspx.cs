@@ -30,23 +30,23 @@ public partial class CredentialCheck : NoViewStatePage, IReadOnlySessionState, I
             if (aDCheck.Length > 1)
             {
                 var checkAD = CheckNTUser.Check(aDCheck[1], password, aDCheck[0], HttpContext.Current.Request["thisdom"]);
-                JsReturnObject enotzizeJson = checkAD;
+                JsReturnObject answer = checkAD;
 
-                enotzizeJson.AddedRows.Add(new string[]
+                answer.AddedRows.Add(new string[]
                 {
                     aDCheck[0] + @"\" + aDCheck[1]
                 });
-                Response.Write(JSONHelper.ToJSON(enotzizeJson));
+                Response.Write(JSONHelper.ToJSON(answer));
             }
             else
             {
-                var charster = domain.Split('@');
-                if (charster.Length < 2)
+                var upnParts = domain.Split('@');
+                if (upnParts.Length < 2)
                 {
-                    string bk = ".";
-                    var checkAD = CheckNTUser.Check(aDCheck[0], password, bk, HttpContext.Current.Request["thisdom"]);
+                    string logonDomain = ".";
+                    var checkAD = CheckNTUser.Check(aDCheck[0], password, logonDomain, HttpContext.Current.Request["thisdom"]);
                     var debug = int.Parse(checkAD.Emsg);
-                    JsReturnObject enotzizeJson = checkAD;
+                    JsReturnObject answer = checkAD;
                     string addedRow = @".\" + aDCheck[0];
 
                     ///added on off chance that LDAP says there aren't any available LDAP servers
@@ -57,40 +57,40 @@ public partial class CredentialCheck : NoViewStatePage, IReadOnlySessionState, I
 
                         if (properties.DomainName == "")
                         {
-                            bk = Dns.GetHostName();
+                            logonDomain = Dns.GetHostName();
                         }
                         else
                         {
 
-                            bk = properties.DomainName.Split('.')[0];
+                            logonDomain = properties.DomainName.Split('.')[0];
                         }
-                        checkAD = CheckNTUser.Check(aDCheck[0], password, bk, HttpContext.Current.Request["thisdom"]);
+                        checkAD = CheckNTUser.Check(aDCheck[0], password, logonDomain, HttpContext.Current.Request["thisdom"]);
                         var debug1 = int.Parse(checkAD.Emsg);
 
-                        enotzizeJson = checkAD;
-                        addedRow = bk + @"\" + aDCheck[0];
+                        answer = checkAD;
+                        addedRow = logonDomain + @"\" + aDCheck[0];
                     }
 
-                    enotzizeJson.AddedRows.Add(new string[]
+                    answer.AddedRows.Add(new string[]
                 {
                     addedRow
                 });
 
-                    Response.Write(JSONHelper.ToJSON(enotzizeJson));
+                    Response.Write(JSONHelper.ToJSON(answer));
                 }
                 else
                 {
-                    JsReturnObject enotzizeJson = new JsReturnObject();
-                    enotzizeJson.Emsg = (2).ToString();
-                    enotzizeJson.AddedRows.Add(new string[]
+                    JsReturnObject answer = new JsReturnObject();
+                    answer.Emsg = (2).ToString();
+                    answer.AddedRows.Add(new string[]
                     {
                         ""
                     });
-                    enotzizeJson.AddedRows.Add(new string[]
+                    answer.AddedRows.Add(new string[]
                     {
                         aDCheck[0]
                     });
-                    Response.Write(JSONHelper.ToJSON(enotzizeJson));
+                    Response.Write(JSONHelper.ToJSON(answer));
 
                 }
             }

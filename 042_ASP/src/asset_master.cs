@@ -43,10 +43,10 @@ __w.Write(LS.General.PathPrefix());
 this.WriteUTF8ResourceString(__w, 133666, 445, true);
 
 // Counts the type-66 assets other than this one, with the id passed as a parameter.
-string cw = "SELECT count(AssetID) FROM tblAssets WHERE Assettype=66 AND AssetID <> @thisid"; System.Data.IDbDataParameter[] cv = new System.Data.IDbDataParameter[1]; cv[0] = LS.DB.NewDBParameter("@thisid", this.Request["assetid"]);
+string query = "SELECT count(AssetID) FROM tblAssets WHERE Assettype=66 AND AssetID <> @thisid"; System.Data.IDbDataParameter[] queryParameters = new System.Data.IDbDataParameter[1]; queryParameters[0] = LS.DB.NewDBParameter("@thisid", this.Request["assetid"]);
 // When there are none, the add-to-location click goes straight to Map.aspx with new=1, since there
 // is no existing location to offer. Otherwise the user picks one in a dialog.
-if ((int.Parse(((object)(LS.DB.ExecuteScalar(cw, cv))).ToString())) == 0)
+if ((int.Parse(((object)(LS.DB.ExecuteScalar(query, queryParameters))).ToString())) == 0)
 {
 __w.Write("\n                window.location = '");
 __w.Write(LS.General.PathPrefix());

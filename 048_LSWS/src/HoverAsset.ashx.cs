@@ -29,9 +29,9 @@ namespace LS.WS
                     if (context.Request["comp"].Length >= 3 && context.Request["comp"].Substring(0, 3) == "u||")
                     {
                         User.Current().CheckRoleRedirect(LS.Enums.Permission.AccessAssetManagement);
-                        string sqlx = "SELECT username FROM htblusers WHERE userid = @p1";
+                        string sql = "SELECT username FROM htblusers WHERE userid = @p1";
                         
-                        string currentusername = DB.ExecuteScalar(sqlx, true, DB.NewDBParameter("@p1", User.Current().UserID)).ToString();
+                        string currentusername = DB.ExecuteScalar(sql, true, DB.NewDBParameter("@p1", User.Current().UserID)).ToString();
                         string[] userinfoarray = context.Request["comp"].Substring(3, context.Request["comp"].Length - 3).Split(new string[] { "||" }, System.StringSplitOptions.None);
 
                         if (!userinfoarray[1].Equals(currentusername) && !String.IsNullOrWhiteSpace(userinfoarray[1]))
@@ -67,9 +67,9 @@ namespace LS.WS
                     // User is a HELPDESKUSER
                     else if (context.Request["comp"].Length >= 5 && context.Request["comp"].Substring(0, 5) == "hdu||")
                     {
-                        string sqly = "SELECT username FROM htblusers WHERE userid = @p1";
+                        string sql = "SELECT username FROM htblusers WHERE userid = @p1";
                         
-                        string currentusername = DB.ExecuteScalar(sqly, true, DB.NewDBParameter("@p1", User.Current().UserID)).ToString();
+                        string currentusername = DB.ExecuteScalar(sql, true, DB.NewDBParameter("@p1", User.Current().UserID)).ToString();
                         string[] userinfoarray = context.Request["comp"].Substring(3, context.Request["comp"].Length - 3).Split(new string[] { "||" }, System.StringSplitOptions.None);
 
                         if (!userinfoarray[1].Equals(currentusername) && !String.IsNullOrWhiteSpace(userinfoarray[1]))
