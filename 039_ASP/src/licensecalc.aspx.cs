@@ -5,12 +5,12 @@ public class licensecalc : LS.NoViewStatePage, System.Web.SessionState.IReadOnly
     public System.Data.DataTable dscomputers;
     protected System.Web.Profile.DefaultProfile Profile {
         get {
-            return (System.Web.Profile.DefaultProfile)(object)this.Context.Profile;
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
     protected ASP.global_asax ApplicationInstance {
         get {
-            return (ASP.global_asax)(object)this.Context.ApplicationInstance;
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
     protected void Page_Load(object sender, System.EventArgs e) {

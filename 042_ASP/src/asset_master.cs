@@ -46,7 +46,7 @@ this.WriteUTF8ResourceString(__w, 133666, 445, true);
 string query = "SELECT count(AssetID) FROM tblAssets WHERE Assettype=66 AND AssetID <> @thisid"; System.Data.IDbDataParameter[] queryParameters = new System.Data.IDbDataParameter[1]; queryParameters[0] = LS.DB.NewDBParameter("@thisid", this.Request["assetid"]);
 // When there are none, the add-to-location click goes straight to Map.aspx with new=1, since there
 // is no existing location to offer. Otherwise the user picks one in a dialog.
-if ((int.Parse(((object)(LS.DB.ExecuteScalar(query, queryParameters))).ToString())) == 0)
+if ((int.Parse(LS.DB.ExecuteScalar(query, queryParameters).ToString())) == 0)
 {
 __w.Write("\n                window.location = '");
 __w.Write(LS.General.PathPrefix());
