@@ -80,7 +80,7 @@ namespace ASP {
             #line 1 "/reportdet.aspx"
 // Access is checked before any query runs or any markup is written, so a user without the
 // permission never triggers the database calls below.
-LS.User.Current().CheckRoleRedirect((LS.Enums.Permission) 1);
+LS.User.Current().CheckRoleRedirect(LS.Enums.Permission.ADMIN_PART_USERS);
             
             #line default
             #line hidden
