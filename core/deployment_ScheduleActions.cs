@@ -240,8 +240,7 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
             // Codes are 1-based and the array is 0-based, so code 1 maps to index 0.
             weekDaysNames.Add(daysOfTheWeek[dayCode - 1]);
         }
-        string WeekDaysString = String.Join(", ", weekDaysNames.ToArray());
-        return WeekDaysString;
+        return String.Join(", ", weekDaysNames.ToArray());
     }
 
     /// <summary>
@@ -250,8 +249,7 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
     /// </summary>
     protected string MonthIntToString(int bits)
     {
-        int monthAsInt = bits;
-        char[] monthAsBitArray = Convert.ToString(monthAsInt, 2).ToCharArray();
+        char[] monthAsBitArray = Convert.ToString(bits, 2).ToCharArray();
         System.Collections.ArrayList monthIndexes = new System.Collections.ArrayList();
 
         // This uses the same lowest-bit-first scan as bitIntToNumbers, so the days come out in
@@ -278,8 +276,7 @@ public class deployment_ScheduleActions : LS.NoViewStatePage
                         : ((lastDigit == "2") ? "nd" : ((lastDigit == "3") ? "rd" : "th"))));
             monthIndexesWithTh.Add(value + th);
         }
-        string monthsString = String.Join(", ", monthIndexesWithTh.ToArray());
-        return monthsString;
+        return String.Join(", ", monthIndexesWithTh.ToArray());
     }
 
     /// <summary>
