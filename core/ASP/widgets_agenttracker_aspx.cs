@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 namespace ASP
 {
     /// <summary>
-    /// ~/Widgets/AgentTracker.aspx: the members of the compiled class that 001_ASP/src/ASP/widgets_agenttracker_aspx.cs
+    /// ~/Widgets/AgentTracker.aspx: the members of the compiled class that core/ASP/widgets_agenttracker_aspx.WidgetForm.cs
     /// lacks: the widget form with the markup's controls (in the order __RenderWidgetForm renders them) and
     /// the page: the title script, the form, the range, per tracker table its figures, chart and data
     /// table, and per tracked agent his details and subscriptions.
