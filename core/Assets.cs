@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 /// <summary>
-/// Code-behind of ~/Assets.aspx (ASP.assets_aspx, 042_ASP): the lists the asset grid and its mass
+/// Code-behind of ~/Assets.aspx (ASP.assets_aspx): the lists the asset grid and its mass
 /// edit read (custom field headers, states, asset types, scan servers) and the asset count for the
 /// licence limit.
 /// </summary>

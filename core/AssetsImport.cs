@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/AssetsImport.aspx (ASP.assetsimport_aspx, 034_ASP): a GET shows the upload
+/// Code-behind of ~/AssetsImport.aspx (ASP.assetsimport_aspx): a GET shows the upload
 /// form; the page's script posts the chosen CSV file (FileImportAssets) back here, which keeps its
 /// text in the session for Configuration/DatabaseOptions/Options.aspx?action=assetimports to
 /// validate and import.

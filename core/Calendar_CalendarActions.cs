@@ -7,7 +7,7 @@ using LS;
 using Newtonsoft.Json.Linq;
 
 /// <summary>
-/// Code-behind of ~/Calendar/CalendarActions.aspx (ASP.calendar_calendaractions_aspx, 014_ASP): the
+/// Code-behind of ~/Calendar/CalendarActions.aspx (ASP.calendar_calendaractions_aspx): the
 /// event dialog's form, the action that makes the current agent the creator of an event, the
 /// save of the dialog's form (a new event, a clone, or the agent's own event), answered with JSON
 /// {Error, Emsg} (Emsg: the event's id), and the delete of an event.

@@ -4,7 +4,7 @@ using LS;
 
 /// <summary>
 /// ~/configuration/AssetPages/AssetpagesActions.aspx, the endpoint that the asset pages
-/// configuration (007_ASP) posts to: save of a setting (action=save&amp;id=&lt;input id&gt;&amp;val=),
+/// configuration posts to: save of a setting (action=save&amp;id=&lt;input id&gt;&amp;val=),
 /// the add forms (state, action, vendor link) and their saves, the row deletes (rel of the delete link) and the cell edits
 /// of the four tables (table, key = the row's key cell, column = the cell's axis, val).
 /// </summary>

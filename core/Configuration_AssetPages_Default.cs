@@ -4,8 +4,8 @@ using System.IO;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/configuration/AssetPages/Default.aspx (ASP.configuration_assetpages_default_aspx,
-/// 007_ASP): the asset page settings, asset states, asset actions (with the icons of ~/actions),
+/// Code-behind of ~/configuration/AssetPages/Default.aspx (ASP.configuration_assetpages_default_aspx):
+/// the asset page settings, asset states, asset actions (with the icons of ~/actions),
 /// asset custom fields and vendor links the page lists.
 /// </summary>
 public partial class Configuration_AssetPages_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

@@ -5,8 +5,8 @@ using System.Web;
 using LS;
 
 /// <summary>
-/// ~/Configuration/DatabaseOptions/Options.aspx as far as the asset import screen (AssetsImport.aspx,
-/// 034_ASP) and the database page (022_part: action=changeshrinkoption, value=true|false) call it: action=assetimports on the CSV file the screen uploaded (kept in the session).
+/// ~/Configuration/DatabaseOptions/Options.aspx as far as the asset import screen (AssetsImport.aspx)
+/// and the database page (action=changeshrinkoption, value=true|false) call it: action=assetimports on the CSV file the screen uploaded (kept in the session).
 /// Its first line names the columns (AssetName, AssetType, Domain, IPAddress, Description, FQDN of
 /// tblAssets; Manufacturer, Model, Serialnumber, State of tblAssetCustom). type=validate lists what
 /// is wrong or answers "Everything checked out."; type=import writes one asset per line.
@@ -21,7 +21,7 @@ public class Configuration_DatabaseOptions_Options : NoViewStatePage, System.Web
         Response.CacheControl = "no-cache";
         if (Request["action"] == "changeshrinkoption")
         {
-            // The database page's "Shrink database log" box (022_part).
+            // The database page's "Shrink database log" box.
             DB.ExecuteNonQuery("UPDATE tblGlobals SET ValueBool = @p1 WHERE config = 'shrinklog'", DB.NewDBParameter("@p1", Request["value"] == "true"));
             return;
         }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 /// <summary>
-/// Code-behind of ~/configuration/Default.aspx (031_part): what the licence page's markup reads.
+/// Code-behind of ~/configuration/Default.aspx: what the licence page's markup reads.
 /// The licence itself is LS.User.Current().License; the page only names its parts.
 /// </summary>
 public partial class Configuration_Default

@@ -5,8 +5,8 @@ using System.IO;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/configuration/UserPages/Default.aspx (ASP.configuration_userpages_default_aspx,
-/// 045_ASP): the custom actions of the user pages, the icons of ~/actions they can show and the
+/// Code-behind of ~/configuration/UserPages/Default.aspx (ASP.configuration_userpages_default_aspx):
+/// the custom actions of the user pages, the icons of ~/actions they can show and the
 /// allowed administrator accounts.
 /// </summary>
 public class Configuration_UserPages_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

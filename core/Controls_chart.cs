@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using LS;
 
 /// <summary>
-/// Code-behind of the chart widget (ASP.widgets_chart_aspx, 026_ASP): a saved report (tsysreports)
+/// Code-behind of the chart widget (ASP.widgets_chart_aspx): a saved report (tsysreports)
 /// drawn by the page's jqPlot script. The report's first column gives the labels (ticks), each
 /// numeric column after it a series (legend); showtop limits the rows. Settings (chart type,
 /// report, top, height, data table, legend and its position) are saved by the widget's form.

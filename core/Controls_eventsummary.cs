@@ -5,8 +5,8 @@ using System.Xml.Linq;
 using LS;
 
 /// <summary>
-/// The other half of the event summary widget (Controls_eventsummary, 026_ASP
-/// eventsummary.aspx.cs, which builds the form and renders): its fields and their loading. The
+/// The other half of the event summary widget (Controls_eventsummary,
+/// core/eventsummary.aspx.cs, which builds the form and renders): its fields and their loading. The
 /// widget counts the event log entries (tblNtlog) of the last X days per source, of the assets of
 /// a domain (all when empty) and domain role (0 all, 2 servers, 3 workstations). Its settings
 /// are the widget's State: &lt;state&gt;&lt;domain/&gt;&lt;domainrole/&gt;&lt;days/&gt;&lt;/state&gt;.

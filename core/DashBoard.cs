@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 using System.Xml.Linq;
 
 /// <summary>
-/// The alert-report widget (~/Widgets/DashBoard.aspx, 023_ASP): the reports of the dashboard page
+/// The alert-report widget (~/Widgets/DashBoard.aspx): the reports of the dashboard page
 /// chosen in its settings (State &lt;SelectPage&gt;, saved by the widget's form) grouped by
 /// priority, each with its row count.
 /// </summary>

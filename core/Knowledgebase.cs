@@ -7,7 +7,7 @@ using LS.Controllers;
 using LS.Models;
 
 /// <summary>
-/// Code-behind of ~/Knowledgebase/Default.aspx (ASP.knowledgebase_default_aspx, 015_ASP): the
+/// Code-behind of ~/Knowledgebase/Default.aspx (ASP.knowledgebase_default_aspx): the
 /// categories the user sees (Session["kbcategories"]) and, by the query, the articles to show:
 /// ?kbid= the article (and its files in Knowledgebase/kbfiles), ?catid= a category's articles,
 /// ?srch= the articles that hold the search of Session["kbsrch"].

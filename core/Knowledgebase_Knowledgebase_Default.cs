@@ -4,7 +4,7 @@ using System.Data;
 
 /// <summary>
 /// Code-behind of ~/Knowledgebase/KnowledgebaseOptions/Default.aspx
-/// (ASP.knowledgebase_knowledgebaseoptions_default_aspx, 044_ASP): the knowledge base settings of
+/// (ASP.knowledgebase_knowledgebaseoptions_default_aspx): the knowledge base settings of
 /// the helpdesk setup row and the categories that the options form shows.
 /// </summary>
 public class Knowledgebase_Knowledgebase_Default : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState

@@ -5,11 +5,11 @@ using LS;
 using Newtonsoft.Json.Linq;
 
 /// <summary>
-/// Code-behind of ~/Knowledgebase/KnowledgebaseOptions/KnowledgebaseActions.aspx (043_ASP): a GET
+/// Code-behind of ~/Knowledgebase/KnowledgebaseOptions/KnowledgebaseActions.aspx: a GET
 /// writes the form of Request["action"] (the compiled class); a POST saves it: a category's team
 /// access (kbteampermissions, answered with JSON), a new category, a new article and an edited
 /// article with their attachments (~/Knowledgebase/kbfiles/&lt;kbid&gt;_&lt;name&gt;); and the saves of
-/// the options page (044): the settings, a category's name, colour, user access and order, its delete.
+/// the options page: the settings, a category's name, colour, user access and order, its delete.
 /// A change of a category or its teams makes each session read its categories again (global_asax).
 /// </summary>
 public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
@@ -36,7 +36,7 @@ public class Knowledgebase_Knowledgebase_KnowledgebaseActions : NoViewStatePage
                 Application["kbcategorieschanged"] = new object();
                 break;
             case "savesettings":
-                // The knowledge base options (044): the helpdesk setup row's knowledge base fields.
+                // The knowledge base options: the helpdesk setup row's knowledge base fields.
                 DB.ExecuteNonQuery("UPDATE htblhelpdesksetup SET kbenabled = @p1, kbagentonly = @p2, showkbembeddedimages = @p3, kbattachmentstop = @p4, maxkbarticles = @p5",
                     DB.NewDBParameter("@p1", Request.Form["kbenabled"] == "true"), DB.NewDBParameter("@p2", Request.Form["kbagentonly"] == "true"), DB.NewDBParameter("@p3", Request.Form["showkbembeddedimages"] == "true"),
                     DB.NewDBParameter("@p4", Request.Form["kbattachmentstop"] == "true"), DB.NewDBParameter("@p5", int.Parse(Request.Form["maxkbarticles"])));

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 /// <summary>
-/// Code-behind of ~/Map.aspx (ASP.map_aspx, 042_ASP): the location of Request["AssetID"] and the
+/// Code-behind of ~/Map.aspx (ASP.map_aspx): the location of Request["AssetID"] and the
 /// assets pinned on its map (location relations, type 14) with their related users; the post of
 /// its Save map (name, description).
 /// </summary>

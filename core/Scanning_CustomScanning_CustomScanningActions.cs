@@ -4,7 +4,7 @@ using LS;
 
 /// <summary>
 /// ~/Scanning/CustomScanning/CustomScanningActions.aspx, where the custom scanning page's links
-/// (024_part Default.aspx) go: the add forms of a file scan (frmaddTsysfiles) and a registry scan
+/// (site/Scanning/CustomScanning/Default.aspx) go: the add forms of a file scan (frmaddTsysfiles) and a registry scan
 /// (frmaddTsysregistry), which post back here under their link's rel (editTsysfiles,
 /// editTsysregistry) and return to the page; the lists' inline edit posts a row's fields with its id
 /// (VersionID, RegID) under the same actions and its delete link under its rel (delTsysfiles,

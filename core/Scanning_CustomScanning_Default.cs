@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 /// <summary>
-/// Code-behind members of ~/Scanning/CustomScanning/Default.aspx (024_part): the file and registry
+/// Code-behind members of ~/Scanning/CustomScanning/Default.aspx: the file and registry
 /// scan definitions the markup lists.
 /// </summary>
 public partial class Scanning_CustomScanning_Default

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 
 /// <summary>
-/// The member of the scan server page's code-behind (025_ASP Default.aspx.cs) that its files lack:
+/// The member of the scan server page's code-behind (core/Scanning_ScanningMethods_ScanServer.Init.cs) that its files lack:
 /// db, the database as its Page_Init calls it, each ? of the statement taking the next value.
 /// </summary>
 public partial class Scanning_ScanningMethods_ScanServer

@@ -4,11 +4,11 @@ using System.Data;
 
 /// <summary>
 /// The actions of Scanning/ScanningMethods/ScanningServerActions.aspx that the Server Options page
-/// (011_part, configuration_ServerOptions_Default) posts, each answering a text: setserversettings
+/// (configuration_ServerOptions_Default) posts, each answering a text: setserversettings
 /// (the page's form, for ?server=) and scanwarranty (queues warranty scans for the scanning service:
 /// all=true every computer, else comp= the asset kind or "failed", nonparseonly=, old=); its delete
 /// link delserver (&amp;server=); and getscantime, which the edit-target popup posts. The rest of
-/// the page is 025_ASP's.
+/// the page is in core/ScanningServerActions.aspx.cs and the class's other files.
 /// </summary>
 public partial class Scanning_ScanningMethods_ScanningServerActions : LS.NoViewStatePage
 {

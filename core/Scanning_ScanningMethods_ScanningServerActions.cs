@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 
 /// <summary>
 /// The members of the code-behind of ~/Scanning/ScanningMethods/ScanningServerActions.aspx
-/// (ASP.scanning_scanningmethods_scanningserveractions_aspx, 025_ASP) that its two files lack: the
+/// (ASP.scanning_scanningmethods_scanningserveractions_aspx) that its two files lack: the
 /// forms and controls the compiled class builds, the tables its popups list, the scan target or
 /// preferred domain controller being edited, and the upload that hands a CSV file to
 /// handleImportFile.

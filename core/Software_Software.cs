@@ -1,7 +1,7 @@
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// Code-behind of ~/Software/Software.master (ASP.software_software_master, 036_ASP): the
+/// Code-behind of ~/Software/Software.master (ASP.software_software_master): the
 /// placeholders the compiled class sets.
 /// </summary>
 public class Software_Software : LS.MasterPage

@@ -1,6 +1,6 @@
 using System.Data;
 
-/// <summary>The other half of Software_licenses_SoftwareLicenses (039_ASP): the licence list it loads.</summary>
+/// <summary>The other half of Software_licenses_SoftwareLicenses: the licence list it loads.</summary>
 public partial class Software_licenses_SoftwareLicenses
 {
     protected DataTable TblLicenses;

@@ -3,7 +3,7 @@ using System.Globalization;
 using LS;
 
 /// <summary>
-/// ~/UserActions.aspx, the endpoint the user page's script (user.aspx, 034_ASP) posts to:
+/// ~/UserActions.aspx, the endpoint the user page's script (user.aspx) posts to:
 /// action=saveuser stores the posted details of ?username=&amp;userdomain= in tblADusers (a new row
 /// when the user is not there yet) and replaces the user's asset relations with the posted rows
 /// (relAssetID, relType, relDate, relComment); action=deleteuser removes the user and its relations.

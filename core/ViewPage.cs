@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/Default.aspx (ASP.default_aspx, 034_ASP), the dashboard: its tabs are the
+/// Code-behind of ~/Default.aspx (ASP.default_aspx), the dashboard: its tabs are the
 /// dashboard pages (tsysPages, shared by all users) that the master's dsTabs hands to the tab bar,
 /// ?tabID= picks the current one (the first, the Main page, by default); the widget panel lists
 /// the widgets (tsysWidgets) that can be dragged onto a tab, and the layout template the user chose

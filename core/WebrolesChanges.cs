@@ -1,4 +1,4 @@
-/// <summary>Code-behind of ~/WebrolesChanges.aspx (027_ASP): the notice on the web roles of version 6.0.</summary>
+/// <summary>Code-behind of ~/WebrolesChanges.aspx: the notice on the web roles of version 6.0.</summary>
 public class WebrolesChanges : LS.NoViewStatePage
 {
 }

@@ -7,7 +7,7 @@ using LS;
 
 /// <summary>
 /// The agent tracker widget's controls (its markup, AgentTracker.aspx) and the settings that the data
-/// work (LoadData, AgentTracker.2.aspx.cs) reads: the range as the user writes it (datestart, dateend)
+/// work (LoadData, core/Widgets_AgentTracker.ChartData.cs) reads: the range as the user writes it (datestart, dateend)
 /// and as the procedures take it (techdatestart, techdateend), and the tracked agent (ticketuserid).
 /// </summary>
 public partial class Widgets_AgentTracker

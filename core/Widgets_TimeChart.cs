@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using LS;
 
 /// <summary>
-/// Code-behind of the time chart widget (ASP.widgets_timechart_aspx, 023_ASP): how many rows of a
+/// Code-behind of the time chart widget (ASP.widgets_timechart_aspx): how many rows of a
 /// saved report (tsysreports) fall in each hour, day, month or year of the chosen time range, by
 /// the report's first date column ("Totals"), with their average ("Average of Totals"). Settings
 /// (chart type, report, series, legend, range, height) are saved by the widget's form.

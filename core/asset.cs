@@ -1,7 +1,7 @@
 using System.Data;
 
 /// <summary>
-/// Code-behind of ~/asset.aspx (ASP.asset_aspx, 030_ASP), the asset summary inside ~/asset.master.
+/// Code-behind of ~/asset.aspx (ASP.asset_aspx), the asset summary inside ~/asset.master.
 /// For a location (asset type 66) it loads the assets placed on its map into the master's
 /// coordinates, each with the users related to it, as the location print preview does.
 /// </summary>

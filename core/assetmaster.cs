@@ -3,7 +3,7 @@ using System.Data;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// Code-behind of ~/asset.master (ASP.asset_master, 042_ASP): the asset of Request["AssetID"] that
+/// Code-behind of ~/asset.master (ASP.asset_master): the asset of Request["AssetID"] that
 /// the asset pages show, its location, and the placeholders the compiled class sets.
 /// </summary>
 public class assetmaster : LS.MasterPage

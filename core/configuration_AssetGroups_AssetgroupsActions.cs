@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 
 /// <summary>
 /// Code-behind of ~/configuration/Assetgroups/AssetgroupsActions.aspx
-/// (ASP.configuration_assetgroups_assetgroupsactions_aspx, 005_ASP): the lists and rows the popups
+/// (ASP.configuration_assetgroups_assetgroupsactions_aspx): the lists and rows the popups
 /// show (IP locations in tsysIPLocations, a group's filters in tsysAssetGroupFilters, the filter
 /// editor's choices), and the saves their posts make, each answered "SUCCESS": an IP location
 /// (LocationID empty adds one), a group (groupname), a filter (filterType; filterID edits one),

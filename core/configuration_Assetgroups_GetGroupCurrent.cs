@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/configuration/Assetgroups/GetGroupCurrent.aspx?GID= (005_ASP): the assets in
+/// Code-behind of ~/configuration/Assetgroups/GetGroupCurrent.aspx?GID=: the assets in
 /// the asset group (tblAssetGroupLink, or for a dynamic group those its filters select), the
 /// assets missing from it, and the free assets (in no group), each with the columns it shows.
 /// </summary>

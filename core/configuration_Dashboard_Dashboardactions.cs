@@ -4,7 +4,7 @@ using LS;
 
 /// <summary>
 /// ~/configuration/Dashboard/Dashboardactions.aspx, the endpoint the dashboard configuration page
-/// (033_ASP) posts its edits to: a page's name or image, a new or deleted page, the order and
+/// posts its edits to: a page's name or image, a new or deleted page, the order and
 /// column of the reports on a page, a report's colours or removal, the refresh interval and the
 /// asset page compliance option. GET action=addpage answers the new page's form.
 /// </summary>

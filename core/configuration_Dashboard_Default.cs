@@ -3,8 +3,8 @@ using System.Data;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/configuration/Dashboard/Default.aspx (ASP.configuration_dashboard_default_aspx,
-/// 033_ASP): the dashboard pages, the reports on each page's three columns and the refresh and
+/// Code-behind of ~/configuration/Dashboard/Default.aspx (ASP.configuration_dashboard_default_aspx):
+/// the dashboard pages, the reports on each page's three columns and the refresh and
 /// compliance settings the page lists.
 /// </summary>
 public class configuration_Dashboard_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

@@ -5,8 +5,8 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// Code-behind of ~/configuration/HelpdeskEmail/Default.aspx (ASP.configuration_helpdeskemail_default_aspx,
-/// 008_ASP): the e-mail accounts, the e-mail settings of the helpdesk setup, the scanning servers,
+/// Code-behind of ~/configuration/HelpdeskEmail/Default.aspx (ASP.configuration_helpdeskemail_default_aspx):
+/// the e-mail accounts, the e-mail settings of the helpdesk setup, the scanning servers,
 /// the regex filters, the dispatching rules, the automatic closing rules and the e-mail templates.
 /// </summary>
 public partial class configuration_HelpdeskEmail_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

@@ -7,8 +7,8 @@ using LS.Enums;
 
 /// <summary>
 /// The rest of the code-behind of ~/configuration/HelpdeskEmail/HelpdeskEmailActions.aspx
-/// (008_ASP; its stub holds only the class line): the dialogs' forms and the controls of the
-/// add-account form (helpdeskemailactions.aspx).
+/// (its stub core/helpdeskemailactions.aspx.cs holds only the class line): the dialogs' forms and
+/// the controls of the add-account form (site/configuration/HelpdeskEmail/HelpdeskEmailActions.aspx).
 /// </summary>
 public partial class configuration_HelpdeskEmail_HelpdeskEmailActions
 {

@@ -5,8 +5,8 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// ~/configuration/HelpdeskLook/HelpdeskLookActions.aspx, the posts of the helpdesk look page
-/// (021): the logo's upload form (action=hdlogo, GET) and its upload (POST, file logo, kept as the
+/// ~/configuration/HelpdeskLook/HelpdeskLookActions.aspx, the posts of the helpdesk look page:
+/// the logo's upload form (action=hdlogo, GET) and its upload (POST, file logo, kept as the
 /// one file of ~/helpdesk/logo/ that the header shows), the look's fields (save) and the logo's
 /// delete (deletelogo). A post answers {Emsg, AddedRows}.
 /// </summary>

@@ -9,7 +9,7 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// Code-behind of ~/configuration/HelpdeskUsers/HelpdeskUsersActions.aspx (032_ASP): the popups
+/// Code-behind of ~/configuration/HelpdeskUsers/HelpdeskUsersActions.aspx: the popups
 /// that add teams and helpdesk users, set agents' teams, roles' permissions, teams' ticket types,
 /// copy an agent's setup, edit a user and upload the user's picture. A GET loads what the form
 /// of Request["action"] lists; a POST of that form saves it. Request["op"] writes the forms of

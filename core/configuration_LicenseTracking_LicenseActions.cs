@@ -6,8 +6,8 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// Code-behind of ~/Software/licenses/LicenseActions.aspx (ASP.software_licenses_licenseactions_aspx,
-/// 039_ASP): the dialogs' forms and the rows LS.CF.LicenseActions.Load reads for the action.
+/// Code-behind of ~/Software/licenses/LicenseActions.aspx (ASP.software_licenses_licenseactions_aspx):
+/// the dialogs' forms and the rows LS.CF.LicenseActions.Load reads for the action.
 /// </summary>
 public partial class configuration_LicenseTracking_LicenseActions : NoViewStatePage
 {

@@ -3,11 +3,10 @@ using System.Data;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// Code-behind of the Server Options page (011_part Default.aspx, served at
-/// ~/configuration/ServerOptions/Default.aspx; its first class name Configuration_DatabaseServer_Default
-/// is the database-server page's, 022_part): the scan servers (?server= the one shown, else the first)
-/// and the options of the shown one, from tsysASServers. The form posts to
-/// Scanning/ScanningMethods/ScanningServerActions.aspx (setserversettings, scanwarranty).
+/// Code-behind of the Server Options page (~/configuration/ServerOptions/Default.aspx; its first
+/// class name Configuration_DatabaseServer_Default is the database-server page's): the scan servers
+/// (?server= the one shown, else the first) and the options of the shown one, from tsysASServers.
+/// The form posts to Scanning/ScanningMethods/ScanningServerActions.aspx (setserversettings, scanwarranty).
 /// </summary>
 public class configuration_ServerOptions_Default : LS.NoViewStatePage
 {

@@ -5,8 +5,8 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// Code-behind of ~/configuration/TicketContent/Default.aspx (ASP.configuration_ticketcontent_default_aspx,
-/// 006_ASP): the teams, ticket types, states, priorities, agents and reply-template categories the
+/// Code-behind of ~/configuration/TicketContent/Default.aspx (ASP.configuration_ticketcontent_default_aspx):
+/// the teams, ticket types, states, priorities, agents and reply-template categories the
 /// page lists, the helpdesk setup's defaults, the type icons and the colour palette.
 /// </summary>
 public partial class configuration_TicketContent_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

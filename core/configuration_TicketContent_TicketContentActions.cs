@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 
 /// <summary>
 /// Code-behind of ~/configuration/TicketContent/TicketContentActions.aspx
-/// (ASP.configuration_ticketcontent_ticketcontentactions_aspx, 006_ASP): the dialogs' forms, the
+/// (ASP.configuration_ticketcontent_ticketcontentactions_aspx): the dialogs' forms, the
 /// lists they show, and the saves their posts make (Request["action"] names the dialog). A save
 /// answers {Emsg, AddedRows} with the new row's id and name.
 /// </summary>

@@ -4,8 +4,8 @@ using System.Data;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/configuration/WebUsers/Default.aspx (ASP.configuration_webusers_default_aspx,
-/// 004_ASP): the website settings (tsysWebConfig: admin login, forced https, welcome page, website
+/// Code-behind of ~/configuration/WebUsers/Default.aspx (ASP.configuration_webusers_default_aspx):
+/// the website settings (tsysWebConfig: admin login, forced https, welcome page, website
 /// access list), the custom login page layout (tsysLoginLayout) and the running sessions.
 /// </summary>
 public partial class configuration_WebUsers_Default : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

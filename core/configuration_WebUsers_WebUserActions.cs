@@ -3,7 +3,7 @@ using LS;
 
 /// <summary>
 /// ~/configuration/WebUsers/WebUserActions.aspx, the endpoint that the website security page
-/// (004_ASP) posts each change to (action, value): forced https, admin login, the website access
+/// posts each change to (action, value): forced https, admin login, the website access
 /// list, the welcome page and its banner, and a field of the custom login page layout (field).
 /// </summary>
 public class configuration_WebUsers_WebUserActions : NoViewStatePage

@@ -8,7 +8,7 @@ using System.Web.UI.HtmlControls;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/deployment/ScheduleActions.aspx (029_ASP; its markup is served, the compiled
+/// Code-behind of ~/deployment/ScheduleActions.aspx (its markup is served, the compiled
 /// page answers only loadPackages): the deployment schedules (tsysDeploySchedules) and
 /// configurations (tsysDeployConfigs) that the markup lists and edits, the lists of the
 /// configuration dialog, the asset picker's assets, and the posts of the schedule form (add/edit),

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 
 /// <summary>
-/// Code-behind of ~/editasset.aspx (ASP.editasset_aspx, 010_ASP): the edit form of the asset of
+/// Code-behind of ~/editasset.aspx (ASP.editasset_aspx): the edit form of the asset of
 /// Request["AssetID"] (the master's DsAsset), or of a new asset with ?new=1. Its post saves the
 /// asset's fields (tblAssets) and custom fields (tblAssetCustom) and goes to the asset's page.
 /// </summary>

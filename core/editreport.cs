@@ -4,7 +4,7 @@ using System.Web.UI.HtmlControls;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/editreport.aspx (ASP.editreport_aspx, 034_ASP), the SQL editor of a saved report
+/// Code-behind of ~/editreport.aspx (ASP.editreport_aspx), the SQL editor of a saved report
 /// (tsysreports, ?det=&lt;Reportquery&gt;; none: a new report). Save stores the title and SQL under the
 /// report (a new report gets an id), Save As stores them as a new report, Execute saves and opens
 /// the report viewer. The footer shows when and by whom the report was last saved.

@@ -8,7 +8,7 @@ using LS;
 using LS.WS.Exclude;
 
 /// <summary>
-/// Code-behind of ~/helpdesk/Default.aspx (ASP.helpdesk_default_aspx, 040_ASP), the helpdesk home in
+/// Code-behind of ~/helpdesk/Default.aspx (ASP.helpdesk_default_aspx), the helpdesk home in
 /// ~/helpdesk/helpdesk.master. A user gets the portal: the counts of his tickets (mytickets:
 /// AddedRows[0] = { in state 1, in the other states }, the lists the page links to with tst=1 and
 /// tst=-1), his tickets per type (clienttickettypes: tid, total) and the last added knowledge base

@@ -4,7 +4,7 @@ using LS;
 using LS.WS.Exclude;
 
 /// <summary>
-/// Code-behind of ~/helpdesk/NewTicket.aspx (ASP.helpdesk_newticket_aspx, 040_ASP): the
+/// Code-behind of ~/helpdesk/NewTicket.aspx (ASP.helpdesk_newticket_aspx): the
 /// new-ticket form in ~/helpdesk/helpdesk.master. It reads the look's custom header, the asset the
 /// user was last seen on (the assets concerning) and the user the ticket is for (none is named by
 /// the request, so the form shows the signed-in user). The form posts back here: the post makes the

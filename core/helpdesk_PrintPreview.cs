@@ -4,7 +4,7 @@ using System.IO;
 using System.Web.UI.HtmlControls;
 
 /// <summary>
-/// Code-behind of ~/helpdesk/PrintPreview.aspx?tid= (or ?tickets=1,2) (ASP.helpdesk_printpreview_aspx, 012_ASP): the
+/// Code-behind of ~/helpdesk/PrintPreview.aspx?tid= (or ?tickets=1,2) (ASP.helpdesk_printpreview_aspx): the
 /// ticket, its user and CC users, last update, custom fields, assets, events with their agents and
 /// notes, and the helpdesk header (look row and logo file) that the printable page writes.
 /// </summary>

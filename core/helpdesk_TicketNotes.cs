@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 /// <summary>
-/// The data of ~/helpdesk/TicketNotes.aspx?tid=[&amp;subtype=] (012_ASP ticketnotes.aspx.cs, which
+/// The data of ~/helpdesk/TicketNotes.aspx?tid=[&amp;subtype=] (core/ticketnotes.aspx.cs, which
 /// writes the note blocks): the ticket (ispersonal, timeworked of its type) and its notes.
 /// </summary>
 public partial class helpdesk_TicketNotes

@@ -5,7 +5,7 @@ using System.Web;
 using LS.WS.Exclude;
 
 /// <summary>
-/// The members of the code-behind of ~/helpdesk/Tickets.aspx (ASP.helpdesk_tickets_aspx, 016_ASP)
+/// The members of the code-behind of ~/helpdesk/Tickets.aspx (ASP.helpdesk_tickets_aspx)
 /// that core/helpdesk_Tickets.TicketList.cs lacks: the filter tab's state (startfilter: the saved filter
 /// ?ff= or the master's selected filter tab, a new tab with ?newtab=1, the state in the address) and the first page of its
 /// tickets (firstrunret, narrowed by the portal's ?tst= and ?type=), one row per ticket in the columns RenderTicketList and Tickets.js read.

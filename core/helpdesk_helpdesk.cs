@@ -5,7 +5,7 @@ using System.Linq;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// Code-behind of ~/helpdesk/helpdesk.master (ASP.helpdesk_helpdesk_master, 012_ASP): the helpdesk
+/// Code-behind of ~/helpdesk/helpdesk.master (ASP.helpdesk_helpdesk_master): the helpdesk
 /// look and setup rows, the tab bar's state (the fixed tabs, the ticket being viewed, the user's
 /// filter tabs and the selected one) and the helpdesk lists that the content pages read.
 /// </summary>

@@ -3,7 +3,7 @@ using System.Data;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/history.aspx (ASP.history_aspx, 034_ASP): one page of the configuration
+/// Code-behind of ~/history.aspx (ASP.history_aspx): one page of the configuration
 /// changes of all assets (web50history), reclength rows from ?start=, and the state the listing
 /// keeps while it groups the rows by asset and hour.
 /// </summary>

@@ -4,8 +4,8 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// Code-behind of ~/Software/licenses/licensecalcOS.aspx (ASP.software_licenses_licensecalcos_aspx,
-/// 039_ASP): the operating system licences with the assets that use each licensed OS.
+/// Code-behind of ~/Software/licenses/licensecalcOS.aspx (ASP.software_licenses_licensecalcos_aspx):
+/// the operating system licences with the assets that use each licensed OS.
 /// </summary>
 public class licensecalcos : NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {

@@ -4,8 +4,8 @@ using LS;
 using LS.Enums;
 
 /// <summary>
-/// Code-behind of ~/Software/licenses/licensecalcSQL.aspx (ASP.software_licenses_licensecalcsql_aspx,
-/// 039_ASP): the SQL Server licence types, the licences with their servers and the SQL Servers
+/// Code-behind of ~/Software/licenses/licensecalcSQL.aspx (ASP.software_licenses_licensecalcsql_aspx):
+/// the SQL Server licence types, the licences with their servers and the SQL Servers
 /// that no licence covers.
 /// </summary>
 public class licensecalsSQL : NoViewStatePage, System.Web.SessionState.IRequiresSessionState

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 
 /// <summary>
-/// Code-behind of ~/location.aspx (ASP.location_aspx, 010_ASP): the map of the location that the
+/// Code-behind of ~/location.aspx (ASP.location_aspx): the map of the location that the
 /// asset of Request["AssetID"] is in (the master's location), with the assets pinned on it
 /// (location relations, type 14) and their related users; the requested asset's pin is where the
 /// page scrolls to.

@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// Code-behind of ~/main.master (ASP.main_master, 035_ASP): the values the layout's head script
+/// Code-behind of ~/main.master (ASP.main_master): the values the layout's head script
 /// writes for the signed-in user, and the controls the compiled class sets.
 /// </summary>
 public class main : LS.MasterPage

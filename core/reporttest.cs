@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// The fields of the report viewer's code-behind (034_ASP report.aspx.cs), which ~/report.aspx
+/// The fields of the report viewer's code-behind (core/report.aspx.cs), which ~/report.aspx
 /// serves and ~/Software/report.aspx and ~/Scanning/report.aspx derive from: the user's report
 /// rights, the licence, and the report the request names. The two section pages sit in main.master,
 /// which reads the session.

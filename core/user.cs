@@ -3,7 +3,7 @@ using System.Data;
 using LS;
 
 /// <summary>
-/// Code-behind of ~/user.aspx (ASP.user_aspx, 034_ASP): the AD user named by ?username=&amp;userdomain=
+/// Code-behind of ~/user.aspx (ASP.user_aspx): the AD user named by ?username=&amp;userdomain=
 /// (tblADusers; a user not in the table gets a row of its name only, existsInDatabase false), the
 /// assets related to the user (tblAssetUserRelations) and, with ?edit=, the page in edit mode.
 /// </summary>

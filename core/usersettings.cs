@@ -1,6 +1,6 @@
 using System.Data;
 
-/// <summary>Code-behind of ~/usersettings.aspx (027_ASP): the settings table of an agent's group.</summary>
+/// <summary>Code-behind of ~/usersettings.aspx: the settings table of an agent's group.</summary>
 public partial class usersettings
 {
     /// <summary>The settings of the user's group (his web role, LS.User.GroupID).</summary>

@@ -4,7 +4,7 @@ namespace ASP {
     
     
     /// <summary>
-    /// The members of ~/configuration/HelpdeskSetup/Default.aspx that default.aspx.cs does not hold:
+    /// The members of ~/configuration/HelpdeskSetup/Default.aspx that core/ASP/configuration_helpdesksetup_default_aspx.Framework.cs does not hold:
     /// the constructor and its statics, the Page Inspector helper and the two content templates. The
     /// head holds the script that opens HelpdeskSetupActions.aspx's pop-ups and posts their forms
     /// back to it; the main content holds the setup's own settings (Application["hdsetup"]) and, per

@@ -5,7 +5,7 @@ namespace ASP {
     
     
     /// <summary>
-    /// The members of ASP.editasset_aspx (010_ASP: App_Web_b4p3rnef.cs, editasset.aspx.cs) that its
+    /// The members of ASP.editasset_aspx (core/ASP/editasset_aspx.Framework.cs, core/ASP/editasset.aspx.cs) that its
     /// files lack: the constructor, the content builders and the assetdetail content, the edit form
     /// whose fields the code-behind editasset saves and the head script validates.
     /// </summary>

@@ -2,8 +2,8 @@ namespace ASP {
     
     
     /// <summary>
-    /// ~/events.aspx: only named by the page factory of 010_ASP (App_Web_b4p3rnef.cs); its page
-    /// is in no part, so it stands here in its plainest form, for the factory to compile.
+    /// ~/events.aspx: only named by the page factory in core/ASP/editasset_aspx.Framework.cs; its
+    /// page is in no first-commit file, so it stands here in its plainest form, for the factory to compile.
     /// </summary>
     public class events_aspx : global::LS.NoViewStatePage {
     }

@@ -2,8 +2,8 @@ namespace ASP {
     
     
     /// <summary>
-    /// ~/exportfile.aspx: only named by the page factory of 035_ASP (App_Web_tcbsn1y0.1.cs); its page
-    /// is in no part, so it stands here in its plainest form, for the factory to compile.
+    /// ~/exportfile.aspx: only named by the page factory in core/ASP/main_master.Framework.cs; its
+    /// page is in no first-commit file, so it stands here in its plainest form, for the factory to compile.
     /// </summary>
     public class exportfile_aspx : global::LS.NoViewStatePage {
     }

@@ -10,7 +10,7 @@ using LS;
 namespace ASP
 {
 	/// <summary>
-	/// The rest of ~/hoverasset.aspx (the builders of the relation rows are in 003_ASP): the control
+	/// The rest of ~/hoverasset.aspx (the builders of the relation rows are in core/ASP/hoverasset.aspx.cs): the control
 	/// tree and the card of each type that HoverAsset.Load sets: 0 asset, 1 AD user, 2 helpdesk user,
 	/// 3 ticket, 4 calendar event. Type 99, or no row, writes nothing.
 	/// </summary>

@@ -4,7 +4,7 @@ using System.Web;
 namespace LS.CF
 {
     /// <summary>
-    /// The scan server page (Scanning/ScanningMethods/Default.aspx, 025_ASP): the server shown
+    /// The scan server page (Scanning/ScanningMethods/Default.aspx): the server shown
     /// (?server=, else the first), its details (tsysASServers), the OU and site filters of its domain
     /// targets, its exclusions by IP address, asset name, domain and asset type, its ignored events,
     /// all servers, its report targets, the assets the licence counts and its preferred domain

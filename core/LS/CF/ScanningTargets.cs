@@ -6,7 +6,7 @@ using System.Web;
 namespace LS.CF
 {
     /// <summary>
-    /// The scanning targets list (Scanning/ScanningMethods/ScanningTargets.aspx, 025_ASP): the scan
+    /// The scanning targets list (Scanning/ScanningMethods/ScanningTargets.aspx): the scan
     /// targets of a server (?server=, else the first), filtered by enabled (1 on, 0 off, else all), type
     /// (0 all), target and description (parts of them), a page (from 1) of amount rows (25 unless
     /// given); selected is the number of targets the filter matches.

@@ -7,7 +7,7 @@ namespace LS
     public static partial class Widgets
     {
         /// <summary>
-        /// The agent tracker widget: the page's LoadData (AgentTracker.2.aspx.cs) saves and reads the
+        /// The agent tracker widget: the page's LoadData (core/Widgets_AgentTracker.ChartData.cs) saves and reads the
         /// settings (LoadParams) and loads the tracker's tables for the range (sp_wtrackerdata_agent)
         /// and, per tracked agent, his details and subscriptions. result is the tracker's first table.
         /// </summary>
