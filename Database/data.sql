@@ -23,7 +23,7 @@ INSERT INTO htblhelpdesklook (colorbg, colorgradient, customheader, selectedtabc
 GO
 INSERT INTO tsysAssetTypes (AssetType, AssetTypename, AssetTypeIcon10, AssetTypeIcon16) VALUES (-1, N'Windows', N'windows10.png', N'windows16.png')
 GO
--- The dashboard's built-in pages (1-7 can't be renamed or deleted) and its settings (033).
+-- The dashboard's built-in pages (1-7 can't be renamed or deleted) and its settings.
 INSERT INTO tsysPages (Pagename, image) VALUES (N'Main page', N'home.png'), (N'Assets', N'computer.png'), (N'Software', N'software.png'),
     (N'Helpdesk', N'helpdesk.png'), (N'Scanning', N'scanning.png'), (N'Licenses', N'license.png'), (N'Reports', N'report.png')
 INSERT INTO tsysAdvancedSettings (Reportrefresh, assetdashboard) VALUES (30, 1)
@@ -99,24 +99,24 @@ INSERT INTO tsysPackageConditionTypes (ConditionTypeID, TypeName) VALUES (1, N'R
 -- The run mode a new deployment configuration starts with (1 System Account, 2 Scanning Credentials, 3 Currently Logged On).
 INSERT INTO tblGlobals (config, value) VALUES (N'DeploymentRunMode', N'1')
 
--- Licence types of the licence dialogs (039).
+-- Licence types of the licence dialogs.
 INSERT INTO tsysLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Per device'), (2, N'Per user'), (3, N'Site license')
 INSERT INTO tsysSqlLicenseTypes (LicenseType, LicenseTypeName) VALUES (1, N'Server'), (2, N'Processor'), (3, N'Core'), (4, N'Server + CAL'), (5, N'Subscription')
 GO
 
--- Asset pages configuration (007): the settings row, the built-in asset states, custom field names and types.
+-- Asset pages configuration: the settings row, the built-in asset states, custom field names and types.
 INSERT INTO tsysconfig (Actionpath, wolport, Qrcodehostname) VALUES (N'', 9, N'')
 INSERT INTO tblState (State, Statename) VALUES (1, N'Active'), (2, N'Non-active'), (3, N'Stolen'), (4, N'Broken'), (5, N'Sold'), (6, N'Stock'), (7, N'Backup'), (8, N'Old')
 INSERT INTO tsysCustomFieldTypes (typeid, typename) VALUES (1, N'Text'), (2, N'Date'), (3, N'Yes/No'), (4, N'Combobox'), (5, N'Currency'), (8, N'Number'), (9, N'Time')
 INSERT INTO tsysCustomNames (Customname, Displayname, Info, Type, [Values]) VALUES (N'Custom1', N'', N'', 1, N''), (N'Custom2', N'', N'', 1, N''), (N'Custom3', N'', N'', 1, N''), (N'Custom4', N'', N'', 1, N''), (N'Custom5', N'', N'', 1, N''), (N'Custom6', N'', N'', 1, N''), (N'Custom7', N'', N'', 1, N''), (N'Custom8', N'', N'', 1, N''), (N'Custom9', N'', N'', 1, N''), (N'Custom10', N'', N'', 1, N''), (N'Custom11', N'', N'', 1, N''), (N'Custom12', N'', N'', 1, N''), (N'Custom13', N'', N'', 1, N''), (N'Custom14', N'', N'', 1, N''), (N'Custom15', N'', N'', 1, N''), (N'Custom16', N'', N'', 1, N''), (N'Custom17', N'', N'', 1, N''), (N'Custom18', N'', N'', 1, N''), (N'Custom19', N'', N'', 1, N''), (N'Custom20', N'', N'', 1, N'')
 GO
 
--- Website security (004): the settings row (access to everyone) and the default login page layout.
+-- Website security: the settings row (access to everyone) and the default login page layout.
 INSERT INTO tsysWebConfig (adminlogin, ForceHttps, showbanner, banner, WebsiteAccess) VALUES (0, 0, 0, N'', N'')
 INSERT INTO tsysLoginLayout (loginheaderimg, loginheadercolor, loginlogo, loginfooterimg, loginfootercolor, loginfootertextcolor, loginfootertext, loginmessagecolor, loginmessage) VALUES (N'', N'#0084b4', N'', N'', N'#eeeeee', N'#333333', N'', N'#333333', N'')
 GO
 
--- Asset group filters (005): the domain roles (as Windows reports them).
+-- Asset group filters: the domain roles (as Windows reports them).
 INSERT INTO tsysDomainRoles (Domainrole, Domainrolename) VALUES (0, N'Standalone Workstation'), (1, N'Member Workstation'), (2, N'Standalone Server'), (3, N'Member Server'), (4, N'Backup Domain Controller'), (5, N'Primary Domain Controller')
 GO
 
@@ -157,7 +157,7 @@ INSERT INTO tsysreports (Reportquery, Reporttitle, Querytext) VALUES
     (N'Web50FindSQLServerFull', N'SQL Server report', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tblSoftwareUni.softwareName AS Software, tblSoftware.softwareVersion AS Version FROM tblSoftware INNER JOIN tblSoftwareUni ON tblSoftwareUni.SoftID = tblSoftware.softID INNER JOIN tblAssets ON tblAssets.AssetID = tblSoftware.AssetID WHERE tblSoftwareUni.softwareName LIKE ''Microsoft SQL Server%'' AND (tblSoftwareUni.softwareName = @name OR tblAssets.AssetName = @name) ORDER BY tblAssets.AssetName'),
     (N'allassets', N'All assets', N'SELECT tblAssets.AssetID, tblAssets.AssetName, tsysAssetTypes.AssetTypename, tblAssets.Domain, tblAssets.IPAddress, tblAssetCustom.Manufacturer, tblAssetCustom.Model, tblAssets.Lastseen FROM tblAssets LEFT OUTER JOIN tsysAssetTypes ON tsysAssetTypes.AssetType = tblAssets.Assettype LEFT OUTER JOIN tblAssetCustom ON tblAssetCustom.AssetID = tblAssets.AssetID ORDER BY tblAssets.AssetName')
 GO
--- Database options (022): the shrink-log option, off.
+-- Database options: the shrink-log option, off.
 INSERT INTO tblGlobals (config, ValueBool) VALUES (N'shrinklog', 0)
 GO
 -- More widgets the dashboards offer (Default.aspx, helpdesk/Default.aspx): the note, the widget classes built

@@ -785,7 +785,7 @@ CREATE TABLE tsysWidgetSettings (
     value nvarchar(max) NULL
 )
 GO
--- Dashboard widgets (001): operating systems, IP locations, asset groups and the overviews.
+-- Dashboard widgets: operating systems, IP locations, asset groups and the overviews.
 CREATE TABLE tsysOS (
     OScode nvarchar(50) NOT NULL PRIMARY KEY,
     OSname nvarchar(150) NOT NULL,
@@ -1074,7 +1074,7 @@ CREATE TABLE htblnotes (
     dtype int NOT NULL DEFAULT ((0))
 )
 GO
--- A note's files (015 article from a ticket): the file, and the note that holds it.
+-- A note's files (the knowledge base's article from a ticket): the file, and the note that holds it.
 CREATE TABLE htblfiles (
     fileid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     uid nvarchar(100) NOT NULL,
@@ -1149,7 +1149,7 @@ CREATE TABLE htblschedulerepeat (
     enddate datetime NOT NULL DEFAULT ('1900-01-01 00:00:00.000')
 )
 GO
--- The agent tracker widget (001): the older helpdesk's ticket subscriptions and mailbox (an agent's
+-- The agent tracker widget: the older helpdesk's ticket subscriptions and mailbox (an agent's
 -- subscriptions of the last year), and values the procedures hand to the pages by key.
 CREATE TABLE htblmailbox (
     tid int NOT NULL PRIMARY KEY,
@@ -1250,7 +1250,7 @@ WHERE tblCPlogoninfo.Username = @username AND tblCPlogoninfo.Domain = @userdomai
 ORDER BY tblCPlogoninfo.logontime DESC
 GO
 -- The scan servers (the layout counts them; the helpdesk reads which one sends mail) and each
--- server's options (011 Server Options: cleanup, logging, proxy, warranty, event log, threads).
+-- server's options (Server Options: cleanup, logging, proxy, warranty, event log, threads).
 CREATE TABLE tsysASServers (
     Servername nvarchar(150) NOT NULL PRIMARY KEY,
     mailserver bit NOT NULL DEFAULT ((0)),
@@ -1356,7 +1356,7 @@ CREATE TABLE tsysPackageStepConditions (
     Value nvarchar(500) NULL
 )
 GO
--- 029 ScheduleActions.aspx: the deployment schedules (Interval in ticks, WeekDays and MonthDays
+-- ScheduleActions.aspx: the deployment schedules (Interval in ticks, WeekDays and MonthDays
 -- bitmasks with bit 0 = Sunday / the 1st), the deployment configurations (LinkType 0 report,
 -- 1 asset group, 2 selected assets), their selected assets and the last run of each configuration
 -- on each scan server (written by the scanning service).
@@ -1416,7 +1416,7 @@ CREATE TABLE tsysRegistry (
     Enabled bit NOT NULL DEFAULT ((1))
 )
 GO
--- 026 dashboard widgets: domain, manufacturer and OU overviews.
+-- Dashboard widgets: domain, manufacturer and OU overviews.
 CREATE TABLE tblADComputers (
     AssetID int NOT NULL PRIMARY KEY,
     OU nvarchar(500) NULL
@@ -1456,7 +1456,7 @@ FROM tblAssets INNER JOIN tblADComputers ON tblAssets.AssetID = tblADComputers.A
 WHERE tblAssets.Domain = @domain AND tblADComputers.OU IS NOT NULL AND tblADComputers.OU <> ''
 GROUP BY tblAssets.Domain, tblADComputers.OU ORDER BY tblADComputers.OU
 GO
--- 023 user departments widget: AD users by company and department.
+-- User departments widget: AD users by company and department.
 CREATE PROCEDURE web50companytotal
 AS
 SELECT ISNULL(Company, '') AS company, COUNT(Username) AS total FROM tblADusers GROUP BY ISNULL(Company, '') ORDER BY company
@@ -1467,7 +1467,7 @@ AS
 SELECT ISNULL(Department, '') AS department, COUNT(Username) AS total FROM tblADusers
 WHERE ISNULL(Company, '') = @company GROUP BY ISNULL(Department, '') ORDER BY department
 GO
--- 018 e-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
+-- E-mail alerts: the reports that can be mailed, event log entries and the filters of an event alert.
 CREATE TABLE tsysreports (
     Reportquery nvarchar(200) NOT NULL PRIMARY KEY,
     Reporttitle nvarchar(300) NOT NULL,
@@ -1479,7 +1479,7 @@ CREATE TABLE tsysreports (
 )
 GO
 -- The dashboard's pages, the reports on each page's three columns (Priority 1-3) and the
--- dashboard settings (configuration/Dashboard, 033).
+-- dashboard settings (configuration/Dashboard).
 CREATE TABLE tsysPages (
     PageID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Pagename nvarchar(100) NOT NULL,
@@ -1509,7 +1509,7 @@ CREATE TABLE tsysAdvancedSettings (
     assetdashboard bit NOT NULL
 )
 GO
--- Custom actions of the user pages and the administrator accounts they may use (configuration/UserPages, 045).
+-- Custom actions of the user pages and the administrator accounts they may use (configuration/UserPages).
 CREATE TABLE tsysuseractions (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Description nvarchar(200) NOT NULL,
@@ -1527,7 +1527,7 @@ CREATE TABLE tsysadmins (
     AdminName nvarchar(200) NOT NULL
 )
 GO
--- Keys of the helpdesk API (configuration/Api, 046).
+-- Keys of the helpdesk API (configuration/Api).
 CREATE TABLE htblapikeys (
     keyid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [key] nvarchar(100) NOT NULL,
@@ -1556,7 +1556,7 @@ CREATE TABLE tsysalertfilters (
     Comparevalue nvarchar(500) NULL
 )
 GO
--- Ticket content (006): custom field values and their links per ticket type.
+-- Ticket content: custom field values and their links per ticket type.
 CREATE TABLE htblcustomfieldvalues (
     fieldvalueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     fieldid int NOT NULL,
@@ -1591,7 +1591,7 @@ CREATE TABLE htblspecialrulesactions (
     typeid int NULL
 )
 GO
--- Helpdesk e-mail (008): filters, dispatching rules, automatic closing, e-mail templates.
+-- Helpdesk e-mail: filters, dispatching rules, automatic closing, e-mail templates.
 CREATE TABLE htblemailfilters (
     filterid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     filter nvarchar(500) NOT NULL,
@@ -1633,7 +1633,7 @@ CREATE TABLE htblemailtemplates (
     enabled bit NOT NULL DEFAULT ((1))
 )
 GO
--- Licence tracking (039): software licences with their software, orders and documents; operating
+-- Licence tracking: software licences with their software, orders and documents; operating
 -- system and SQL Server licences.
 CREATE TABLE licenses (
     Licenseid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1761,8 +1761,8 @@ CREATE TABLE tblSqlLicenseServers (
     AssetID int NULL
 )
 GO
--- Helpdesk e-mail (008): the link tables of templates, rules and automatic closing.
--- The licence reports (039): per licence the installations it covers, the licences bought
+-- Helpdesk e-mail: the link tables of templates, rules and automatic closing.
+-- The licence reports: per licence the installations it covers, the licences bought
 -- (orders) and the shortfall with its cost, one row per installed software / OS / server.
 CREATE PROCEDURE web50softwarelicenses
 AS
@@ -1904,7 +1904,7 @@ CREATE TABLE htblautomaticcloseticketstates (
     ticketstateid int NOT NULL
 )
 GO
--- Asset pages configuration (007): settings, asset states, asset actions, asset custom fields, vendor links.
+-- Asset pages configuration: settings, asset states, asset actions, asset custom fields, vendor links.
 CREATE TABLE tsysconfig (
     Actionpath nvarchar(250) NULL,
     wolport int NULL,
@@ -1946,7 +1946,7 @@ CREATE TABLE tsysassetlinks (
     Assetlink nvarchar(500) NULL
 )
 GO
--- Website security (004): the website settings and the custom login page layout, one row each.
+-- Website security: the website settings and the custom login page layout, one row each.
 CREATE TABLE tsysWebConfig (
     adminlogin bit NOT NULL DEFAULT ((0)),
     ForceHttps bit NOT NULL DEFAULT ((0)),
@@ -1973,7 +1973,7 @@ CREATE TABLE tsysLoginLayout (
     loginmessageposition int NOT NULL DEFAULT ((1))
 )
 GO
--- Asset group filters (005): the domain roles a filter can compare with.
+-- Asset group filters: the domain roles a filter can compare with.
 CREATE TABLE tsysDomainRoles (
     Domainrole int NOT NULL PRIMARY KEY,
     Domainrolename nvarchar(100) NOT NULL
@@ -2059,7 +2059,7 @@ CREATE TABLE htblshownclientrelations (
     RelationTypeID int NOT NULL
 )
 GO
--- 002 helpdesk setup (HelpdeskSetupActions.aspx): what the ticket assignment leaves out (type 1 agent,
+-- Helpdesk setup (HelpdeskSetupActions.aspx): what the ticket assignment leaves out (type 1 agent,
 -- 2 team, 3 ticket type, 4 state, 5 priority), the zones with their working hours (day 1 Monday ..
 -- 7 Sunday), the deadline icons and the SLAs with the tickets they apply to (no rows: all).
 CREATE TABLE htblassignexclusions (
@@ -2126,7 +2126,7 @@ CREATE TABLE htblsladepartments (
     department nvarchar(250) NOT NULL
 )
 GO
--- 025 scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
+-- Scanning-server actions: a scan server's scan targets (Type 1 domain, 2 workgroup, 3 IP range,
 -- 4 asset group, 5 asset type, 6 report, 7 and 10 a target, 8, 9 and 11 an ADSI path), the OU and
 -- site filters of a domain target and the preferred domain controllers.
 CREATE TABLE tsysScanTargets (
@@ -2303,7 +2303,7 @@ CREATE TABLE tsysAgentLicenses (
     Added datetime NOT NULL DEFAULT (getdate())
 )
 GO
--- 025 scan server page (Scanning_ScanningMethods_ScanServer): a scan server's exclusions by IP
+-- Scan server page (Scanning_ScanningMethods_ScanServer): a scan server's exclusions by IP
 -- address, asset name, domain and asset type, its ignored events (and the event sources they name),
 -- under the names its Page_Init reads; the servers, asset types and preferred domain controllers
 -- it reads by other names are views of the tables that hold them.
@@ -2407,7 +2407,7 @@ CREATE TABLE htblemailaccountteams (
     teamid int NOT NULL
 )
 GO
--- E-mail alerts (018, Configuration/Emailalerts/Emailactions.aspx): the mail groups and the reports sent by e-mail.
+-- E-mail alerts (Configuration/Emailalerts/Emailactions.aspx): the mail groups and the reports sent by e-mail.
 CREATE TABLE tsysmailgroups (
     MailgroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Mailgroup nvarchar(250) NOT NULL,

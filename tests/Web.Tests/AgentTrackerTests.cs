@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The agent tracker widget (001, ~/Widgets/AgentTracker.aspx): an agent's ticket activity for a date range, its settings.</summary>
+    /// <summary>The agent tracker widget (~/Widgets/AgentTracker.aspx): an agent's ticket activity for a date range, its settings.</summary>
     [Collection("site")]
     public class AgentTrackerTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The asset edit form (010) and the calendar, chart, time chart and event summary widgets (023, 026).</summary>
+    /// <summary>The asset edit form and the calendar, chart, time chart and event summary widgets.</summary>
     [Collection("site")]
     public class AssetEditAndChartWidgetsTests
     {

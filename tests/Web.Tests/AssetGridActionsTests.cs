@@ -5,9 +5,9 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The asset grid (042 Assets.aspx) and its actions on the checked assets (AssetActions.aspx),
-    /// rescan.aspx of the report pages, the map editor (Map.aspx), dynamic groups and IP locations
-    /// (005), states and custom field names (007) and the notices of 027.
+    /// The asset grid (Assets.aspx) and its actions on the checked assets (AssetActions.aspx),
+    /// rescan.aspx of the report pages, the map editor (Map.aspx), dynamic groups and IP locations,
+    /// states and custom field names and the notices of WebrolesChanges.aspx and GlobalActions.aspx.
     /// </summary>
     [Collection("site")]
     public class AssetGridActionsTests

@@ -6,8 +6,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The asset group pages of 005 (configuration/Assetgroups/Default.aspx, GetGroupCurrent.aspx)
-    /// and the item and text translations of 047 (hdconfig/HdConfigActions.aspx).
+    /// The asset group pages (configuration/Assetgroups/Default.aspx, GetGroupCurrent.aspx)
+    /// and the item and text translations (hdconfig/HdConfigActions.aspx).
     /// </summary>
     [Collection("site")]
     public class AssetGroupsTranslationsTests

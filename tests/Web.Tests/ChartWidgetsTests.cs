@@ -6,7 +6,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The dashboards' chart widgets: the jqPlot files the dashboards (034, 040) load, the chart and alert-report
+    /// The dashboards' chart widgets: the jqPlot files the dashboards (Default.aspx, helpdesk/Default.aspx) load, the chart and alert-report
     /// widgets in their widget lists, the alert report's totals; the helpdesk look page's colour-picker address.
     /// </summary>
     [Collection("site")]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>034: the dashboard's tabs and widget list, the user page and its actions, the asset import and the SQL report editor.</summary>
+    /// <summary>The dashboard's tabs and widget list, the user page and its actions, the asset import and the SQL report editor.</summary>
     [Collection("site")]
     public class DashboardUserImportEditorTests
     {

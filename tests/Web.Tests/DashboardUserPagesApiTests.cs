@@ -6,8 +6,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Dashboard configuration (033), user pages (045), API keys (046) and the history of all
-    /// assets (034 history.aspx).
+    /// Dashboard configuration, user pages, API keys and the history of all
+    /// assets (history.aspx).
     /// </summary>
     [Collection("site")]
     public class DashboardUserPagesApiTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The widget classes (001, 026) with their markup, the feed widgets and their feed-query stand-in (023, 001),
+    /// The widget classes with their markup, the feed widgets and their feed-query stand-in,
     /// the feed search dialog, and the alert report, tasks snooze, note and unresolved widgets.
     /// </summary>
     [Collection("site")]

@@ -6,7 +6,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The dashboards' widgets (Default.aspx, 034, and the helpdesk agents' helpdesk/Default.aspx, 040): placed, listed,
+    /// The dashboards' widgets (Default.aspx, and the helpdesk agents' helpdesk/Default.aspx): placed, listed,
     /// moved and deleted through WidgetHandler.ashx as the pages' scripts post, and the layout template they keep.
     /// </summary>
     [Collection("site")]

@@ -5,7 +5,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The deployment schedules and configurations dialogs of ~/deployment/ScheduleActions.aspx (029):
+    /// The deployment schedules and configurations dialogs of ~/deployment/ScheduleActions.aspx:
     /// the lists, the schedule and configuration forms and their saves, the last runs, the asset picker.
     /// </summary>
     [Collection("site")]

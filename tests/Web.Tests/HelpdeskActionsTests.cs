@@ -6,7 +6,7 @@ namespace Web.Tests
 {
     /// <summary>
     /// The helpdesk's action popups (helpdesk/HelpdeskActions.aspx: each form, its save, the answers
-    /// without a form) and the asset pages of 027/030/037: summary, Mac software, dashboard check.
+    /// without a form) and the asset pages asset.aspx, softmac.aspx, AssetInDashboard.aspx: summary, Mac software, dashboard check.
     /// </summary>
     [Collection("site")]
     public class HelpdeskActionsTests

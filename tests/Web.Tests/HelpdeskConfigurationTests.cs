@@ -7,7 +7,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Helpdesk configuration's saves, deletes and scripts (002, 006, 008, 018, 021, 032, 046, 047):
+    /// Helpdesk configuration's saves, deletes and scripts:
     /// each posted as the page's own form or script posts it, then the row read back.
     /// </summary>
     [Collection("site")]

@@ -6,8 +6,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Ticket content dialogs (006), helpdesk e-mail dialogs (008), licence tracking (039) and the
-    /// helpdesk home (040).
+    /// Ticket content dialogs, helpdesk e-mail dialogs, licence tracking and the
+    /// helpdesk home.
     /// </summary>
     [Collection("site")]
     public class HelpdeskContentAndLicenseTests

@@ -6,8 +6,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Folder URLs, the portal's ticket links and the ticket list's paging, sort and search (016), the
-    /// new ticket's attachments (040), and the script and style pages (009, 013, 019, 041).
+    /// Folder URLs, the portal's ticket links and the ticket list's paging, sort and search, the
+    /// new ticket's attachments, and the script and style pages.
     /// </summary>
     [Collection("site")]
     public class HelpdeskPortalScriptsTests

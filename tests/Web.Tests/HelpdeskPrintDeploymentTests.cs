@@ -5,8 +5,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The ticket's print preview and notes, the HelpdeskActions2 dialogs and their saves (012) and
-    /// the deployment package copy and export (029).
+    /// The ticket's print preview and notes, the HelpdeskActions2 dialogs and their saves and
+    /// the deployment package copy and export.
     /// </summary>
     [Collection("site")]
     public class HelpdeskPrintDeploymentTests

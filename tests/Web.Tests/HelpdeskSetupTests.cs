@@ -6,7 +6,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Helpdesk setup (002): the setup page on Config.master and the pop-ups of
+    /// Helpdesk setup: the setup page on Config.master and the pop-ups of
     /// HelpdeskSetupActions.aspx with the saves their forms post back to it.
     /// </summary>
     [Collection("site")]

@@ -6,7 +6,7 @@ namespace Web.Tests
     /// <summary>
     /// The helpdesk ticket actions that the ticket page, the ticket list and the new-ticket page
     /// post to helpdesk/HelpdeskActions.aspx and HelpdeskActions2.aspx, and the list's print and the
-    /// agent's polled reminders (012).
+    /// agent's polled reminders.
     /// </summary>
     [Collection("site")]
     public class HelpdeskTicketActionsTests

@@ -5,8 +5,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The saves of the knowledge base's article dialogs (015) and options (043, 044), the
-    /// calendar's event dialog (014), the deployment packages and steps (029) and a weekly schedule.
+    /// The saves of the knowledge base's article dialogs and options, the
+    /// calendar's event dialog, the deployment packages and steps and a weekly schedule.
     /// </summary>
     [Collection("site")]
     public class KnowledgebaseCalendarDeploymentSavesTests

@@ -5,9 +5,9 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The licence page (configuration/Default.aspx, 031), the root utility pages of 027
+    /// The licence page (configuration/Default.aspx), the root utility pages
     /// (usersettings, PrintPreview, CredentialCheck, exportlicenses) and the helpdesk configuration
-    /// helpers of 047 (HdConfigActions).
+    /// helpers (HdConfigActions).
     /// </summary>
     [Collection("site")]
     public class LicenceSettingsConfigTests

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>An asset's location map and the asset actions (010), the alert-report widget (023) and widgetactions (026).</summary>
+    /// <summary>An asset's location map and the asset actions, the alert-report widget and widgetactions.</summary>
     [Collection("site")]
     public class LocationDashboardTests
     {

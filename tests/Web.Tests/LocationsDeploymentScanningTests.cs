@@ -5,8 +5,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The asset list and location map (042), custom scanning (024), the helpdesk cache poller (012)
-    /// and the deployment packages pane (029).
+    /// The asset list and location map, custom scanning, the helpdesk cache poller
+    /// and the deployment packages pane.
     /// </summary>
     [Collection("site")]
     public class LocationsDeploymentScanningTests

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The remaining dashboard widgets: the RSS reader (023) and the ticket meter (001).</summary>
+    /// <summary>The remaining dashboard widgets: the RSS reader and the ticket meter.</summary>
     [Collection("site")]
     public class RemainingWidgetsTests
     {

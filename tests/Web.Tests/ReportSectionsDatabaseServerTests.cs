@@ -5,8 +5,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The Software and Scanning report viewers (017, 020) with the report removal they post to,
-    /// the editor script (019), the helpdesk header preview (021) and the database server page (022).
+    /// The Software and Scanning report viewers with the report removal they post to,
+    /// the editor script, the helpdesk header preview and the database server page.
     /// </summary>
     [Collection("site")]
     public class ReportSectionsDatabaseServerTests

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The scanning-server actions popups (025): exclusion, import, add/edit scan target, preferred domain controller, CSV upload.</summary>
+    /// <summary>The scanning-server actions popups: exclusion, import, add/edit scan target, preferred domain controller, CSV upload.</summary>
     [Collection("site")]
     public class ScanningServerActionsTests
     {

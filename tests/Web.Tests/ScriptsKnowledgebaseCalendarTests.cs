@@ -6,8 +6,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The script pages (009, 013), the knowledge base dialogs (015) and the calendar's event
-    /// dialog (014).
+    /// The script pages, the knowledge base dialogs and the calendar's event
+    /// dialog.
     /// </summary>
     [Collection("site")]
     public class ScriptsKnowledgebaseCalendarTests

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The helpdesk's ticket list (016) and the scan servers' options page with its actions (011).</summary>
+    /// <summary>The helpdesk's ticket list and the scan servers' options page with its actions.</summary>
     [Collection("site")]
     public class TicketListServerOptionsTests
     {

@@ -5,8 +5,8 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// The helpdesk users popups (032), the report viewer (034 report.aspx), the dynamic stylesheets
-    /// (041) and the knowledgebase actions (043).
+    /// The helpdesk users popups, the report viewer (report.aspx), the dynamic stylesheets
+    /// and the knowledgebase actions.
     /// </summary>
     [Collection("site")]
     public class UsersReportsKnowledgebaseTests

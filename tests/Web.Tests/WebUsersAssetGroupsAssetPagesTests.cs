@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>Configuration: website security (004), asset group and IP location popups (005), asset pages (007).</summary>
+    /// <summary>Configuration: website security, asset group and IP location popups, asset pages.</summary>
     [Collection("site")]
     public class WebUsersAssetGroupsAssetPagesTests
     {

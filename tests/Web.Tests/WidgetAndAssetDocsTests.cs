@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The dashboard widgets (001) and an asset's documents (010).</summary>
+    /// <summary>The dashboard widgets and an asset's documents.</summary>
     [Collection("site")]
     public class WidgetAndAssetDocsTests
     {

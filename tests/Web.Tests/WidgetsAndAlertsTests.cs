@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Web.Tests
 {
-    /// <summary>The dashboard widgets (023, 026) and the e-mail alert popups (018).</summary>
+    /// <summary>The dashboard widgets and the e-mail alert popups.</summary>
     [Collection("site")]
     public class WidgetsAndAlertsTests
     {
