@@ -1226,7 +1226,7 @@ namespace ASP {
                     19941, 
                     60, 
                     false});
-            @__w.Write(System.Web.HttpUtility.JavaScriptStringEncode(LS.Tr.Do("Are you sure you want to delete this widget?")));
+            @__w.Write(LS.Tr.Do("Are you sure you want to delete this widget?", true));
             __PageInspector_EndRenderTracing(new object[] { @__w});
             __PageInspector_BeginRenderTracing(new object[] { 
                     @__w, 
