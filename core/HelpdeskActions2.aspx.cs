@@ -11,7 +11,7 @@ using LS.WS;
 /// Full session state allows actions to write to the session, but requests from one session are
 /// then handled one at a time.
 /// </summary>
-public class helpdesk_HelpdeskActions2 : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
+public partial class helpdesk_HelpdeskActions2 : LS.NoViewStatePage, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
     /// These fields bind to controls by matching ID in the page markup, so a renamed field stays

@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 
-public partial class configuration_HelpdeskSetup_HelpdeskSetupActions : System.Web.UI.Page
+public partial class configuration_HelpdeskSetup_HelpdeskSetupActions : LS.NoViewStatePage
 {
     /// <summary>
     /// Nothing runs here; agent and exclusion lists are queried while each form renders.

@@ -1,3 +1,3 @@
-public partial class helpdesk_HelpdeskActions2 : System.Web.UI.Page
+public partial class helpdesk_HelpdeskActions2 : LS.NoViewStatePage
 {
 }

@@ -156,10 +156,9 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=prioritynotused&state" +
         "id=\' + $(\'#shownstates\').val() + \'&typeid=\' + $(\'#showntypes\').val() + \'&art=\' + $(\'#autorepl" +
         "yoptions\').val() + \'&origid=");
-            // The id from the request is HTML-encoded before it goes into the script. That guards
-            // against markup, but the value still ends up inside a JavaScript string inside a CSS
-            // url().
-            __w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
+            // The id from the request is HTML-encoded for the markup that the script builds, and
+            // then JavaScript-encoded for the script string that holds that markup.
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(System.Web.HttpUtility.HtmlEncode(Request["id"])));
             // The .loading span is added only when none exists yet, so submitting again does not
             // stack more spinners. The buttons and text inputs are enabled again first, and then
             // the inputs inside the form are disabled.
@@ -190,7 +189,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=unfilledstates&art=\' " +
         "+ $(\'#autoreplyoptions\').val() + \'&origid=");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             // Before the new select is built again, the old Chosen container is removed and the
             // multiple attribute is dropped. Without that, calling chosen() again would leave a
             // second widget or turn it into a multi-select.
@@ -201,7 +200,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=typesnotinstate&state" +
         "id=\' + $(\'#shownstates\').val() + \'&art=\' + $(\'#autoreplyoptions\').val() + \'&origid=");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             __w.Write("\', function (data) {\r\n                $(\'#newprthiddensel\').html(data);\r\n       " +
         "         $(\'#newprthiddensel\').closest(\'.chzn-container\').remove();\r\n                $(\'#new" +
         "prthiddensel\').removeAttr(\'multiple\');\r\n                $(\'#newprthiddensel\').attr(\'selectedI" +
@@ -214,17 +213,16 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=prioritynotused&state" +
         "id=\' + $(\'#newstatesel\').val() + \'&typeid=\' + $(\'#showntypes\').val() + \'&art=\' + $(\'#autorepl" +
         "yoptions\').val() + \'&origid=");
-            // origid is empty in this URL and in the next typesnotinstate URL, unlike the first
-            // two requests, which pass the encoded id.
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             __w.Write("\', function (data) {\r\n                $(\'#newprtsel\').html(data);\r\n              " +
         "  $(\'#newprtsel\').closest(\'.chzn-container\').remove();\r\n                $(\'#newprtsel\').remove" +
         "Attr(\'multiple\');\r\n                $(\'#newprtsel\').attr(\'selectedIndex\', 0);\r\n               " +
         " $(\'#newprtsel\').chosen();\r\n            });\r\n        });\r\n\r\n        $(\'#newstatesel\').change" +
         "(function () {\r\n            $.get(\'");
-            // No path prefix is written before this URL, or before the template-save action and
-            // the spinner image below. They resolve relative to the current page address instead.
+            __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=typesnotinstate&state" +
         "id=\' + $(\'#newstatesel\').val() + \'&art=\' + $(\'#autoreplyoptions\').val() + \'&origid=");
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             __w.Write("\', function (data) {\r\n                $(\'#newprthiddensel\').html(data);\r\n       " +
         "         $(\'#newprthiddensel\').closest(\'.chzn-container\').remove();\r\n                $(\'#newp" +
         "rthiddensel\').removeAttr(\'multiple\');\r\n                $(\'#newprthiddensel\').attr(\'selectedInd" +
@@ -234,13 +232,15 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=prioritynotused&stat" +
         "eid=\' + $(\'#shownstates\').val() + \'&typeid=\' + $(\'#showntypes\').val() + \'&art=\' + $(\'#autorep" +
         "lyoptions\').val() + \'&origid=");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             __w.Write("\', function (data) {\r\n                $(\'#newprtsel\').html(data);\r\n              " +
         "  $(\'#newprtsel\').closest(\'.chzn-container\').remove();\r\n                $(\'#newprtsel\').remove" +
         "Attr(\'multiple\');\r\n                $(\'#newprtsel\').attr(\'selectedIndex\', 0);\r\n               " +
         " $(\'#newprtsel\').chosen();\r\n            });\r\n        });\r\n\r\n        $(\'#replytemplatefrm\').att" +
         "r(\'action\', \'");
+            __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=templatesave&origid=");
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             __w.Write("\');\r\n        $(\'#replytemplatefrm\').submit(function () {\r\n            $(this).a" +
         "jaxSubmit(options);\r\n            return false;\r\n        });\r\n    });\r\n\r\n    function initmessa" +
         "ges() {\r\n        $(\'input[type=\"button\"], input[type=\"submit\"], input[type=\"text\"], input[type" +
@@ -248,6 +248,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
         "t button\r\n        if ($(\'.loading\').length == 0) {\r\n            $(\'input[type=submit]\')\r\n      " +
         "          .after(\'<span class=\"loading\" style=\"opacity:0;margin:-4px 5px 0 0;width:24px;height" +
         ":24px; vertical-align: middle;background: transparent url(\\\'");
+            __w.Write(LS.General.PathPrefix());
             __w.Write("images/ui-anim_basic_16x16.gif\\\');\"></span>\');\r\n        }\r\n        var $submit = $(\'i" +
         "nput\', this);\r\n        $submit.attr(\'readonly\', \'readonly\').attr(\'disabled\', \'disabled\');\r\n      " +
         "  $(\'.loading\', this)\r\n    .stop()\r\n    .animate({ \'margin-right\': \'33px\', \'opacity\': 1 }, 400" +
@@ -321,12 +322,9 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx\', \'action=defilterupdate&fi" +
         "lterid=");
-            // These use attr('selectedindex'), all lowercase. So they send the selected option's
-            // index rather than its value, or nothing at all if that attribute read finds no
-            // value. filterid is always empty.
-            __w.Write("&typeid=\' + $(\'#rulesenterfilter select\').attr(\'selectedindex\') + \'&ruleid=\' + $(\'" +
-        "#hiddenrules select\').attr(\'selectedindex\') + \'&sourceid=\' + $(\'#rulesenteraccount select\').at" +
-        "tr(\'selectedindex\'), function (data) {\r\n            $(\'#de\').hide();\r\n            $(\'#de\').html(" +
+            // The ids are the values chosen in the rule's selects. filterid is sent empty.
+            __w.Write("&typeid=\' + $(\'#rulesenterfilter select\').val() + \'&ruleid=\' + $(\'" +
+        "#hiddenrules select\').val() + \'&sourceid=\' + $(\'#rulesenteraccount select\').val(), function (data) {\r\n            $(\'#de\').hide();\r\n            $(\'#de\').html(" +
         "data);\r\n            $(\'#de\').fadeIn();\r\n        });\r\n    }\r\n    function showEditRuleLoad() {\r\n" +
         "        $(\'input[type=\"button\"], input[type=\"submit\"], input[type=\"text\"], input[type=\"password\"]" +
         "\').attr(\'readonly\', false).attr(\'disabled\', false);\r\n        // Animate the submit button\r\n   " +
@@ -403,7 +401,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=acunfilledstates&ori" +
         "gid=");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             // The reply replaces #statesel. Any nested select is then removed, and the list is
             // given the chzn-choices class so it keeps Chosen's look without being a working
             // widget.
@@ -416,7 +414,7 @@ public partial class configuration_helpdeskemail_helpdeskemailactions_aspx : glo
             __w.Write(LS.General.PathPrefix());
             __w.Write("configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=actypesnotinstate&sta" +
         "teid=\' + $(\'#shownstates\').val() + \'&origid=");
-            __w.Write(System.Web.HttpUtility.HtmlEncode(Request["id"]));
+            __w.Write(System.Web.HttpUtility.JavaScriptStringEncode(Request["id"]));
             __w.Write("\', function (data) {\r\n            $(\'#typesel\').html(data);\r\n            $(\'#typesel\').f" +
         "ind(\'select\').remove();\r\n            $(\'#typesel\').find(\'ul\').addClass(\'chzn-choices\');\r\n       " +
         "     $(\'#showntypes\').closest(\'.chzn-container\').remove();\r\n            $(\'#showntypes\').removeA" +

@@ -218,6 +218,8 @@ namespace Web.Tests
 
             site.Sql("INSERT INTO htblemailtemplates (name) VALUES (N'Mail template')");
             string template = site.Query("SELECT templateid FROM htblemailtemplates WHERE name = 'Mail template'");
+            // The template text dialog's script sends the save to the page, naming the template.
+            Assert.Contains($"'/configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=templatesave&origid={template}'", site.Get($"configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=changetemplatetext&id={template}"));
             Post($"configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=changetemplatetext&id={template}", new Dictionary<string, string> {
                 ["name"] = "Mail template 2", ["enabled"] = "on", ["shownstates"] = "1,2", ["showntypes"] = "1", ["shownpriorities"] = "3" });
             Post($"configuration/HelpdeskEmail/HelpdeskEmailActions.aspx?action=changetemplatetextin&id={template}", new Dictionary<string, string> { ["subject"] = "Mail subject", ["text"] = "Mail text" });
